@@ -1,0 +1,76 @@
+using BS;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+using System.Collections.Generic;
+
+public sealed partial class BSSerializer : TypeModel
+{
+  /// <summary>
+  /// Merges into the given instance, or creates one lazily on the first field, so an empty stream
+  /// still yields a new object.
+  /// </summary>
+  private static ReqSaveTrophy Read(ReqSaveTrophy instance, ProtoReader source)
+  {
+    ProtocolCode protocolCode = 0;
+    int fieldHeader;
+    while ((fieldHeader = source.ReadFieldHeader()) > 0)
+    {
+      if (fieldHeader == 1)
+      {
+        if (instance == null)
+        {
+          ReqSaveTrophy created = new ReqSaveTrophy();
+          ProtoReader.NoteObject(created, source);
+          instance = created;
+        }
+        int value = source.ReadInt32();
+        // Unknown status codes throw instead of being stored as undefined enum values.
+        if (!Enum.IsDefined(typeof(ProtocolCode), value))
+        {
+          source.ThrowEnumException(typeof(ProtocolCode), value);
+        }
+        protocolCode = (ProtocolCode)value;
+        instance.code = protocolCode;
+        continue;
+      }
+      if (fieldHeader == 2)
+      {
+        if (instance == null)
+        {
+          ReqSaveTrophy created = new ReqSaveTrophy();
+          ProtoReader.NoteObject(created, source);
+          instance = created;
+        }
+        List<TrophyInfo> trophies = instance.trophies ?? new List<TrophyInfo>();
+        int fieldNumber = source.FieldNumber;
+        // Consumes consecutive entries with the same field number in one pass; each entry is a
+        // length-delimited sub-message read between StartSubItem and EndSubItem.
+        do
+        {
+          List<TrophyInfo> obj = trophies;
+          SubItemToken token = ProtoReader.StartSubItem(source);
+          TrophyInfo obj2 = Read((TrophyInfo)null, source);
+          ProtoReader.EndSubItem(token, source);
+          obj.Add(obj2);
+        } while (source.TryReadFieldHeader(fieldNumber));
+        continue;
+      }
+      if (instance == null)
+      {
+        ReqSaveTrophy created = new ReqSaveTrophy();
+        ProtoReader.NoteObject(created, source);
+        instance = created;
+      }
+      // Unrecognised fields are kept on the instance rather than skipped.
+      source.AppendExtensionData((IExtensible)instance);
+    }
+    if (instance == null)
+    {
+      ReqSaveTrophy created = new ReqSaveTrophy();
+      ProtoReader.NoteObject(created, source);
+      instance = created;
+    }
+    return instance;
+  }
+}

@@ -1,0 +1,109 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed class BSSerializer : TypeModel
+{
+    private static global::BS.ReqSignUp Read(global::BS.ReqSignUp instance, ProtoReader source)
+    {
+        global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
+        global::BS.Platform authPlatform = default(global::BS.Platform);
+        int fieldNumber;
+        // Reading stops when the header is zero or less, at the end of this message. A field seen
+        // twice is read again, and its later value wins.
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case 1:
+                    {
+                        // The instance is created lazily on the first field and registered with
+                        // the reader before any field is set, so an instance passed in is filled
+                        // in place.
+                        if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
+                        int codeValue = source.ReadInt32();
+                        object codeObject = Enum.ToObject(typeof(global::BS.ProtocolCode), codeValue);
+                        // A number with no named ProtocolCode member is rejected here instead of
+                        // being stored as an out-of-range enum value.
+                        if (!Enum.IsDefined(typeof(global::BS.ProtocolCode), codeObject))
+                        {
+                            source.ThrowEnumException(typeof(global::BS.ProtocolCode), codeValue);
+                        }
+                        code = (global::BS.ProtocolCode)codeObject;
+                        instance.code = code;
+                        break;
+                    }
+                case 2:
+                    {
+                        if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
+                        string tmp = source.ReadString();
+                        // Only a non-null string replaces the current value, so a null read leaves
+                        // any earlier value in place.
+                        if (tmp != null) instance.sid = tmp;
+                        break;
+                    }
+                case 3:
+                    {
+                        if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
+                        string tmp = source.ReadString();
+                        if (tmp != null) instance.nickname = tmp;
+                        break;
+                    }
+                case 4:
+                    {
+                        if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
+                        instance.gender = source.ReadInt32();
+                        break;
+                    }
+                case 5:
+                    {
+                        if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
+                        string tmp = source.ReadString();
+                        if (tmp != null) instance.lang = tmp;
+                        break;
+                    }
+                case 6:
+                    {
+                        if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
+                        instance.timezoneOffset = source.ReadInt32();
+                        break;
+                    }
+                case 7:
+                    {
+                        if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
+                        int platformValue = source.ReadInt32();
+                        object platformObject = Enum.ToObject(typeof(global::BS.Platform), platformValue);
+                        // As with the code field, a Platform number with no named member raises an
+                        // error instead of being stored.
+                        if (!Enum.IsDefined(typeof(global::BS.Platform), platformObject))
+                        {
+                            source.ThrowEnumException(typeof(global::BS.Platform), platformValue);
+                        }
+                        authPlatform = (global::BS.Platform)platformObject;
+                        instance.authPlatform = authPlatform;
+                        break;
+                    }
+                case 8:
+                    {
+                        if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
+                        string tmp = source.ReadString();
+                        if (tmp != null) instance.token = tmp;
+                        break;
+                    }
+                default:
+                    {
+                        // Unknown field numbers are kept as extension data on the instance rather
+                        // than skipped, so they survive a later write; the instance must exist
+                        // first to hold them.
+                        if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
+                        source.AppendExtensionData(instance);
+                        break;
+                    }
+            }
+        }
+        // An empty message or one with no fields still yields a new instance, so callers never get
+        // null back.
+        if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
+        return instance;
+    }
+}

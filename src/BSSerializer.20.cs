@@ -1,0 +1,113 @@
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System;
+
+/// <summary>
+/// Reads BS.AckGetUserProfile from the protobuf wire format, field by field, until the reader
+/// reports no more field headers.
+/// </summary>
+public sealed class BSSerializer : TypeModel
+{
+    /// <summary>
+    /// A null value is allowed; the object is created lazily on the first field, or at the end if
+    /// the stream holds no fields, so null is never returned.
+    /// </summary>
+    private static BS.AckGetUserProfile Read(BS.AckGetUserProfile value, ProtoReader source)
+    {
+        BS.ProtocolCode code = default(BS.ProtocolCode);
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+        {
+            switch (fieldNumber)
+            {
+                case ((int)1):
+                {
+                    if ((object)value == null)
+                    {
+                        value = new BS.AckGetUserProfile();
+                        // Registers the new object with the reader so references to it within the
+                        // stream resolve to this instance.
+                        ProtoReader.NoteObject(value, source);
+                    }
+                    int rawCode = source.ReadInt32();
+                    // Only defined ProtocolCode values are accepted; any other number makes
+                    // ThrowEnumException raise an error instead of storing an unknown code.
+                    if (Enum.IsDefined(typeof(BS.ProtocolCode), rawCode))
+                    {
+                        code = (BS.ProtocolCode)rawCode;
+                    }
+                    else
+                    {
+                        source.ThrowEnumException(typeof(BS.ProtocolCode), rawCode);
+                    }
+                    // A repeated field 1 overwrites the earlier code, so the last occurrence wins;
+                    // the same holds for fields 2 to 5.
+                    value.code = code;
+                    continue;
+                }
+                case ((int)2):
+                {
+                    if ((object)value == null)
+                    {
+                        value = new BS.AckGetUserProfile();
+                        ProtoReader.NoteObject(value, source);
+                    }
+                    int heroCode = source.ReadInt32();
+                    value.heroCode = heroCode;
+                    continue;
+                }
+                case ((int)3):
+                {
+                    if ((object)value == null)
+                    {
+                        value = new BS.AckGetUserProfile();
+                        ProtoReader.NoteObject(value, source);
+                    }
+                    int leagueGrade = source.ReadInt32();
+                    value.leagueGrade = leagueGrade;
+                    continue;
+                }
+                case ((int)4):
+                {
+                    if ((object)value == null)
+                    {
+                        value = new BS.AckGetUserProfile();
+                        ProtoReader.NoteObject(value, source);
+                    }
+                    int leaguePoint = source.ReadInt32();
+                    value.leaguePoint = leaguePoint;
+                    continue;
+                }
+                case ((int)5):
+                {
+                    if ((object)value == null)
+                    {
+                        value = new BS.AckGetUserProfile();
+                        ProtoReader.NoteObject(value, source);
+                    }
+                    int arenaRank = source.ReadInt32();
+                    value.arenaRank = arenaRank;
+                    continue;
+                }
+                default:
+                {
+                    if ((object)value == null)
+                    {
+                        value = new BS.AckGetUserProfile();
+                        ProtoReader.NoteObject(value, source);
+                    }
+                    // Unknown field numbers are kept as extension data on the object, so they are
+                    // not dropped when the message is read.
+                    source.AppendExtensionData(value);
+                    continue;
+                }
+            }
+        }
+        if ((object)value == null)
+        {
+            value = new BS.AckGetUserProfile();
+            ProtoReader.NoteObject(value, source);
+        }
+        return value;
+    }
+}

@@ -1,0 +1,62 @@
+#pragma warning disable CS1591, CS0612, CS3021
+
+public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
+
+    /// <summary>
+    /// Fills obj from the reader's current message, or creates one when obj is null; a message with
+    /// no fields still yields a new instance with default values.
+    /// </summary>
+    private static global::BS.AckSetDateOffset Read(global::BS.AckSetDateOffset obj, ProtoBuf.ProtoReader source) {
+        // Declared outside the loop, so a repeated field 1 keeps only the last valid code.
+        global::BS.ProtocolCode field2Value = default(global::BS.ProtocolCode);
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            switch (num) {
+                case 1:
+                    if (obj == null) {
+                        global::BS.AckSetDateOffset tmp1 = new global::BS.AckSetDateOffset();
+                        // Registered with the reader as soon as it is created, before any field is
+                        // read into it.
+                        ProtoBuf.ProtoReader.NoteObject(tmp1, source);
+                        obj = tmp1;
+                    }
+                    int num2 = source.ReadInt32();
+                    // Only values defined in ProtocolCode are accepted; any other number throws
+                    // here instead of being stored.
+                    if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), num2)) {
+                        field2Value = (global::BS.ProtocolCode)num2;
+                    } else {
+                        source.ThrowEnumException(typeof(global::BS.ProtocolCode), num2);
+                    }
+                    obj.code = field2Value;
+                    continue;
+                case 2:
+                    if (obj == null) {
+                        global::BS.AckSetDateOffset tmp2 = new global::BS.AckSetDateOffset();
+                        ProtoBuf.ProtoReader.NoteObject(tmp2, source);
+                        obj = tmp2;
+                    }
+                    obj.offset = source.ReadInt64();
+                    continue;
+                default:
+                    if (obj == null) {
+                        global::BS.AckSetDateOffset tmp3 = new global::BS.AckSetDateOffset();
+                        ProtoBuf.ProtoReader.NoteObject(tmp3, source);
+                        obj = tmp3;
+                    }
+                    // Field numbers other than 1 and 2 are stored on obj so they are not lost.
+                    source.AppendExtensionData(obj);
+                    continue;
+            }
+        }
+        if (obj == null) {
+            global::BS.AckSetDateOffset tmp4 = new global::BS.AckSetDateOffset();
+            ProtoBuf.ProtoReader.NoteObject(tmp4, source);
+            obj = tmp4;
+        }
+        return obj;
+    }
+
+}
+
+#pragma warning restore CS1591, CS0612, CS3021

@@ -1,0 +1,60 @@
+public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
+{
+    #region ClassDefine
+    private static global::BS.Pong Read(global::BS.Pong instance, global::ProtoBuf.ProtoReader source)
+    {
+        global::BS.ProtocolCode __pbn__code = default(global::BS.ProtocolCode);
+        int field;
+        // ReadFieldHeader returns zero at the end of the message, which ends the loop.
+        while((field = source.ReadFieldHeader()) > 0)
+        {
+            switch (field)
+            {
+                case 1: 
+                    // The instance is created lazily so a caller-supplied one is filled in place;
+                    // NoteObject registers it with the reader for reference tracking.
+                    if(instance == null) 
+                    {
+                        instance = new global::BS.Pong();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    int __pbn__value = source.ReadInt32();
+                    if (!global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), __pbn__value))
+                    {
+                        // An undefined code fails the whole read instead of storing an
+                        // out-of-range enum value in the instance.
+                        source.ThrowEnumException(typeof(global::BS.ProtocolCode), __pbn__value);
+                    }
+                    __pbn__code = (global::BS.ProtocolCode)__pbn__value;
+
+                    instance.code = __pbn__code;
+                    break;
+                case 2:
+                    if(instance == null) 
+                    {
+                        instance = new global::BS.Pong();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    instance.data = source.ReadInt32();
+                    break;
+                default:
+                    if(instance == null) 
+                    {
+                        instance = new global::BS.Pong();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+                    }
+                    // Unrecognised fields are kept on the instance so writing it back preserves
+                    // them.
+                    source.AppendExtensionData(instance);
+                    break;
+            }
+        }
+        // An empty message still yields a default Pong rather than null.
+        if(instance == null) {
+            instance = new global::BS.Pong();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
+    #endregion
+}

@@ -1,0 +1,426 @@
+using System;
+using System.Collections.Generic;
+
+using MELVANIA;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+namespace MELVANIA
+{
+    public sealed partial class BSSerializer : TypeModel
+    {
+        #region ProtoBuf part
+        /// <summary>
+        /// Maps each Platform to a fixed wire number from 0 to 6. These numbers are stored in saves
+        /// and must match Read. Any value outside the listed members throws rather than writing an
+        /// unknown number.
+        /// </summary>
+        private static void Write(Platform value, ProtoWriter writer)
+        {
+            // The header uses field 1, so this must run where Platform is encoded as its own
+            // single-field message.
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            switch (value)
+            {
+                case Platform.unknown:
+                    {
+                        ProtoWriter.WriteInt32(0,writer);
+                        break;
+                    }
+                case Platform.android:
+                    {
+                        ProtoWriter.WriteInt32(1,writer);
+                        break;
+                    }
+                case Platform.iOS:
+                    {
+                        ProtoWriter.WriteInt32(2,writer);
+                        break;
+                    }
+                case Platform.amazon:
+                    {
+                        ProtoWriter.WriteInt32(3,writer);
+                        break;
+                    }
+                case Platform.windows:
+                    {
+                        ProtoWriter.WriteInt32(4,writer);
+                        break;
+                    }
+                case Platform.mac:
+                    {
+                        ProtoWriter.WriteInt32(5,writer);
+                        break;
+                    }
+                case Platform.linux:
+                    {
+                        ProtoWriter.WriteInt32(6,writer);
+                        break;
+                    }
+                default:
+                    {
+                        // This is reached only for casted values that are not named members, for
+                        // example (Platform)7.
+                        ProtoWriter.ThrowEnumException(writer, value);
+                        break;
+                    }
+            }
+        }
+        /// <summary>
+        /// This is the inverse of the Platform Write. Raw 0 to 6 map back to members, and anything
+        /// else, such as a value from a newer build, throws instead of yielding an undefined enum.
+        /// </summary>
+        private static Platform Read(Platform value, ProtoReader reader)
+        {
+            // The starting value is kept only on the throwing path, since every other case assigns
+            // ret.
+            Platform ret = default(Platform);
+            int rawValue = reader.ReadInt32();
+            switch (rawValue)
+            {
+                case 0:
+                    {
+                        ret = Platform.unknown;
+                        break;
+                    }
+                case 1:
+                    {
+                        ret = Platform.android;
+                        break;
+                    }
+                case 2:
+                    {
+                        ret = Platform.iOS;
+                        break;
+                    }
+                case 3:
+                    {
+                        ret = Platform.amazon;
+                        break;
+                    }
+                case 4:
+                    {
+                        ret = Platform.windows;
+                        break;
+                    }
+                case 5:
+                    {
+                        ret = Platform.mac;
+                        break;
+                    }
+                case 6:
+                    {
+                        ret = Platform.linux;
+                        break;
+                    }
+                default:
+                    {
+                        reader.ThrowEnumException(typeof(Platform), rawValue);
+                        break;
+                    }
+            }
+            return ret;
+        }
+        private static void Write(PlayerInfo player, ProtoWriter writer)
+        {
+            // Only the exact PlayerInfo type is accepted. A derived type would lose its extra
+            // members here, so it throws instead.
+            if (player.GetType() != typeof(PlayerInfo))
+            {
+                TypeModel.ThrowUnexpectedSubtype(typeof(PlayerInfo), player.GetType());
+            }
+            // Field 2 is never written. Fields 1 and 10 are two separate sync-time members and
+            // must keep their own numbers. Renumbering any field breaks saves already stored on
+            // players' devices.
+            long a_lastSyncTime = player.lastSyncTime;
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(a_lastSyncTime, writer);
+            double a_gold = player.gold;
+            // Gold, relics and uncollected gold go as Fixed64, which is always 8 bytes, so a
+            // double round-trips bit for bit regardless of size.
+            ProtoWriter.WriteFieldHeader(3, WireType.Fixed64, writer);
+            ProtoWriter.WriteDouble(a_gold, writer);
+            double a_relics = player.relics;
+            ProtoWriter.WriteFieldHeader(4, WireType.Fixed64, writer);
+            ProtoWriter.WriteDouble(a_relics, writer);
+            int a_diamonds = player.diamonds;
+            // Varint fields take fewer bytes for small values. A negative int32 or int64, however,
+            // is sign-extended and always costs 10 bytes.
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(a_diamonds, writer);
+            double a_uncollectedgold = player.uncollectedgold;
+            ProtoWriter.WriteFieldHeader(6, WireType.Fixed64, writer);
+            ProtoWriter.WriteDouble(a_uncollectedgold, writer);
+            int a_playerlevel = player.playerlevel;
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(a_playerlevel, writer);
+            // The bool goes as a varint, 1 for true and 0 for false.
+            bool a_ischeater = player.ischeater;
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+            ProtoWriter.WriteBoolean(a_ischeater, writer);
+            int a_cheatcount = player.cheatcount;
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(a_cheatcount, writer);
+            long a_lastsynctime = player.lastsynctime;
+            ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(a_lastsynctime, writer);
+            int a_prestigecount = player.prestigecount;
+            ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(a_prestigecount, writer);
+            long a_lastprestige = player.lastprestige;
+            ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+            ProtoWriter.WriteInt64(a_lastprestige, writer);
+            int a_inappcount = player.inappcount;
+            ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(a_inappcount, writer);
+
+            // Achievements are written unpacked, with one field-14 header per flag. Three flags
+            // (true, false, true) become three header and value pairs, in list order, so a reader
+            // rebuilds them by appending. A null list writes nothing, and so does an empty list.
+            List<bool> a_achieve = player.achieve;
+            if (a_achieve != null)
+            {
+                List<bool>.Enumerator enumerator = a_achieve.GetEnumerator();
+                try
+                {
+                    while (enumerator.MoveNext())
+                    {
+                        bool current = enumerator.Current;
+                        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+                        ProtoWriter.WriteBoolean(current, writer);
+                    }
+                }
+                finally
+                {
+                    enumerator.Dispose();
+                }
+            }
+            // Extension data kept during Read is re-emitted after the known fields.
+            ProtoWriter.AppendExtensionData(player, writer);
+        }
+        /// <summary>
+        /// Reads fields in whatever order they arrive until ReadFieldHeader returns zero at the end
+        /// of the message. A null incoming player is created lazily on the first recognised or
+        /// unknown field. A later value for the same scalar field overwrites an earlier one, while
+        /// field 14 values append.
+        /// </summary>
+        private static PlayerInfo Read(PlayerInfo player, ProtoReader reader)
+        {
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+            {
+                if (fieldNumber == 1)
+                {
+                    // Each branch creates the object only on first need and registers it with
+                    // NoteObject before any value is set, so the reader tracks the same instance
+                    // that is returned.
+                    if (player == null)
+                    {
+                        PlayerInfo player1 = new PlayerInfo();
+                        ProtoReader.NoteObject(player1, reader);
+                        player = player1;
+                    }
+                    // The Read type for each field must match the wire type used in Write. Reading
+                    // a Fixed64 field as a varint would misparse every field that follows.
+                    long syncTime = reader.ReadInt64();
+                    player.lastSyncTime = syncTime;
+                }
+                else
+                {
+                    double doubleValue;
+                    if (fieldNumber == 3)
+                    {
+                        if (player == null)
+                        {
+                            PlayerInfo player2 = new PlayerInfo();
+                            ProtoReader.NoteObject(player2, reader);
+                            player = player2;
+                        }
+                        doubleValue = reader.ReadDouble();
+                        player.gold = doubleValue;
+                    }
+                    else if (fieldNumber == 4)
+                    {
+                        if (player == null)
+                        {
+                            PlayerInfo player3 = new PlayerInfo();
+                            ProtoReader.NoteObject(player3, reader);
+                            player = player3;
+                        }
+                        doubleValue = reader.ReadDouble();
+                        player.relics = doubleValue;
+                    }
+                    else
+                    {
+                        int intValue;
+                        if (fieldNumber == 5)
+                        {
+                            if (player == null)
+                            {
+                                PlayerInfo player4 = new PlayerInfo();
+                                ProtoReader.NoteObject(player4, reader);
+                                player = player4;
+                            }
+                            intValue = reader.ReadInt32();
+                            player.diamonds = intValue;
+                        }
+                        else if (fieldNumber == 6)
+                        {
+                            if (player == null)
+                            {
+                                PlayerInfo player5 = new PlayerInfo();
+                                ProtoReader.NoteObject(player5, reader);
+                                player = player5;
+                            }
+                            doubleValue = reader.ReadDouble();
+                            player.uncollectedgold = doubleValue;
+                        }
+                        else if (fieldNumber == 7)
+                        {
+                            if (player == null)
+                            {
+                                PlayerInfo player6 = new PlayerInfo();
+                                ProtoReader.NoteObject(player6, reader);
+                                player = player6;
+                            }
+                            intValue = reader.ReadInt32();
+                            player.playerlevel = intValue;
+                        }
+                        else if (fieldNumber == 8)
+                        {
+                            if (player == null)
+                            {
+                                PlayerInfo player7 = new PlayerInfo();
+                                ProtoReader.NoteObject(player7, reader);
+                                player = player7;
+                            }
+                            bool boolValue = reader.ReadBoolean();
+                            player.ischeater = boolValue;
+                        }
+                        else if (fieldNumber == 9)
+                        {
+                            if (player == null)
+                            {
+                                PlayerInfo player8 = new PlayerInfo();
+                                ProtoReader.NoteObject(player8, reader);
+                                player = player8;
+                            }
+                            intValue = reader.ReadInt32();
+                            player.cheatcount = intValue;
+                        }
+                        else
+                        {
+                            long longValue;
+                            if (fieldNumber == 10)
+                            {
+                                if (player == null)
+                                {
+                                    PlayerInfo player9 = new PlayerInfo();
+                                    ProtoReader.NoteObject(player9, reader);
+                                    player = player9;
+                                }
+                                longValue = reader.ReadInt64();
+                                player.lastsynctime = longValue;
+                            }
+                            else if (fieldNumber == 11)
+                            {
+                                if (player == null)
+                                {
+                                    PlayerInfo player10 = new PlayerInfo();
+                                    ProtoReader.NoteObject(player10, reader);
+                                    player = player10;
+                                }
+                                intValue = reader.ReadInt32();
+                                player.prestigecount = intValue;
+                            }
+                            else if (fieldNumber == 12)
+                            {
+                                if (player == null)
+                                {
+                                    PlayerInfo player11 = new PlayerInfo();
+                                    ProtoReader.NoteObject(player11, reader);
+                                    player = player11;
+                                }
+                                longValue = reader.ReadInt64();
+                                player.lastprestige = longValue;
+                            }
+                            else if (fieldNumber == 13)
+                            {
+                                if (player == null)
+                                {
+                                    PlayerInfo player12 = new PlayerInfo();
+                                    ProtoReader.NoteObject(player12, reader);
+                                    player = player12;
+                                }
+                                intValue = reader.ReadInt32();
+                                player.inappcount = intValue;
+                            }
+                            else if (fieldNumber == 14)
+                            {
+                                if (player == null)
+                                {
+                                    PlayerInfo player13 = new PlayerInfo();
+                                    ProtoReader.NoteObject(player13, reader);
+                                    player = player13;
+                                }
+                                List<bool> lstBool = player.achieve;
+                                if (lstBool == null)
+                                {
+                                    lstBool = new List<bool>();
+                                }
+                                // Field 14 may arrive in either of two layouts. A non-string wire
+                                // type means each flag came with its own header, so this branch
+                                // keeps reading while the next header is also 14. A string wire
+                                // type means the flags were packed into one length-delimited
+                                // block, handled below.
+                                if (reader.WireType != WireType.String)
+                                {
+                                    int fldNum = reader.FieldNumber;
+                                    do
+                                    {
+                                        lstBool.Add(reader.ReadBoolean());
+                                    } while (reader.TryReadFieldHeader(fldNum));
+                                }
+                                else
+                                {
+                                    // Packed form: every varint inside the block is one flag, read
+                                    // until the sub-item's length is used up. EndSubItem must
+                                    // follow so the reader resumes at the correct position.
+                                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
+                                    {
+                                        lstBool.Add(reader.ReadBoolean());
+                                    }
+                                    ProtoReader.EndSubItem(token, reader);
+                                }
+                            }
+                            else
+                            {
+                                if (player == null)
+                                {
+                                    PlayerInfo player14 = new PlayerInfo();
+                                    ProtoReader.NoteObject(player14, reader);
+                                    player = player14;
+                                }
+                                // Unrecognised field numbers, including 2 and anything above 14,
+                                // are stored as extension data rather than dropped. Write appends
+                                // them back, so fields unknown to this build survive a round trip.
+                                reader.AppendExtensionData(player);
+                            }
+                        }
+                    }
+                }
+            }
+            // An empty input holds no fields, so nothing above created a player. This still
+            // returns a default PlayerInfo, never null.
+            if (player == null)
+            {
+                PlayerInfo player15 = new PlayerInfo();
+                ProtoReader.NoteObject(player15, reader);
+                player = player15;
+            }
+            return player;
+        }
+        #endregion        
+    }
+}
