@@ -4,6 +4,8 @@ using ProtoBuf;
 
 namespace BS
 {
+    public interface IProto { }
+
     public partial class ReqConnectGuestToPlatform : IProto { }
     public partial class AckReConnectGuestToPlatform : IProto { }
 

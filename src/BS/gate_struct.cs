@@ -4,14 +4,15 @@ namespace BS
 {
 
 	[ProtoContract()]
-	public partial class ReqConnectGuestToPlatform : IProto
+	public partial class ReqConnectGuestToPlatform : IProto, IExtensible
 	{
 		/// <summary>
 		/// Protobuf identifies fields by these numbers, not by name or order, so renaming a field
 		/// is wire-safe but renumbering it breaks every peer built against the old number.
 		/// </summary>
 		[ProtoMember(1)]
-		public ProtocolCode code;
+		[System.ComponentModel.DefaultValue(ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045)]
+		public ProtocolCode code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
 
 		/// <summary>
 		/// Optional; when pid is null protobuf-net writes no bytes and the receiver sees null.
@@ -24,6 +25,12 @@ namespace BS
 		/// </summary>
 		[ProtoMember(3, IsRequired = false)]
 		public string zat;
+
+		private IExtension extensionObject;
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
 	}
 
 	[ProtoContract()]
@@ -4963,4 +4970,38 @@ namespace BS
 		public int uniq_index;
 	}
     #endregion
+
+	[ProtoContract()] public partial class AllInInfo { }
+	[ProtoContract()] public partial class CouplelistBonus { }
+	[ProtoContract()] public partial class DiceCoupleData { }
+	[ProtoContract()] public partial class InfoBonus { }
+	[ProtoContract()] public partial class channel_BaccaratBonus_info { }
+	[ProtoContract()] public partial class channel_dice_info { }
+	[ProtoContract()] public partial class channel_findrainbow_info { }
+	[ProtoContract()] public partial class channel_info { }
+	[ProtoContract()] public partial class channel_info_201 { }
+	[ProtoContract()] public partial class channel_info_201_pc { }
+	[ProtoContract()] public partial class channel_jackpot { }
+	[ProtoContract()] public partial class channel_three_info { }
+	[ProtoContract()] public partial class @couplelist { }
+	[ProtoContract()] public partial class current_channel_status { }
+	[ProtoContract()] public partial class filter_channel_count { }
+	[ProtoContract()] public partial class filter_channel_list { }
+	[ProtoContract()] public partial class friend_info { }
+	[ProtoContract()] public partial class friend_lobby_info { }
+	[ProtoContract()] public partial class image_info { }
+	[ProtoContract()] public partial class info_FindRainbow { }
+	[ProtoContract()] public partial class info_dice { }
+	[ProtoContract()] public partial class info_history { }
+	[ProtoContract()] public partial class instant_message_info { }
+	[ProtoContract()] public partial class invenmoney_list { }
+	[ProtoContract()] public partial class mail_info { }
+	[ProtoContract()] public partial class popup_info { }
+	[ProtoContract()] public partial class server_info { }
+	[ProtoContract()] public partial class shop_item_info { }
+	[ProtoContract()] public partial class user_info { }
+	[ProtoContract()] public partial class wait_friend_info { }
+	[ProtoContract()] public partial class xBettingData { }
+	public enum guest_popup_kind { }
+	public enum escapeno_kind { }
 }
