@@ -8,7 +8,7 @@ public sealed partial class BSSerializer : TypeModel
 	/// <summary>
 	/// Writes one AckConnectGuestToPlatform into writer as protobuf fields 1 (code, varint), 2
 	/// (legacyid, string) and 3 (sid, string), in that order. Unset fields are left out: code when
-	/// it is REQ_UNKNOWN, and each string when it is null or empty. Fields go out in ascending
+	/// it is COMMON_PLATFORM_EXCEPTION_10046, and each string when it is null or empty. Fields go out in ascending
 	/// number, the canonical protobuf order.
 	/// </summary>
 	private static void Write(BS.AckConnectGuestToPlatform message, ProtoWriter writer)
@@ -25,10 +25,10 @@ public sealed partial class BSSerializer : TypeModel
 		// The field is read once into a local, so the check above and the switch both see the same
 		// value.
 		BS.ProtocolCode code = message.code;
-		// REQ_UNKNOWN is the one code treated as unset. For it, field 1 is left out entirely, so a
+		// COMMON_PLATFORM_EXCEPTION_10046 is the one code treated as unset. For it, field 1 is left out entirely, so a
 		// reader that sees no field 1 has to fall back on its own default for code. Every other
 		// member is written, even those whose wire number is zero.
-		if (code != BS.ProtocolCode.REQ_UNKNOWN)
+		if (code != BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046)
 		{
 			// The header is written before the switch has checked the value. If the code has no
 			// case below, the default branch throws after this header is already in the output.
@@ -45,1549 +45,1547 @@ public sealed partial class BSSerializer : TypeModel
 			// the skip test above compares the enum member and not the number sent. A reader
 			// therefore finds the two bytes 08 00, which is not the same message as one with field
 			// 1 left out.
-			case BS.ProtocolCode.REQ_UBY_CREATE_PLUGIN:
+			case BS.ProtocolCode.STATUS_OK:
 				// Field 1 as a varint with value 0 encodes as header 0x08 ((1 << 3) | 0) followed
 				// by the single byte 0x00.
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case BS.ProtocolCode.ACK_UBY_CREATE_PLUGIN:
+			case BS.ProtocolCode.COMMON_EXCEPTION:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case BS.ProtocolCode.REQ_LOGIN:
+			case BS.ProtocolCode.COMMON_DUPLICATED:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
-			case BS.ProtocolCode.ACK_LOGIN:
+			case BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
 				ProtoWriter.WriteInt32(3, writer);
 				break;
-			case BS.ProtocolCode.CREATE_PLAYER:
+			case BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET:
 				// Wire number 10 fits in one varint byte, 0x0A, so the whole field is 08 0A. Every
 				// number below 128 is that short.
 				ProtoWriter.WriteInt32(10, writer);
 				break;
-			case BS.ProtocolCode.DELETE_PLAYER:
+			case BS.ProtocolCode.COMMON_ARGUMENT_INVALID:
 				ProtoWriter.WriteInt32(11, writer);
 				break;
-			case BS.ProtocolCode.SYNC_GENERAL_OPTION:
+			case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
 				// 10101 is 78 × 128 + 117, so the varint is F5 4E: the low seven bits with the
 				// continuation bit set, then 78. Every number from 128 to 16383 takes two bytes.
 				ProtoWriter.WriteInt32(10101, writer);
 				break;
-			case BS.ProtocolCode.SYNC_GIVE_UP_USER:
+			case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
 				ProtoWriter.WriteInt32(10102, writer);
 				break;
-			case BS.ProtocolCode.SYNC_GM_CHAT:
+			case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
 				ProtoWriter.WriteInt32(10103, writer);
 				break;
-			case BS.ProtocolCode.SYNC_EMPTY_ROOM:
+			case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
 				ProtoWriter.WriteInt32(10104, writer);
 				break;
-			case BS.ProtocolCode.SYNC_EXCEED_DEVICE_ID:
+			case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
 				ProtoWriter.WriteInt32(10105, writer);
 				break;
-			case BS.ProtocolCode.SYNC_UPDATE_NOTICE:
+			case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
 				ProtoWriter.WriteInt32(10106, writer);
 				break;
-			case BS.ProtocolCode.REQ_UBY_CREATE_PLAYER:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
 				ProtoWriter.WriteInt32(10001, writer);
 				break;
-			case BS.ProtocolCode.REQ_UBY_ACCOUNT_LOGIN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
 				ProtoWriter.WriteInt32(10002, writer);
 				break;
-			case BS.ProtocolCode.REQ_UBY_ANONYMOUS_LOGIN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
 				ProtoWriter.WriteInt32(10003, writer);
 				break;
-			case BS.ProtocolCode.ACK_UBY_ANONYMOUS_LOGIN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
 				ProtoWriter.WriteInt32(10004, writer);
 				break;
-			case BS.ProtocolCode.REQ_ANONYMOUS_LOGIN:
+			case BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
 				ProtoWriter.WriteInt32(10005, writer);
 				break;
-			case BS.ProtocolCode.ACK_ANONYMOUS_LOGIN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
 				ProtoWriter.WriteInt32(10006, writer);
 				break;
-			case BS.ProtocolCode.ACK_UBY_ACCOUNT_LOGIN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
 				ProtoWriter.WriteInt32(10007, writer);
 				break;
-			case BS.ProtocolCode.REQ_UBY_CREATE_AND_ACCOUNT_LOGIN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
 				ProtoWriter.WriteInt32(10008, writer);
 				break;
-			case BS.ProtocolCode.ACK_UBY_CREATE_AND_ACCOUNT_LOGIN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
 				ProtoWriter.WriteInt32(10009, writer);
 				break;
-			case BS.ProtocolCode.REQ_CREATE_IP_PLAYER:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
 				ProtoWriter.WriteInt32(10010, writer);
 				break;
-			case BS.ProtocolCode.REQ_IP_CREATE_AND_ACCOUNT_LOGIN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
 				ProtoWriter.WriteInt32(10011, writer);
 				break;
-			case BS.ProtocolCode.ACK_IP_CREATE_AND_ACCOUNT_LOGIN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
 				ProtoWriter.WriteInt32(10012, writer);
 				break;
-			case BS.ProtocolCode.REQ_BLOCK_PLAYER:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
 				ProtoWriter.WriteInt32(10013, writer);
 				break;
-			case BS.ProtocolCode.REQ_DOUBLEOPEN_PLAYER:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
 				ProtoWriter.WriteInt32(10014, writer);
 				break;
-			case BS.ProtocolCode.ACK_DOUBLEOPEN_PLAYER:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
 				ProtoWriter.WriteInt32(10015, writer);
 				break;
-			case BS.ProtocolCode.REQ_USER_EXIST:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
 				ProtoWriter.WriteInt32(10016, writer);
 				break;
-			case BS.ProtocolCode.REQ_ENCRYPT_USER_EXIST:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
 				ProtoWriter.WriteInt32(10017, writer);
 				break;
-			case BS.ProtocolCode.ACK_AUTHENTICATION_CIS:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
 				ProtoWriter.WriteInt32(10018, writer);
 				break;
-			case BS.ProtocolCode.ACK_ENCRYPT_USER_EXIST:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
 				ProtoWriter.WriteInt32(10019, writer);
 				break;
-			case BS.ProtocolCode.REQ_LOGOUT:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
 				ProtoWriter.WriteInt32(10020, writer);
 				break;
-			case BS.ProtocolCode.ACK_LOGOUT:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
 				ProtoWriter.WriteInt32(10021, writer);
 				break;
-			case BS.ProtocolCode.REQ_RTN_YACHT_INVINCIBLE:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
 				ProtoWriter.WriteInt32(10022, writer);
 				break;
-			case BS.ProtocolCode.ACK_AUTO_LOGIN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
 				ProtoWriter.WriteInt32(10023, writer);
 				break;
-			case BS.ProtocolCode.ACK_ABUSING_EVENT:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
 				ProtoWriter.WriteInt32(10024, writer);
 				break;
-			case BS.ProtocolCode.ACK_LOGIN_RETRY:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
 				ProtoWriter.WriteInt32(10025, writer);
 				break;
-			case BS.ProtocolCode.SYNC_ABUSING:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
 				ProtoWriter.WriteInt32(10026, writer);
 				break;
-			case BS.ProtocolCode.REQ_UBY_REBIND:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
 				ProtoWriter.WriteInt32(10027, writer);
 				break;
-			case BS.ProtocolCode.REQ_UPDATE_BIND_IPHONE:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
 				ProtoWriter.WriteInt32(10028, writer);
 				break;
-			case BS.ProtocolCode.ACK_UPDATE_BIND_IPHONE:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
 				ProtoWriter.WriteInt32(10029, writer);
 				break;
-			case BS.ProtocolCode.REQ_CLEAR_TUTORIAL_STAT:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
 				ProtoWriter.WriteInt32(10030, writer);
 				break;
-			case BS.ProtocolCode.REQ_UBY_CREATE_AND_ACCOUNT_LOGIN_JAPAN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
 				ProtoWriter.WriteInt32(10031, writer);
 				break;
-			case BS.ProtocolCode.ACK_UBY_CREATE_AND_ACCOUNT_LOGIN_JAPAN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
 				ProtoWriter.WriteInt32(10032, writer);
 				break;
-			case BS.ProtocolCode.REQ_ANONYMOUS_LOGIN_JAPAN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
 				ProtoWriter.WriteInt32(10033, writer);
 				break;
-			case BS.ProtocolCode.ACK_ANONYMOUS_LOGIN_JAPAN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
 				ProtoWriter.WriteInt32(10034, writer);
 				break;
-			case BS.ProtocolCode.REQ_AUTHENTICATION_CIS:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
 				ProtoWriter.WriteInt32(10035, writer);
 				break;
-			case BS.ProtocolCode.REQ_CLEAR_FEVER_TIMESTAMP:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
 				ProtoWriter.WriteInt32(10036, writer);
 				break;
-			case BS.ProtocolCode.REQ_SERIAL_PAY_COMMIT:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
 				ProtoWriter.WriteInt32(10037, writer);
 				break;
-			case BS.ProtocolCode.ACK_SERIAL_PAY_COMMIT:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
 				ProtoWriter.WriteInt32(10038, writer);
 				break;
-			case BS.ProtocolCode.REQ_LOGIN_RETRY:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
 				ProtoWriter.WriteInt32(10039, writer);
 				break;
-			case BS.ProtocolCode.REQ_REG_GCM_ID:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
 				ProtoWriter.WriteInt32(10040, writer);
 				break;
-			case BS.ProtocolCode.REQ_UNREG_GCM_ID:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
 				ProtoWriter.WriteInt32(10041, writer);
 				break;
-			case BS.ProtocolCode.REQ_IRP_CIS_LOGIN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
 				ProtoWriter.WriteInt32(10042, writer);
 				break;
-			case BS.ProtocolCode.ACK_IRP_CIS_LOGIN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
 				ProtoWriter.WriteInt32(10043, writer);
 				break;
-			case BS.ProtocolCode.REQ_IRP_CIS_REG_MAC_ADDRESS:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
 				ProtoWriter.WriteInt32(10044, writer);
 				break;
-			case BS.ProtocolCode.ACK_IRP_CIS_REG_MAC_ADDRESS:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
 				ProtoWriter.WriteInt32(10045, writer);
 				break;
 			// The outer test already leaves out this member, so within this block control only
 			// reaches this case for the other codes.
-			case BS.ProtocolCode.REQ_UNKNOWN:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
 				ProtoWriter.WriteInt32(10046, writer);
 				break;
-			case BS.ProtocolCode.REQ_INFORM_PLAYER_INFO:
+			case BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID:
 				ProtoWriter.WriteInt32(20001, writer);
 				break;
-			case BS.ProtocolCode.REQ_DELETE_EFFECT:
+			case BS.ProtocolCode.MAP_NOT_EXIST:
 				ProtoWriter.WriteInt32(20002, writer);
 				break;
-			case BS.ProtocolCode.REQ_BUY_GOODS:
+			case BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
 				ProtoWriter.WriteInt32(20003, writer);
 				break;
-			case BS.ProtocolCode.REQ_BUY_FISH:
+			case BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20004, writer);
 				break;
-			case BS.ProtocolCode.REQ_PLANT_EFFECT:
+			case BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
 				ProtoWriter.WriteInt32(20005, writer);
 				break;
-			case BS.ProtocolCode.REQ_GIVE_PLAYER_MONEY:
+			case BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST:
 				ProtoWriter.WriteInt32(20006, writer);
 				break;
-			case BS.ProtocolCode.REQ_TAKE_PLAYER_MONEY:
+			case BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
 				ProtoWriter.WriteInt32(20007, writer);
 				break;
-			case BS.ProtocolCode.REQ_UPDATE_INVEN:
+			case BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY:
 				ProtoWriter.WriteInt32(20008, writer);
 				break;
-			case BS.ProtocolCode.REQ_USE_YACHT_CUT:
+			case BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20009, writer);
 				break;
-			case BS.ProtocolCode.REQ_EXPIRED_YACHT_CHECK:
+			case BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
 				ProtoWriter.WriteInt32(20010, writer);
 				break;
-			case BS.ProtocolCode.REQ_SET_OPTION:
+			case BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD:
 				ProtoWriter.WriteInt32(20011, writer);
 				break;
-			case BS.ProtocolCode.REQ_DELETE_RTN_EFFECT:
+			case BS.ProtocolCode.SHOP_NOT_REAL_ISLAND:
 				ProtoWriter.WriteInt32(20012, writer);
 				break;
-			case BS.ProtocolCode.ACK_BUY_ITEM_FOR_GIFT:
+			case BS.ProtocolCode.SHOP_ERROR_20101:
 				ProtoWriter.WriteInt32(20101, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_FAVITEM_BELT:
+			case BS.ProtocolCode.SHOP_ERROR_20102:
 				ProtoWriter.WriteInt32(20102, writer);
 				break;
-			case BS.ProtocolCode.ACK_AUTO_CHANGE_FAVITEM:
+			case BS.ProtocolCode.SHOP_ERROR_20103:
 				ProtoWriter.WriteInt32(20103, writer);
 				break;
-			case BS.ProtocolCode.ACK_AUTO_ALWAYS_ITEM:
+			case BS.ProtocolCode.SHOP_ERROR_20104:
 				ProtoWriter.WriteInt32(20104, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_SKILL:
+			case BS.ProtocolCode.SHOP_ERROR_20105:
 				ProtoWriter.WriteInt32(20105, writer);
 				break;
-			case BS.ProtocolCode.ACK_DELETE_SKILL:
+			case BS.ProtocolCode.SHOP_ERROR_20106:
 				ProtoWriter.WriteInt32(20106, writer);
 				break;
-			case BS.ProtocolCode.ACK_GAME_START:
+			case BS.ProtocolCode.SHOP_ERROR_20107:
 				ProtoWriter.WriteInt32(20107, writer);
 				break;
-			case BS.ProtocolCode.ACK_GAME_READY:
+			case BS.ProtocolCode.SHOP_ERROR_20108:
 				ProtoWriter.WriteInt32(20108, writer);
 				break;
-			case BS.ProtocolCode.ACK_UPDATE_EFFECT_TIME:
+			case BS.ProtocolCode.SHOP_ERROR_20109:
 				ProtoWriter.WriteInt32(20109, writer);
 				break;
-			case BS.ProtocolCode.ACK_RANDOM_BUY_PLANT_EFFECT:
+			case BS.ProtocolCode.SHOP_ERROR_20110:
 				ProtoWriter.WriteInt32(20110, writer);
 				break;
 			// This request code sits among acknowledgement codes in case order but takes 20013,
 			// next to the other 200xx request numbers. Case order has no effect on the output.
-			case BS.ProtocolCode.REQ_GM_ADVERTISEMENT:
+			case BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20013, writer);
 				break;
-			case BS.ProtocolCode.REQ_DELETE_GM_ADVERTISEMENT:
+			case BS.ProtocolCode.USER_PROP_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20014, writer);
 				break;
-			case BS.ProtocolCode.SYNC_FAVITEM_BELT:
+			case BS.ProtocolCode.USER_PROP_ERROR_20201:
 				ProtoWriter.WriteInt32(20201, writer);
 				break;
-			case BS.ProtocolCode.SYNC_PLAYER_MONEY:
+			case BS.ProtocolCode.USER_PROP_ERROR_20202:
 				ProtoWriter.WriteInt32(20202, writer);
 				break;
-			case BS.ProtocolCode.SYNC_DELETE_EFFECT:
+			case BS.ProtocolCode.USER_PROP_ERROR_20203:
 				ProtoWriter.WriteInt32(20203, writer);
 				break;
-			case BS.ProtocolCode.SYNC_PLAYER_INFO:
+			case BS.ProtocolCode.USER_PROP_ERROR_20204:
 				ProtoWriter.WriteInt32(20204, writer);
 				break;
-			case BS.ProtocolCode.SYNC_EXPIRED_YACHT_CHECK:
+			case BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
 				ProtoWriter.WriteInt32(20015, writer);
 				break;
-			case BS.ProtocolCode.SYNC_SKILL:
+			case BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
 				ProtoWriter.WriteInt32(20016, writer);
 				break;
-			case BS.ProtocolCode.SYNC_AUTO_CHANGE_FAVITEM:
+			case BS.ProtocolCode.MAP_NOT_FINISHED:
 				ProtoWriter.WriteInt32(20017, writer);
 				break;
-			case BS.ProtocolCode.SYNC_AUTO_ALWAYS_ITEM:
+			case BS.ProtocolCode.MAP_ERROR_20018:
 				ProtoWriter.WriteInt32(20018, writer);
 				break;
-			case BS.ProtocolCode.SYNC_DELETE_SKILL:
+			case BS.ProtocolCode.MAP_ERROR_20019:
 				ProtoWriter.WriteInt32(20019, writer);
 				break;
-			case BS.ProtocolCode.SYNC_POLYMORPH:
+			case BS.ProtocolCode.MAP_ERROR_20020:
 				ProtoWriter.WriteInt32(20020, writer);
 				break;
-			case BS.ProtocolCode.SYNC_LIVING_TIME:
+			case BS.ProtocolCode.MAP_ERROR_20021:
 				ProtoWriter.WriteInt32(20021, writer);
 				break;
-			case BS.ProtocolCode.SYNC_GAME_START:
+			case BS.ProtocolCode.MAP_ERROR_20022:
 				ProtoWriter.WriteInt32(20022, writer);
 				break;
-			case BS.ProtocolCode.SYNC_GAME_READY:
+			case BS.ProtocolCode.MAP_ERROR_20023:
 				ProtoWriter.WriteInt32(20023, writer);
 				break;
-			case BS.ProtocolCode.SYNC_UPDATE_EFFECT_TIME:
+			case BS.ProtocolCode.MAP_ERROR_20024:
 				ProtoWriter.WriteInt32(20024, writer);
 				break;
-			case BS.ProtocolCode.SYNC_YACHT_DEFAULT_AMOUNT:
+			case BS.ProtocolCode.MAP_ERROR_20025:
 				ProtoWriter.WriteInt32(20025, writer);
 				break;
-			case BS.ProtocolCode.SYNC_YACHT_POSSESS_AMOUNT:
+			case BS.ProtocolCode.MAP_ERROR_20026:
 				ProtoWriter.WriteInt32(20026, writer);
 				break;
-			case BS.ProtocolCode.SYNC_PLAY_TIME:
+			case BS.ProtocolCode.MAP_ERROR_20027:
 				ProtoWriter.WriteInt32(20027, writer);
 				break;
-			case BS.ProtocolCode.SYNC_ITEM_EXPIRED_DATE:
+			case BS.ProtocolCode.MAP_ERROR_20028:
 				ProtoWriter.WriteInt32(20028, writer);
 				break;
-			case BS.ProtocolCode.SYNC_EXPIRED_YACHT_COUNT:
+			case BS.ProtocolCode.MAP_ERROR_20029:
 				ProtoWriter.WriteInt32(20029, writer);
 				break;
-			case BS.ProtocolCode.SYNC_RANDOM_BUY_PLANT_EFFECT:
+			case BS.ProtocolCode.MAP_ERROR_20030:
 				ProtoWriter.WriteInt32(20030, writer);
 				break;
-			case BS.ProtocolCode.SYNC_PLAYER_MONEY_LIST:
+			case BS.ProtocolCode.MAP_ERROR_20031:
 				ProtoWriter.WriteInt32(20031, writer);
 				break;
-			case BS.ProtocolCode.SYNC_DELETE_RTN_EFFECT:
+			case BS.ProtocolCode.MAP_ERROR_20032:
 				ProtoWriter.WriteInt32(20032, writer);
 				break;
-			case BS.ProtocolCode.SYNC_PLAYER_YACHT_MONEY:
+			case BS.ProtocolCode.MAP_ERROR_20033:
 				ProtoWriter.WriteInt32(20033, writer);
 				break;
-			case BS.ProtocolCode.SYNC_YACHT_EXPIRED_DATE:
+			case BS.ProtocolCode.MAP_ERROR_20034:
 				ProtoWriter.WriteInt32(20034, writer);
 				break;
-			case BS.ProtocolCode.SYNC_EFFECT_FEVER_TIME:
+			case BS.ProtocolCode.MAP_ERROR_20035:
 				ProtoWriter.WriteInt32(20035, writer);
 				break;
-			case BS.ProtocolCode.SYNC_RANDOM_BUY_PLANT_EFFECT_LIST:
+			case BS.ProtocolCode.MAP_ERROR_20036:
 				ProtoWriter.WriteInt32(20036, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TIME_YACHT_FIRE:
+			case BS.ProtocolCode.MAP_ERROR_20037:
 				ProtoWriter.WriteInt32(20037, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TIME_YACHT_SINK:
+			case BS.ProtocolCode.MAP_ERROR_20038:
 				ProtoWriter.WriteInt32(20038, writer);
 				break;
-			case BS.ProtocolCode.SYNC_REAL_TIME_EXPIRED_YACHT_COUNT:
+			case BS.ProtocolCode.MAP_ERROR_20039:
 				ProtoWriter.WriteInt32(20039, writer);
 				break;
-			case BS.ProtocolCode.SYNC_YACHT_DISTANCE:
+			case BS.ProtocolCode.MAP_ERROR_20040:
 				ProtoWriter.WriteInt32(20040, writer);
 				break;
-			case BS.ProtocolCode.SYNC_OPTION:
+			case BS.ProtocolCode.MAP_ERROR_20041:
 				ProtoWriter.WriteInt32(20041, writer);
 				break;
-			case BS.ProtocolCode.SYNC_IRP_ADVERTISEMENT:
+			case BS.ProtocolCode.MAP_ERROR_20042:
 				ProtoWriter.WriteInt32(20042, writer);
 				break;
-			case BS.ProtocolCode.SYNC_INVENTORY_NOTICE_WITH_FINAL_BUY:
+			case BS.ProtocolCode.MAP_ERROR_20043:
 				ProtoWriter.WriteInt32(20043, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TICKET_BOX_LIST:
+			case BS.ProtocolCode.MAP_ERROR_20044:
 				ProtoWriter.WriteInt32(20044, writer);
 				break;
-			case BS.ProtocolCode.SYNC_YACHT_REGULATION:
+			case BS.ProtocolCode.MAP_ERROR_20045:
 				ProtoWriter.WriteInt32(20045, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TITLE_FOR_GIFT:
+			case BS.ProtocolCode.MAP_ERROR_20046:
 				ProtoWriter.WriteInt32(20046, writer);
 				break;
-			case BS.ProtocolCode.SYNC_PLAY_EVENT_INFO:
+			case BS.ProtocolCode.MAP_ERROR_20047:
 				ProtoWriter.WriteInt32(20047, writer);
 				break;
-			case BS.ProtocolCode.SYNC_PAPERTYPE4_LIST:
+			case BS.ProtocolCode.MAP_ERROR_20048:
 				ProtoWriter.WriteInt32(20048, writer);
 				break;
-			case BS.ProtocolCode.SYNC_UPDATE_TEAM_COUNT:
+			case BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20521, writer);
 				break;
-			case BS.ProtocolCode.SYNC_UPDATE_TEAM_NAME:
+			case BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE:
 				ProtoWriter.WriteInt32(20522, writer);
 				break;
-			case BS.ProtocolCode.SYNC_UPDATE_TEAM_LEADER:
+			case BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
 				ProtoWriter.WriteInt32(20523, writer);
 				break;
-			case BS.ProtocolCode.SYNC_UPDATE_TEAM_MEMBER:
+			case BS.ProtocolCode.BUILDING:
 				ProtoWriter.WriteInt32(20524, writer);
 				break;
-			case BS.ProtocolCode.SYNC_INVITE:
+			case BS.ProtocolCode.BUILDING_ERROR_20525:
 				ProtoWriter.WriteInt32(20525, writer);
 				break;
-			case BS.ProtocolCode.SYNC_JOIN:
+			case BS.ProtocolCode.BUILDING_ERROR_20526:
 				ProtoWriter.WriteInt32(20526, writer);
 				break;
-			case BS.ProtocolCode.ACK_ADD_EFFECT:
+			case BS.ProtocolCode.DONAE_PROP_GET_FAIL:
 				ProtoWriter.WriteInt32(20601, writer);
 				break;
-			case BS.ProtocolCode.ACK_LEVEL_UP:
+			case BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
 				ProtoWriter.WriteInt32(20602, writer);
 				break;
-			case BS.ProtocolCode.ACK_PLANT_EFFECT:
+			case BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
 				ProtoWriter.WriteInt32(20603, writer);
 				break;
-			case BS.ProtocolCode.ACK_TRADE_EFFECT:
+			case BS.ProtocolCode.DONAE_TASK_EXPIRED:
 				ProtoWriter.WriteInt32(20604, writer);
 				break;
-			case BS.ProtocolCode.ACK_UPDATE_INVEN:
+			case BS.ProtocolCode.MAP_INVALID_FOR_MAP:
 				ProtoWriter.WriteInt32(20605, writer);
 				break;
-			case BS.ProtocolCode.ACK_USE_YACHT_CUT:
+			case BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
 				ProtoWriter.WriteInt32(20606, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_FAVORITEM:
+			case BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
 				ProtoWriter.WriteInt32(20607, writer);
 				break;
-			case BS.ProtocolCode.ACK_DELETE_ITEM_FOR_GIFT:
+			case BS.ProtocolCode.DONAE_PROP_RECORD_FAIL:
 				ProtoWriter.WriteInt32(20608, writer);
 				break;
-			case BS.ProtocolCode.ACK_DEV_PRESENT:
+			case BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR:
 				ProtoWriter.WriteInt32(20609, writer);
 				break;
-			case BS.ProtocolCode.ACK_REFRESH_ITEM_STORE:
+			case BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
 				ProtoWriter.WriteInt32(20610, writer);
 				break;
-			case BS.ProtocolCode.REQ_LEVEL_UP:
+			case BS.ProtocolCode.ALREADY_CONSTRUCTION:
 				ProtoWriter.WriteInt32(20701, writer);
 				break;
-			case BS.ProtocolCode.REQ_GET_LIVINGTIME:
+			case BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
 				ProtoWriter.WriteInt32(20702, writer);
 				break;
-			case BS.ProtocolCode.REQ_GET_PLAY_TIME:
+			case BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
 				ProtoWriter.WriteInt32(20703, writer);
 				break;
-			case BS.ProtocolCode.REQ_BUY_ITEM_FOR_GIFT:
+			case BS.ProtocolCode.MAP_LCOKED:
 				ProtoWriter.WriteInt32(20704, writer);
 				break;
-			case BS.ProtocolCode.REQ_SET_FAVITEM_BELT:
+			case BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
 				ProtoWriter.WriteInt32(20705, writer);
 				break;
-			case BS.ProtocolCode.REQ_CHANGE_YACHT:
+			case BS.ProtocolCode.TASKINDEX_ERROR:
 				ProtoWriter.WriteInt32(20706, writer);
 				break;
-			case BS.ProtocolCode.REQ_TRADE_EFFECT:
+			case BS.ProtocolCode.NA_BOARD_CONDITION_ERROR:
 				ProtoWriter.WriteInt32(20707, writer);
 				break;
-			case BS.ProtocolCode.REQ_UPDATE_INVEN:
+			case BS.ProtocolCode.NA_UPDATE_BOARD_FAIL:
 				ProtoWriter.WriteInt32(20708, writer);
 				break;
-			case BS.ProtocolCode.REQ_USE_YACHT_CUT:
+			case BS.ProtocolCode.NA_SUPER_LIMIT_FUNA:
 				ProtoWriter.WriteInt32(20709, writer);
 				break;
-			case BS.ProtocolCode.REQ_AUTO_CHANGE_FAVITEM:
+			case BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
 				ProtoWriter.WriteInt32(20710, writer);
 				break;
-			case BS.ProtocolCode.REQ_AUTO_ALWAYS_ITEM:
+			case BS.ProtocolCode.BOARD_ID_ALREADY_EXIST:
 				ProtoWriter.WriteInt32(20711, writer);
 				break;
-			case BS.ProtocolCode.REQ_DELETE_ITEM_FOR_GIFT:
+			case BS.ProtocolCode.NA_INVALID_FOR_FUNA:
 				ProtoWriter.WriteInt32(20712, writer);
 				break;
-			case BS.ProtocolCode.REQ_POLYMORPH:
+			case BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
 				ProtoWriter.WriteInt32(20713, writer);
 				break;
-			case BS.ProtocolCode.REQ_SET_SKILL:
+			case BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA:
 				ProtoWriter.WriteInt32(20714, writer);
 				break;
-			case BS.ProtocolCode.REQ_DELETE_SKILL:
+			case BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD:
 				ProtoWriter.WriteInt32(20715, writer);
 				break;
-			case BS.ProtocolCode.REQ_DEV_PRESENT:
+			case BS.ProtocolCode.SHOVEL_IS_UNLOAD:
 				ProtoWriter.WriteInt32(20716, writer);
 				break;
-			case BS.ProtocolCode.REQ_GAME_START:
+			case BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
 				ProtoWriter.WriteInt32(20717, writer);
 				break;
-			case BS.ProtocolCode.REQ_GAME_READY:
+			case BS.ProtocolCode.NA_MANY_FUNA_WORK:
 				ProtoWriter.WriteInt32(20718, writer);
 				break;
-			case BS.ProtocolCode.REQ_UPDATE_EFFECT_TIME:
+			case BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
 				ProtoWriter.WriteInt32(20719, writer);
 				break;
-			case BS.ProtocolCode.REQ_RANDOM_BUY_PLANT_EFFECT:
+			case BS.ProtocolCode.NA_UPDATE_BROAD_FAIL:
 				ProtoWriter.WriteInt32(20720, writer);
 				break;
-			case BS.ProtocolCode.REQ_MY_COMPETITION_INFO:
+			case BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
 				ProtoWriter.WriteInt32(20721, writer);
 				break;
-			case BS.ProtocolCode.REQ_COMPETITIONS:
+			case BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
 				ProtoWriter.WriteInt32(20722, writer);
 				break;
-			case BS.ProtocolCode.REQ_UPDATE_INVENTORY_NOTICE_WITH_FINAL_BUY:
+			case BS.ProtocolCode.NA_CLICK_SUPERVISION:
 				ProtoWriter.WriteInt32(20723, writer);
 				break;
-			case BS.ProtocolCode.REQ_PLAY_GAME_SIMULATION:
+			case BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20724, writer);
 				break;
-			case BS.ProtocolCode.REQ_TICKET_BOX_LIST:
+			case BS.ProtocolCode.NA_MAPSHOVELININVALID:
 				ProtoWriter.WriteInt32(20725, writer);
 				break;
-			case BS.ProtocolCode.REQ_PLAY_EVENT_INFO:
+			case BS.ProtocolCode.NA_CONSTRUCTION_FAILED:
 				ProtoWriter.WriteInt32(20726, writer);
 				break;
-			case BS.ProtocolCode.REQ_PAPERTYPE4_LIST:
+			case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
 				ProtoWriter.WriteInt32(20727, writer);
 				break;
-			case BS.ProtocolCode.REQ_OPEN_PAPERTYPE4_BOX:
+			case BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
 				ProtoWriter.WriteInt32(20728, writer);
 				break;
-			case BS.ProtocolCode.REQ_OPEN_PAPERTYPE5_BOX:
+			case BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
 				ProtoWriter.WriteInt32(20729, writer);
 				break;
-			case BS.ProtocolCode.REQ_TEAM_INFO:
+			case BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
 				ProtoWriter.WriteInt32(20730, writer);
 				break;
-			case BS.ProtocolCode.REQ_CREATE_TEAM:
+			case BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
 				ProtoWriter.WriteInt32(20731, writer);
 				break;
-			case BS.ProtocolCode.REQ_JOIN_TEAM:
+			case BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND:
 				ProtoWriter.WriteInt32(20732, writer);
 				break;
-			case BS.ProtocolCode.REQ_INVITE_MEMBER:
+			case BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
 				ProtoWriter.WriteInt32(20733, writer);
 				break;
-			case BS.ProtocolCode.REQ_LEAVE_TEAM:
+			case BS.ProtocolCode.NA_MAX_ISLAND_COUNT:
 				ProtoWriter.WriteInt32(20734, writer);
 				break;
-			case BS.ProtocolCode.REQ_LEAVE_TEAM_MEMBER:
+			case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
 				ProtoWriter.WriteInt32(20735, writer);
 				break;
-			case BS.ProtocolCode.REQ_DENY_TEAM:
+			case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
 				ProtoWriter.WriteInt32(20736, writer);
 				break;
-			case BS.ProtocolCode.REQ_DENY_PENDING_TEAM:
+			case BS.ProtocolCode.NA_MAP_ERROR:
 				ProtoWriter.WriteInt32(20737, writer);
 				break;
-			case BS.ProtocolCode.REQ_ALLOW_PENDING_TEAM:
+			case BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
 				ProtoWriter.WriteInt32(20738, writer);
 				break;
-			case BS.ProtocolCode.REQ_TEAM_PATTERN_LIST:
+			case BS.ProtocolCode.COLDDOWN_DIG_FAIL:
 				ProtoWriter.WriteInt32(20801, writer);
 				break;
-			case BS.ProtocolCode.REQ_PURCHASE_TEAM_PATTERN:
+			case BS.ProtocolCode.BUILDING_DAMAGED:
 				ProtoWriter.WriteInt32(20802, writer);
 				break;
-			case BS.ProtocolCode.REQ_PERMANENT_PURCHASE_TEAM_PATTERN:
+			case BS.ProtocolCode.NA_MAP_DAMAGED:
 				ProtoWriter.WriteInt32(20803, writer);
 				break;
-			case BS.ProtocolCode.REQ_WEARING_TEAM_PATTERN:
+			case BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
 				ProtoWriter.WriteInt32(20804, writer);
 				break;
-			case BS.ProtocolCode.REQ_WEARING_TEAM_EMBLEM:
+			case BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
 				ProtoWriter.WriteInt32(20805, writer);
 				break;
-			case BS.ProtocolCode.REQ_WEARING_TEAM_EMBLEM_ICON:
+			case BS.ProtocolCode.NA_SETMETA_ERROR:
 				ProtoWriter.WriteInt32(20806, writer);
 				break;
-			case BS.ProtocolCode.REQ_WEARING_TEAM_EMBLEM_COLOR:
+			case BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
 				ProtoWriter.WriteInt32(20807, writer);
 				break;
-			case BS.ProtocolCode.REQ_WEARING_TEAM_EMBLEM_BACKGROUND:
+			case BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
 				ProtoWriter.WriteInt32(20808, writer);
 				break;
-			case BS.ProtocolCode.REQ_WEARING_TEAM_FRAME:
+			case BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
 				ProtoWriter.WriteInt32(20809, writer);
 				break;
-			case BS.ProtocolCode.REQ_WEARING_TEAM_GUILD_EXP:
+			case BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START:
 				ProtoWriter.WriteInt32(20810, writer);
 				break;
-			case BS.ProtocolCode.REQ_CHANGE_TEAM_NAME:
+			case BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
 				ProtoWriter.WriteInt32(20811, writer);
 				break;
-			case BS.ProtocolCode.REQ_CHANGE_TEAM_INTRODUCE:
+			case BS.ProtocolCode.CONSTRUCTION_BAD_INPUT:
 				ProtoWriter.WriteInt32(20812, writer);
 				break;
-			case BS.ProtocolCode.REQ_UPDATE_TEAM_INFO:
+			case BS.ProtocolCode.QQZone_NOT_UNLOCK:
 				ProtoWriter.WriteInt32(20813, writer);
 				break;
-			case BS.ProtocolCode.REQ_UPDATE_YACHT_ITEM_STORE:
+			case BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
 				ProtoWriter.WriteInt32(20814, writer);
 				break;
-			case BS.ProtocolCode.REQ_UPDATE_YACHT_INVENTORY:
+			case BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
 				ProtoWriter.WriteInt32(20815, writer);
 				break;
 			// 30000 is out of step with the 209xx cases around it and lies next to the 300xx
 			// acknowledgement range. Check against the whole switch before reusing any number near
 			// it.
-			case BS.ProtocolCode.REQ_PLAYING_GAME_ROOM_CHECK:
+			case BS.ProtocolCode.TASK_REWARD_RRROR:
 				ProtoWriter.WriteInt32(30000, writer);
 				break;
-			case BS.ProtocolCode.REQ_USER_FACE_INFO:
+			case BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
 				ProtoWriter.WriteInt32(20901, writer);
 				break;
-			case BS.ProtocolCode.REQ_JOIN_FRIEND:
+			case BS.ProtocolCode.NA_INVALID_FOR_OVERTIME:
 				ProtoWriter.WriteInt32(20902, writer);
 				break;
-			case BS.ProtocolCode.REQ_INVITE_FRIEND:
+			case BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP:
 				ProtoWriter.WriteInt32(20903, writer);
 				break;
-			case BS.ProtocolCode.REQ_REGIST_FRIEND:
+			case BS.ProtocolCode.NA_INVALID_WITH_REQDATE:
 				ProtoWriter.WriteInt32(20904, writer);
 				break;
-			case BS.ProtocolCode.REQ_REMOVE_FRIEND:
+			case BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
 				ProtoWriter.WriteInt32(20905, writer);
 				break;
-			case BS.ProtocolCode.REQ_ALLOW_FRIEND:
+			case BS.ProtocolCode.NA_INVALID_WITH_JSONERROR:
 				ProtoWriter.WriteInt32(20906, writer);
 				break;
-			case BS.ProtocolCode.REQ_UPDATE_FRIEND_INFO:
+			case BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
 				ProtoWriter.WriteInt32(20907, writer);
 				break;
-			case BS.ProtocolCode.REQ_FRIEND_LIST:
+			case BS.ProtocolCode.TASK_FINISHED_ERROR:
 				ProtoWriter.WriteInt32(20908, writer);
 				break;
-			case BS.ProtocolCode.REQ_FRIEND_PAGE:
+			case BS.ProtocolCode.NA_LEAD_GIFT_REPEAT:
 				ProtoWriter.WriteInt32(20909, writer);
 				break;
-			case BS.ProtocolCode.REQ_CHAT_WITH_FRIEND:
+			case BS.ProtocolCode.NA_BOARD_COUNT_ERROR:
 				ProtoWriter.WriteInt32(20910, writer);
 				break;
-			case BS.ProtocolCode.REQ_UPDATE_MUTE_FRIEND:
+			case BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
 				ProtoWriter.WriteInt32(20911, writer);
 				break;
-			case BS.ProtocolCode.ACK_MUTE_FRIEND_LIST:
+			case BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
 				ProtoWriter.WriteInt32(20912, writer);
 				break;
-			case BS.ProtocolCode.REQ_UPDATE_BLACK_FRIEND:
+			case BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
 				ProtoWriter.WriteInt32(20913, writer);
 				break;
-			case BS.ProtocolCode.ACK_BLACK_FRIEND_LIST:
+			case BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
 				ProtoWriter.WriteInt32(20914, writer);
 				break;
-			case BS.ProtocolCode.REQ_FIND_FRIEND:
+			case BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
 				ProtoWriter.WriteInt32(20915, writer);
 				break;
-			case BS.ProtocolCode.REQ_SEARCH_FRIEND:
+			case BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
 				ProtoWriter.WriteInt32(20916, writer);
 				break;
-			case BS.ProtocolCode.REQ_INFORM_PLAY_EVENT_INFO:
+			case BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
 				ProtoWriter.WriteInt32(20917, writer);
 				break;
-			case BS.ProtocolCode.REQ_USE_PLAY_EVENT_COUPON:
+			case BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
 				ProtoWriter.WriteInt32(20918, writer);
 				break;
-			case BS.ProtocolCode.SYNC_PLAY_EVENT_COUPON_RESULT:
+			case BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
 				ProtoWriter.WriteInt32(20919, writer);
 				break;
-			case BS.ProtocolCode.REQ_PLAY_EVENT_PAPER_TAKE:
+			case BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
 				ProtoWriter.WriteInt32(20920, writer);
 				break;
-			case BS.ProtocolCode.SYNC_PLAY_EVENT_PAPER_TAKE_RESULT:
+			case BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
 				ProtoWriter.WriteInt32(20921, writer);
 				break;
-			case BS.ProtocolCode.REQ_OPEN_PAPERTYPE6_BOX:
+			case BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
 				ProtoWriter.WriteInt32(20922, writer);
 				break;
-			case BS.ProtocolCode.SYNC_PLAY_EVENT_FUNDRAISING:
+			case BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND:
 				ProtoWriter.WriteInt32(20923, writer);
 				break;
-			case BS.ProtocolCode.REQ_PLAY_EVENT_FUNDRAISING:
+			case BS.ProtocolCode.GIFT_SAVE_ERROR:
 				ProtoWriter.WriteInt32(20924, writer);
 				break;
-			case BS.ProtocolCode.REQ_FRIEND_GROUPLIST:
+			case BS.ProtocolCode.NA_SHOP_0_STARS_INVALID:
 				ProtoWriter.WriteInt32(21001, writer);
 				break;
-			case BS.ProtocolCode.REQ_CREATE_FRIEND_GROUP:
+			case BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
 				ProtoWriter.WriteInt32(21002, writer);
 				break;
-			case BS.ProtocolCode.REQ_UPDATE_FRIEND_GROUPINFO:
+			case BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
 				ProtoWriter.WriteInt32(21003, writer);
 				break;
-			case BS.ProtocolCode.REQ_DELETE_FRIEND_GROUP:
+			case BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
 				ProtoWriter.WriteInt32(21004, writer);
 				break;
-			case BS.ProtocolCode.REQ_UPDATE_GROUP_TO_FRIEND:
+			case BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
 				ProtoWriter.WriteInt32(21005, writer);
 				break;
-			case BS.ProtocolCode.REQ_FRIEND_GROUP_PAGE:
+			case BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
 				ProtoWriter.WriteInt32(21006, writer);
 				break;
-			case BS.ProtocolCode.ACK_REGIST_FRIEND:
+			case BS.ProtocolCode.SETTING_ERROR:
 				ProtoWriter.WriteInt32(30001, writer);
 				break;
-			case BS.ProtocolCode.ACK_REMOVE_FRIEND:
+			case BS.ProtocolCode.SETTING_SHARE_ERROR:
 				ProtoWriter.WriteInt32(30002, writer);
 				break;
-			case BS.ProtocolCode.ACK_ALLOW_FRIEND:
+			case BS.ProtocolCode.SETTING_INFO_ERROR:
 				ProtoWriter.WriteInt32(30003, writer);
 				break;
-			case BS.ProtocolCode.ACK_UPDATE_FRIEND_INFO:
+			case BS.ProtocolCode.SETTING_OPENDATE_ERROR:
 				ProtoWriter.WriteInt32(30004, writer);
 				break;
-			case BS.ProtocolCode.ACK_FRIEND_LIST:
+			case BS.ProtocolCode.SETTING_DOMAINREQ_ERROR:
 				ProtoWriter.WriteInt32(30005, writer);
 				break;
-			case BS.ProtocolCode.ACK_FRIEND_PAGE:
+			case BS.ProtocolCode.SETTING_UPDATE_ERROR:
 				ProtoWriter.WriteInt32(30006, writer);
 				break;
-			case BS.ProtocolCode.ACK_UPDATE_MUTE_FRIEND:
+			case BS.ProtocolCode.SETTING_SELECT_FAIL:
 				ProtoWriter.WriteInt32(30007, writer);
 				break;
-			case BS.ProtocolCode.ACK_UPDATE_BLACK_FRIEND:
+			case BS.ProtocolCode.SETTING_INSERT_FAIL:
 				ProtoWriter.WriteInt32(30008, writer);
 				break;
-			case BS.ProtocolCode.ACK_CHAT_WITH_FRIEND:
+			case BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
 				ProtoWriter.WriteInt32(30009, writer);
 				break;
-			case BS.ProtocolCode.ACK_FIND_FRIEND:
+			case BS.ProtocolCode.SETTING_RE_SHARE_ERROR:
 				ProtoWriter.WriteInt32(30010, writer);
 				break;
-			case BS.ProtocolCode.ACK_SEARCH_FRIEND:
+			case BS.ProtocolCode.SETTING_RE_GIFT_ERROR:
 				ProtoWriter.WriteInt32(30011, writer);
 				break;
-			case BS.ProtocolCode.ACK_JOIN_FRIEND:
+			case BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
 				ProtoWriter.WriteInt32(30012, writer);
 				break;
-			case BS.ProtocolCode.ACK_INVITE_FRIEND:
+			case BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
 				ProtoWriter.WriteInt32(30013, writer);
 				break;
-			case BS.ProtocolCode.ACK_USER_FACE_INFO:
+			case BS.ProtocolCode.SETTING_RE_HOT_ERROR:
 				ProtoWriter.WriteInt32(30014, writer);
 				break;
-			case BS.ProtocolCode.ACK_FRIEND_GROUPLIST:
+			case BS.ProtocolCode.AUDIT_OPEN_ERROR:
 				ProtoWriter.WriteInt32(31001, writer);
 				break;
-			case BS.ProtocolCode.ACK_CREATE_FRIEND_GROUP:
+			case BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR:
 				ProtoWriter.WriteInt32(31002, writer);
 				break;
-			case BS.ProtocolCode.ACK_UPDATE_FRIEND_GROUPINFO:
+			case BS.ProtocolCode.AUDIT_ADD_SHART_ERROR:
 				ProtoWriter.WriteInt32(31003, writer);
 				break;
-			case BS.ProtocolCode.ACK_DELETE_FRIEND_GROUP:
+			case BS.ProtocolCode.AUDIT_GET_SHART_ERROR:
 				ProtoWriter.WriteInt32(31004, writer);
 				break;
-			case BS.ProtocolCode.ACK_UPDATE_GROUP_TO_FRIEND:
+			case BS.ProtocolCode.AUDIT_DEL_SHART_ERROR:
 				ProtoWriter.WriteInt32(31005, writer);
 				break;
-			case BS.ProtocolCode.ACK_FRIEND_GROUP_PAGE:
+			case BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR:
 				ProtoWriter.WriteInt32(31006, writer);
 				break;
-			case BS.ProtocolCode.ACK_CHARGE_COMPLETE:
+			case BS.ProtocolCode.AUDIT_GET_GIFT_ERROR:
 				ProtoWriter.WriteInt32(31007, writer);
 				break;
-			case BS.ProtocolCode.ACK_CHAT:
+			case BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
 				ProtoWriter.WriteInt32(31008, writer);
 				break;
-			case BS.ProtocolCode.ACK_CREATE_ROOM:
+			case BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR:
 				ProtoWriter.WriteInt32(31009, writer);
 				break;
-			case BS.ProtocolCode.ACK_READY_GAME:
+			case BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
 				ProtoWriter.WriteInt32(31010, writer);
 				break;
-			case BS.ProtocolCode.ACK_START_GAME:
+			case BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
 				ProtoWriter.WriteInt32(31011, writer);
 				break;
-			case BS.ProtocolCode.ACK_DATA_INFORMATION:
+			case BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
 				ProtoWriter.WriteInt32(31012, writer);
 				break;
-			case BS.ProtocolCode.ACK_STOP_GAME:
+			case BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
 				ProtoWriter.WriteInt32(31013, writer);
 				break;
-			case BS.ProtocolCode.ACK_FAST_JOIN_ROOM:
+			case BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
 				ProtoWriter.WriteInt32(31014, writer);
 				break;
-			case BS.ProtocolCode.ACK_BUY_ITEM:
+			case BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
 				ProtoWriter.WriteInt32(31015, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_CHARACTER:
+			case BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
 				ProtoWriter.WriteInt32(31016, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_TITLE:
+			case BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
 				ProtoWriter.WriteInt32(31017, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_STATE:
+			case BS.ProtocolCode.AUDIT_YOUTUBE_INVALID:
 				ProtoWriter.WriteInt32(31018, writer);
 				break;
-			case BS.ProtocolCode.ACK_INFORM_PLAYER_INFO:
+			case BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
 				ProtoWriter.WriteInt32(31019, writer);
 				break;
-			case BS.ProtocolCode.ACK_EXIT_GAMEROOM:
+			case BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
 				ProtoWriter.WriteInt32(31020, writer);
 				break;
-			case BS.ProtocolCode.ACK_CREATE_YACHT:
+			case BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
 				ProtoWriter.WriteInt32(31021, writer);
 				break;
-			case BS.ProtocolCode.ACK_INVITE:
+			case BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
 				ProtoWriter.WriteInt32(31022, writer);
 				break;
-			case BS.ProtocolCode.ACK_CHANGE_MEMBER:
+			case BS.ProtocolCode.AUDIT_YOUTUBE_ISSET:
 				ProtoWriter.WriteInt32(31023, writer);
 				break;
-			case BS.ProtocolCode.ACK_CHANGE_LEADER:
+			case BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP:
 				ProtoWriter.WriteInt32(31024, writer);
 				break;
-			case BS.ProtocolCode.ACK_START_AIRSHIP_RACE:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
 				ProtoWriter.WriteInt32(32001, writer);
 				break;
-			case BS.ProtocolCode.ACK_CHANGE_OWNER:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
 				ProtoWriter.WriteInt32(32002, writer);
 				break;
-			case BS.ProtocolCode.ACK_EVENT_REQUEST:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
 				ProtoWriter.WriteInt32(32003, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_AIRSHIP_STAT:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
 				ProtoWriter.WriteInt32(32004, writer);
 				break;
-			case BS.ProtocolCode.ACK_GIVE_MONEY:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
 				ProtoWriter.WriteInt32(32005, writer);
 				break;
-			case BS.ProtocolCode.ACK_YACHT_SINK:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
 				ProtoWriter.WriteInt32(32006, writer);
 				break;
-			case BS.ProtocolCode.ACK_SINK_TIME_ADJUSTMENT:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
 				ProtoWriter.WriteInt32(32007, writer);
 				break;
-			case BS.ProtocolCode.ACK_EVENT_REQUEST_RESULT:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
 				ProtoWriter.WriteInt32(32008, writer);
 				break;
-			case BS.ProtocolCode.ACK_FINISH_AIRSHIP_RACE:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
 				ProtoWriter.WriteInt32(32009, writer);
 				break;
-			case BS.ProtocolCode.ACK_STOP_AIRSHIP:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
 				ProtoWriter.WriteInt32(32010, writer);
 				break;
-			case BS.ProtocolCode.ACK_POSITION_BASE:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
 				ProtoWriter.WriteInt32(33001, writer);
 				break;
-			case BS.ProtocolCode.ACK_INVITE_REJECT:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
 				ProtoWriter.WriteInt32(33002, writer);
 				break;
-			case BS.ProtocolCode.ACK_RECEIVED_BONUS:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
 				ProtoWriter.WriteInt32(33003, writer);
 				break;
-			case BS.ProtocolCode.ACK_LEAVE_READY:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
 				ProtoWriter.WriteInt32(33004, writer);
 				break;
-			case BS.ProtocolCode.ACK_END_AIRSHIP_RACE:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
 				ProtoWriter.WriteInt32(33005, writer);
 				break;
-			case BS.ProtocolCode.ACK_CONFIRM_USER:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
 				ProtoWriter.WriteInt32(33006, writer);
 				break;
-			case BS.ProtocolCode.ACK_CROSS_EVENT:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
 				ProtoWriter.WriteInt32(33007, writer);
 				break;
-			case BS.ProtocolCode.ACK_PLAYER_INFO:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
 				ProtoWriter.WriteInt32(33008, writer);
 				break;
-			case BS.ProtocolCode.ACK_SEND_ITEM:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
 				ProtoWriter.WriteInt32(33009, writer);
 				break;
-			case BS.ProtocolCode.ACK_BUY_YACHTITEM:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
 				ProtoWriter.WriteInt32(33010, writer);
 				break;
-			case BS.ProtocolCode.ACK_DEATH_MATCH:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
 				ProtoWriter.WriteInt32(33011, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_YACHT:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
 				ProtoWriter.WriteInt32(33012, writer);
 				break;
-			case BS.ProtocolCode.ACK_CHAT_TEXTURE:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
 				ProtoWriter.WriteInt32(33013, writer);
 				break;
-			case BS.ProtocolCode.ACK_UPDATE_SLOT:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
 				ProtoWriter.WriteInt32(33014, writer);
 				break;
-			case BS.ProtocolCode.ACK_SPOT_GAGE_FULL:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
 				ProtoWriter.WriteInt32(33015, writer);
 				break;
-			case BS.ProtocolCode.ACK_SPOT_RESULT_INFO:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
 				ProtoWriter.WriteInt32(33016, writer);
 				break;
-			case BS.ProtocolCode.ACK_REMOVE_SPOT:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
 				ProtoWriter.WriteInt32(33017, writer);
 				break;
-			case BS.ProtocolCode.ACK_FAST_JOIN_CLICK_ROOM:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
 				ProtoWriter.WriteInt32(33018, writer);
 				break;
-			case BS.ProtocolCode.ACK_PLAY_EVENT_INFO:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
 				ProtoWriter.WriteInt32(33019, writer);
 				break;
-			case BS.ProtocolCode.ACK_MAKE_SELL_ITEM_INFO:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
 				ProtoWriter.WriteInt32(33020, writer);
 				break;
-			case BS.ProtocolCode.ACK_GET_ZUMA_INFO:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
 				ProtoWriter.WriteInt32(34001, writer);
 				break;
-			case BS.ProtocolCode.ACK_START_ZUMA:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
 				ProtoWriter.WriteInt32(34002, writer);
 				break;
-			case BS.ProtocolCode.ACK_PLAY_ZUMA:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
 				ProtoWriter.WriteInt32(34003, writer);
 				break;
-			case BS.ProtocolCode.ACK_FINISH_ZUMA:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
 				ProtoWriter.WriteInt32(34004, writer);
 				break;
-			case BS.ProtocolCode.ACK_STOP_ZUMA:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
 				ProtoWriter.WriteInt32(34005, writer);
 				break;
-			case BS.ProtocolCode.ACK_CHANGE_ZUMA_OWNER:
+			case BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
 				ProtoWriter.WriteInt32(34006, writer);
 				break;
-			case BS.ProtocolCode.ACK_SPLIT_ZUMA:
+			case BS.ProtocolCode.STAR_PARASE_ERROR:
 				ProtoWriter.WriteInt32(34007, writer);
 				break;
-			case BS.ProtocolCode.ACK_EXIT_ZUMA:
+			case BS.ProtocolCode.STAR_GIFT_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34008, writer);
 				break;
-			case BS.ProtocolCode.ACK_ZUMA_DISAPPEAR:
+			case BS.ProtocolCode.STAR_GIFT_ERROR:
 				ProtoWriter.WriteInt32(34009, writer);
 				break;
-			case BS.ProtocolCode.ACK_ZUMA_EVENT_REQUEST:
+			case BS.ProtocolCode.STAR_PROGRESS_ERROR:
 				ProtoWriter.WriteInt32(34010, writer);
 				break;
-			case BS.ProtocolCode.ACK_FEVER:
+			case BS.ProtocolCode.STAR_GIFT_GETTED:
 				ProtoWriter.WriteInt32(34011, writer);
 				break;
-			case BS.ProtocolCode.ACK_BLOCK:
+			case BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34012, writer);
 				break;
-			case BS.ProtocolCode.ACK_INTRO_FEVER:
+			case BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34013, writer);
 				break;
-			case BS.ProtocolCode.ACK_INVITE_ZUMA:
+			case BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
 				ProtoWriter.WriteInt32(34014, writer);
 				break;
-			case BS.ProtocolCode.ACK_REJECT_ZUMA:
+			case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34015, writer);
 				break;
-			case BS.ProtocolCode.ACK_CHANGE_ZUMA_MEMBER:
+			case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
 				ProtoWriter.WriteInt32(34016, writer);
 				break;
-			case BS.ProtocolCode.ACK_REBIRTH:
+			case BS.ProtocolCode.STAR_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(34017, writer);
 				break;
-			case BS.ProtocolCode.ACK_REQUEST_BONUS_COUNT:
+			case BS.ProtocolCode.STAR_NOT_INGAME:
 				ProtoWriter.WriteInt32(34018, writer);
 				break;
 			// The numbers jump from 34018 to 34021 here and from 34024 to 34027 below. The skipped
 			// values have no case in this switch, so none of them is ever written.
-			case BS.ProtocolCode.ACK_YACHT_ABYSS_ORB:
+			case BS.ProtocolCode.STAR_ALL_ERROR:
 				ProtoWriter.WriteInt32(34021, writer);
 				break;
-			case BS.ProtocolCode.ACK_YACHT_ABYSS_SHIELD:
+			case BS.ProtocolCode.STAR_JSON_ERROR:
 				ProtoWriter.WriteInt32(34022, writer);
 				break;
-			case BS.ProtocolCode.ACK_YACHT_ABYSS_BEASTS:
+			case BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR:
 				ProtoWriter.WriteInt32(34023, writer);
 				break;
-			case BS.ProtocolCode.ACK_RANDOM_DISAPPEAR:
+			case BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR:
 				ProtoWriter.WriteInt32(34024, writer);
 				break;
-			case BS.ProtocolCode.ACK_FISH_BOARD:
+			case BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34027, writer);
 				break;
-			case BS.ProtocolCode.ACK_STOP_MESSAGE:
+			case BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
 				ProtoWriter.WriteInt32(34028, writer);
 				break;
-			case BS.ProtocolCode.ACK_TREASURE_FISH:
+			case BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
 				ProtoWriter.WriteInt32(34029, writer);
 				break;
-			case BS.ProtocolCode.ACK_FINAL_FEVER:
+			case BS.ProtocolCode.GIFT_CHARM_GOT_GIFT:
 				ProtoWriter.WriteInt32(34030, writer);
 				break;
-			case BS.ProtocolCode.ACK_RAINBOW_BOARD:
+			case BS.ProtocolCode.GIFT_CHARM_ALL_PRE:
 				ProtoWriter.WriteInt32(34031, writer);
 				break;
-			case BS.ProtocolCode.ACK_YACHT_DISTANCE:
+			case BS.ProtocolCode.GIFT_CHARM_ALL_ERROR:
 				ProtoWriter.WriteInt32(34032, writer);
 				break;
-			case BS.ProtocolCode.ACK_COLLAPSE_TIME_INFO:
+			case BS.ProtocolCode.GIFT_CHARMTERM_ERROR:
 				ProtoWriter.WriteInt32(34033, writer);
 				break;
-			case BS.ProtocolCode.ACK_CHANGE_OPTION:
+			case BS.ProtocolCode.GIFT_CHARM_RETURN_99:
 				ProtoWriter.WriteInt32(34034, writer);
 				break;
-			case BS.ProtocolCode.ACK_YACHT_INVINCIBLE_TIME:
+			case BS.ProtocolCode.GIFT_CHARM_NOT_EXIST:
 				ProtoWriter.WriteInt32(34035, writer);
 				break;
-			case BS.ProtocolCode.ACK_BELOW_SECTION_MESSAGE:
+			case BS.ProtocolCode.GIFT_CHARM_FORMATERR:
 				ProtoWriter.WriteInt32(34036, writer);
 				break;
-			case BS.ProtocolCode.ACK_YACHT_ABYSS_SLOW_ENEMY:
+			case BS.ProtocolCode.GIFT_CHARM_UNKNOWN:
 				ProtoWriter.WriteInt32(34037, writer);
 				break;
-			case BS.ProtocolCode.ACK_CHANGE_CUSTOM_CHARACTER:
+			case BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
 				ProtoWriter.WriteInt32(34038, writer);
 				break;
-			case BS.ProtocolCode.ACK_YACHT_MESSAGE:
+			case BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
 				ProtoWriter.WriteInt32(34039, writer);
 				break;
-			case BS.ProtocolCode.ACK_LANG_TYPE:
+			case BS.ProtocolCode.GIFT_CHARM_ERROR_34040:
 				ProtoWriter.WriteInt32(34040, writer);
 				break;
-			case BS.ProtocolCode.ACK_WEDDING_GOAL_INFO:
+			case BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
 				ProtoWriter.WriteInt32(35000, writer);
 				break;
-			case BS.ProtocolCode.ACK_EVENT_INFO:
+			case BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
 				ProtoWriter.WriteInt32(35001, writer);
 				break;
-			case BS.ProtocolCode.ACK_WEDDING_START:
+			case BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
 				ProtoWriter.WriteInt32(35002, writer);
 				break;
-			case BS.ProtocolCode.ACK_YACHT_CHANGE_SUCCESS:
+			case BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
 				ProtoWriter.WriteInt32(35003, writer);
 				break;
-			case BS.ProtocolCode.ACK_YACHT_POSSESS_CHANGE_SUCCESS:
+			case BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
 				ProtoWriter.WriteInt32(35004, writer);
 				break;
-			case BS.ProtocolCode.ACK_ANOTHER_WEDDING_START_TIME:
+			case BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
 				ProtoWriter.WriteInt32(35005, writer);
 				break;
-			case BS.ProtocolCode.ACK_RELEASE_WEDDING:
+			case BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
 				ProtoWriter.WriteInt32(35006, writer);
 				break;
-			case BS.ProtocolCode.ACK_START_WEDDING_TIME:
+			case BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
 				ProtoWriter.WriteInt32(35007, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_SKILL_SUCCESS:
+			case BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
 				ProtoWriter.WriteInt32(36000, writer);
 				break;
-			case BS.ProtocolCode.ACK_DELETE_SKILL_SUCCESS:
+			case BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL:
 				ProtoWriter.WriteInt32(36001, writer);
 				break;
-			case BS.ProtocolCode.ACK_RESTORE_SKILL:
+			case BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
 				ProtoWriter.WriteInt32(36002, writer);
 				break;
-			case BS.ProtocolCode.ACK_RESTORE_SKILL_COMPLE:
+			case BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
 				ProtoWriter.WriteInt32(36003, writer);
 				break;
-			case BS.ProtocolCode.ACK_DELETE_RESTORE_SKILL:
+			case BS.ProtocolCode.FB_UPDATASTAR_TOOBIG:
 				ProtoWriter.WriteInt32(36004, writer);
 				break;
-			case BS.ProtocolCode.ACK_DELETE_EXPIRED_SKILL:
+			case BS.ProtocolCode.NA_TASK_ERROR_NODE:
 				ProtoWriter.WriteInt32(36005, writer);
 				break;
-			case BS.ProtocolCode.ACK_SP_YACHT_MORPHING:
+			case BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
 				ProtoWriter.WriteInt32(36006, writer);
 				break;
-			case BS.ProtocolCode.ACK_SP_YACHT_CHANGE:
+			case BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
 				ProtoWriter.WriteInt32(36007, writer);
 				break;
-			case BS.ProtocolCode.ACK_EGG_INFO:
+			case BS.ProtocolCode.COMMON_ENTERING_ERROR:
 				ProtoWriter.WriteInt32(37000, writer);
 				break;
-			case BS.ProtocolCode.ACK_EGG_RESULT_INFO:
+			case BS.ProtocolCode.COMMON_NOT_FOUND_UUID:
 				ProtoWriter.WriteInt32(37001, writer);
 				break;
-			case BS.ProtocolCode.ACK_ORB_INFO:
+			case BS.ProtocolCode.COMMON_USER_NOT_FOUND:
 				ProtoWriter.WriteInt32(37002, writer);
 				break;
-			case BS.ProtocolCode.ACK_ORB_USE:
+			case BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
 				ProtoWriter.WriteInt32(37003, writer);
 				break;
-			case BS.ProtocolCode.ACK_ORB_MONEY_GAP:
+			case BS.ProtocolCode.COMMON_JEDIS_FAIL:
 				ProtoWriter.WriteInt32(37004, writer);
 				break;
-			case BS.ProtocolCode.ACK_ORB_CHANGE:
+			case BS.ProtocolCode.COMMON_DATA_SAVE_ERROR:
 				ProtoWriter.WriteInt32(37005, writer);
 				break;
-			case BS.ProtocolCode.ACK_DRESSUP_MESSAGE:
+			case BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
 				ProtoWriter.WriteInt32(37006, writer);
 				break;
-			case BS.ProtocolCode.ACK_ORB_MESSAGE_TYPE:
+			case BS.ProtocolCode.COMMON_PROP_NOT_EXIST:
 				ProtoWriter.WriteInt32(37007, writer);
 				break;
-			case BS.ProtocolCode.ACK_ORB_ABILITIED:
+			case BS.ProtocolCode.COMMON_FUNA_NOT_EXIST:
 				ProtoWriter.WriteInt32(37008, writer);
 				break;
-			case BS.ProtocolCode.ACK_STACK_TIME_INFO:
+			case BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(37009, writer);
 				break;
-			case BS.ProtocolCode.ACK_STACK_GAME_INFO:
+			case BS.ProtocolCode.COMMON_DAO_FAIL:
 				ProtoWriter.WriteInt32(37010, writer);
 				break;
-			case BS.ProtocolCode.ACK_STACK_PLAY_GAME:
+			case BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
 				ProtoWriter.WriteInt32(37011, writer);
 				break;
-			case BS.ProtocolCode.ACK_STACK_STOP_GAME:
+			case BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
 				ProtoWriter.WriteInt32(37012, writer);
 				break;
-			case BS.ProtocolCode.ACK_STACK_FINISH_GAME:
+			case BS.ProtocolCode.COMMON_ADD_ISLAND_FLY:
 				ProtoWriter.WriteInt32(37013, writer);
 				break;
-			case BS.ProtocolCode.ACK_COMPETITION_INFO:
+			case BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
 				ProtoWriter.WriteInt32(37014, writer);
 				break;
-			case BS.ProtocolCode.ACK_COMPETITION_LIST:
+			case BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
 				ProtoWriter.WriteInt32(37015, writer);
 				break;
-			case BS.ProtocolCode.ACK_COMPE_RESULT_INFO:
+			case BS.ProtocolCode.COMMON_PARSEERROR_ERROR:
 				ProtoWriter.WriteInt32(37016, writer);
 				break;
-			case BS.ProtocolCode.ACK_CHANGE_APP_SETTING:
+			case BS.ProtocolCode.COMMON_UNVALID_FUNCTION:
 				ProtoWriter.WriteInt32(37017, writer);
 				break;
-			case BS.ProtocolCode.ACK_COMPE_RANKING_INFO:
+			case BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
 				ProtoWriter.WriteInt32(37018, writer);
 				break;
-			case BS.ProtocolCode.ACK_GIFT_BOX_INFO:
+			case BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
 				ProtoWriter.WriteInt32(37019, writer);
 				break;
-			case BS.ProtocolCode.ACK_GIFT_BOX_RESULT_INFO:
+			case BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
 				ProtoWriter.WriteInt32(37020, writer);
 				break;
-			case BS.ProtocolCode.ACK_RELOAD_GIFT_BOX_LIST:
+			case BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
 				ProtoWriter.WriteInt32(37021, writer);
 				break;
-			case BS.ProtocolCode.ACK_SHOOTING_INFO:
+			case BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
 				ProtoWriter.WriteInt32(37022, writer);
 				break;
-			case BS.ProtocolCode.ACK_START_SHOOTING:
+			case BS.ProtocolCode.COMMON_ORDERFULL_ERROR:
 				ProtoWriter.WriteInt32(37023, writer);
 				break;
-			case BS.ProtocolCode.ACK_SHOOTING_SEND_INFO:
+			case BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
 				ProtoWriter.WriteInt32(37024, writer);
 				break;
-			case BS.ProtocolCode.ACK_FINISH_SHOOTING:
+			case BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
 				ProtoWriter.WriteInt32(37025, writer);
 				break;
-			case BS.ProtocolCode.ACK_SHOOTING_FEVER:
+			case BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR:
 				ProtoWriter.WriteInt32(37026, writer);
 				break;
-			case BS.ProtocolCode.ACK_STOP_SHOOTING:
+			case BS.ProtocolCode.COMMON_LACKOFMAP_ERROR:
 				ProtoWriter.WriteInt32(37027, writer);
 				break;
-			case BS.ProtocolCode.ACK_SHOOTING_FEVER_GAMESTART:
+			case BS.ProtocolCode.COMMON_EMPTYCHECKINFO:
 				ProtoWriter.WriteInt32(37028, writer);
 				break;
-			case BS.ProtocolCode.ACK_SHOOTING_FEVER_GAMEEND:
+			case BS.ProtocolCode.COMMON_TESTFILEGENERERROR:
 				ProtoWriter.WriteInt32(37029, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_USER_VEHICLE:
+			case BS.ProtocolCode.COMMON_RECORDED_ERROR:
 				ProtoWriter.WriteInt32(37030, writer);
 				break;
-			case BS.ProtocolCode.ACK_SHOOTING_STATE:
+			case BS.ProtocolCode.COMMON_VIDEOAIR_ERROR:
 				ProtoWriter.WriteInt32(37031, writer);
 				break;
-			case BS.ProtocolCode.ACK_DRESSUP_GIFT_INFO:
+			case BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
 				ProtoWriter.WriteInt32(37032, writer);
 				break;
-			case BS.ProtocolCode.ACK_DRESSUP_GIFT_WAIT_TIME:
+			case BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
 				ProtoWriter.WriteInt32(37033, writer);
 				break;
-			case BS.ProtocolCode.ACK_DRESSUP_GIFT_PAY_COMPLETE:
+			case BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
 				ProtoWriter.WriteInt32(37034, writer);
 				break;
-			case BS.ProtocolCode.ACK_GIFT_BOX_NOTIFY_LIST:
+			case BS.ProtocolCode.COMMON_UNKNOWN:
 				ProtoWriter.WriteInt32(37035, writer);
 				break;
-			case BS.ProtocolCode.ACK_GIFT_INVENTORY_INFO:
+			case BS.ProtocolCode.COMMON_VIDEOIDERROR:
 				ProtoWriter.WriteInt32(37036, writer);
 				break;
-			case BS.ProtocolCode.ACK_GIFT_INVENTORY_RELOAD:
+			case BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
 				ProtoWriter.WriteInt32(37037, writer);
 				break;
-			case BS.ProtocolCode.ACK_SHOOTING_NOTICE_MSG:
+			case BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
 				ProtoWriter.WriteInt32(37038, writer);
 				break;
-			case BS.ProtocolCode.ACK_GIFT_VEHICLE_GACHA_INFO:
+			case BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
 				ProtoWriter.WriteInt32(37039, writer);
 				break;
-			case BS.ProtocolCode.ACK_GIFT_ITEM_JACKPOT_INFO:
+			case BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
 				// This group starts at 37100 rather than carrying on from 37039, so the numbers in
 				// between are unused by this switch.
 				ProtoWriter.WriteInt32(37100, writer);
 				break;
-			case BS.ProtocolCode.ACK_GIFT_ITEM_JACKPOT_INT_INFO:
+			case BS.ProtocolCode.COMMON_FASHION_HAVE_DONE:
 				ProtoWriter.WriteInt32(37101, writer);
 				break;
-			case BS.ProtocolCode.ACK_FOOTPRINT_INFO:
+			case BS.ProtocolCode.FRIENDS_NOT_FOUND:
 				ProtoWriter.WriteInt32(38000, writer);
 				break;
-			case BS.ProtocolCode.ACK_PLAY_FOOTPRINT:
+			case BS.ProtocolCode.USER_OTHER_FRIENDS:
 				ProtoWriter.WriteInt32(38001, writer);
 				break;
-			case BS.ProtocolCode.ACK_BLOCK_NOTICE:
+			case BS.ProtocolCode.FRIENDS_NEW_USER:
 				ProtoWriter.WriteInt32(38002, writer);
 				break;
-			case BS.ProtocolCode.ACK_MOVE_NOTICE:
+			case BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
 				ProtoWriter.WriteInt32(38003, writer);
 				break;
-			case BS.ProtocolCode.ACK_BONUSSPINNER_INFO:
+			case BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
 				ProtoWriter.WriteInt32(38004, writer);
 				break;
-			case BS.ProtocolCode.ACK_BONUSSPINNER_RESULT_INFO:
+			case BS.ProtocolCode.RECEIVE_GIFT_MESSAGE:
 				ProtoWriter.WriteInt32(38005, writer);
 				break;
-			case BS.ProtocolCode.ACK_FINAL_BUY_OPEN:
+			case BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
 				ProtoWriter.WriteInt32(38006, writer);
 				break;
-			case BS.ProtocolCode.ACK_ADVENTURE_INFO:
+			case BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL:
 				ProtoWriter.WriteInt32(38007, writer);
 				break;
-			case BS.ProtocolCode.ACK_RESTART_BONUS_SPINNER:
+			case BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
 				ProtoWriter.WriteInt32(38008, writer);
 				break;
-			case BS.ProtocolCode.ACK_FP_OPEN_CHECK:
+			case BS.ProtocolCode.FRIENDS_ERROR_38009:
 				ProtoWriter.WriteInt32(38009, writer);
 				break;
-			case BS.ProtocolCode.ACK_DIVINE_CUP_OPEN_CHECK:
+			case BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
 				ProtoWriter.WriteInt32(38100, writer);
 				break;
-			case BS.ProtocolCode.ACK_DIVINE_CUP_INFO:
+			case BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
 				ProtoWriter.WriteInt32(38101, writer);
 				break;
-			case BS.ProtocolCode.ACK_DIVINE_CUP_TICKET_OPEN_CHECK:
+			case BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
 				ProtoWriter.WriteInt32(38102, writer);
 				break;
-			case BS.ProtocolCode.ACK_DIVINE_CUP_BET:
+			case BS.ProtocolCode.JJ_HAVE_NO_BOX:
 				ProtoWriter.WriteInt32(38103, writer);
 				break;
-			case BS.ProtocolCode.ACK_DIVINE_CUP_RESULT:
+			case BS.ProtocolCode.JJ_SAVE_FAIL:
 				ProtoWriter.WriteInt32(38104, writer);
 				break;
-			case BS.ProtocolCode.ACK_DIVINE_CUP_JACKPOT_INFO:
+			case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
 				ProtoWriter.WriteInt32(38105, writer);
 				break;
-			case BS.ProtocolCode.ACK_DIVINE_CUP_JACKPOT_HISTORY:
+			case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
 				ProtoWriter.WriteInt32(38106, writer);
 				break;
-			case BS.ProtocolCode.ACK_DIVINE_CUP_MY_TICKET:
+			case BS.ProtocolCode.JJ_REMAININGTIME_ERROR:
 				ProtoWriter.WriteInt32(38107, writer);
 				break;
-			case BS.ProtocolCode.ACK_FAME_PLAY_OPEN_CHECK:
+			case BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
 				ProtoWriter.WriteInt32(39000, writer);
 				break;
-			case BS.ProtocolCode.ACK_FAME_PLAY_INFO:
+			case BS.ProtocolCode.ST_TIMEOVER_ERROR:
 				ProtoWriter.WriteInt32(39001, writer);
 				break;
-			case BS.ProtocolCode.ACK_PLAY_FAME:
+			case BS.ProtocolCode.DATA_CASH_NO_RIGHT:
 				ProtoWriter.WriteInt32(39002, writer);
 				break;
-			case BS.ProtocolCode.ACK_STOP_FAME_PLAY:
+			case BS.ProtocolCode.CASH_DATA_RRROR:
 				ProtoWriter.WriteInt32(39003, writer);
 				break;
-			case BS.ProtocolCode.ACK_FINISH_FAME_PLAY:
+			case BS.ProtocolCode.DATA_NOTSTRING:
 				ProtoWriter.WriteInt32(39004, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_FAME_RESULT:
+			case BS.ProtocolCode.NOT_JSON_STR:
 				ProtoWriter.WriteInt32(39005, writer);
 				break;
-			case BS.ProtocolCode.ACK_FAME_PLAY_JACKPOT_INFO:
+			case BS.ProtocolCode.LEGALDATA_ERROR:
 				ProtoWriter.WriteInt32(39006, writer);
 				break;
-			case BS.ProtocolCode.ACK_FAME_PLAY_JACKPOT_HISTORY:
+			case BS.ProtocolCode.NOT_FAMILY:
 				ProtoWriter.WriteInt32(39007, writer);
 				break;
-			case BS.ProtocolCode.ACK_FAME_PLAY_JACKPOT_MOVE_SCROLL:
+			case BS.ProtocolCode.LEFT_OVER_TIME:
 				ProtoWriter.WriteInt32(39008, writer);
 				break;
-			case BS.ProtocolCode.ACK_FAME_PLAY_JACKPOT_STOP_SCROLL:
+			case BS.ProtocolCode.NOT_SCORETYPE:
 				ProtoWriter.WriteInt32(39009, writer);
 				break;
-			case BS.ProtocolCode.ACK_MIDAS_PLAY_OPEN_CHECK:
+			case BS.ProtocolCode.MAP_ILLIGAL:
 				ProtoWriter.WriteInt32(39100, writer);
 				break;
-			case BS.ProtocolCode.ACK_MIDAS_PLAY_INFO:
+			case BS.ProtocolCode.MAP_EXCHANGED:
 				ProtoWriter.WriteInt32(39101, writer);
 				break;
-			case BS.ProtocolCode.ACK_PLAY_MIDAS:
+			case BS.ProtocolCode.CAN_NOT_EXCHANGED:
 				ProtoWriter.WriteInt32(39102, writer);
 				break;
-			case BS.ProtocolCode.ACK_STOP_MIDAS_PLAY:
+			case BS.ProtocolCode.CHANGE_IN_UNSUCCESS:
 				ProtoWriter.WriteInt32(39103, writer);
 				break;
-			case BS.ProtocolCode.ACK_FINISH_MIDAS_PLAY:
+			case BS.ProtocolCode.CHANGE_OUT_UNSUCCESS:
 				ProtoWriter.WriteInt32(39104, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_MIDAS_RESULT:
+			case BS.ProtocolCode.NOT_CHANGE_TYPE:
 				ProtoWriter.WriteInt32(39105, writer);
 				break;
-			case BS.ProtocolCode.ACK_MIDAS_PLAY_JACKPOT_INFO:
+			case BS.ProtocolCode.NOT_HAS_SCORE:
 				ProtoWriter.WriteInt32(39106, writer);
 				break;
-			case BS.ProtocolCode.ACK_MIDAS_PLAY_JACKPOT_HISTORY:
+			case BS.ProtocolCode.PHOTO_ILLIGAL:
 				ProtoWriter.WriteInt32(39107, writer);
 				break;
-			case BS.ProtocolCode.ACK_ODDLE_PLAY_OPEN_CHECK:
+			case BS.ProtocolCode.NO_MONEY_FOR_PRIZE:
 				ProtoWriter.WriteInt32(39200, writer);
 				break;
-			case BS.ProtocolCode.ACK_ODDLE_PLAY_INFO:
+			case BS.ProtocolCode.NOT_UPMAXVERSION:
 				ProtoWriter.WriteInt32(39201, writer);
 				break;
-			case BS.ProtocolCode.ACK_PLAY_ODDLE:
+			case BS.ProtocolCode.NOT_GET_STAR:
 				ProtoWriter.WriteInt32(39202, writer);
 				break;
-			case BS.ProtocolCode.ACK_FINISH_ODDLE_PLAY:
+			case BS.ProtocolCode.REQUEST_ERROR:
 				ProtoWriter.WriteInt32(39203, writer);
 				break;
-			case BS.ProtocolCode.ACK_RUN_FEVER_OPEN_CHECK:
+			case BS.ProtocolCode.GET_CLIENT_ERROR:
 				ProtoWriter.WriteInt32(39300, writer);
 				break;
-			case BS.ProtocolCode.ACK_RUN_FEVER_INFO:
+			case BS.ProtocolCode.NOT_EXETED_USERDATA:
 				ProtoWriter.WriteInt32(39301, writer);
 				break;
-			case BS.ProtocolCode.ACK_PLAY_RUN_FEVER:
+			case BS.ProtocolCode.BACKOBJ_ERROR:
 				ProtoWriter.WriteInt32(39302, writer);
 				break;
-			case BS.ProtocolCode.ACK_RUN_FEVER_SELECT_NUMBER:
+			case BS.ProtocolCode.GIVE_USERSUCCESS:
 				ProtoWriter.WriteInt32(39303, writer);
 				break;
-			case BS.ProtocolCode.ACK_RUN_FEVER_SPIN_NUMBER:
+			case BS.ProtocolCode.LOST_USER_ERROR:
 				ProtoWriter.WriteInt32(39304, writer);
 				break;
-			case BS.ProtocolCode.ACK_STOP_RUN_FEVER_PLAY:
+			case BS.ProtocolCode.SAVE_USER_ERROR:
 				ProtoWriter.WriteInt32(39305, writer);
 				break;
-			case BS.ProtocolCode.ACK_FINISH_RUN_FEVER_PLAY:
+			case BS.ProtocolCode.VERSION_NOTEXETED:
 				ProtoWriter.WriteInt32(39306, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_RUN_FEVER_RESULT:
+			case BS.ProtocolCode.VERSION_RATIO:
 				ProtoWriter.WriteInt32(39307, writer);
 				break;
-			case BS.ProtocolCode.ACK_SNAKE_DICE_PLAY_OPEN_CHECK:
+			case BS.ProtocolCode.CLIENTSIN_HAS:
 				ProtoWriter.WriteInt32(39400, writer);
 				break;
-			case BS.ProtocolCode.ACK_SNAKE_DICE_PLAY_INFO:
+			case BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR:
 				ProtoWriter.WriteInt32(39401, writer);
 				break;
-			case BS.ProtocolCode.ACK_PLAY_SNAKE_DICE:
+			case BS.ProtocolCode.CLIENTSIN_ERROR:
 				ProtoWriter.WriteInt32(39402, writer);
 				break;
-			case BS.ProtocolCode.ACK_STOP_SNAKE_DICE_PLAY:
+			case BS.ProtocolCode.CLIENTSIN_SAVE_ERROR:
 				ProtoWriter.WriteInt32(39403, writer);
 				break;
-			case BS.ProtocolCode.ACK_FINISH_SNAKE_DICE_PLAY:
+			case BS.ProtocolCode.CLIENTSIN_TIME_ERROR:
 				ProtoWriter.WriteInt32(39404, writer);
 				break;
-			case BS.ProtocolCode.ACK_SET_SNAKE_DICE_RESULT:
+			case BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
 				ProtoWriter.WriteInt32(39405, writer);
 				break;
-			case BS.ProtocolCode.REQ_TABLE_RANKING_INFO:
+			case BS.ProtocolCode.WIPE_NOT_ERROR:
 				// Numbers from 40001 up still fit in three varint bytes. Only numbers from 2097152
 				// up would need a fourth.
 				ProtoWriter.WriteInt32(40001, writer);
 				break;
-			case BS.ProtocolCode.REQ_TABLE_BUY_IN:
+			case BS.ProtocolCode.TODAY_TICKET_FULL:
 				ProtoWriter.WriteInt32(40100, writer);
 				break;
-			case BS.ProtocolCode.REQ_TABLE_PLAY_OPEN_CHECK:
+			case BS.ProtocolCode.ARGUMENT_NULL_LUCKY:
 				ProtoWriter.WriteInt32(40101, writer);
 				break;
-			case BS.ProtocolCode.REQ_TABLE_PLAY_INFO:
+			case BS.ProtocolCode.DRAW_ERROR:
 				ProtoWriter.WriteInt32(40102, writer);
 				break;
-			case BS.ProtocolCode.REQ_TABLE_PLAY_EXIT:
+			case BS.ProtocolCode.TICKET_NOTPURCHASE:
 				ProtoWriter.WriteInt32(40103, writer);
 				break;
-			case BS.ProtocolCode.REQ_TABLE_PLAY_GAME:
+			case BS.ProtocolCode.INFOENTER_ERROR:
 				ProtoWriter.WriteInt32(40104, writer);
 				break;
-			case BS.ProtocolCode.REQ_TABLE_PLAY_EVENT:
+			case BS.ProtocolCode.OVER_TICKET_LIMIT:
 				ProtoWriter.WriteInt32(40105, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_PLAY_BUY_OVER:
+			case BS.ProtocolCode.LUCKY_WHELL_20190117:
 				ProtoWriter.WriteInt32(40200, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_PLAY_FORCE_EXIT:
+			case BS.ProtocolCode.REDUNDAN_PRIZE_ERROR:
 				ProtoWriter.WriteInt32(40201, writer);
 				break;
-			case BS.ProtocolCode.REQ_TABLE_PLAY_END:
+			case BS.ProtocolCode.NOT_VERSION_INFOENTER:
 				ProtoWriter.WriteInt32(40300, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_PLAY_END_DELETE_ROOM:
+			case BS.ProtocolCode.REWARD_ERRO:
 				ProtoWriter.WriteInt32(40301, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_PLAY_START:
+			case BS.ProtocolCode.GET_NATIVE_BTN_ERROR:
 				ProtoWriter.WriteInt32(40400, writer);
 				break;
-			case BS.ProtocolCode.REQ_TABLE_BUY_IN_READY:
+			case BS.ProtocolCode.PRIZE_GET_DTN_ERROR:
 				ProtoWriter.WriteInt32(40401, writer);
 				break;
-			case BS.ProtocolCode.REQ_TABLE_GAME_READY:
+			case BS.ProtocolCode.DRAW_PRIZE_ERROR:
 				ProtoWriter.WriteInt32(40402, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_PLAY_TIME_COUNT_UPDATE:
+			case BS.ProtocolCode.SAVE_PRIZE_ERROR:
 				ProtoWriter.WriteInt32(40403, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TABLE_PLAY_RESULT_INFO:
+			case BS.ProtocolCode.DEDUCTION_TICKET_ERROR:
 				ProtoWriter.WriteInt32(40500, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TABLE_PLAY_GAMBLE_SKIP:
+			case BS.ProtocolCode.READ_DATA_ERROR:
 				ProtoWriter.WriteInt32(40501, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TABLE_PLAY_BONUSGAME_SKIP:
+			case BS.ProtocolCode.GET_MAP_ERROR:
 				ProtoWriter.WriteInt32(40502, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TABLE_OWNER_CHANGE:
+			case BS.ProtocolCode.LOSE_PB_ERROR:
 				ProtoWriter.WriteInt32(40503, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TABLE_PLAY_ROBBED_DELETE:
+			case BS.ProtocolCode.UPDATE_DATA_ERROR:
 				ProtoWriter.WriteInt32(40504, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TABLE_EVANESCENT:
+			case BS.ProtocolCode.PAY_FEREQ_ERROR:
 				ProtoWriter.WriteInt32(40505, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_PLAY_GAME_CHEATING_DONE:
+			case BS.ProtocolCode.ACTIVITYTYPE_ERROR:
 				ProtoWriter.WriteInt32(40510, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_RANDOM_ITEMS_RESULT_INFO:
+			case BS.ProtocolCode.SAVA_TYPE_ERROR:
 				ProtoWriter.WriteInt32(40511, writer);
 				break;
 			// 40506 is written after 40510 and 40511 in case order. Numbers in this block are not
 			// sequential, so scan the block before assigning a new one.
-			case BS.ProtocolCode.ACK_RANDOM_TABLE_PLAY_OPEN_CHECK:
+			case BS.ProtocolCode.TICKETTYPE_ERROR:
 				ProtoWriter.WriteInt32(40506, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_CHANGE_PLAY_THOUSAND_ROCKET:
+			case BS.ProtocolCode.ACTIVITY_REART_ERROR:
 				ProtoWriter.WriteInt32(40507, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_THOUSAND_ROCKET_OPEN_RANDOM_ITEMS:
+			case BS.ProtocolCode.COMMON_SAVE_ERROR:
 				ProtoWriter.WriteInt32(40508, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TABLE_ROOM_THOUSAND_ROCKET_EMPTY:
+			case BS.ProtocolCode.ONTRIAL_ERROR:
 				ProtoWriter.WriteInt32(40509, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_PLAY_ROULETTE_START:
+			case BS.ProtocolCode.ARR_LEN_ERROR:
 				ProtoWriter.WriteInt32(40610, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_PLAY_ROULETTE_PISTON_ACTIVATE:
+			case BS.ProtocolCode.CURRENT_DATA_ERROR:
 				ProtoWriter.WriteInt32(40611, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_PLAY_ROULETTE_SPIN_START:
+			case BS.ProtocolCode.RECEIVE_ERROR:
 				ProtoWriter.WriteInt32(40612, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_PLAY_ROULETTE_SPIN_END:
+			case BS.ProtocolCode.HAS_AWARD_ERROR:
 				ProtoWriter.WriteInt32(40613, writer);
 				break;
-			case BS.ProtocolCode.ACK_TABLE_PLAY_ROULETTE_GAME_END:
+			case BS.ProtocolCode.SAVE_RECEIVED_ERROR:
 				ProtoWriter.WriteInt32(40614, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TABLE_PLAY_ROULETTE_RESULT_SKIP:
+			case BS.ProtocolCode.COUNTER_TYPE_ERROR:
 				ProtoWriter.WriteInt32(40615, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TABLE_PLAY_ROULETTE_RESULT:
+			case BS.ProtocolCode.PROGRESS_ARR_ERROR:
 				ProtoWriter.WriteInt32(40616, writer);
 				break;
-			case BS.ProtocolCode.SYNC_TABLE_ROULETTE_WEDGE_INFO:
+			case BS.ProtocolCode.BARRIER_ERROR:
 				ProtoWriter.WriteInt32(40617, writer);
 				break;
-			case BS.ProtocolCode.ACK_GM_TALK:
+			case BS.ProtocolCode.OVER_DAY_ERROR:
 				ProtoWriter.WriteInt32(40700, writer);
 				break;
-			case BS.ProtocolCode.ACK_GM_TALK_BLIND:
+			case BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR:
 				ProtoWriter.WriteInt32(40701, writer);
 				break;
-			case BS.ProtocolCode.ACK_WHISPER:
+			case BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
 				ProtoWriter.WriteInt32(40800, writer);
 				break;
-			case BS.ProtocolCode.ACK_WHISPER_BLIND:
+			case BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
 				ProtoWriter.WriteInt32(40801, writer);
 				break;
-			case BS.ProtocolCode.ACK_TOAST:
+			case BS.ProtocolCode.AWARDENTRY_ERROR:
 				ProtoWriter.WriteInt32(40900, writer);
 				break;
-			case BS.ProtocolCode.ACK_TOAST_BLIND:
+			case BS.ProtocolCode.RECEIVED_ERROR:
 				ProtoWriter.WriteInt32(40901, writer);
 				break;
-			case BS.ProtocolCode.ACK_CATCH_FISH:
+			case BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
 				ProtoWriter.WriteInt32(41000, writer);
 				break;
-			case BS.ProtocolCode.ACK_USER_BUY_ITEMS:
+			case BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR:
 				ProtoWriter.WriteInt32(41001, writer);
 				break;
-			case BS.ProtocolCode.ACK_WBCONTRIBUTE:
+			case BS.ProtocolCode.PB_DECODE_ERROR:
 				ProtoWriter.WriteInt32(41002, writer);
 				break;
-			case BS.ProtocolCode.ACK_REWARD_ALARM:
+			case BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
 				ProtoWriter.WriteInt32(41003, writer);
 				break;
-			case BS.ProtocolCode.ACK_OPENBOX:
+			case BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
 				ProtoWriter.WriteInt32(41004, writer);
 				break;
-			case BS.ProtocolCode.ACK_BUYPOINTSHOPITEM:
+			case BS.ProtocolCode.SIGN_LAST_WEEKERRO:
 				ProtoWriter.WriteInt32(41005, writer);
 				break;
-			case BS.ProtocolCode.ACK_COLLECT_SPECIAL_TOOL:
+			case BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR:
 				ProtoWriter.WriteInt32(41006, writer);
 				break;
-			case BS.ProtocolCode.SYNC_GM_TALK:
+			case BS.ProtocolCode.COULATI_SAVE_ERROR:
 				ProtoWriter.WriteInt32(41007, writer);
 				break;
-			case BS.ProtocolCode.SYNC_COLLECT_SPECIAL_TOOL_MAX:
+			case BS.ProtocolCode.SAVE_ACTIVITY_ERROR:
 				ProtoWriter.WriteInt32(41008, writer);
 				break;
-			case BS.ProtocolCode.ACK_YACHT_BOOST_TIME_COUNT:
+			case BS.ProtocolCode.NOT_COULATI_ERROR:
 				ProtoWriter.WriteInt32(41009, writer);
 				break;
-			case BS.ProtocolCode.ACK_SEASON_PASS_BATTLE_TIMECOUNT_UPDATE:
+			case BS.ProtocolCode.NO_SING_WEEK_ERR:
 				ProtoWriter.WriteInt32(41010, writer);
 				break;
-			case BS.ProtocolCode.ACK_QUEST_UPDATE_COUNT:
+			case BS.ProtocolCode.DOOR_TERM_ERROR:
 				ProtoWriter.WriteInt32(41011, writer);
 				break;
-			case BS.ProtocolCode.ACK_QUEST_COMPLETE:
+			case BS.ProtocolCode.EXPERIENCE_DAY_SEVEN:
 				ProtoWriter.WriteInt32(41012, writer);
 				break;
-			case BS.ProtocolCode.REQ_REVIVE_YACHT:
+			case BS.ProtocolCode.WEEK_ERROR:
 				ProtoWriter.WriteInt32(41013, writer);
 				break;
-			case BS.ProtocolCode.REQ_CONNECT_GUEST_TO_PLATFORM:
+			case BS.ProtocolCode.SEARCH_BOARD_ERROR:
 				// 50001 encodes as the varint bytes D1 86 03. Like every number from 16384 up, it
 				// takes three bytes after the header.
 				ProtoWriter.WriteInt32(50001, writer);
 				break;
-			case BS.ProtocolCode.REQ_START_NEW_INTRO:
+			case BS.ProtocolCode.SEARCH_MAP_ERROR:
 				ProtoWriter.WriteInt32(50002, writer);
 				break;
-			// This is the member whose name matches this message type. The field can still hold
-			// any other code in the switch, and that code is written just the same.
-			case BS.ProtocolCode.ACK_CONNECT_GUEST_TO_PLATFORM:
+			case BS.ProtocolCode.SEARCH_PROP_ERROR:
 				// 50003 is 390 × 128 + 83, and 390 is 3 × 128 + 6. The varint is therefore D3 86
 				// 03, and the complete field 1 is 08 D3 86 03.
 				ProtoWriter.WriteInt32(50003, writer);
 				break;
-			case BS.ProtocolCode.REQ_CONNECT_LIGA_TO_PLATFORM:
+			case BS.ProtocolCode.SEARCH_CACHE_ERROR:
 				ProtoWriter.WriteInt32(50004, writer);
 				break;
-			case BS.ProtocolCode.REQ_DIRECT_CONNECT_LIGA_TO_PLATFORM:
+			case BS.ProtocolCode.SEARCH_SAVE_ERROR:
 				ProtoWriter.WriteInt32(50005, writer);
 				break;
-			case BS.ProtocolCode.ACK_CONNECT_LIGA_TO_PLATFORM:
+			case BS.ProtocolCode.SEARCH_SERVER_ERROR:
 				ProtoWriter.WriteInt32(50006, writer);
 				break;
-			case BS.ProtocolCode.ACK_FAILED_CONVERT_DATA:
+			case BS.ProtocolCode.SEARCH_RECEIVE_ERROR:
 				ProtoWriter.WriteInt32(50007, writer);
 				break;
-			case BS.ProtocolCode.REQ_GUEST_INFO:
+			case BS.ProtocolCode.SEARCH_BUYITEM_ERROR:
 				ProtoWriter.WriteInt32(50008, writer);
 				break;
-			case BS.ProtocolCode.REQ_NEW_INTRO:
+			case BS.ProtocolCode.SEARCH_GIFT_ERROR:
 				ProtoWriter.WriteInt32(50009, writer);
 				break;
-			case BS.ProtocolCode.REQ_SNS_SPONSAR_DATA:
+			case BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
 				ProtoWriter.WriteInt32(50010, writer);
 				break;
-			case BS.ProtocolCode.REQ_APP_STORE_RECEIPT_DATA:
+			case BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
 				ProtoWriter.WriteInt32(50011, writer);
 				break;
-			case BS.ProtocolCode.REQ_POINTSHOP_GIVE_UP:
+			case BS.ProtocolCode.SEARCH_ORDER_NULL:
 				ProtoWriter.WriteInt32(50012, writer);
 				break;
-			case BS.ProtocolCode.REQ_UBY_EMIGRATION_CREATE:
+			case BS.ProtocolCode.HAVE_SIGNED:
 				ProtoWriter.WriteInt32(50013, writer);
 				break;
-			case BS.ProtocolCode.ACK_EVENT_USER_INFO_RELOAD:
+			case BS.ProtocolCode.HAVE_NOTCURTYPE:
 				ProtoWriter.WriteInt32(50014, writer);
 				break;
-			case BS.ProtocolCode.REQ_SPIN_ROULETTE:
+			case BS.ProtocolCode.SEARCH_OTHER_ERROR:
 				ProtoWriter.WriteInt32(50015, writer);
 				break;
 			default:

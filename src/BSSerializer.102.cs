@@ -65,7 +65,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
         // Code 39000 is taken as the default, so field 1 is left out for it and the reader gets
         // 39000 back without it on the wire.
         if ((int)__code_enum != 39000) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Codes outside the built set throw instead of being written.
             if (ReqPurchaseProductCodes.Contains((int)__code_enum))
                 global::ProtoBuf.ProtoWriter.WriteInt32((int)__code_enum, writer);
@@ -73,7 +73,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
                 global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, __code_enum);
         }
         global::BS.Platform __platform_enum = obj.purchasePlatform;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         int __platform_value = (int)__platform_enum;
         // Platform accepts 0 through 6 inclusive; unlike the code, field 2 is written even for 0.
         if (__platform_value >= 0 && __platform_value <= 6)

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 /// sealed, and the write routine below is private and static, so it is reachable only from inside
 /// this class.
 /// </summary>
-public sealed class BSSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes one ReqResourceTest as a protobuf message body: field 1 (code) when it differs from

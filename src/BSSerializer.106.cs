@@ -10,7 +10,7 @@ public sealed partial class BSSerializer : TypeModel {
 		// When the code is 41006, field 1 is left out of the output entirely, so the reader sees
 		// no code at all rather than that value.
 		if((int)code != 41006) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			int codeValue = (int)code;
 			// Only codes in these listed values and ranges are written. Any other integer throws
 			// instead of being sent as a raw number.
@@ -48,7 +48,7 @@ public sealed partial class BSSerializer : TypeModel {
 			foreach(int levelsItem in levelsList) {
 				// Each level gets its own field 2 header and varint, unpacked, and they go out in
 				// list order.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
 				ProtoBuf.ProtoWriter.WriteInt32(levelsItem, b);
 			}
 		}

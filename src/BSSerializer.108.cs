@@ -9,7 +9,7 @@ using ProtoBuf.Meta;
 /// wire types fixed in the code. The server side must use the same field numbers, wire types and
 /// enum numbers.
 /// </summary>
-public sealed class BSSerializer : TypeModel
+public sealed partial class BSSerializer : TypeModel
 {
     /// <summary>
     /// Writes one ReqSaveHero in a fixed order: field 1 is the status code, skipped when it equals
@@ -23,14 +23,14 @@ public sealed class BSSerializer : TypeModel
         // of this message is written.
         if (writer.GetType() != typeof(ReqSaveHero))
             ThrowUnexpectedSubtype(typeof(ReqSaveHero), writer.GetType());
-        // NotSelectBegin, which the switch maps to 41002, is the default and is left out entirely,
+        // PB_DECODE_ERROR, which the switch maps to 41002, is the default and is left out entirely,
         // so a message carrying that code has no field 1 on the wire. Whatever reads these bytes
-        // must treat a missing field 1 as NotSelectBegin, or the code will not survive the round
-        // trip. Every other code is written, None included, because None is not the default here.
-        if (writer.code != ProtocolCode.NotSelectBegin)
+        // must treat a missing field 1 as PB_DECODE_ERROR, or the code will not survive the round
+        // trip. Every other code is written, STATUS_OK included, because STATUS_OK is not the default here.
+        if (writer.code != ProtocolCode.PB_DECODE_ERROR)
         {
             // Header for field 1 with varint wire type: (1 << 3) | 0 = 0x08. The switch below must
-            // follow with exactly one varint value. For example ResLogin, written as 10101,
+            // follow with exactly one varint value. For example COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER, written as 10101,
             // becomes 08 F5 4E, because 10101 = 117 + 78 * 128, giving 0x75 with the continuation
             // bit set (0xF5) and then 0x4E.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, serializationContext);
@@ -40,1587 +40,1587 @@ public sealed class BSSerializer : TypeModel
             // code. Two members sharing a number could not be told apart by the receiver.
             switch (writer.code)
             {
-                // None is 0, which is one varint byte, so this case emits 08 00. It is still sent,
-                // because the skipped default is NotSelectBegin, not None.
-                case ProtocolCode.None:
+                // STATUS_OK is 0, which is one varint byte, so this case emits 08 00. It is still sent,
+                // because the skipped default is PB_DECODE_ERROR, not STATUS_OK.
+                case ProtocolCode.STATUS_OK:
                     // Every number in this switch is positive, so none takes the ten-byte form
                     // WriteInt32 uses for negative values.
                     ProtoWriter.WriteInt32(0, serializationContext);
                     break;
-                case ProtocolCode.Connection:
+                case ProtocolCode.COMMON_EXCEPTION:
                     ProtoWriter.WriteInt32(1, serializationContext);
                     break;
-                case ProtocolCode.AreYouOK:
+                case ProtocolCode.COMMON_DUPLICATED:
                     ProtoWriter.WriteInt32(2, serializationContext);
                     break;
-                case ProtocolCode.HeartBeat:
+                case ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
                     ProtoWriter.WriteInt32(3, serializationContext);
                     break;
                 // No case writes 4 through 9. The codes jump from 3 straight to 10 and 11, which
                 // are still single-byte varints.
-                case ProtocolCode.IdNotExists:
+                case ProtocolCode.COMMON_ARGUMENT_NOT_SET:
                     ProtoWriter.WriteInt32(10, serializationContext);
                     break;
-                case ProtocolCode.ReqLogin:
+                case ProtocolCode.COMMON_ARGUMENT_INVALID:
                     ProtoWriter.WriteInt32(11, serializationContext);
                     break;
                 // The 10101–10106 group is listed before 10001–10046, although it is numerically
                 // higher. Values from 128 up to 16383 take two varint bytes, so this whole range
                 // costs two bytes each.
-                case ProtocolCode.ResLogin:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
                     ProtoWriter.WriteInt32(10101, serializationContext);
                     break;
-                case ProtocolCode.SendAccInfo:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
                     ProtoWriter.WriteInt32(10102, serializationContext);
                     break;
-                case ProtocolCode.ReSetAccInfo:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
                     ProtoWriter.WriteInt32(10103, serializationContext);
                     break;
-                case ProtocolCode.ReqRemoveAcc:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
                     ProtoWriter.WriteInt32(10104, serializationContext);
                     break;
-                case ProtocolCode.ReqRegister:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
                     ProtoWriter.WriteInt32(10105, serializationContext);
                     break;
-                case ProtocolCode.ResRegister:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
                     ProtoWriter.WriteInt32(10106, serializationContext);
                     break;
-                // This starts the 10001–10046 run, which continues without gaps down to ReqSocked.
-                case ProtocolCode.ReqSaveName:
+                // This starts the 10001–10046 run, which continues without gaps down to COMMON_PLATFORM_EXCEPTION_10046.
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
                     ProtoWriter.WriteInt32(10001, serializationContext);
                     break;
-                case ProtocolCode.ReqSaveClothing:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
                     ProtoWriter.WriteInt32(10002, serializationContext);
                     break;
-                case ProtocolCode.ReqSaveStrong:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
                     ProtoWriter.WriteInt32(10003, serializationContext);
                     break;
-                case ProtocolCode.ReqSaveIncrease:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
                     ProtoWriter.WriteInt32(10004, serializationContext);
                     break;
-                case ProtocolCode.ReqTraining:
+                case ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
                     ProtoWriter.WriteInt32(10005, serializationContext);
                     break;
-                case ProtocolCode.ReqSaveNewInfo:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
                     ProtoWriter.WriteInt32(10006, serializationContext);
                     break;
-                case ProtocolCode.ReqSaveNewNum:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
                     ProtoWriter.WriteInt32(10007, serializationContext);
                     break;
-                case ProtocolCode.ReqSaveAttack:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
                     ProtoWriter.WriteInt32(10008, serializationContext);
                     break;
-                case ProtocolCode.ReqSaveDefense:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
                     ProtoWriter.WriteInt32(10009, serializationContext);
                     break;
-                case ProtocolCode.ReqSaveSkill:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
                     ProtoWriter.WriteInt32(10010, serializationContext);
                     break;
-                case ProtocolCode.ReqSkillNum:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
                     ProtoWriter.WriteInt32(10011, serializationContext);
                     break;
-                case ProtocolCode.RetHeroTalk:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
                     ProtoWriter.WriteInt32(10012, serializationContext);
                     break;
-                case ProtocolCode.ReqLevelUpTalk:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
                     ProtoWriter.WriteInt32(10013, serializationContext);
                     break;
-                case ProtocolCode.ResLevelUpTalk:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
                     ProtoWriter.WriteInt32(10014, serializationContext);
                     break;
-                case ProtocolCode.ResHeroTalk:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
                     ProtoWriter.WriteInt32(10015, serializationContext);
                     break;
-                case ProtocolCode.ReqLock:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
                     ProtoWriter.WriteInt32(10016, serializationContext);
                     break;
-                case ProtocolCode.ReqAttri:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
                     ProtoWriter.WriteInt32(10017, serializationContext);
                     break;
-                case ProtocolCode.ReqIncreaseAttri:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
                     ProtoWriter.WriteInt32(10018, serializationContext);
                     break;
-                case ProtocolCode.ReqCountAttri:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
                     ProtoWriter.WriteInt32(10019, serializationContext);
                     break;
-                case ProtocolCode.ResCountAttri:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
                     ProtoWriter.WriteInt32(10020, serializationContext);
                     break;
-                case ProtocolCode.ReqManagerAttri:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
                     ProtoWriter.WriteInt32(10021, serializationContext);
                     break;
-                case ProtocolCode.ReqReset:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
                     ProtoWriter.WriteInt32(10022, serializationContext);
                     break;
-                case ProtocolCode.ReqAddPrestige:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
                     ProtoWriter.WriteInt32(10023, serializationContext);
                     break;
-                case ProtocolCode.ReqAddRed:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
                     ProtoWriter.WriteInt32(10024, serializationContext);
                     break;
-                case ProtocolCode.ReqAddAce:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
                     ProtoWriter.WriteInt32(10025, serializationContext);
                     break;
-                case ProtocolCode.ReqDevelopMental:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
                     ProtoWriter.WriteInt32(10026, serializationContext);
                     break;
-                case ProtocolCode.ResDevelopMental:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
                     ProtoWriter.WriteInt32(10027, serializationContext);
                     break;
-                case ProtocolCode.ReqDismantlement:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
                     ProtoWriter.WriteInt32(10028, serializationContext);
                     break;
-                case ProtocolCode.ResDismantlement:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
                     ProtoWriter.WriteInt32(10029, serializationContext);
                     break;
-                case ProtocolCode.ReqUpstar:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
                     ProtoWriter.WriteInt32(10030, serializationContext);
                     break;
-                case ProtocolCode.ResUpstar:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
                     ProtoWriter.WriteInt32(10031, serializationContext);
                     break;
-                case ProtocolCode.ReqSkillLever:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
                     ProtoWriter.WriteInt32(10032, serializationContext);
                     break;
-                case ProtocolCode.ResSkillLever:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
                     ProtoWriter.WriteInt32(10033, serializationContext);
                     break;
-                case ProtocolCode.ReqUpLevel:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
                     ProtoWriter.WriteInt32(10034, serializationContext);
                     break;
-                case ProtocolCode.ResUpLevel:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
                     ProtoWriter.WriteInt32(10035, serializationContext);
                     break;
-                case ProtocolCode.ReqFastUpLevel:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
                     ProtoWriter.WriteInt32(10036, serializationContext);
                     break;
-                case ProtocolCode.ResFastUpLevel:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
                     ProtoWriter.WriteInt32(10037, serializationContext);
                     break;
-                case ProtocolCode.ReqTopLevel:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
                     ProtoWriter.WriteInt32(10038, serializationContext);
                     break;
-                case ProtocolCode.ResTopLevel:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
                     ProtoWriter.WriteInt32(10039, serializationContext);
                     break;
-                case ProtocolCode.ReqTopStar:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
                     ProtoWriter.WriteInt32(10040, serializationContext);
                     break;
-                case ProtocolCode.ResTopStar:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
                     ProtoWriter.WriteInt32(10041, serializationContext);
                     break;
-                case ProtocolCode.ReqHavestMony:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
                     ProtoWriter.WriteInt32(10042, serializationContext);
                     break;
-                case ProtocolCode.ResHavestMony:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
                     ProtoWriter.WriteInt32(10043, serializationContext);
                     break;
-                case ProtocolCode.ReqHavestSocked:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
                     ProtoWriter.WriteInt32(10044, serializationContext);
                     break;
-                case ProtocolCode.ResHavestSocked:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
                     ProtoWriter.WriteInt32(10045, serializationContext);
                     break;
-                case ProtocolCode.ReqSocked:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
                     ProtoWriter.WriteInt32(10046, serializationContext);
                     break;
                 // 20001 is the first value at or above 16384, so from here on every code takes
                 // three varint bytes. For example 20001 = 33 + 28 * 128 + 1 * 16384, encoded A1 9C
                 // 01. No case falls between 10106 and 20001.
-                case ProtocolCode.ResSocked:
+                case ProtocolCode.SHOP_NOT_REAL_EQUIPID:
                     ProtoWriter.WriteInt32(20001, serializationContext);
                     break;
-                case ProtocolCode.ReqLeave:
+                case ProtocolCode.MAP_NOT_EXIST:
                     ProtoWriter.WriteInt32(20002, serializationContext);
                     break;
-                case ProtocolCode.ResLeave:
+                case ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
                     ProtoWriter.WriteInt32(20003, serializationContext);
                     break;
-                case ProtocolCode.ReqGmChatLog:
+                case ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20004, serializationContext);
                     break;
-                case ProtocolCode.ReqGmPassword:
+                case ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
                     ProtoWriter.WriteInt32(20005, serializationContext);
                     break;
-                case ProtocolCode.ReqGmGetToken:
+                case ProtocolCode.SHOP_ISLAND_NOT_EXIST:
                     ProtoWriter.WriteInt32(20006, serializationContext);
                     break;
-                case ProtocolCode.ReqGmHero:
+                case ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
                     ProtoWriter.WriteInt32(20007, serializationContext);
                     break;
-                case ProtocolCode.ReqGmAttri:
+                case ProtocolCode.SHOP_PROP_NOT_VALIDITY:
                     ProtoWriter.WriteInt32(20008, serializationContext);
                     break;
-                case ProtocolCode.ReqCleanUp:
+                case ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20009, serializationContext);
                     break;
-                case ProtocolCode.ReqRebirth:
+                case ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
                     ProtoWriter.WriteInt32(20010, serializationContext);
                     break;
-                case ProtocolCode.ResRebirth:
+                case ProtocolCode.SHOP_NOT_LOCKED_BOARD:
                     ProtoWriter.WriteInt32(20011, serializationContext);
                     break;
-                case ProtocolCode.RefRebirth:
+                case ProtocolCode.SHOP_NOT_REAL_ISLAND:
                     ProtoWriter.WriteInt32(20012, serializationContext);
                     break;
                 // The 20101–20110 group sits in the middle of the 200xx run. The run continues at
-                // ReqUpYuanMon with 20013.
-                case ProtocolCode.ReqResurrect:
+                // USE_SHOVEL_NOT_ENOUGH with 20013.
+                case ProtocolCode.SHOP_ERROR_20101:
                     ProtoWriter.WriteInt32(20101, serializationContext);
                     break;
-                case ProtocolCode.ResResurrect:
+                case ProtocolCode.SHOP_ERROR_20102:
                     ProtoWriter.WriteInt32(20102, serializationContext);
                     break;
-                case ProtocolCode.ReqAntRecord:
+                case ProtocolCode.SHOP_ERROR_20103:
                     ProtoWriter.WriteInt32(20103, serializationContext);
                     break;
-                case ProtocolCode.ResAntRecord:
+                case ProtocolCode.SHOP_ERROR_20104:
                     ProtoWriter.WriteInt32(20104, serializationContext);
                     break;
-                case ProtocolCode.ReqReSetHero:
+                case ProtocolCode.SHOP_ERROR_20105:
                     ProtoWriter.WriteInt32(20105, serializationContext);
                     break;
-                case ProtocolCode.ResReSetHero:
+                case ProtocolCode.SHOP_ERROR_20106:
                     ProtoWriter.WriteInt32(20106, serializationContext);
                     break;
-                case ProtocolCode.ReqHorizontal:
+                case ProtocolCode.SHOP_ERROR_20107:
                     ProtoWriter.WriteInt32(20107, serializationContext);
                     break;
-                case ProtocolCode.ReqVertical:
+                case ProtocolCode.SHOP_ERROR_20108:
                     ProtoWriter.WriteInt32(20108, serializationContext);
                     break;
-                case ProtocolCode.ResHorizontal:
+                case ProtocolCode.SHOP_ERROR_20109:
                     ProtoWriter.WriteInt32(20109, serializationContext);
                     break;
-                case ProtocolCode.ResVertical:
+                case ProtocolCode.SHOP_ERROR_20110:
                     ProtoWriter.WriteInt32(20110, serializationContext);
                     break;
-                // This goes back to the 200xx sequence after the 201xx group. ReqUpYuanMon and
-                // ResUpYuanMon are 20013 and 20014; UpYuanMon further down is a separate code,
+                // This goes back to the 200xx sequence after the 201xx group. USE_SHOVEL_NOT_ENOUGH and
+                // USER_PROP_NOT_ENOUGH are 20013 and 20014; SEARCH_OTHER_ERROR further down is a separate code,
                 // 50015.
-                case ProtocolCode.ReqUpYuanMon:
+                case ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20013, serializationContext);
                     break;
-                case ProtocolCode.ResUpYuanMon:
+                case ProtocolCode.USER_PROP_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20014, serializationContext);
                     break;
                 // The 20201–20204 group again breaks the 200xx sequence, which resumes at
-                // ResHungUp with 20015.
-                case ProtocolCode.ReqGetRank:
+                // NA_BASE_USERSTARNOTENOUGH with 20015.
+                case ProtocolCode.USER_PROP_ERROR_20201:
                     ProtoWriter.WriteInt32(20201, serializationContext);
                     break;
-                case ProtocolCode.ResGetRank:
+                case ProtocolCode.USER_PROP_ERROR_20202:
                     ProtoWriter.WriteInt32(20202, serializationContext);
                     break;
-                case ProtocolCode.ResServerTimeStamp:
+                case ProtocolCode.USER_PROP_ERROR_20203:
                     ProtoWriter.WriteInt32(20203, serializationContext);
                     break;
-                case ProtocolCode.ResLoginError:
+                case ProtocolCode.USER_PROP_ERROR_20204:
                     ProtoWriter.WriteInt32(20204, serializationContext);
                     break;
-                // The 200xx sequence continues here from 20015 up to 20048, JoinStandby.
-                case ProtocolCode.ResHungUp:
+                // The 200xx sequence continues here from 20015 up to 20048, MAP_ERROR_20048.
+                case ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
                     ProtoWriter.WriteInt32(20015, serializationContext);
                     break;
-                case ProtocolCode.ReqHungUpAward:
+                case ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
                     ProtoWriter.WriteInt32(20016, serializationContext);
                     break;
-                case ProtocolCode.ResHungUpAward:
+                case ProtocolCode.MAP_NOT_FINISHED:
                     ProtoWriter.WriteInt32(20017, serializationContext);
                     break;
-                case ProtocolCode.ResOutLogin:
+                case ProtocolCode.MAP_ERROR_20018:
                     ProtoWriter.WriteInt32(20018, serializationContext);
                     break;
-                case ProtocolCode.ReqCollect:
+                case ProtocolCode.MAP_ERROR_20019:
                     ProtoWriter.WriteInt32(20019, serializationContext);
                     break;
-                case ProtocolCode.ResCollect:
+                case ProtocolCode.MAP_ERROR_20020:
                     ProtoWriter.WriteInt32(20020, serializationContext);
                     break;
-                case ProtocolCode.ReqCollectAward:
+                case ProtocolCode.MAP_ERROR_20021:
                     ProtoWriter.WriteInt32(20021, serializationContext);
                     break;
-                case ProtocolCode.ResCollectAward:
+                case ProtocolCode.MAP_ERROR_20022:
                     ProtoWriter.WriteInt32(20022, serializationContext);
                     break;
-                case ProtocolCode.ReqBuyMult:
+                case ProtocolCode.MAP_ERROR_20023:
                     ProtoWriter.WriteInt32(20023, serializationContext);
                     break;
-                case ProtocolCode.ReqSendUserInfo:
+                case ProtocolCode.MAP_ERROR_20024:
                     ProtoWriter.WriteInt32(20024, serializationContext);
                     break;
-                case ProtocolCode.ReqSaveTourXcx:
+                case ProtocolCode.MAP_ERROR_20025:
                     ProtoWriter.WriteInt32(20025, serializationContext);
                     break;
-                case ProtocolCode.ReqStartTourXcx:
+                case ProtocolCode.MAP_ERROR_20026:
                     ProtoWriter.WriteInt32(20026, serializationContext);
                     break;
-                case ProtocolCode.ReqEndTourXcx:
+                case ProtocolCode.MAP_ERROR_20027:
                     ProtoWriter.WriteInt32(20027, serializationContext);
                     break;
-                case ProtocolCode.ReqReleaseMsg:
+                case ProtocolCode.MAP_ERROR_20028:
                     ProtoWriter.WriteInt32(20028, serializationContext);
                     break;
-                case ProtocolCode.ReqMsgInfo:
+                case ProtocolCode.MAP_ERROR_20029:
                     ProtoWriter.WriteInt32(20029, serializationContext);
                     break;
-                case ProtocolCode.ReqMsgComment:
+                case ProtocolCode.MAP_ERROR_20030:
                     ProtoWriter.WriteInt32(20030, serializationContext);
                     break;
-                case ProtocolCode.ReqMsgLike:
+                case ProtocolCode.MAP_ERROR_20031:
                     ProtoWriter.WriteInt32(20031, serializationContext);
                     break;
-                case ProtocolCode.ReqOriginalHero:
+                case ProtocolCode.MAP_ERROR_20032:
                     ProtoWriter.WriteInt32(20032, serializationContext);
                     break;
-                case ProtocolCode.ReqHeroMsg:
+                case ProtocolCode.MAP_ERROR_20033:
                     ProtoWriter.WriteInt32(20033, serializationContext);
                     break;
-                case ProtocolCode.ReqCopyHero:
+                case ProtocolCode.MAP_ERROR_20034:
                     ProtoWriter.WriteInt32(20034, serializationContext);
                     break;
-                case ProtocolCode.ReqHeroContest:
+                case ProtocolCode.MAP_ERROR_20035:
                     ProtoWriter.WriteInt32(20035, serializationContext);
                     break;
-                case ProtocolCode.ResHeroContest:
+                case ProtocolCode.MAP_ERROR_20036:
                     ProtoWriter.WriteInt32(20036, serializationContext);
                     break;
-                case ProtocolCode.ReqCreateLeague:
+                case ProtocolCode.MAP_ERROR_20037:
                     ProtoWriter.WriteInt32(20037, serializationContext);
                     break;
-                case ProtocolCode.ReqOutOrDisbanded:
+                case ProtocolCode.MAP_ERROR_20038:
                     ProtoWriter.WriteInt32(20038, serializationContext);
                     break;
-                case ProtocolCode.ReqJoinLeague:
+                case ProtocolCode.MAP_ERROR_20039:
                     ProtoWriter.WriteInt32(20039, serializationContext);
                     break;
-                case ProtocolCode.ResLeagueMsg:
+                case ProtocolCode.MAP_ERROR_20040:
                     ProtoWriter.WriteInt32(20040, serializationContext);
                     break;
-                case ProtocolCode.ReqConfirm:
+                case ProtocolCode.MAP_ERROR_20041:
                     ProtoWriter.WriteInt32(20041, serializationContext);
                     break;
-                case ProtocolCode.ReqExamine:
+                case ProtocolCode.MAP_ERROR_20042:
                     ProtoWriter.WriteInt32(20042, serializationContext);
                     break;
-                case ProtocolCode.ReqGiveUp:
+                case ProtocolCode.MAP_ERROR_20043:
                     ProtoWriter.WriteInt32(20043, serializationContext);
                     break;
-                case ProtocolCode.ResLeague:
+                case ProtocolCode.MAP_ERROR_20044:
                     ProtoWriter.WriteInt32(20044, serializationContext);
                     break;
-                case ProtocolCode.ReqPromoteOrDemote:
+                case ProtocolCode.MAP_ERROR_20045:
                     ProtoWriter.WriteInt32(20045, serializationContext);
                     break;
-                case ProtocolCode.ReqModify:
+                case ProtocolCode.MAP_ERROR_20046:
                     ProtoWriter.WriteInt32(20046, serializationContext);
                     break;
-                case ProtocolCode.DoStandby:
+                case ProtocolCode.MAP_ERROR_20047:
                     ProtoWriter.WriteInt32(20047, serializationContext);
                     break;
-                case ProtocolCode.JoinStandby:
+                case ProtocolCode.MAP_ERROR_20048:
                     ProtoWriter.WriteInt32(20048, serializationContext);
                     break;
                 // The 20521–20526 group follows 20048. No case writes anything between them.
-                case ProtocolCode.ReqShareSta:
+                case ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20521, serializationContext);
                     break;
-                case ProtocolCode.ResShareSta:
+                case ProtocolCode.BUILDING_INVALID_TASK_TYPE:
                     ProtoWriter.WriteInt32(20522, serializationContext);
                     break;
-                case ProtocolCode.ReqShareTip:
+                case ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
                     ProtoWriter.WriteInt32(20523, serializationContext);
                     break;
-                case ProtocolCode.ResShareTip:
+                case ProtocolCode.BUILDING:
                     ProtoWriter.WriteInt32(20524, serializationContext);
                     break;
-                case ProtocolCode.ReqShareNum:
+                case ProtocolCode.BUILDING_ERROR_20525:
                     ProtoWriter.WriteInt32(20525, serializationContext);
                     break;
-                case ProtocolCode.ResShareNum:
+                case ProtocolCode.BUILDING_ERROR_20526:
                     ProtoWriter.WriteInt32(20526, serializationContext);
                     break;
                 // The 20601–20610 group.
-                case ProtocolCode.ReqInviter:
+                case ProtocolCode.DONAE_PROP_GET_FAIL:
                     ProtoWriter.WriteInt32(20601, serializationContext);
                     break;
-                case ProtocolCode.ResInviter:
+                case ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
                     ProtoWriter.WriteInt32(20602, serializationContext);
                     break;
-                case ProtocolCode.ReqRebate:
+                case ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
                     ProtoWriter.WriteInt32(20603, serializationContext);
                     break;
-                case ProtocolCode.ReqSaveRebate:
+                case ProtocolCode.DONAE_TASK_EXPIRED:
                     ProtoWriter.WriteInt32(20604, serializationContext);
                     break;
-                case ProtocolCode.ReqHavestActiveness:
+                case ProtocolCode.MAP_INVALID_FOR_MAP:
                     ProtoWriter.WriteInt32(20605, serializationContext);
                     break;
-                case ProtocolCode.ResHavestActiveness:
+                case ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
                     ProtoWriter.WriteInt32(20606, serializationContext);
                     break;
-                case ProtocolCode.ReqActiveness:
+                case ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
                     ProtoWriter.WriteInt32(20607, serializationContext);
                     break;
-                case ProtocolCode.ResActiveness:
+                case ProtocolCode.DONAE_PROP_RECORD_FAIL:
                     ProtoWriter.WriteInt32(20608, serializationContext);
                     break;
-                case ProtocolCode.ReqTaskAward:
+                case ProtocolCode.DONAE_OTHER_DONATE_ERROR:
                     ProtoWriter.WriteInt32(20609, serializationContext);
                     break;
-                case ProtocolCode.ResTaskAward:
+                case ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
                     ProtoWriter.WriteInt32(20610, serializationContext);
                     break;
                 // The 20701–20738 group, continuous apart from its order, which follows the cases
                 // rather than the numbers.
-                case ProtocolCode.ReqSendRank:
+                case ProtocolCode.ALREADY_CONSTRUCTION:
                     ProtoWriter.WriteInt32(20701, serializationContext);
                     break;
-                case ProtocolCode.ReqProtectSec:
+                case ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
                     ProtoWriter.WriteInt32(20702, serializationContext);
                     break;
-                case ProtocolCode.ResProtectSec:
+                case ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
                     ProtoWriter.WriteInt32(20703, serializationContext);
                     break;
-                case ProtocolCode.ReqRankList:
+                case ProtocolCode.MAP_LCOKED:
                     ProtoWriter.WriteInt32(20704, serializationContext);
                     break;
-                case ProtocolCode.ResRankList:
+                case ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
                     ProtoWriter.WriteInt32(20705, serializationContext);
                     break;
-                case ProtocolCode.ResWsRank:
+                case ProtocolCode.TASKINDEX_ERROR:
                     ProtoWriter.WriteInt32(20706, serializationContext);
                     break;
-                case ProtocolCode.ReqGiveLike:
+                case ProtocolCode.NA_BOARD_CONDITION_ERROR:
                     ProtoWriter.WriteInt32(20707, serializationContext);
                     break;
-                case ProtocolCode.ResGiveLike:
+                case ProtocolCode.NA_UPDATE_BOARD_FAIL:
                     ProtoWriter.WriteInt32(20708, serializationContext);
                     break;
-                case ProtocolCode.ReqSmRank:
+                case ProtocolCode.NA_SUPER_LIMIT_FUNA:
                     ProtoWriter.WriteInt32(20709, serializationContext);
                     break;
-                case ProtocolCode.ResSmRank:
+                case ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
                     ProtoWriter.WriteInt32(20710, serializationContext);
                     break;
-                case ProtocolCode.ReqNewTimeStep:
+                case ProtocolCode.BOARD_ID_ALREADY_EXIST:
                     ProtoWriter.WriteInt32(20711, serializationContext);
                     break;
-                case ProtocolCode.ResNewTimeStep:
+                case ProtocolCode.NA_INVALID_FOR_FUNA:
                     ProtoWriter.WriteInt32(20712, serializationContext);
                     break;
-                case ProtocolCode.ReqHistoryList:
+                case ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
                     ProtoWriter.WriteInt32(20713, serializationContext);
                     break;
-                case ProtocolCode.ResHistoryList:
+                case ProtocolCode.BOARD_NOT_A_VALID_FUNA:
                     ProtoWriter.WriteInt32(20714, serializationContext);
                     break;
-                case ProtocolCode.ReqPlayBack:
+                case ProtocolCode.NO_NEED_TO_SPEED_BUILD:
                     ProtoWriter.WriteInt32(20715, serializationContext);
                     break;
-                case ProtocolCode.ResPlayBack:
+                case ProtocolCode.SHOVEL_IS_UNLOAD:
                     ProtoWriter.WriteInt32(20716, serializationContext);
                     break;
-                case ProtocolCode.ReqBack:
+                case ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
                     ProtoWriter.WriteInt32(20717, serializationContext);
                     break;
-                case ProtocolCode.ResBack:
+                case ProtocolCode.NA_MANY_FUNA_WORK:
                     ProtoWriter.WriteInt32(20718, serializationContext);
                     break;
-                case ProtocolCode.ReqRestartA:
+                case ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
                     ProtoWriter.WriteInt32(20719, serializationContext);
                     break;
-                case ProtocolCode.ResRestartA:
+                case ProtocolCode.NA_UPDATE_BROAD_FAIL:
                     ProtoWriter.WriteInt32(20720, serializationContext);
                     break;
-                case ProtocolCode.ReqReplay:
+                case ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
                     ProtoWriter.WriteInt32(20721, serializationContext);
                     break;
-                case ProtocolCode.ResReplay:
+                case ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
                     ProtoWriter.WriteInt32(20722, serializationContext);
                     break;
-                case ProtocolCode.ReqQuit:
+                case ProtocolCode.NA_CLICK_SUPERVISION:
                     ProtoWriter.WriteInt32(20723, serializationContext);
                     break;
-                case ProtocolCode.ResQuit:
+                case ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20724, serializationContext);
                     break;
-                case ProtocolCode.ResPkPair:
+                case ProtocolCode.NA_MAPSHOVELININVALID:
                     ProtoWriter.WriteInt32(20725, serializationContext);
                     break;
-                case ProtocolCode.ReqCrossRank:
+                case ProtocolCode.NA_CONSTRUCTION_FAILED:
                     ProtoWriter.WriteInt32(20726, serializationContext);
                     break;
-                case ProtocolCode.ResCrossRank:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
                     ProtoWriter.WriteInt32(20727, serializationContext);
                     break;
-                case ProtocolCode.ResCrossContionTip:
+                case ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
                     ProtoWriter.WriteInt32(20728, serializationContext);
                     break;
-                case ProtocolCode.ReqCrossPkResult:
+                case ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
                     ProtoWriter.WriteInt32(20729, serializationContext);
                     break;
-                case ProtocolCode.ResCrossPkResult:
+                case ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
                     ProtoWriter.WriteInt32(20730, serializationContext);
                     break;
-                case ProtocolCode.ReqCrossFInfo:
+                case ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
                     ProtoWriter.WriteInt32(20731, serializationContext);
                     break;
-                case ProtocolCode.ResCrossFinfo:
+                case ProtocolCode.NA_CANT_UNLOCK_ISLAND:
                     ProtoWriter.WriteInt32(20732, serializationContext);
                     break;
-                case ProtocolCode.ReqMatchRank:
+                case ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
                     ProtoWriter.WriteInt32(20733, serializationContext);
                     break;
-                case ProtocolCode.ResMatchRank:
+                case ProtocolCode.NA_MAX_ISLAND_COUNT:
                     ProtoWriter.WriteInt32(20734, serializationContext);
                     break;
-                case ProtocolCode.ReqCrossEnroll:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
                     ProtoWriter.WriteInt32(20735, serializationContext);
                     break;
-                case ProtocolCode.ReqCrossTimeStep:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
                     ProtoWriter.WriteInt32(20736, serializationContext);
                     break;
-                case ProtocolCode.ResCrossTimeStep:
+                case ProtocolCode.NA_MAP_ERROR:
                     ProtoWriter.WriteInt32(20737, serializationContext);
                     break;
-                case ProtocolCode.ResEnrollTip:
+                case ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
                     ProtoWriter.WriteInt32(20738, serializationContext);
                     break;
                 // The 20801–20815 group. Some member names here spell the same word two ways; each
                 // spelling is a distinct member and needs its own case.
-                case ProtocolCode.ReqCrossHero:
+                case ProtocolCode.COLDDOWN_DIG_FAIL:
                     ProtoWriter.WriteInt32(20801, serializationContext);
                     break;
-                case ProtocolCode.ResCorssHero:
+                case ProtocolCode.BUILDING_DAMAGED:
                     ProtoWriter.WriteInt32(20802, serializationContext);
                     break;
-                case ProtocolCode.ReqCorssDataTime:
+                case ProtocolCode.NA_MAP_DAMAGED:
                     ProtoWriter.WriteInt32(20803, serializationContext);
                     break;
-                case ProtocolCode.ResCorssDataTime:
+                case ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
                     ProtoWriter.WriteInt32(20804, serializationContext);
                     break;
-                case ProtocolCode.ResCrossConn:
+                case ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
                     ProtoWriter.WriteInt32(20805, serializationContext);
                     break;
-                case ProtocolCode.ReqCrossPair:
+                case ProtocolCode.NA_SETMETA_ERROR:
                     ProtoWriter.WriteInt32(20806, serializationContext);
                     break;
-                case ProtocolCode.ResCrossPair:
+                case ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
                     ProtoWriter.WriteInt32(20807, serializationContext);
                     break;
-                case ProtocolCode.ReqCorssSave:
+                case ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
                     ProtoWriter.WriteInt32(20808, serializationContext);
                     break;
-                case ProtocolCode.ReqCorssStrong:
+                case ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
                     ProtoWriter.WriteInt32(20809, serializationContext);
                     break;
-                case ProtocolCode.ReqCrossFinish:
+                case ProtocolCode.CONSTRUCTION_COLDDOWN_START:
                     ProtoWriter.WriteInt32(20810, serializationContext);
                     break;
-                case ProtocolCode.ResCrossFinish:
+                case ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
                     ProtoWriter.WriteInt32(20811, serializationContext);
                     break;
-                case ProtocolCode.ReqCrossContion:
+                case ProtocolCode.CONSTRUCTION_BAD_INPUT:
                     ProtoWriter.WriteInt32(20812, serializationContext);
                     break;
-                case ProtocolCode.ResCrossContion:
+                case ProtocolCode.QQZone_NOT_UNLOCK:
                     ProtoWriter.WriteInt32(20813, serializationContext);
                     break;
-                case ProtocolCode.ReqMatchResult:
+                case ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
                     ProtoWriter.WriteInt32(20814, serializationContext);
                     break;
-                case ProtocolCode.ResMatchResult:
+                case ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
                     ProtoWriter.WriteInt32(20815, serializationContext);
                     break;
-                // ResError is 30000, though it is listed between the 208xx and 209xx groups. Its
+                // TASK_REWARD_RRROR is 30000, though it is listed between the 208xx and 209xx groups. Its
                 // position in the switch has no bearing on its number.
-                case ProtocolCode.ResError:
+                case ProtocolCode.TASK_REWARD_RRROR:
                     ProtoWriter.WriteInt32(30000, serializationContext);
                     break;
                 // The 20901–20924 group.
-                case ProtocolCode.ReqHeroDuel:
+                case ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
                     ProtoWriter.WriteInt32(20901, serializationContext);
                     break;
-                case ProtocolCode.ResHeroDuel:
+                case ProtocolCode.NA_INVALID_FOR_OVERTIME:
                     ProtoWriter.WriteInt32(20902, serializationContext);
                     break;
-                case ProtocolCode.ResHdData:
+                case ProtocolCode.NA_INVALID_WITH_WRONGMAP:
                     ProtoWriter.WriteInt32(20903, serializationContext);
                     break;
-                case ProtocolCode.ResHdBreakOff:
+                case ProtocolCode.NA_INVALID_WITH_REQDATE:
                     ProtoWriter.WriteInt32(20904, serializationContext);
                     break;
-                case ProtocolCode.ResHdPassThat:
+                case ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
                     ProtoWriter.WriteInt32(20905, serializationContext);
                     break;
-                case ProtocolCode.ResHdPassThis:
+                case ProtocolCode.NA_INVALID_WITH_JSONERROR:
                     ProtoWriter.WriteInt32(20906, serializationContext);
                     break;
-                case ProtocolCode.ResHdLevel:
+                case ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
                     ProtoWriter.WriteInt32(20907, serializationContext);
                     break;
-                case ProtocolCode.ResHdRedNum:
+                case ProtocolCode.TASK_FINISHED_ERROR:
                     ProtoWriter.WriteInt32(20908, serializationContext);
                     break;
-                case ProtocolCode.ResHdTop:
+                case ProtocolCode.NA_LEAD_GIFT_REPEAT:
                     ProtoWriter.WriteInt32(20909, serializationContext);
                     break;
-                case ProtocolCode.ResHdTopAward:
+                case ProtocolCode.NA_BOARD_COUNT_ERROR:
                     ProtoWriter.WriteInt32(20910, serializationContext);
                     break;
-                case ProtocolCode.ResHdRankMax:
+                case ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
                     ProtoWriter.WriteInt32(20911, serializationContext);
                     break;
-                case ProtocolCode.ResHdEnd:
+                case ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
                     ProtoWriter.WriteInt32(20912, serializationContext);
                     break;
-                case ProtocolCode.ResHdEdges:
+                case ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
                     ProtoWriter.WriteInt32(20913, serializationContext);
                     break;
-                case ProtocolCode.ResHdVideoH:
+                case ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
                     ProtoWriter.WriteInt32(20914, serializationContext);
                     break;
-                case ProtocolCode.ResHdFoughtH:
+                case ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
                     ProtoWriter.WriteInt32(20915, serializationContext);
                     break;
-                case ProtocolCode.ResHdDefenseH:
+                case ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
                     ProtoWriter.WriteInt32(20916, serializationContext);
                     break;
-                case ProtocolCode.ResHdScore:
+                case ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
                     ProtoWriter.WriteInt32(20917, serializationContext);
                     break;
-                case ProtocolCode.ResHdWinRate:
+                case ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
                     ProtoWriter.WriteInt32(20918, serializationContext);
                     break;
-                case ProtocolCode.ResHdLose:
+                case ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
                     ProtoWriter.WriteInt32(20919, serializationContext);
                     break;
-                case ProtocolCode.ResHdWin:
+                case ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
                     ProtoWriter.WriteInt32(20920, serializationContext);
                     break;
-                case ProtocolCode.ResHdActive:
+                case ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
                     ProtoWriter.WriteInt32(20921, serializationContext);
                     break;
-                case ProtocolCode.ResHdPromote:
+                case ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
                     ProtoWriter.WriteInt32(20922, serializationContext);
                     break;
-                case ProtocolCode.ResHdRise:
+                case ProtocolCode.NA_TASK_PUSH_NOTFOUND:
                     ProtoWriter.WriteInt32(20923, serializationContext);
                     break;
-                case ProtocolCode.ResHdFight:
+                case ProtocolCode.GIFT_SAVE_ERROR:
                     ProtoWriter.WriteInt32(20924, serializationContext);
                     break;
                 // The 21001–21006 group, the last of the 2xxxx numbers.
-                case ProtocolCode.ReqMgFinish:
+                case ProtocolCode.NA_SHOP_0_STARS_INVALID:
                     ProtoWriter.WriteInt32(21001, serializationContext);
                     break;
-                case ProtocolCode.ResMgOld:
+                case ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
                     ProtoWriter.WriteInt32(21002, serializationContext);
                     break;
-                case ProtocolCode.ReqMgNew:
+                case ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
                     ProtoWriter.WriteInt32(21003, serializationContext);
                     break;
-                case ProtocolCode.ResMgNew:
+                case ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
                     ProtoWriter.WriteInt32(21004, serializationContext);
                     break;
-                case ProtocolCode.ResMgEnd:
+                case ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
                     ProtoWriter.WriteInt32(21005, serializationContext);
                     break;
-                case ProtocolCode.ResMgData:
+                case ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
                     ProtoWriter.WriteInt32(21006, serializationContext);
                     break;
-                // The 30001–30014 group, which follows ResError's 30000 numerically but not in the
+                // The 30001–30014 group, which follows TASK_REWARD_RRROR's 30000 numerically but not in the
                 // listing.
-                case ProtocolCode.ResNoMith:
+                case ProtocolCode.SETTING_ERROR:
                     ProtoWriter.WriteInt32(30001, serializationContext);
                     break;
-                case ProtocolCode.ResNoCross:
+                case ProtocolCode.SETTING_SHARE_ERROR:
                     ProtoWriter.WriteInt32(30002, serializationContext);
                     break;
-                case ProtocolCode.ResNoRoom:
+                case ProtocolCode.SETTING_INFO_ERROR:
                     ProtoWriter.WriteInt32(30003, serializationContext);
                     break;
-                case ProtocolCode.ResNotOpen:
+                case ProtocolCode.SETTING_OPENDATE_ERROR:
                     ProtoWriter.WriteInt32(30004, serializationContext);
                     break;
-                case ProtocolCode.ResConditionError:
+                case ProtocolCode.SETTING_DOMAINREQ_ERROR:
                     ProtoWriter.WriteInt32(30005, serializationContext);
                     break;
-                case ProtocolCode.ResCoinError:
+                case ProtocolCode.SETTING_UPDATE_ERROR:
                     ProtoWriter.WriteInt32(30006, serializationContext);
                     break;
-                case ProtocolCode.ResGoldError:
+                case ProtocolCode.SETTING_SELECT_FAIL:
                     ProtoWriter.WriteInt32(30007, serializationContext);
                     break;
-                case ProtocolCode.ResPokerError:
+                case ProtocolCode.SETTING_INSERT_FAIL:
                     ProtoWriter.WriteInt32(30008, serializationContext);
                     break;
-                case ProtocolCode.ResLevelError:
+                case ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
                     ProtoWriter.WriteInt32(30009, serializationContext);
                     break;
-                case ProtocolCode.ResMaxAchieve:
+                case ProtocolCode.SETTING_RE_SHARE_ERROR:
                     ProtoWriter.WriteInt32(30010, serializationContext);
                     break;
-                case ProtocolCode.ResNotStar:
+                case ProtocolCode.SETTING_RE_GIFT_ERROR:
                     ProtoWriter.WriteInt32(30011, serializationContext);
                     break;
-                case ProtocolCode.ResStrong:
+                case ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32(30012, serializationContext);
                     break;
-                case ProtocolCode.ResTrain:
+                case ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(30013, serializationContext);
                     break;
-                case ProtocolCode.ResAddLimit:
+                case ProtocolCode.SETTING_RE_HOT_ERROR:
                     ProtoWriter.WriteInt32(30014, serializationContext);
                     break;
                 // The 31001–31024 group.
-                case ProtocolCode.ErrorHero:
+                case ProtocolCode.AUDIT_OPEN_ERROR:
                     ProtoWriter.WriteInt32(31001, serializationContext);
                     break;
-                case ProtocolCode.TwoHero:
+                case ProtocolCode.AUDIT_SHUTDOWN_ERROR:
                     ProtoWriter.WriteInt32(31002, serializationContext);
                     break;
-                case ProtocolCode.NotHero:
+                case ProtocolCode.AUDIT_ADD_SHART_ERROR:
                     ProtoWriter.WriteInt32(31003, serializationContext);
                     break;
-                case ProtocolCode.RepeatLike:
+                case ProtocolCode.AUDIT_GET_SHART_ERROR:
                     ProtoWriter.WriteInt32(31004, serializationContext);
                     break;
-                case ProtocolCode.NotConn:
+                case ProtocolCode.AUDIT_DEL_SHART_ERROR:
                     ProtoWriter.WriteInt32(31005, serializationContext);
                     break;
-                case ProtocolCode.NotLogin:
+                case ProtocolCode.AUDIT_ADD_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31006, serializationContext);
                     break;
-                case ProtocolCode.Overlimit:
+                case ProtocolCode.AUDIT_GET_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31007, serializationContext);
                     break;
-                case ProtocolCode.Overvoting:
+                case ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31008, serializationContext);
                     break;
-                case ProtocolCode.NoTourVote:
+                case ProtocolCode.AUDIT_DEL_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31009, serializationContext);
                     break;
-                case ProtocolCode.NoTourId:
+                case ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(31010, serializationContext);
                     break;
-                case ProtocolCode.NoHeroMsg:
+                case ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
                     ProtoWriter.WriteInt32(31011, serializationContext);
                     break;
-                case ProtocolCode.NoPoints:
+                case ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(31012, serializationContext);
                     break;
-                case ProtocolCode.NameMax:
+                case ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
                     ProtoWriter.WriteInt32(31013, serializationContext);
                     break;
-                case ProtocolCode.NotYour:
+                case ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(31014, serializationContext);
                     break;
-                case ProtocolCode.NoRebate:
+                case ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
                     ProtoWriter.WriteInt32(31015, serializationContext);
                     break;
-                case ProtocolCode.TaskEnough:
+                case ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
                     ProtoWriter.WriteInt32(31016, serializationContext);
                     break;
-                case ProtocolCode.TagError:
+                case ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
                     ProtoWriter.WriteInt32(31017, serializationContext);
                     break;
-                case ProtocolCode.OverCount:
+                case ProtocolCode.AUDIT_YOUTUBE_INVALID:
                     ProtoWriter.WriteInt32(31018, serializationContext);
                     break;
-                case ProtocolCode.FullPeople:
+                case ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
                     ProtoWriter.WriteInt32(31019, serializationContext);
                     break;
-                case ProtocolCode.LeagueCar:
+                case ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
                     ProtoWriter.WriteInt32(31020, serializationContext);
                     break;
-                case ProtocolCode.LeaguePermission:
+                case ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32(31021, serializationContext);
                     break;
-                case ProtocolCode.LeaguePeopleF:
+                case ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32(31022, serializationContext);
                     break;
-                case ProtocolCode.LeapTime:
+                case ProtocolCode.AUDIT_YOUTUBE_ISSET:
                     ProtoWriter.WriteInt32(31023, serializationContext);
                     break;
-                case ProtocolCode.OutsideOpen:
+                case ProtocolCode.AUDIT_DAMAGED2_0_STOP:
                     ProtoWriter.WriteInt32(31024, serializationContext);
                     break;
                 // The 32001–32010 group.
-                case ProtocolCode.SireUp:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
                     ProtoWriter.WriteInt32(32001, serializationContext);
                     break;
-                case ProtocolCode.ExistNow:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
                     ProtoWriter.WriteInt32(32002, serializationContext);
                     break;
-                case ProtocolCode.NameRepeat:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
                     ProtoWriter.WriteInt32(32003, serializationContext);
                     break;
-                case ProtocolCode.Standby:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
                     ProtoWriter.WriteInt32(32004, serializationContext);
                     break;
-                case ProtocolCode.NotFound:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
                     ProtoWriter.WriteInt32(32005, serializationContext);
                     break;
-                case ProtocolCode.Onlywire:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
                     ProtoWriter.WriteInt32(32006, serializationContext);
                     break;
-                case ProtocolCode.StandbyFull:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
                     ProtoWriter.WriteInt32(32007, serializationContext);
                     break;
-                case ProtocolCode.NoStandbyTime:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
                     ProtoWriter.WriteInt32(32008, serializationContext);
                     break;
-                case ProtocolCode.StandbyError:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
                     ProtoWriter.WriteInt32(32009, serializationContext);
                     break;
-                case ProtocolCode.IsCopyHero:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
                     ProtoWriter.WriteInt32(32010, serializationContext);
                     break;
                 // The 33001–33020 group.
-                case ProtocolCode.CanOXOA:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
                     ProtoWriter.WriteInt32(33001, serializationContext);
                     break;
-                case ProtocolCode.ContestCount:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
                     ProtoWriter.WriteInt32(33002, serializationContext);
                     break;
-                case ProtocolCode.OverClick:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
                     ProtoWriter.WriteInt32(33003, serializationContext);
                     break;
-                case ProtocolCode.WrongFind:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
                     ProtoWriter.WriteInt32(33004, serializationContext);
                     break;
-                case ProtocolCode.NotHeroData:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
                     ProtoWriter.WriteInt32(33005, serializationContext);
                     break;
-                case ProtocolCode.NotShare:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
                     ProtoWriter.WriteInt32(33006, serializationContext);
                     break;
-                case ProtocolCode.NotSendReq:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
                     ProtoWriter.WriteInt32(33007, serializationContext);
                     break;
-                case ProtocolCode.AskSending:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
                     ProtoWriter.WriteInt32(33008, serializationContext);
                     break;
-                case ProtocolCode.ApplySending:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
                     ProtoWriter.WriteInt32(33009, serializationContext);
                     break;
-                case ProtocolCode.LeagueAlone:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
                     ProtoWriter.WriteInt32(33010, serializationContext);
                     break;
-                case ProtocolCode.LeagueExistNow:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
                     ProtoWriter.WriteInt32(33011, serializationContext);
                     break;
-                case ProtocolCode.LeagueTooFull:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
                     ProtoWriter.WriteInt32(33012, serializationContext);
                     break;
-                case ProtocolCode.ForeverNet:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
                     ProtoWriter.WriteInt32(33013, serializationContext);
                     break;
-                case ProtocolCode.LackHero:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
                     ProtoWriter.WriteInt32(33014, serializationContext);
                     break;
-                case ProtocolCode.ContestOver:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
                     ProtoWriter.WriteInt32(33015, serializationContext);
                     break;
-                case ProtocolCode.OverDefense:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
                     ProtoWriter.WriteInt32(33016, serializationContext);
                     break;
-                case ProtocolCode.OverAttack:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
                     ProtoWriter.WriteInt32(33017, serializationContext);
                     break;
-                case ProtocolCode.NotContest:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
                     ProtoWriter.WriteInt32(33018, serializationContext);
                     break;
-                case ProtocolCode.InProgress:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
                     ProtoWriter.WriteInt32(33019, serializationContext);
                     break;
-                case ProtocolCode.AlreadyFull:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
                     ProtoWriter.WriteInt32(33020, serializationContext);
                     break;
                 // The 34001–34018 group.
-                case ProtocolCode.ErrorTime:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
                     ProtoWriter.WriteInt32(34001, serializationContext);
                     break;
-                case ProtocolCode.NoMeetConditions:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
                     ProtoWriter.WriteInt32(34002, serializationContext);
                     break;
-                case ProtocolCode.NameRepeatDialog:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
                     ProtoWriter.WriteInt32(34003, serializationContext);
                     break;
-                case ProtocolCode.NameIsNull:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
                     ProtoWriter.WriteInt32(34004, serializationContext);
                     break;
-                case ProtocolCode.DeleteFirst:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
                     ProtoWriter.WriteInt32(34005, serializationContext);
                     break;
-                case ProtocolCode.OnlyOneHero:
+                case ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
                     ProtoWriter.WriteInt32(34006, serializationContext);
                     break;
-                case ProtocolCode.RepeatApply:
+                case ProtocolCode.STAR_PARASE_ERROR:
                     ProtoWriter.WriteInt32(34007, serializationContext);
                     break;
-                case ProtocolCode.DirectlyAdded:
+                case ProtocolCode.STAR_GIFT_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34008, serializationContext);
                     break;
-                case ProtocolCode.UnexistsLeague:
+                case ProtocolCode.STAR_GIFT_ERROR:
                     ProtoWriter.WriteInt32(34009, serializationContext);
                     break;
-                case ProtocolCode.ExistsLeague:
+                case ProtocolCode.STAR_PROGRESS_ERROR:
                     ProtoWriter.WriteInt32(34010, serializationContext);
                     break;
-                case ProtocolCode.ExistAutoAgree:
+                case ProtocolCode.STAR_GIFT_GETTED:
                     ProtoWriter.WriteInt32(34011, serializationContext);
                     break;
-                case ProtocolCode.HeroMax:
+                case ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34012, serializationContext);
                     break;
-                case ProtocolCode.AccountNoEixst:
+                case ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34013, serializationContext);
                     break;
-                case ProtocolCode.HeroNoEixst:
+                case ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
                     ProtoWriter.WriteInt32(34014, serializationContext);
                     break;
-                case ProtocolCode.AccountLogout:
+                case ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34015, serializationContext);
                     break;
-                case ProtocolCode.AccountExist:
+                case ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
                     ProtoWriter.WriteInt32(34016, serializationContext);
                     break;
-                case ProtocolCode.AccountLengthError:
+                case ProtocolCode.STAR_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(34017, serializationContext);
                     break;
-                case ProtocolCode.LevelValuesNo:
+                case ProtocolCode.STAR_NOT_INGAME:
                     ProtoWriter.WriteInt32(34018, serializationContext);
                     break;
                 // No case writes 34019 or 34020. The numbering resumes at 34021.
-                case ProtocolCode.OverHeroCount:
+                case ProtocolCode.STAR_ALL_ERROR:
                     ProtoWriter.WriteInt32(34021, serializationContext);
                     break;
-                case ProtocolCode.CorssOverCount:
+                case ProtocolCode.STAR_JSON_ERROR:
                     ProtoWriter.WriteInt32(34022, serializationContext);
                     break;
-                case ProtocolCode.HeroIdentical:
+                case ProtocolCode.STAR_SAVE_commonFairy_ERROR:
                     ProtoWriter.WriteInt32(34023, serializationContext);
                     break;
-                case ProtocolCode.NotDefense:
+                case ProtocolCode.STAR_SAVE_COLLECT_ERROR:
                     ProtoWriter.WriteInt32(34024, serializationContext);
                     break;
-                // No case writes 34025 or 34026 either. AchieveThis continues at 34027, and the
+                // No case writes 34025 or 34026 either. GIFT_CHARM_TYPE_ERROR continues at 34027, and the
                 // group runs to 34040.
-                case ProtocolCode.AchieveThis:
+                case ProtocolCode.GIFT_CHARM_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34027, serializationContext);
                     break;
-                case ProtocolCode.WaitPairing:
+                case ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
                     ProtoWriter.WriteInt32(34028, serializationContext);
                     break;
-                case ProtocolCode.NotEnrollTime:
+                case ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
                     ProtoWriter.WriteInt32(34029, serializationContext);
                     break;
-                case ProtocolCode.NotPlayTime:
+                case ProtocolCode.GIFT_CHARM_GOT_GIFT:
                     ProtoWriter.WriteInt32(34030, serializationContext);
                     break;
-                case ProtocolCode.ReachPositionNum:
+                case ProtocolCode.GIFT_CHARM_ALL_PRE:
                     ProtoWriter.WriteInt32(34031, serializationContext);
                     break;
-                case ProtocolCode.KickOffAccounts:
+                case ProtocolCode.GIFT_CHARM_ALL_ERROR:
                     ProtoWriter.WriteInt32(34032, serializationContext);
                     break;
-                case ProtocolCode.StandbyTime:
+                case ProtocolCode.GIFT_CHARMTERM_ERROR:
                     ProtoWriter.WriteInt32(34033, serializationContext);
                     break;
-                case ProtocolCode.NotCorssTime:
+                case ProtocolCode.GIFT_CHARM_RETURN_99:
                     ProtoWriter.WriteInt32(34034, serializationContext);
                     break;
-                case ProtocolCode.NoHeroId:
+                case ProtocolCode.GIFT_CHARM_NOT_EXIST:
                     ProtoWriter.WriteInt32(34035, serializationContext);
                     break;
-                case ProtocolCode.NotSubstitute:
+                case ProtocolCode.GIFT_CHARM_FORMATERR:
                     ProtoWriter.WriteInt32(34036, serializationContext);
                     break;
-                case ProtocolCode.ReplaceError:
+                case ProtocolCode.GIFT_CHARM_UNKNOWN:
                     ProtoWriter.WriteInt32(34037, serializationContext);
                     break;
-                case ProtocolCode.CorssNotOpen:
+                case ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
                     ProtoWriter.WriteInt32(34038, serializationContext);
                     break;
-                case ProtocolCode.RankNotOpen:
+                case ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
                     ProtoWriter.WriteInt32(34039, serializationContext);
                     break;
-                case ProtocolCode.ConditionsNo:
+                case ProtocolCode.GIFT_CHARM_ERROR_34040:
                     ProtoWriter.WriteInt32(34040, serializationContext);
                     break;
                 // The 35000–35007 group starts at a round 35000 rather than 35001.
-                case ProtocolCode.NoGm:
+                case ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
                     ProtoWriter.WriteInt32(35000, serializationContext);
                     break;
-                case ProtocolCode.NoLogin:
+                case ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
                     ProtoWriter.WriteInt32(35001, serializationContext);
                     break;
-                case ProtocolCode.NoSave:
+                case ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
                     ProtoWriter.WriteInt32(35002, serializationContext);
                     break;
-                case ProtocolCode.NetPwd:
+                case ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
                     ProtoWriter.WriteInt32(35003, serializationContext);
                     break;
-                case ProtocolCode.GmSelf:
+                case ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
                     ProtoWriter.WriteInt32(35004, serializationContext);
                     break;
-                case ProtocolCode.Notarize:
+                case ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
                     ProtoWriter.WriteInt32(35005, serializationContext);
                     break;
-                case ProtocolCode.NotFinish:
+                case ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
                     ProtoWriter.WriteInt32(35006, serializationContext);
                     break;
-                case ProtocolCode.NotHeavens:
+                case ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
                     ProtoWriter.WriteInt32(35007, serializationContext);
                     break;
                 // The 36000–36007 group.
-                case ProtocolCode.NoToken:
+                case ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
                     ProtoWriter.WriteInt32(36000, serializationContext);
                     break;
-                case ProtocolCode.NoDelta:
+                case ProtocolCode.NA_NOT_USED_TO_SHOVEL:
                     ProtoWriter.WriteInt32(36001, serializationContext);
                     break;
-                case ProtocolCode.PwdError:
+                case ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
                     ProtoWriter.WriteInt32(36002, serializationContext);
                     break;
-                case ProtocolCode.NoAttri:
+                case ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
                     ProtoWriter.WriteInt32(36003, serializationContext);
                     break;
-                case ProtocolCode.InsufficientAttri:
+                case ProtocolCode.FB_UPDATASTAR_TOOBIG:
                     ProtoWriter.WriteInt32(36004, serializationContext);
                     break;
-                case ProtocolCode.PastDue:
+                case ProtocolCode.NA_TASK_ERROR_NODE:
                     ProtoWriter.WriteInt32(36005, serializationContext);
                     break;
-                case ProtocolCode.NoCount:
+                case ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
                     ProtoWriter.WriteInt32(36006, serializationContext);
                     break;
-                case ProtocolCode.BeAttempted:
+                case ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
                     ProtoWriter.WriteInt32(36007, serializationContext);
                     break;
                 // The 37000–37039 group.
-                case ProtocolCode.NullMsg:
+                case ProtocolCode.COMMON_ENTERING_ERROR:
                     ProtoWriter.WriteInt32(37000, serializationContext);
                     break;
-                case ProtocolCode.NotCollect:
+                case ProtocolCode.COMMON_NOT_FOUND_UUID:
                     ProtoWriter.WriteInt32(37001, serializationContext);
                     break;
-                case ProtocolCode.NotGetMsg:
+                case ProtocolCode.COMMON_USER_NOT_FOUND:
                     ProtoWriter.WriteInt32(37002, serializationContext);
                     break;
-                case ProtocolCode.OverCollection:
+                case ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
                     ProtoWriter.WriteInt32(37003, serializationContext);
                     break;
-                case ProtocolCode.TimeLimit:
+                case ProtocolCode.COMMON_JEDIS_FAIL:
                     ProtoWriter.WriteInt32(37004, serializationContext);
                     break;
-                case ProtocolCode.AlreadyVoted:
+                case ProtocolCode.COMMON_DATA_SAVE_ERROR:
                     ProtoWriter.WriteInt32(37005, serializationContext);
                     break;
-                case ProtocolCode.CannotVoted:
+                case ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
                     ProtoWriter.WriteInt32(37006, serializationContext);
                     break;
-                case ProtocolCode.NoCollect:
+                case ProtocolCode.COMMON_PROP_NOT_EXIST:
                     ProtoWriter.WriteInt32(37007, serializationContext);
                     break;
-                case ProtocolCode.ProtectError:
+                case ProtocolCode.COMMON_FUNA_NOT_EXIST:
                     ProtoWriter.WriteInt32(37008, serializationContext);
                     break;
-                case ProtocolCode.NotState:
+                case ProtocolCode.COMMON_COIN_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(37009, serializationContext);
                     break;
-                case ProtocolCode.NotNew:
+                case ProtocolCode.COMMON_DAO_FAIL:
                     ProtoWriter.WriteInt32(37010, serializationContext);
                     break;
-                case ProtocolCode.CantCopy:
+                case ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
                     ProtoWriter.WriteInt32(37011, serializationContext);
                     break;
-                case ProtocolCode.EnroldError:
+                case ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
                     ProtoWriter.WriteInt32(37012, serializationContext);
                     break;
-                case ProtocolCode.NoMatchDate:
+                case ProtocolCode.COMMON_ADD_ISLAND_FLY:
                     ProtoWriter.WriteInt32(37013, serializationContext);
                     break;
-                case ProtocolCode.NoCamping:
+                case ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
                     ProtoWriter.WriteInt32(37014, serializationContext);
                     break;
-                case ProtocolCode.NoTasks:
+                case ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
                     ProtoWriter.WriteInt32(37015, serializationContext);
                     break;
-                case ProtocolCode.NotExistActiveness:
+                case ProtocolCode.COMMON_PARSEERROR_ERROR:
                     ProtoWriter.WriteInt32(37016, serializationContext);
                     break;
-                case ProtocolCode.OverCorssCount:
+                case ProtocolCode.COMMON_UNVALID_FUNCTION:
                     ProtoWriter.WriteInt32(37017, serializationContext);
                     break;
-                case ProtocolCode.NotHungUp:
+                case ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
                     ProtoWriter.WriteInt32(37018, serializationContext);
                     break;
-                case ProtocolCode.NotLeague:
+                case ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
                     ProtoWriter.WriteInt32(37019, serializationContext);
                     break;
-                case ProtocolCode.NotJoinCorss:
+                case ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
                     ProtoWriter.WriteInt32(37020, serializationContext);
                     break;
-                case ProtocolCode.AppearCorss:
+                case ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
                     ProtoWriter.WriteInt32(37021, serializationContext);
                     break;
-                case ProtocolCode.DoNotEnroll:
+                case ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
                     ProtoWriter.WriteInt32(37022, serializationContext);
                     break;
-                case ProtocolCode.ReachMaximum:
+                case ProtocolCode.COMMON_ORDERFULL_ERROR:
                     ProtoWriter.WriteInt32(37023, serializationContext);
                     break;
-                case ProtocolCode.FighterLimit:
+                case ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
                     ProtoWriter.WriteInt32(37024, serializationContext);
                     break;
-                case ProtocolCode.CrossFighterLimit:
+                case ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
                     ProtoWriter.WriteInt32(37025, serializationContext);
                     break;
-                case ProtocolCode.NotAllowed:
+                case ProtocolCode.COMMON_NOTGETSTAR_ERROR:
                     ProtoWriter.WriteInt32(37026, serializationContext);
                     break;
-                case ProtocolCode.NotMeetHeroQuality:
+                case ProtocolCode.COMMON_LACKOFMAP_ERROR:
                     ProtoWriter.WriteInt32(37027, serializationContext);
                     break;
-                case ProtocolCode.BeUpgradeMax:
+                case ProtocolCode.COMMON_EMPTYCHECKINFO:
                     ProtoWriter.WriteInt32(37028, serializationContext);
                     break;
-                case ProtocolCode.TransferMax:
+                case ProtocolCode.COMMON_TESTFILEGENERERROR:
                     ProtoWriter.WriteInt32(37029, serializationContext);
                     break;
-                case ProtocolCode.HeroAttributeLimit:
+                case ProtocolCode.COMMON_RECORDED_ERROR:
                     ProtoWriter.WriteInt32(37030, serializationContext);
                     break;
-                case ProtocolCode.ConditionError:
+                case ProtocolCode.COMMON_VIDEOAIR_ERROR:
                     ProtoWriter.WriteInt32(37031, serializationContext);
                     break;
-                case ProtocolCode.CannotDraw:
+                case ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
                     ProtoWriter.WriteInt32(37032, serializationContext);
                     break;
-                case ProtocolCode.ChalengeContestError:
+                case ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
                     ProtoWriter.WriteInt32(37033, serializationContext);
                     break;
-                case ProtocolCode.ChalengeJoinError:
+                case ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
                     ProtoWriter.WriteInt32(37034, serializationContext);
                     break;
-                case ProtocolCode.ChalengeFightError:
+                case ProtocolCode.COMMON_UNKNOWN:
                     ProtoWriter.WriteInt32(37035, serializationContext);
                     break;
-                case ProtocolCode.NotInActivity:
+                case ProtocolCode.COMMON_VIDEOIDERROR:
                     ProtoWriter.WriteInt32(37036, serializationContext);
                     break;
-                case ProtocolCode.HavestEnd:
+                case ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
                     ProtoWriter.WriteInt32(37037, serializationContext);
                     break;
-                case ProtocolCode.MaterialError:
+                case ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
                     ProtoWriter.WriteInt32(37038, serializationContext);
                     break;
-                case ProtocolCode.SortTimeError:
+                case ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
                     ProtoWriter.WriteInt32(37039, serializationContext);
                     break;
                 // A separate 37100–37101 pair after 37039.
-                case ProtocolCode.OverCountError:
+                case ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
                     ProtoWriter.WriteInt32(37100, serializationContext);
                     break;
-                case ProtocolCode.HeroEleFullError:
+                case ProtocolCode.COMMON_FASHION_HAVE_DONE:
                     ProtoWriter.WriteInt32(37101, serializationContext);
                     break;
                 // The 38000–38009 group.
-                case ProtocolCode.NoHeroDuel:
+                case ProtocolCode.FRIENDS_NOT_FOUND:
                     ProtoWriter.WriteInt32(38000, serializationContext);
                     break;
-                case ProtocolCode.HDTimeOvered:
+                case ProtocolCode.USER_OTHER_FRIENDS:
                     ProtoWriter.WriteInt32(38001, serializationContext);
                     break;
-                case ProtocolCode.AlreadyEnroled:
+                case ProtocolCode.FRIENDS_NEW_USER:
                     ProtoWriter.WriteInt32(38002, serializationContext);
                     break;
-                case ProtocolCode.StartedEnroll:
+                case ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
                     ProtoWriter.WriteInt32(38003, serializationContext);
                     break;
-                case ProtocolCode.CountOver:
+                case ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
                     ProtoWriter.WriteInt32(38004, serializationContext);
                     break;
-                case ProtocolCode.HDEnded:
+                case ProtocolCode.RECEIVE_GIFT_MESSAGE:
                     ProtoWriter.WriteInt32(38005, serializationContext);
                     break;
-                case ProtocolCode.AlreadyPass:
+                case ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
                     ProtoWriter.WriteInt32(38006, serializationContext);
                     break;
-                case ProtocolCode.EdgePasses:
+                case ProtocolCode.JJ_GIVE_ISLAND_FAIL:
                     ProtoWriter.WriteInt32(38007, serializationContext);
                     break;
-                case ProtocolCode.ResetIsPass:
+                case ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
                     ProtoWriter.WriteInt32(38008, serializationContext);
                     break;
-                case ProtocolCode.NoCrap:
+                case ProtocolCode.FRIENDS_ERROR_38009:
                     ProtoWriter.WriteInt32(38009, serializationContext);
                     break;
                 // The 38100–38107 group.
-                case ProtocolCode.NotCrap:
+                case ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
                     ProtoWriter.WriteInt32(38100, serializationContext);
                     break;
-                case ProtocolCode.NoAward:
+                case ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
                     ProtoWriter.WriteInt32(38101, serializationContext);
                     break;
-                case ProtocolCode.NotKnow:
+                case ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
                     ProtoWriter.WriteInt32(38102, serializationContext);
                     break;
-                case ProtocolCode.NoSurplus:
+                case ProtocolCode.JJ_HAVE_NO_BOX:
                     ProtoWriter.WriteInt32(38103, serializationContext);
                     break;
-                case ProtocolCode.NoHistory:
+                case ProtocolCode.JJ_SAVE_FAIL:
                     ProtoWriter.WriteInt32(38104, serializationContext);
                     break;
-                case ProtocolCode.ErroCrap:
+                case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
                     ProtoWriter.WriteInt32(38105, serializationContext);
                     break;
-                case ProtocolCode.BlueFull:
+                case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
                     ProtoWriter.WriteInt32(38106, serializationContext);
                     break;
-                case ProtocolCode.NoMany:
+                case ProtocolCode.JJ_REMAININGTIME_ERROR:
                     ProtoWriter.WriteInt32(38107, serializationContext);
                     break;
                 // The 39000–39009 group.
-                case ProtocolCode.MgOver:
+                case ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
                     ProtoWriter.WriteInt32(39000, serializationContext);
                     break;
-                case ProtocolCode.MgNotBegun:
+                case ProtocolCode.ST_TIMEOVER_ERROR:
                     ProtoWriter.WriteInt32(39001, serializationContext);
                     break;
-                case ProtocolCode.MgNotEnroll:
+                case ProtocolCode.DATA_CASH_NO_RIGHT:
                     ProtoWriter.WriteInt32(39002, serializationContext);
                     break;
-                case ProtocolCode.MgAlreadyEroll:
+                case ProtocolCode.CASH_DATA_RRROR:
                     ProtoWriter.WriteInt32(39003, serializationContext);
                     break;
-                case ProtocolCode.MgNoneLeft:
+                case ProtocolCode.DATA_NOTSTRING:
                     ProtoWriter.WriteInt32(39004, serializationContext);
                     break;
-                case ProtocolCode.MgEnded:
+                case ProtocolCode.NOT_JSON_STR:
                     ProtoWriter.WriteInt32(39005, serializationContext);
                     break;
-                case ProtocolCode.MgAlreadyPass:
+                case ProtocolCode.LEGALDATA_ERROR:
                     ProtoWriter.WriteInt32(39006, serializationContext);
                     break;
-                case ProtocolCode.MgEdgePasses:
+                case ProtocolCode.NOT_FAMILY:
                     ProtoWriter.WriteInt32(39007, serializationContext);
                     break;
-                case ProtocolCode.MgResgitIsPass:
+                case ProtocolCode.LEFT_OVER_TIME:
                     ProtoWriter.WriteInt32(39008, serializationContext);
                     break;
-                case ProtocolCode.MgNotCrap:
+                case ProtocolCode.NOT_SCORETYPE:
                     ProtoWriter.WriteInt32(39009, serializationContext);
                     break;
                 // The 39100–39107 group.
-                case ProtocolCode.MgNotFind:
+                case ProtocolCode.MAP_ILLIGAL:
                     ProtoWriter.WriteInt32(39100, serializationContext);
                     break;
-                case ProtocolCode.MgNotProgress:
+                case ProtocolCode.MAP_EXCHANGED:
                     ProtoWriter.WriteInt32(39101, serializationContext);
                     break;
-                case ProtocolCode.MgHaveSale:
+                case ProtocolCode.CAN_NOT_EXCHANGED:
                     ProtoWriter.WriteInt32(39102, serializationContext);
                     break;
-                case ProtocolCode.MgMustRule:
+                case ProtocolCode.CHANGE_IN_UNSUCCESS:
                     ProtoWriter.WriteInt32(39103, serializationContext);
                     break;
-                case ProtocolCode.MgNotOut:
+                case ProtocolCode.CHANGE_OUT_UNSUCCESS:
                     ProtoWriter.WriteInt32(39104, serializationContext);
                     break;
-                case ProtocolCode.MgRoundOver:
+                case ProtocolCode.NOT_CHANGE_TYPE:
                     ProtoWriter.WriteInt32(39105, serializationContext);
                     break;
-                case ProtocolCode.MgSeaNoClock:
+                case ProtocolCode.NOT_HAS_SCORE:
                     ProtoWriter.WriteInt32(39106, serializationContext);
                     break;
-                case ProtocolCode.MgNotMine:
+                case ProtocolCode.PHOTO_ILLIGAL:
                     ProtoWriter.WriteInt32(39107, serializationContext);
                     break;
                 // The 39200–39203 group.
-                case ProtocolCode.MgNotAllow:
+                case ProtocolCode.NO_MONEY_FOR_PRIZE:
                     ProtoWriter.WriteInt32(39200, serializationContext);
                     break;
-                case ProtocolCode.MgSellOut:
+                case ProtocolCode.NOT_UPMAXVERSION:
                     ProtoWriter.WriteInt32(39201, serializationContext);
                     break;
-                case ProtocolCode.MgMustSurrender:
+                case ProtocolCode.NOT_GET_STAR:
                     ProtoWriter.WriteInt32(39202, serializationContext);
                     break;
-                case ProtocolCode.HaveReplay:
+                case ProtocolCode.REQUEST_ERROR:
                     ProtoWriter.WriteInt32(39203, serializationContext);
                     break;
                 // The 39300–39307 group.
-                case ProtocolCode.NotReplay:
+                case ProtocolCode.GET_CLIENT_ERROR:
                     ProtoWriter.WriteInt32(39300, serializationContext);
                     break;
-                case ProtocolCode.NotComparation:
+                case ProtocolCode.NOT_EXETED_USERDATA:
                     ProtoWriter.WriteInt32(39301, serializationContext);
                     break;
-                case ProtocolCode.NotPlayBack:
+                case ProtocolCode.BACKOBJ_ERROR:
                     ProtoWriter.WriteInt32(39302, serializationContext);
                     break;
-                case ProtocolCode.NotRestart:
+                case ProtocolCode.GIVE_USERSUCCESS:
                     ProtoWriter.WriteInt32(39303, serializationContext);
                     break;
-                case ProtocolCode.CannotDo:
+                case ProtocolCode.LOST_USER_ERROR:
                     ProtoWriter.WriteInt32(39304, serializationContext);
                     break;
-                case ProtocolCode.CoinLess:
+                case ProtocolCode.SAVE_USER_ERROR:
                     ProtoWriter.WriteInt32(39305, serializationContext);
                     break;
-                case ProtocolCode.ShareRedbag:
+                case ProtocolCode.VERSION_NOTEXETED:
                     ProtoWriter.WriteInt32(39306, serializationContext);
                     break;
-                case ProtocolCode.TokenErr:
+                case ProtocolCode.VERSION_RATIO:
                     ProtoWriter.WriteInt32(39307, serializationContext);
                     break;
                 // The 39400–39405 group.
-                case ProtocolCode.NotAVailable:
+                case ProtocolCode.CLIENTSIN_HAS:
                     ProtoWriter.WriteInt32(39400, serializationContext);
                     break;
-                case ProtocolCode.NotTicket:
+                case ProtocolCode.CLIENTSIN_UPDATE_ERROR:
                     ProtoWriter.WriteInt32(39401, serializationContext);
                     break;
-                case ProtocolCode.NotRankNull:
+                case ProtocolCode.CLIENTSIN_ERROR:
                     ProtoWriter.WriteInt32(39402, serializationContext);
                     break;
-                case ProtocolCode.NotRankToken:
+                case ProtocolCode.CLIENTSIN_SAVE_ERROR:
                     ProtoWriter.WriteInt32(39403, serializationContext);
                     break;
-                case ProtocolCode.RankOut:
+                case ProtocolCode.CLIENTSIN_TIME_ERROR:
                     ProtoWriter.WriteInt32(39404, serializationContext);
                     break;
-                case ProtocolCode.ResetionRank:
+                case ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
                     ProtoWriter.WriteInt32(39405, serializationContext);
                     break;
-                // ErrorDefTip, 40001, stands alone.
-                case ProtocolCode.ErrorDefTip:
+                // WIPE_NOT_ERROR, 40001, stands alone.
+                case ProtocolCode.WIPE_NOT_ERROR:
                     ProtoWriter.WriteInt32(40001, serializationContext);
                     break;
                 // The 40100–40105 group.
-                case ProtocolCode.NotCrossCopy:
+                case ProtocolCode.TODAY_TICKET_FULL:
                     ProtoWriter.WriteInt32(40100, serializationContext);
                     break;
-                case ProtocolCode.NotExtend:
+                case ProtocolCode.ARGUMENT_NULL_LUCKY:
                     ProtoWriter.WriteInt32(40101, serializationContext);
                     break;
-                case ProtocolCode.AssignRestart:
+                case ProtocolCode.DRAW_ERROR:
                     ProtoWriter.WriteInt32(40102, serializationContext);
                     break;
-                case ProtocolCode.GoAwayRestart:
+                case ProtocolCode.TICKET_NOTPURCHASE:
                     ProtoWriter.WriteInt32(40103, serializationContext);
                     break;
-                case ProtocolCode.RestartRank:
+                case ProtocolCode.INFOENTER_ERROR:
                     ProtoWriter.WriteInt32(40104, serializationContext);
                     break;
-                case ProtocolCode.RestartFull:
+                case ProtocolCode.OVER_TICKET_LIMIT:
                     ProtoWriter.WriteInt32(40105, serializationContext);
                     break;
                 // The 40200–40201 pair.
-                case ProtocolCode.NotReset:
+                case ProtocolCode.LUCKY_WHELL_20190117:
                     ProtoWriter.WriteInt32(40200, serializationContext);
                     break;
-                case ProtocolCode.NotJoinSelect:
+                case ProtocolCode.REDUNDAN_PRIZE_ERROR:
                     ProtoWriter.WriteInt32(40201, serializationContext);
                     break;
                 // The 40300–40301 pair.
-                case ProtocolCode.SelectEnted:
+                case ProtocolCode.NOT_VERSION_INFOENTER:
                     ProtoWriter.WriteInt32(40300, serializationContext);
                     break;
-                case ProtocolCode.NotSelectToDo:
+                case ProtocolCode.REWARD_ERRO:
                     ProtoWriter.WriteInt32(40301, serializationContext);
                     break;
                 // The 40400–40403 group.
-                case ProtocolCode.NotSelectOper:
+                case ProtocolCode.GET_NATIVE_BTN_ERROR:
                     ProtoWriter.WriteInt32(40400, serializationContext);
                     break;
-                case ProtocolCode.NotSelectAPi:
+                case ProtocolCode.PRIZE_GET_DTN_ERROR:
                     ProtoWriter.WriteInt32(40401, serializationContext);
                     break;
-                case ProtocolCode.NotSelectProgress:
+                case ProtocolCode.DRAW_PRIZE_ERROR:
                     ProtoWriter.WriteInt32(40402, serializationContext);
                     break;
-                case ProtocolCode.NotEnroll:
+                case ProtocolCode.SAVE_PRIZE_ERROR:
                     ProtoWriter.WriteInt32(40403, serializationContext);
                     break;
                 // The 40500–40505 group. Its continuation, 40506–40509, is listed after 40510 and
                 // 40511.
-                case ProtocolCode.NotSelectActice:
+                case ProtocolCode.DEDUCTION_TICKET_ERROR:
                     ProtoWriter.WriteInt32(40500, serializationContext);
                     break;
-                case ProtocolCode.NotOurSelect:
+                case ProtocolCode.READ_DATA_ERROR:
                     ProtoWriter.WriteInt32(40501, serializationContext);
                     break;
-                case ProtocolCode.NotSelectWire:
+                case ProtocolCode.GET_MAP_ERROR:
                     ProtoWriter.WriteInt32(40502, serializationContext);
                     break;
-                case ProtocolCode.NotSelectBan:
+                case ProtocolCode.LOSE_PB_ERROR:
                     ProtoWriter.WriteInt32(40503, serializationContext);
                     break;
-                case ProtocolCode.NotSelectTime:
+                case ProtocolCode.UPDATE_DATA_ERROR:
                     ProtoWriter.WriteInt32(40504, serializationContext);
                     break;
-                case ProtocolCode.SelectHasPass:
+                case ProtocolCode.PAY_FEREQ_ERROR:
                     ProtoWriter.WriteInt32(40505, serializationContext);
                     break;
                 // 40510 and 40511 come before 40506–40509 in the listing, not after.
-                case ProtocolCode.SelectAlreadyEnd:
+                case ProtocolCode.ACTIVITYTYPE_ERROR:
                     ProtoWriter.WriteInt32(40510, serializationContext);
                     break;
-                case ProtocolCode.SelectNotOpen:
+                case ProtocolCode.SAVA_TYPE_ERROR:
                     ProtoWriter.WriteInt32(40511, serializationContext);
                     break;
                 // This finishes the 405xx numbers, 40506 through 40509.
-                case ProtocolCode.SlecetNotFind:
+                case ProtocolCode.TICKETTYPE_ERROR:
                     ProtoWriter.WriteInt32(40506, serializationContext);
                     break;
-                case ProtocolCode.NotSignineNow:
+                case ProtocolCode.ACTIVITY_REART_ERROR:
                     ProtoWriter.WriteInt32(40507, serializationContext);
                     break;
-                case ProtocolCode.NotSignineTime:
+                case ProtocolCode.COMMON_SAVE_ERROR:
                     ProtoWriter.WriteInt32(40508, serializationContext);
                     break;
-                case ProtocolCode.SelectHaveEnroll:
+                case ProtocolCode.ONTRIAL_ERROR:
                     ProtoWriter.WriteInt32(40509, serializationContext);
                     break;
                 // The 40610–40617 group. No case writes 40600 through 40609.
-                case ProtocolCode.SelectCount:
+                case ProtocolCode.ARR_LEN_ERROR:
                     ProtoWriter.WriteInt32(40610, serializationContext);
                     break;
-                case ProtocolCode.SelectRepeat:
+                case ProtocolCode.CURRENT_DATA_ERROR:
                     ProtoWriter.WriteInt32(40611, serializationContext);
                     break;
-                case ProtocolCode.AlreadyPermission:
+                case ProtocolCode.RECEIVE_ERROR:
                     ProtoWriter.WriteInt32(40612, serializationContext);
                     break;
-                case ProtocolCode.NotPermission:
+                case ProtocolCode.HAS_AWARD_ERROR:
                     ProtoWriter.WriteInt32(40613, serializationContext);
                     break;
-                case ProtocolCode.HeroNoPermission:
+                case ProtocolCode.SAVE_RECEIVED_ERROR:
                     ProtoWriter.WriteInt32(40614, serializationContext);
                     break;
-                case ProtocolCode.LackPermission:
+                case ProtocolCode.COUNTER_TYPE_ERROR:
                     ProtoWriter.WriteInt32(40615, serializationContext);
                     break;
-                case ProtocolCode.SelectDefense:
+                case ProtocolCode.PROGRESS_ARR_ERROR:
                     ProtoWriter.WriteInt32(40616, serializationContext);
                     break;
-                case ProtocolCode.SelectWire:
+                case ProtocolCode.BARRIER_ERROR:
                     ProtoWriter.WriteInt32(40617, serializationContext);
                     break;
                 // The single codes 40700, 40701, 40800, 40801, 40900 and 40901 follow in pairs.
-                case ProtocolCode.AlreadyOver:
+                case ProtocolCode.OVER_DAY_ERROR:
                     ProtoWriter.WriteInt32(40700, serializationContext);
                     break;
-                case ProtocolCode.SelectNotOver:
+                case ProtocolCode.UPDATE_NATIVEBTN_ERROR:
                     ProtoWriter.WriteInt32(40701, serializationContext);
                     break;
-                case ProtocolCode.AlReadyGuess:
+                case ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
                     ProtoWriter.WriteInt32(40800, serializationContext);
                     break;
-                case ProtocolCode.NotGuess:
+                case ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
                     ProtoWriter.WriteInt32(40801, serializationContext);
                     break;
-                case ProtocolCode.WatchNotFind:
+                case ProtocolCode.AWARDENTRY_ERROR:
                     ProtoWriter.WriteInt32(40900, serializationContext);
                     break;
-                case ProtocolCode.IsLeft:
+                case ProtocolCode.RECEIVED_ERROR:
                     ProtoWriter.WriteInt32(40901, serializationContext);
                     break;
                 // The 41000–41013 group.
-                case ProtocolCode.SelectNotFinished:
+                case ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
                     ProtoWriter.WriteInt32(41000, serializationContext);
                     break;
-                case ProtocolCode.NotSelect:
+                case ProtocolCode.SING_COUNTINUTYKEY_ERROR:
                     ProtoWriter.WriteInt32(41001, serializationContext);
                     break;
-                case ProtocolCode.NotSelectBegin:
+                case ProtocolCode.PB_DECODE_ERROR:
                     ProtoWriter.WriteInt32(41002, serializationContext);
                     break;
-                case ProtocolCode.SelectNotEnory:
+                case ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
                     ProtoWriter.WriteInt32(41003, serializationContext);
                     break;
-                case ProtocolCode.SelectIstop:
+                case ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
                     ProtoWriter.WriteInt32(41004, serializationContext);
                     break;
-                case ProtocolCode.SelectIscompelte:
+                case ProtocolCode.SIGN_LAST_WEEKERRO:
                     ProtoWriter.WriteInt32(41005, serializationContext);
                     break;
-                case ProtocolCode.SelectFailGet:
+                case ProtocolCode.GIFT_CODE_NO_VER_ERROR:
                     ProtoWriter.WriteInt32(41006, serializationContext);
                     break;
-                case ProtocolCode.SelectNotRepat:
+                case ProtocolCode.COULATI_SAVE_ERROR:
                     ProtoWriter.WriteInt32(41007, serializationContext);
                     break;
-                case ProtocolCode.SelectNotRange:
+                case ProtocolCode.SAVE_ACTIVITY_ERROR:
                     ProtoWriter.WriteInt32(41008, serializationContext);
                     break;
-                case ProtocolCode.SelectNumNotMatch:
+                case ProtocolCode.NOT_COULATI_ERROR:
                     ProtoWriter.WriteInt32(41009, serializationContext);
                     break;
-                case ProtocolCode.SelectNotSucces:
+                case ProtocolCode.NO_SING_WEEK_ERR:
                     ProtoWriter.WriteInt32(41010, serializationContext);
                     break;
-                case ProtocolCode.SelectAlsozan:
+                case ProtocolCode.DOOR_TERM_ERROR:
                     ProtoWriter.WriteInt32(41011, serializationContext);
                     break;
-                case ProtocolCode.SelectNotclose:
+                case ProtocolCode.EXPERIENCE_DAY_SEVEN:
                     ProtoWriter.WriteInt32(41012, serializationContext);
                     break;
-                case ProtocolCode.SelectNotClick:
+                case ProtocolCode.WEEK_ERROR:
                     ProtoWriter.WriteInt32(41013, serializationContext);
                     break;
                 // The 50001–50015 group holds the highest numbers here. They are still three
                 // varint bytes; 50015 = 95 + 6 * 128 + 3 * 16384, encoded DF 86 03.
-                case ProtocolCode.UniqueCode:
+                case ProtocolCode.SEARCH_BOARD_ERROR:
                     ProtoWriter.WriteInt32(50001, serializationContext);
                     break;
-                case ProtocolCode.ItemCode:
+                case ProtocolCode.SEARCH_MAP_ERROR:
                     ProtoWriter.WriteInt32(50002, serializationContext);
                     break;
-                case ProtocolCode.SuitCode:
+                case ProtocolCode.SEARCH_PROP_ERROR:
                     ProtoWriter.WriteInt32(50003, serializationContext);
                     break;
-                case ProtocolCode.NameCode:
+                case ProtocolCode.SEARCH_CACHE_ERROR:
                     ProtoWriter.WriteInt32(50004, serializationContext);
                     break;
-                case ProtocolCode.LawAward:
+                case ProtocolCode.SEARCH_SAVE_ERROR:
                     ProtoWriter.WriteInt32(50005, serializationContext);
                     break;
-                case ProtocolCode.LawSuccess:
+                case ProtocolCode.SEARCH_SERVER_ERROR:
                     ProtoWriter.WriteInt32(50006, serializationContext);
                     break;
-                case ProtocolCode.GuildUp:
+                case ProtocolCode.SEARCH_RECEIVE_ERROR:
                     ProtoWriter.WriteInt32(50007, serializationContext);
                     break;
-                case ProtocolCode.ServerZero:
+                case ProtocolCode.SEARCH_BUYITEM_ERROR:
                     ProtoWriter.WriteInt32(50008, serializationContext);
                     break;
-                case ProtocolCode.ServerTwelve:
+                case ProtocolCode.SEARCH_GIFT_ERROR:
                     ProtoWriter.WriteInt32(50009, serializationContext);
                     break;
-                case ProtocolCode.LevelInformation:
+                case ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
                     ProtoWriter.WriteInt32(50010, serializationContext);
                     break;
-                case ProtocolCode.StarupCode:
+                case ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
                     ProtoWriter.WriteInt32(50011, serializationContext);
                     break;
-                case ProtocolCode.ResUp:
+                case ProtocolCode.SEARCH_ORDER_NULL:
                     ProtoWriter.WriteInt32(50012, serializationContext);
                     break;
-                case ProtocolCode.MahjongCode:
+                case ProtocolCode.HAVE_SIGNED:
                     ProtoWriter.WriteInt32(50013, serializationContext);
                     break;
-                case ProtocolCode.HuyyCode:
+                case ProtocolCode.HAVE_NOTCURTYPE:
                     ProtoWriter.WriteInt32(50014, serializationContext);
                     break;
-                case ProtocolCode.UpYuanMon:
+                case ProtocolCode.SEARCH_OTHER_ERROR:
                     ProtoWriter.WriteInt32(50015, serializationContext);
                     break;
                 // Any ProtocolCode value without a case above, such as an integer cast to the

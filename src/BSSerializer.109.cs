@@ -1,5 +1,5 @@
 public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
-	private const int DefaultProtocolCode = 41000;
+	private const int DefaultReqSavePlayerCode = 41000;
 	private static readonly System.Collections.Generic.HashSet<int> ReqSavePlayerCodes = BuildReqSavePlayerCodes();
 
 	private static System.Collections.Generic.HashSet<int> BuildReqSavePlayerCodes() {
@@ -34,7 +34,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 		var code = obj.code;
 		// The default code is never written, so a reader takes a missing field 1 as 41000; any
 		// other code, even 0, is written.
-		if ((int) code != DefaultProtocolCode) {
+		if ((int) code != DefaultReqSavePlayerCode) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// A code outside the set throws instead of being written as a plain number.
 			if (ReqSavePlayerCodes.Contains((int) code)) ProtoBuf.ProtoWriter.WriteInt32((int) code, writer);

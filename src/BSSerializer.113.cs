@@ -43,7 +43,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 		const int defaultCode = 41010;
 		int code = (int)obj.code;
 		if(code != defaultCode) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			if(IsKnownReqSaveTapInfoCode(code)) {
 				ProtoBuf.ProtoWriter.WriteInt32(code, dest);
 			} else {
@@ -80,7 +80,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 			// Repeated fields are written unpacked, with one header per element. A null or empty
 			// list writes nothing.
 			foreach (int item0 in list) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(item0, dest);
 			}
 		}
@@ -96,7 +96,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 		if(obj.unlock != null) {
 			List<bool> list = obj.unlock;
 			foreach (bool item0 in list) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(item0, dest);
 			}
 		}

@@ -19,7 +19,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 		{
 			// The header is written before the code is checked, so after an unknown-code exception
 			// the output holds a header with no value and must be discarded.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// This list has to match the BS.ProtocolCode members. Numbers in the gaps, such as
 			// 34019 and 34020, fall to the default branch and throw, so a new enum member also
 			// needs a case here.

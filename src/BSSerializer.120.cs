@@ -45,9 +45,9 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
         }
 
         BS.ProtocolCode code = message.code;
-        // A code equal to CODE_WORLD_BOSS_BARRAGE writes no field 1, so the reader falls back to
+        // A code equal to STATUS_OK writes no field 1, so the reader falls back to
         // its default.
-        if (code != BS.ProtocolCode.CODE_WORLD_BOSS_BARRAGE)
+        if (code != BS.ProtocolCode.STATUS_OK)
         {
             // The header goes out before the range check, so a rejected code throws after field
             // 1's header is already written.

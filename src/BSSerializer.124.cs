@@ -68,4 +68,28 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         }
         return instance;
     }
+
+    private static void Write(global::BS.ReqSetPushBlocks instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(global::BS.ReqSetPushBlocks))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqSetPushBlocks), instance.GetType());
+        global::BS.ProtocolCode code = instance.code;
+        if (code != global::BS.ProtocolCode.STATUS_OK)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            if (Enum.IsDefined(typeof(global::BS.ProtocolCode), code))
+                ProtoBuf.ProtoWriter.WriteInt32((int) code, dest);
+            else
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
+        }
+        if (instance.types != null)
+            foreach (global::BS.PushTypeInfo pushTypeInfo in instance.types)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(pushTypeInfo, dest);
+                Write(pushTypeInfo, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+            }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
 }

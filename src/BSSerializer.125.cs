@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class BSSerializer : TypeModel
+public sealed partial class BSSerializer : TypeModel
 {
     private static global::BS.ReqSignUp Read(global::BS.ReqSignUp instance, ProtoReader source)
     {
@@ -105,5 +105,49 @@ public sealed class BSSerializer : TypeModel
         // null back.
         if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
         return instance;
+    }
+
+    private static void Write(global::BS.ReqSignUp instance, ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(global::BS.ReqSignUp)) { ThrowUnexpectedSubtype(typeof(global::BS.ReqSignUp), instance.GetType()); }
+        global::BS.ProtocolCode code = instance.code;
+        if (code != global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            if (Enum.IsDefined(typeof(global::BS.ProtocolCode), code)) { ProtoWriter.WriteInt32((int)code, dest); }
+            else { ProtoWriter.ThrowEnumException(dest, code); }
+        }
+        if (!string.IsNullOrEmpty(instance.sid))
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(instance.sid, dest);
+        }
+        if (instance.nickname != null)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+            ProtoWriter.WriteString(instance.nickname, dest);
+        }
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(instance.gender, dest);
+        if (instance.lang != null)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(instance.lang, dest);
+        }
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(instance.timezoneOffset, dest);
+        global::BS.Platform authPlatform = instance.authPlatform;
+        if (authPlatform != global::BS.Platform.None)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+            if (Enum.IsDefined(typeof(global::BS.Platform), authPlatform)) { ProtoWriter.WriteInt32((int)authPlatform, dest); }
+            else { ProtoWriter.ThrowEnumException(dest, authPlatform); }
+        }
+        if (!string.IsNullOrEmpty(instance.token))
+        {
+            ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+            ProtoWriter.WriteString(instance.token, dest);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

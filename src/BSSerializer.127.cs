@@ -2,22 +2,22 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 /// <summary>
-/// Serializer model with a hand-written reader for MELVANIA.ReqTime; each Read method decodes one
+/// Serializer model with a hand-written reader for BS.ReqTime; each Read method decodes one
 /// message type from a protobuf-net ProtoReader.
 /// </summary>
-public sealed class BSSerializer : TypeModel
+public sealed partial class BSSerializer : TypeModel
 {
 	/// <summary>
 	/// Decodes one ReqTime message. A caller may pass an existing instance to merge into, or null
 	/// to have one created. The result is never null: an empty message still yields a new instance
 	/// with no fields set.
 	/// </summary>
-	private static MELVANIA.ReqTime Read(MELVANIA.ReqTime obj, ProtoReader reader)
+	private static BS.ReqTime Read(BS.ReqTime obj, ProtoReader reader)
 	{
 		// Declared outside the loop and the switch so it holds the last mapped code. If field 1
 		// appears more than once, the last occurrence wins, as protobuf expects for a repeated
 		// scalar.
-		MELVANIA.ProtocolCode val2 = default(MELVANIA.ProtocolCode);
+		BS.ProtocolCode val2 = default(BS.ProtocolCode);
 		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message or stream, which ends the loop.
 		// Field numbers are always positive, so "> 0" covers only real fields.
@@ -32,7 +32,7 @@ public sealed class BSSerializer : TypeModel
 				// object is reused and never replaced.
 				if (obj == null)
 				{
-					MELVANIA.ReqTime replacement = new MELVANIA.ReqTime();
+					BS.ReqTime replacement = new BS.ReqTime();
 					// The new object is registered with the reader before any field is stored.
 					// This keeps protobuf-net reference tracking consistent with the order in
 					// which objects appear in the stream.
@@ -49,7 +49,7 @@ public sealed class BSSerializer : TypeModel
 				// must create the object first.
 				if (obj == null)
 				{
-					MELVANIA.ReqTime replacement2 = new MELVANIA.ReqTime();
+					BS.ReqTime replacement2 = new BS.ReqTime();
 					ProtoReader.NoteObject(replacement2, reader);
 					obj = replacement2;
 				}
@@ -63,1528 +63,1528 @@ public sealed class BSSerializer : TypeModel
 				// once, or the build fails.
 				switch (num)
 				{
-				// Wire value 0 maps to ProtocolCode_ReqTime.
+				// Wire value 0 maps to STATUS_OK.
 				case 0:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqTime;
+					val2 = BS.ProtocolCode.STATUS_OK;
 					break;
 				case 1:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckTime;
+					val2 = BS.ProtocolCode.COMMON_EXCEPTION;
 					break;
 				case 2:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ClientClose;
+					val2 = BS.ProtocolCode.COMMON_DUPLICATED;
 					break;
 				case 3:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_KickOffline;
+					val2 = BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN;
 					break;
 				case 10:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqLogin;
+					val2 = BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET;
 					break;
 				case 11:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckLogin;
+					val2 = BS.ProtocolCode.COMMON_ARGUMENT_INVALID;
 					break;
 				// This group of 101xx codes comes before the 100xx group. That is valid, because
 				// switch case order has no effect.
 				case 10101:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqWxLogin;
+					val2 = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER;
 					break;
 				case 10102:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckWxLogin;
+					val2 = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED;
 					break;
 				case 10103:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqWxBind;
+					val2 = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST;
 					break;
 				case 10104:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckWxBind;
+					val2 = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER;
 					break;
 				case 10105:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqAlipayBind;
+					val2 = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL;
 					break;
 				case 10106:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckAlipayBind;
+					val2 = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER;
 					break;
 				case 10001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqGuestLogin;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED;
 					break;
 				case 10002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckGuestLogin;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY;
 					break;
 				case 10003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqLogout;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER;
 					break;
 				case 10004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckLogout;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM;
 					break;
 				case 10005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqReconnect;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER;
 					break;
 				case 10006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckReconnect;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM;
 					break;
 				case 10007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqChgMiscInfo;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL;
 					break;
 				case 10008:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckChgMiscInfo;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES;
 					break;
 				case 10009:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqChgPaymentPWD;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE;
 					break;
 				case 10010:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckChgPaymentPWD;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED;
 					break;
 				case 10011:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqVerifyPaymentPWD;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE;
 					break;
 				case 10012:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckVerifyPaymentPWD;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL;
 					break;
 				case 10013:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqSendSmsCode;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER;
 					break;
 				case 10014:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckSendSmsCode;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS;
 					break;
 				case 10015:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqVerifySmsCode;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM;
 					break;
 				case 10016:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckVerifySmsCode;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016;
 					break;
 				case 10017:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqBindMobileNo;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017;
 					break;
 				case 10018:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBindMobileNo;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018;
 					break;
 				case 10019:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUnbindMobileNo;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019;
 					break;
 				case 10020:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUnbindMobileNo;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020;
 					break;
 				case 10021:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqChgLoginPWD;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021;
 					break;
 				case 10022:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckChgLoginPWD;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022;
 					break;
 				case 10023:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqResetLoginPWD;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023;
 					break;
 				case 10024:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckResetLoginPWD;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024;
 					break;
 				case 10025:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqVerifyMobileExist;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025;
 					break;
 				case 10026:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckVerifyAccountExist;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026;
 					break;
 				case 10027:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqQueryAccount;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027;
 					break;
 				case 10028:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckQueryAccount;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028;
 					break;
 				case 10029:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqSmsCodeLogin;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029;
 					break;
 				case 10030:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckSmsCodeLogin;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030;
 					break;
 				case 10031:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqResetFSLable;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031;
 					break;
 				case 10032:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckResetFSLable;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032;
 					break;
 				case 10033:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqBindAnyecs;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033;
 					break;
 				case 10034:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBindAnyecs;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034;
 					break;
 				case 10035:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUnbindAnyecs;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035;
 					break;
 				case 10036:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUnbindAnyecs;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036;
 					break;
 				case 10037:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ForceUpdate;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037;
 					break;
 				case 10038:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqWeakLoginpwdV1;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038;
 					break;
 				case 10039:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckWeakLoginpwdV1;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039;
 					break;
 				case 10040:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_NotifyWebTokenAccessExpired;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040;
 					break;
 				case 10041:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqCheckIdentity;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041;
 					break;
 				case 10042:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckCheckIdentity;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042;
 					break;
 				case 10043:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqResetLoginPWD2;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043;
 					break;
 				case 10044:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckResetLoginPWD2;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044;
 					break;
 				case 10045:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqResetPaymentPWD2;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
 					break;
 				case 10046:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckResetPaymentPWD2;
+					val2 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046;
 					break;
 				case 20001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSJackpot;
+					val2 = BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID;
 					break;
 				case 20002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSJackpot;
+					val2 = BS.ProtocolCode.MAP_NOT_EXIST;
 					break;
 				case 20003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSPlay;
+					val2 = BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY;
 					break;
 				case 20004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSPlay;
+					val2 = BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH;
 					break;
 				case 20005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushFSPlay;
+					val2 = BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE;
 					break;
 				case 20006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSWinPotQuery;
+					val2 = BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST;
 					break;
 				case 20007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSWinPotQuery;
+					val2 = BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS;
 					break;
 				case 20008:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSConfigGet;
+					val2 = BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY;
 					break;
 				case 20009:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSConfigGet;
+					val2 = BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH;
 					break;
 				case 20010:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSWinPrice;
+					val2 = BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND;
 					break;
 				case 20011:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSWinPrice;
+					val2 = BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD;
 					break;
 				case 20012:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSPlayV1;
+					val2 = BS.ProtocolCode.SHOP_NOT_REAL_ISLAND;
 					break;
 				case 20101:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSCardsPotQuery;
+					val2 = BS.ProtocolCode.SHOP_ERROR_20101;
 					break;
 				case 20102:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSCardsPotQuery;
+					val2 = BS.ProtocolCode.SHOP_ERROR_20102;
 					break;
 				case 20103:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSCCPlay;
+					val2 = BS.ProtocolCode.SHOP_ERROR_20103;
 					break;
 				case 20104:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSCCPlay;
+					val2 = BS.ProtocolCode.SHOP_ERROR_20104;
 					break;
 				case 20105:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushFSCCPlay;
+					val2 = BS.ProtocolCode.SHOP_ERROR_20105;
 					break;
 				case 20106:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSCCGameState;
+					val2 = BS.ProtocolCode.SHOP_ERROR_20106;
 					break;
 				case 20107:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSCCGameState;
+					val2 = BS.ProtocolCode.SHOP_ERROR_20107;
 					break;
 				case 20108:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSCCHistory;
+					val2 = BS.ProtocolCode.SHOP_ERROR_20108;
 					break;
 				case 20109:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSCCHistory;
+					val2 = BS.ProtocolCode.SHOP_ERROR_20109;
 					break;
 				case 20110:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSCCPlayV1;
+					val2 = BS.ProtocolCode.SHOP_ERROR_20110;
 					break;
 				case 20013:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSWinCoinRank;
+					val2 = BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH;
 					break;
 				case 20014:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSWinCoinRank;
+					val2 = BS.ProtocolCode.USER_PROP_NOT_ENOUGH;
 					break;
 				case 20201:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSWinCoinRankV1;
+					val2 = BS.ProtocolCode.USER_PROP_ERROR_20201;
 					break;
 				case 20202:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSWinCoinRankV1;
+					val2 = BS.ProtocolCode.USER_PROP_ERROR_20202;
 					break;
 				case 20203:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSWinTotalRankV1;
+					val2 = BS.ProtocolCode.USER_PROP_ERROR_20203;
 					break;
 				case 20204:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSWinTotalRankV1;
+					val2 = BS.ProtocolCode.USER_PROP_ERROR_20204;
 					break;
 				case 20015:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSCCUserRecord;
+					val2 = BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH;
 					break;
 				case 20016:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSCCUserRecord;
+					val2 = BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK;
 					break;
 				case 20017:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSLDUserRecord;
+					val2 = BS.ProtocolCode.MAP_NOT_FINISHED;
 					break;
 				case 20018:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLDUserRecord;
+					val2 = BS.ProtocolCode.MAP_ERROR_20018;
 					break;
 				case 20019:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSLHUserRecord;
+					val2 = BS.ProtocolCode.MAP_ERROR_20019;
 					break;
 				case 20020:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHUserRecord;
+					val2 = BS.ProtocolCode.MAP_ERROR_20020;
 					break;
 				case 20021:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSBJLServerState;
+					val2 = BS.ProtocolCode.MAP_ERROR_20021;
 					break;
 				case 20022:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSBJLServerState;
+					val2 = BS.ProtocolCode.MAP_ERROR_20022;
 					break;
 				case 20023:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushFSBJLServerState;
+					val2 = BS.ProtocolCode.MAP_ERROR_20023;
 					break;
 				case 20024:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSBJLSitdown;
+					val2 = BS.ProtocolCode.MAP_ERROR_20024;
 					break;
 				case 20025:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSBJLSitdown;
+					val2 = BS.ProtocolCode.MAP_ERROR_20025;
 					break;
 				case 20026:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSBJLLeave;
+					val2 = BS.ProtocolCode.MAP_ERROR_20026;
 					break;
 				case 20027:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSBJLLeave;
+					val2 = BS.ProtocolCode.MAP_ERROR_20027;
 					break;
 				case 20028:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSBJLPlay;
+					val2 = BS.ProtocolCode.MAP_ERROR_20028;
 					break;
 				case 20029:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSBJLPlay;
+					val2 = BS.ProtocolCode.MAP_ERROR_20029;
 					break;
 				case 20030:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushFSBJLPlay;
+					val2 = BS.ProtocolCode.MAP_ERROR_20030;
 					break;
 				case 20031:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSBJLAutoPlay;
+					val2 = BS.ProtocolCode.MAP_ERROR_20031;
 					break;
 				case 20032:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSBJLAutoPlay;
+					val2 = BS.ProtocolCode.MAP_ERROR_20032;
 					break;
 				case 20033:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSBJLGameState;
+					val2 = BS.ProtocolCode.MAP_ERROR_20033;
 					break;
 				case 20034:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSBJLGameState;
+					val2 = BS.ProtocolCode.MAP_ERROR_20034;
 					break;
 				case 20035:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSBJLHistory;
+					val2 = BS.ProtocolCode.MAP_ERROR_20035;
 					break;
 				case 20036:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSBJLHistory;
+					val2 = BS.ProtocolCode.MAP_ERROR_20036;
 					break;
 				case 20037:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSBJLUserRecord;
+					val2 = BS.ProtocolCode.MAP_ERROR_20037;
 					break;
 				case 20038:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSBJLUserRecord;
+					val2 = BS.ProtocolCode.MAP_ERROR_20038;
 					break;
 				case 20039:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSBJLPlayBetween;
+					val2 = BS.ProtocolCode.MAP_ERROR_20039;
 					break;
 				case 20040:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSBJLPlayBetween;
+					val2 = BS.ProtocolCode.MAP_ERROR_20040;
 					break;
 				case 20041:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSBJLPlayControl;
+					val2 = BS.ProtocolCode.MAP_ERROR_20041;
 					break;
 				case 20042:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSBJLPlayControl;
+					val2 = BS.ProtocolCode.MAP_ERROR_20042;
 					break;
 				case 20043:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSBJLMatchPlay;
+					val2 = BS.ProtocolCode.MAP_ERROR_20043;
 					break;
 				case 20044:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSBJLMatchPlay;
+					val2 = BS.ProtocolCode.MAP_ERROR_20044;
 					break;
 				case 20045:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSBJLMatchControl;
+					val2 = BS.ProtocolCode.MAP_ERROR_20045;
 					break;
 				case 20046:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSBJLMatchControl;
+					val2 = BS.ProtocolCode.MAP_ERROR_20046;
 					break;
 				case 20047:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSBJLPlayBetweenV1;
+					val2 = BS.ProtocolCode.MAP_ERROR_20047;
 					break;
 				case 20048:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSBJLPlayBetweenV1;
+					val2 = BS.ProtocolCode.MAP_ERROR_20048;
 					break;
 				case 20521:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPH3;
+					val2 = BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH;
 					break;
 				case 20522:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPH3;
+					val2 = BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE;
 					break;
 				case 20523:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPH3GameState;
+					val2 = BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK;
 					break;
 				case 20524:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPH3GameState;
+					val2 = BS.ProtocolCode.BUILDING;
 					break;
 				case 20525:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPH3Summary;
+					val2 = BS.ProtocolCode.BUILDING_ERROR_20525;
 					break;
 				case 20526:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPH3Summary;
+					val2 = BS.ProtocolCode.BUILDING_ERROR_20526;
 					break;
 				case 20601:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSZJHPlay;
+					val2 = BS.ProtocolCode.DONAE_PROP_GET_FAIL;
 					break;
 				case 20602:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSZJHPlay;
+					val2 = BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO;
 					break;
 				case 20603:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSZJHGameState;
+					val2 = BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG;
 					break;
 				case 20604:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSZJHGameState;
+					val2 = BS.ProtocolCode.DONAE_TASK_EXPIRED;
 					break;
 				case 20605:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSZJHHistory;
+					val2 = BS.ProtocolCode.MAP_INVALID_FOR_MAP;
 					break;
 				case 20606:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSZJHHistory;
+					val2 = BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST;
 					break;
 				case 20607:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSZJHMatchPlay;
+					val2 = BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL;
 					break;
 				case 20608:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSZJHMatchPlay;
+					val2 = BS.ProtocolCode.DONAE_PROP_RECORD_FAIL;
 					break;
 				case 20609:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSZJHMatchRankList;
+					val2 = BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR;
 					break;
 				case 20610:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSZJHMatchRankList;
+					val2 = BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE;
 					break;
 				case 20701:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSLHC_GetServerInfo;
+					val2 = BS.ProtocolCode.ALREADY_CONSTRUCTION;
 					break;
 				case 20702:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_GetServerInfo;
+					val2 = BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD;
 					break;
 				case 20703:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSLHC_EnterRoom;
+					val2 = BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND;
 					break;
 				case 20704:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_EnterRoom;
+					val2 = BS.ProtocolCode.MAP_LCOKED;
 					break;
 				case 20705:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSLHC_BetAreaUsersInfo;
+					val2 = BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST;
 					break;
 				case 20706:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_BetAreaUsersInfo;
+					val2 = BS.ProtocolCode.TASKINDEX_ERROR;
 					break;
 				case 20707:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSLHC_EnterTable;
+					val2 = BS.ProtocolCode.NA_BOARD_CONDITION_ERROR;
 					break;
 				case 20708:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_EnterTable;
+					val2 = BS.ProtocolCode.NA_UPDATE_BOARD_FAIL;
 					break;
 				case 20709:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSLHC_ExitTableForDuanXian;
+					val2 = BS.ProtocolCode.NA_SUPER_LIMIT_FUNA;
 					break;
 				case 20710:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_ExitTableForDuanXian;
+					val2 = BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER;
 					break;
 				case 20711:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSLHC_TableUsersInfo;
+					val2 = BS.ProtocolCode.BOARD_ID_ALREADY_EXIST;
 					break;
 				case 20712:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_TableUsersInfo;
+					val2 = BS.ProtocolCode.NA_INVALID_FOR_FUNA;
 					break;
 				case 20713:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSLHC_MyGameTotalResult;
+					val2 = BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP;
 					break;
 				case 20714:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_MyGameTotalResult;
+					val2 = BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA;
 					break;
 				case 20715:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_ReleaseTable;
+					val2 = BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD;
 					break;
 				case 20716:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_TableTimeCounter;
+					val2 = BS.ProtocolCode.SHOVEL_IS_UNLOAD;
 					break;
 				case 20717:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_BettingAck;
+					val2 = BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL;
 					break;
 				case 20718:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_StartBetting;
+					val2 = BS.ProtocolCode.NA_MANY_FUNA_WORK;
 					break;
 				case 20719:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_BetRefunded;
+					val2 = BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE;
 					break;
 				case 20720:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_BeginOpenCards;
+					val2 = BS.ProtocolCode.NA_UPDATE_BROAD_FAIL;
 					break;
 				case 20721:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_RevealCard;
+					val2 = BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL;
 					break;
 				case 20722:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_GameResultInfo;
+					val2 = BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH;
 					break;
 				case 20723:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_AwardSuccessAndCardCombination;
+					val2 = BS.ProtocolCode.NA_CLICK_SUPERVISION;
 					break;
 				case 20724:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_TableLastData;
+					val2 = BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH;
 					break;
 				case 20725:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_AwardOutOfCurTimeLayers;
+					val2 = BS.ProtocolCode.NA_MAPSHOVELININVALID;
 					break;
 				case 20726:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_AwardSuccessAndNextExitTable;
+					val2 = BS.ProtocolCode.NA_CONSTRUCTION_FAILED;
 					break;
 				case 20727:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_TableCardPack;
+					val2 = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE;
 					break;
 				case 20728:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_PlayersList;
+					val2 = BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ;
 					break;
 				case 20729:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSLHC_MyBetHistory;
+					val2 = BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ;
 					break;
 				case 20730:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_MyBetHistory;
+					val2 = BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST;
 					break;
 				case 20731:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushFSLHC_PlayersFaceAndNo;
+					val2 = BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE;
 					break;
 				case 20732:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushFSLHC_BetsInfo;
+					val2 = BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND;
 					break;
 				case 20733:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushFSLHC_TableTimeCounter;
+					val2 = BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL;
 					break;
 				case 20734:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushFSLHC_BewGameTips;
+					val2 = BS.ProtocolCode.NA_MAX_ISLAND_COUNT;
 					break;
 				case 20735:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushFSLHC_BroadcastMessageData;
+					val2 = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND;
 					break;
 				case 20736:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushFSLHC_CutCard;
+					val2 = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND;
 					break;
 				case 20737:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSLHC_QuitRoom;
+					val2 = BS.ProtocolCode.NA_MAP_ERROR;
 					break;
 				case 20738:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSLHC_QuitRoom;
+					val2 = BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME;
 					break;
 				case 20801:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSSKHB_GameState;
+					val2 = BS.ProtocolCode.COLDDOWN_DIG_FAIL;
 					break;
 				case 20802:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSSKHB_GameState;
+					val2 = BS.ProtocolCode.BUILDING_DAMAGED;
 					break;
 				case 20803:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSSKHB_History;
+					val2 = BS.ProtocolCode.NA_MAP_DAMAGED;
 					break;
 				case 20804:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSSKHB_History;
+					val2 = BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA;
 					break;
 				case 20805:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSSKHB_Posts;
+					val2 = BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE;
 					break;
 				case 20806:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSSKHB_Posts;
+					val2 = BS.ProtocolCode.NA_SETMETA_ERROR;
 					break;
 				case 20807:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSSKHB_Play;
+					val2 = BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING;
 					break;
 				case 20808:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSSKHB_Play;
+					val2 = BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR;
 					break;
 				case 20809:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSSKHB_Species;
+					val2 = BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25;
 					break;
 				case 20810:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSSKHB_Species;
+					val2 = BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START;
 					break;
 				case 20811:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSSKHB_Match_Play;
+					val2 = BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION;
 					break;
 				case 20812:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSSKHB_Match_Play;
+					val2 = BS.ProtocolCode.CONSTRUCTION_BAD_INPUT;
 					break;
 				case 20813:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSSKHB_Match_Control;
+					val2 = BS.ProtocolCode.QQZone_NOT_UNLOCK;
 					break;
 				case 20814:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSSKHB_Match_Control;
+					val2 = BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;
 					break;
 				case 20815:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushFSSKHB_Match_Control;
+					val2 = BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
 					break;
 				// 30000 sits among the 20xxx cases. Its position has no effect on matching.
 				case 30000:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqSwitchPlayer;
+					val2 = BS.ProtocolCode.TASK_REWARD_RRROR;
 					break;
 				case 20901:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSTTZ_ServerState;
+					val2 = BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD;
 					break;
 				case 20902:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_ServerState;
+					val2 = BS.ProtocolCode.NA_INVALID_FOR_OVERTIME;
 					break;
 				case 20903:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSTTZ_HistoryFeng;
+					val2 = BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP;
 					break;
 				case 20904:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_HistoryFeng;
+					val2 = BS.ProtocolCode.NA_INVALID_WITH_REQDATE;
 					break;
 				case 20905:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSTTZ_GameLog;
+					val2 = BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH;
 					break;
 				case 20906:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_GameLog;
+					val2 = BS.ProtocolCode.NA_INVALID_WITH_JSONERROR;
 					break;
 				case 20907:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSTTZ_Bet;
+					val2 = BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL;
 					break;
 				case 20908:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_Bet;
+					val2 = BS.ProtocolCode.TASK_FINISHED_ERROR;
 					break;
 				case 20909:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSTTZ_AutoBetTable;
+					val2 = BS.ProtocolCode.NA_LEAD_GIFT_REPEAT;
 					break;
 				case 20910:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_AutoBetTable;
+					val2 = BS.ProtocolCode.NA_BOARD_COUNT_ERROR;
 					break;
 				case 20911:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSTTZ_CheckUpCon;
+					val2 = BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR;
 					break;
 				case 20912:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_CheckUpCon;
+					val2 = BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR;
 					break;
 				case 20913:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSTTZ_Match_CheckUpCon;
+					val2 = BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL;
 					break;
 				case 20914:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_Match_CheckUpCon;
+					val2 = BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST;
 					break;
 				case 20915:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_Match_Complete;
+					val2 = BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR;
 					break;
 				case 20916:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_Result;
+					val2 = BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL;
 					break;
 				case 20917:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_ChangeStatus;
+					val2 = BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE;
 					break;
 				case 20918:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_OpenResult;
+					val2 = BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD;
 					break;
 				case 20919:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_SameScheme;
+					val2 = BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE;
 					break;
 				case 20920:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSTTZ_KickUser;
+					val2 = BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL;
 					break;
 				case 20921:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_EnterVIP;
+					val2 = BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST;
 					break;
 				case 20922:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_NotifyFSTTZ_GameSwitch;
+					val2 = BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP;
 					break;
 				case 20923:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqFSTTZ_WinStars;
+					val2 = BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND;
 					break;
 				case 20924:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckFSTTZ_WinStars;
+					val2 = BS.ProtocolCode.GIFT_SAVE_ERROR;
 					break;
 				case 21001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushBulletin;
+					val2 = BS.ProtocolCode.NA_SHOP_0_STARS_INVALID;
 					break;
 				case 21002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqBulletin;
+					val2 = BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS;
 					break;
 				case 21003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBulletin;
+					val2 = BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP;
 					break;
 				case 21004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqBulletinV1;
+					val2 = BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL;
 					break;
 				case 21005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBulletinV1;
+					val2 = BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;
 					break;
 				case 21006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBulletinV2;
+					val2 = BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;
 					break;
 				case 30001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqBonusGetList;
+					val2 = BS.ProtocolCode.SETTING_ERROR;
 					break;
 				case 30002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBonusGetList;
+					val2 = BS.ProtocolCode.SETTING_SHARE_ERROR;
 					break;
 				case 30003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqBonusGetListV1;
+					val2 = BS.ProtocolCode.SETTING_INFO_ERROR;
 					break;
 				case 30004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBonusGetListV1;
+					val2 = BS.ProtocolCode.SETTING_OPENDATE_ERROR;
 					break;
 				case 30005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqBonusGet;
+					val2 = BS.ProtocolCode.SETTING_DOMAINREQ_ERROR;
 					break;
 				case 30006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBonusGet;
+					val2 = BS.ProtocolCode.SETTING_UPDATE_ERROR;
 					break;
 				case 30007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqBonusGetV1;
+					val2 = BS.ProtocolCode.SETTING_SELECT_FAIL;
 					break;
 				case 30008:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBonusGetV1;
+					val2 = BS.ProtocolCode.SETTING_INSERT_FAIL;
 					break;
 				case 30009:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushBonusGet;
+					val2 = BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL;
 					break;
 				case 30010:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushBonusGetV1;
+					val2 = BS.ProtocolCode.SETTING_RE_SHARE_ERROR;
 					break;
 				case 30011:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqBonusGetListV2;
+					val2 = BS.ProtocolCode.SETTING_RE_GIFT_ERROR;
 					break;
 				case 30012:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBonusGetListV2;
+					val2 = BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR;
 					break;
 				case 30013:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqBonusGetV2;
+					val2 = BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR;
 					break;
 				case 30014:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBonusGetV2;
+					val2 = BS.ProtocolCode.SETTING_RE_HOT_ERROR;
 					break;
 				case 31001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMystery;
+					val2 = BS.ProtocolCode.AUDIT_OPEN_ERROR;
 					break;
 				case 31002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMystery;
+					val2 = BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR;
 					break;
 				case 31003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushMysteryClaimed;
+					val2 = BS.ProtocolCode.AUDIT_ADD_SHART_ERROR;
 					break;
 				case 31004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushMysteryExpired;
+					val2 = BS.ProtocolCode.AUDIT_GET_SHART_ERROR;
 					break;
 				case 31005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMysteryWITH;
+					val2 = BS.ProtocolCode.AUDIT_DEL_SHART_ERROR;
 					break;
 				case 31006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMysteryWITH;
+					val2 = BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR;
 					break;
 				case 31007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMysteryV1;
+					val2 = BS.ProtocolCode.AUDIT_GET_GIFT_ERROR;
 					break;
 				case 31008:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMysteryV1;
+					val2 = BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR;
 					break;
 				case 31009:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushMysteryClaimedV1;
+					val2 = BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR;
 					break;
 				case 31010:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushMysteryExpiredV1;
+					val2 = BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR;
 					break;
 				case 31011:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMysteryWITHV1;
+					val2 = BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR;
 					break;
 				case 31012:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMysteryWITHV1;
+					val2 = BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR;
 					break;
 				case 31013:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqGeneralCoupon;
+					val2 = BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR;
 					break;
 				case 31014:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckGeneralCoupon;
+					val2 = BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR;
 					break;
 				case 31015:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqDynamicReward;
+					val2 = BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR;
 					break;
 				case 31016:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckDynamicReward;
+					val2 = BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR;
 					break;
 				case 31017:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqGetGeneralCoupon;
+					val2 = BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR;
 					break;
 				case 31018:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckGetGeneralCoupon;
+					val2 = BS.ProtocolCode.AUDIT_YOUTUBE_INVALID;
 					break;
 				case 31019:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_NotifyGeneralCouponExpired;
+					val2 = BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID;
 					break;
 				case 31020:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqDailyBonus;
+					val2 = BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS;
 					break;
 				case 31021:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckDailyBonus;
+					val2 = BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR;
 					break;
 				case 31022:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqGetDailyBonus;
+					val2 = BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR;
 					break;
 				case 31023:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckGetDailyBonus;
+					val2 = BS.ProtocolCode.AUDIT_YOUTUBE_ISSET;
 					break;
 				case 31024:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_NotifyDailyBonusExpired;
+					val2 = BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP;
 					break;
 				case 32001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqWebTokenAccess;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED;
 					break;
 				case 32002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckWebTokenAccess;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN;
 					break;
 				case 32003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqHTAccess;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY;
 					break;
 				case 32004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckHTAccess;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR;
 					break;
 				case 32005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqResetWebPassword;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED;
 					break;
 				case 32006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckResetWebPassword;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL;
 					break;
 				case 32007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqGetWebTokenUrl;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR;
 					break;
 				case 32008:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckGetWebTokenUrl;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED;
 					break;
 				case 32009:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqHelpCenterWebTokenUrl;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN;
 					break;
 				case 32010:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckHelpCenterWebTokenUrl;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR;
 					break;
 				case 33001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserAccount;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED;
 					break;
 				case 33002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserAccount;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY;
 					break;
 				case 33003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUpsInfo;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY;
 					break;
 				case 33004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUpsInfo;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD;
 					break;
 				case 33005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushUpsBanner;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY;
 					break;
 				case 33006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserLeaderboard;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY;
 					break;
 				case 33007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserLeaderboard;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY;
 					break;
 				case 33008:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserLeaderboardV1;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR;
 					break;
 				case 33009:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserLeaderboardV1;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR;
 					break;
 				case 33010:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_NotifyUserGroup;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR;
 					break;
 				case 33011:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserLeaderboardV2;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR;
 					break;
 				case 33012:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserLeaderboardV2;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED;
 					break;
 				case 33013:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserRebateDetailNew;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE;
 					break;
 				case 33014:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserRebateDetailNew;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK;
 					break;
 				case 33015:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserRebate;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR;
 					break;
 				case 33016:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserRebate;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED;
 					break;
 				case 33017:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserRebateDetailOld;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL;
 					break;
 				case 33018:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserRebateDetailOld;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR;
 					break;
 				case 33019:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserRebateBatch;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR;
 					break;
 				case 33020:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserRebateBatch;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED;
 					break;
 				case 34001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPlayRecord;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW;
 					break;
 				case 34002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPlayRecord;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL;
 					break;
 				case 34003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqTradeRecord;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL;
 					break;
 				case 34004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckTradeRecord;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL;
 					break;
 				case 34005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserTransferAccount;
+					val2 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL;
 					break;
 				case 34006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserTransferAccount;
+					val2 = BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR;
 					break;
 				case 34007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqTransferToAvailable;
+					val2 = BS.ProtocolCode.STAR_PARASE_ERROR;
 					break;
 				case 34008:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckTransferToAvailable;
+					val2 = BS.ProtocolCode.STAR_GIFT_TYPE_ERROR;
 					break;
 				case 34009:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqTransferHistory;
+					val2 = BS.ProtocolCode.STAR_GIFT_ERROR;
 					break;
 				case 34010:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckTransferHistory;
+					val2 = BS.ProtocolCode.STAR_PROGRESS_ERROR;
 					break;
 				case 34011:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPromotionRecord;
+					val2 = BS.ProtocolCode.STAR_GIFT_GETTED;
 					break;
 				case 34012:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPromotionRecord;
+					val2 = BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR;
 					break;
 				case 34013:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqBonusRecord;
+					val2 = BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR;
 					break;
 				case 34014:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBonusRecord;
+					val2 = BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK;
 					break;
 				case 34015:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqWealbagRecord;
+					val2 = BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR;
 					break;
 				case 34016:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckWealbagRecord;
+					val2 = BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR;
 					break;
 				case 34017:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqRechargeConvert;
+					val2 = BS.ProtocolCode.STAR_NOT_ENOUGH;
 					break;
 				case 34018:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckRechargeConvert;
+					val2 = BS.ProtocolCode.STAR_NOT_INGAME;
 					break;
 				case 34021:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqRebateRecordV1;
+					val2 = BS.ProtocolCode.STAR_ALL_ERROR;
 					break;
 				case 34022:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckRebateRecordV1;
+					val2 = BS.ProtocolCode.STAR_JSON_ERROR;
 					break;
 				case 34023:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPlayRecordV1;
+					val2 = BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR;
 					break;
 				case 34024:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPlayRecordV1;
+					val2 = BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR;
 					break;
 				case 34027:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqRebateRecordV2;
+					val2 = BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR;
 					break;
 				case 34028:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckRebateRecordV2;
+					val2 = BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR;
 					break;
 				case 34029:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPlayRecordV2;
+					val2 = BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR;
 					break;
 				case 34030:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPlayRecordV2;
+					val2 = BS.ProtocolCode.GIFT_CHARM_GOT_GIFT;
 					break;
 				case 34031:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqTeamRatio;
+					val2 = BS.ProtocolCode.GIFT_CHARM_ALL_PRE;
 					break;
 				case 34032:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckTeamRatio;
+					val2 = BS.ProtocolCode.GIFT_CHARM_ALL_ERROR;
 					break;
 				case 34033:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPlayStatistics;
+					val2 = BS.ProtocolCode.GIFT_CHARMTERM_ERROR;
 					break;
 				case 34034:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPlayStatistics;
+					val2 = BS.ProtocolCode.GIFT_CHARM_RETURN_99;
 					break;
 				case 34035:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPanicBuyRecord;
+					val2 = BS.ProtocolCode.GIFT_CHARM_NOT_EXIST;
 					break;
 				case 34036:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPanicBuyRecord;
+					val2 = BS.ProtocolCode.GIFT_CHARM_FORMATERR;
 					break;
 				case 34037:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUCMiningRecord;
+					val2 = BS.ProtocolCode.GIFT_CHARM_UNKNOWN;
 					break;
 				case 34038:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUCMiningRecord;
+					val2 = BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR;
 					break;
 				case 34039:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUCPANICBUYRecord;
+					val2 = BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR;
 					break;
 				case 34040:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUCPANICBUYRecord;
+					val2 = BS.ProtocolCode.GIFT_CHARM_ERROR_34040;
 					break;
 				case 35000:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqAgencyTeam;
+					val2 = BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR;
 					break;
 				case 35001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckAgencyTeam;
+					val2 = BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR;
 					break;
 				case 35002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqAgencyDayChartData;
+					val2 = BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR;
 					break;
 				case 35003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckAgencyDayChartData;
+					val2 = BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR;
 					break;
 				case 35004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqAgencyMonthChartData;
+					val2 = BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR;
 					break;
 				case 35005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckAgencyMonthChartData;
+					val2 = BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR;
 					break;
 				case 35006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqGeneralizeUserDetail;
+					val2 = BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR;
 					break;
 				case 35007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckGeneralizeUserDetail;
+					val2 = BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR;
 					break;
 				case 36000:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqAgentData;
+					val2 = BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE;
 					break;
 				case 36001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckAgentData;
+					val2 = BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL;
 					break;
 				case 36002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqAgentMemberStat;
+					val2 = BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE;
 					break;
 				case 36003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckAgentMemberStat;
+					val2 = BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST;
 					break;
 				case 36004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqAgentMemberLoginList;
+					val2 = BS.ProtocolCode.FB_UPDATASTAR_TOOBIG;
 					break;
 				case 36005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckAgentMemberLoginList;
+					val2 = BS.ProtocolCode.NA_TASK_ERROR_NODE;
 					break;
 				case 36006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqAgentChartDayData;
+					val2 = BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS;
 					break;
 				case 36007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckAgentChartDayData;
+					val2 = BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP;
 					break;
 				case 37000:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPopUpMessage;
+					val2 = BS.ProtocolCode.COMMON_ENTERING_ERROR;
 					break;
 				case 37001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPopUpMessage;
+					val2 = BS.ProtocolCode.COMMON_NOT_FOUND_UUID;
 					break;
 				case 37002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqTopMarquee;
+					val2 = BS.ProtocolCode.COMMON_USER_NOT_FOUND;
 					break;
 				case 37003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckTopMarquee;
+					val2 = BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED;
 					break;
 				case 37004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqDialogUserCount;
+					val2 = BS.ProtocolCode.COMMON_JEDIS_FAIL;
 					break;
 				case 37005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckDialogUserCount;
+					val2 = BS.ProtocolCode.COMMON_DATA_SAVE_ERROR;
 					break;
 				case 37006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserLevelActivity;
+					val2 = BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP;
 					break;
 				case 37007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserLevelActivity;
+					val2 = BS.ProtocolCode.COMMON_PROP_NOT_EXIST;
 					break;
 				case 37008:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_NotifyUserMedalEffective;
+					val2 = BS.ProtocolCode.COMMON_FUNA_NOT_EXIST;
 					break;
 				case 37009:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_NotifyUserMedalExtract;
+					val2 = BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH;
 					break;
 				case 37010:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserMedalExtract;
+					val2 = BS.ProtocolCode.COMMON_DAO_FAIL;
 					break;
 				case 37011:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserMedalExtract;
+					val2 = BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION;
 					break;
 				case 37012:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMedalPhoto;
+					val2 = BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE;
 					break;
 				case 37013:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMedalPhoto;
+					val2 = BS.ProtocolCode.COMMON_ADD_ISLAND_FLY;
 					break;
 				case 37014:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserBankAccountBind;
+					val2 = BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION;
 					break;
 				case 37015:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserBankAccountBind;
+					val2 = BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE;
 					break;
 				case 37016:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserBankAccountSave;
+					val2 = BS.ProtocolCode.COMMON_PARSEERROR_ERROR;
 					break;
 				case 37017:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserBankAccountSave;
+					val2 = BS.ProtocolCode.COMMON_UNVALID_FUNCTION;
 					break;
 				case 37018:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserPayout;
+					val2 = BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW;
 					break;
 				case 37019:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserPayout;
+					val2 = BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR;
 					break;
 				case 37020:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserTransferToServer;
+					val2 = BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE;
 					break;
 				case 37021:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserTransferToServer;
+					val2 = BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND;
 					break;
 				case 37022:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserTransferFromServer;
+					val2 = BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL;
 					break;
 				case 37023:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserTransferFromServer;
+					val2 = BS.ProtocolCode.COMMON_ORDERFULL_ERROR;
 					break;
 				case 37024:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserUnbindThirdAccount;
+					val2 = BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR;
 					break;
 				case 37025:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserUnbindThirdAccount;
+					val2 = BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR;
 					break;
 				case 37026:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserRiskParams;
+					val2 = BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR;
 					break;
 				case 37027:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserRiskParams;
+					val2 = BS.ProtocolCode.COMMON_LACKOFMAP_ERROR;
 					break;
 				case 37028:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPHPUrl;
+					val2 = BS.ProtocolCode.COMMON_EMPTYCHECKINFO;
 					break;
 				case 37029:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPHPUrl;
+					val2 = BS.ProtocolCode.COMMON_TESTFILEGENERERROR;
 					break;
 				case 37030:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPopUpMessageSimple;
+					val2 = BS.ProtocolCode.COMMON_RECORDED_ERROR;
 					break;
 				case 37031:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPopUpMessageSimple;
+					val2 = BS.ProtocolCode.COMMON_VIDEOAIR_ERROR;
 					break;
 				case 37032:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserTransferToServerV1;
+					val2 = BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR;
 					break;
 				case 37033:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserTransferToServerV1;
+					val2 = BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR;
 					break;
 				case 37034:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserTransferFromServerV1;
+					val2 = BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR;
 					break;
 				case 37035:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserTransferFromServerV1;
+					val2 = BS.ProtocolCode.COMMON_UNKNOWN;
 					break;
 				case 37036:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqTopLeaderboard;
+					val2 = BS.ProtocolCode.COMMON_VIDEOIDERROR;
 					break;
 				case 37037:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckTopLeaderboard;
+					val2 = BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND;
 					break;
 				case 37038:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserPayoutV1;
+					val2 = BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET;
 					break;
 				case 37039:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserPayoutV1;
+					val2 = BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA;
 					break;
 				case 37100:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqNotifyCode;
+					val2 = BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR;
 					break;
 				case 37101:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckNotifyCode;
+					val2 = BS.ProtocolCode.COMMON_FASHION_HAVE_DONE;
 					break;
 				case 38000:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqIsInPopUpV1;
+					val2 = BS.ProtocolCode.FRIENDS_NOT_FOUND;
 					break;
 				case 38001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckIsInPopUpV1;
+					val2 = BS.ProtocolCode.USER_OTHER_FRIENDS;
 					break;
 				case 38002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqTopMarqueeV1;
+					val2 = BS.ProtocolCode.FRIENDS_NEW_USER;
 					break;
 				case 38003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckTopMarqueeV1;
+					val2 = BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS;
 					break;
 				case 38004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqDialogUserCountV1;
+					val2 = BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE;
 					break;
 				case 38005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckDialogUserCountV1;
+					val2 = BS.ProtocolCode.RECEIVE_GIFT_MESSAGE;
 					break;
 				case 38006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUserLevelActivityV1;
+					val2 = BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE;
 					break;
 				case 38007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUserLevelActivityV1;
+					val2 = BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL;
 					break;
 				case 38008:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_NotifyUserMedalEffectiveV1;
+					val2 = BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO;
 					break;
 				case 38009:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_NotifyUserMedalExtractV1;
+					val2 = BS.ProtocolCode.FRIENDS_ERROR_38009;
 					break;
 				case 38100:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPopUpMsgV1;
+					val2 = BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA;
 					break;
 				case 38101:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPopUpMsgV1;
+					val2 = BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR;
 					break;
 				case 38102:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushPopUpMsgV1;
+					val2 = BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI;
 					break;
 				case 38103:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMiscPopUpMsgV1;
+					val2 = BS.ProtocolCode.JJ_HAVE_NO_BOX;
 					break;
 				case 38104:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMiscPopUpMsgV1;
+					val2 = BS.ProtocolCode.JJ_SAVE_FAIL;
 					break;
 				case 38105:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushMiscPopUpMsgV1;
+					val2 = BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST;
 					break;
 				case 38106:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqStore;
+					val2 = BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU;
 					break;
 				case 38107:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckStore;
+					val2 = BS.ProtocolCode.JJ_REMAININGTIME_ERROR;
 					break;
 				case 39000:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMonthCard;
+					val2 = BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART;
 					break;
 				case 39001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMonthCard;
+					val2 = BS.ProtocolCode.ST_TIMEOVER_ERROR;
 					break;
 				case 39002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqGetMonthCard;
+					val2 = BS.ProtocolCode.DATA_CASH_NO_RIGHT;
 					break;
 				case 39003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckGetMonthCard;
+					val2 = BS.ProtocolCode.CASH_DATA_RRROR;
 					break;
 				case 39004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushMonthCardState;
+					val2 = BS.ProtocolCode.DATA_NOTSTRING;
 					break;
 				case 39005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMonthCardAutoGet;
+					val2 = BS.ProtocolCode.NOT_JSON_STR;
 					break;
 				case 39006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMonthCardAutoGet;
+					val2 = BS.ProtocolCode.LEGALDATA_ERROR;
 					break;
 				case 39007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMCGetForSomeReason;
+					val2 = BS.ProtocolCode.NOT_FAMILY;
 					break;
 				case 39008:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMCGetForSomeReason;
+					val2 = BS.ProtocolCode.LEFT_OVER_TIME;
 					break;
 				case 39009:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMonthCardMsgBoard;
+					val2 = BS.ProtocolCode.NOT_SCORETYPE;
 					break;
 				case 39100:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqStar;
+					val2 = BS.ProtocolCode.MAP_ILLIGAL;
 					break;
 				case 39101:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckStar;
+					val2 = BS.ProtocolCode.MAP_EXCHANGED;
 					break;
 				case 39102:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqGetStarBonus;
+					val2 = BS.ProtocolCode.CAN_NOT_EXCHANGED;
 					break;
 				case 39103:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckGetStarBonus;
+					val2 = BS.ProtocolCode.CHANGE_IN_UNSUCCESS;
 					break;
 				case 39104:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqGetStarBonusOneClick;
+					val2 = BS.ProtocolCode.CHANGE_OUT_UNSUCCESS;
 					break;
 				case 39105:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckGetStarBonusOneClick;
+					val2 = BS.ProtocolCode.NOT_CHANGE_TYPE;
 					break;
 				case 39106:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckNotifyStarBonusExpired;
+					val2 = BS.ProtocolCode.NOT_HAS_SCORE;
 					break;
 				case 39107:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckNotifyStarBonusExpiredV1;
+					val2 = BS.ProtocolCode.PHOTO_ILLIGAL;
 					break;
 				case 39200:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqLuckyTurntable;
+					val2 = BS.ProtocolCode.NO_MONEY_FOR_PRIZE;
 					break;
 				case 39201:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckLuckyTurntable;
+					val2 = BS.ProtocolCode.NOT_UPMAXVERSION;
 					break;
 				case 39202:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPlayLuckyTurntable;
+					val2 = BS.ProtocolCode.NOT_GET_STAR;
 					break;
 				case 39203:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPlayLuckyTurntable;
+					val2 = BS.ProtocolCode.REQUEST_ERROR;
 					break;
 				case 39300:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqXc;
+					val2 = BS.ProtocolCode.GET_CLIENT_ERROR;
 					break;
 				case 39301:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckXc;
+					val2 = BS.ProtocolCode.NOT_EXETED_USERDATA;
 					break;
 				case 39302:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqXcPlay;
+					val2 = BS.ProtocolCode.BACKOBJ_ERROR;
 					break;
 				case 39303:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckXcPlay;
+					val2 = BS.ProtocolCode.GIVE_USERSUCCESS;
 					break;
 				case 39304:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqXcRecord;
+					val2 = BS.ProtocolCode.LOST_USER_ERROR;
 					break;
 				case 39305:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckXcRecord;
+					val2 = BS.ProtocolCode.SAVE_USER_ERROR;
 					break;
 				case 39306:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBackClaimNotice;
+					val2 = BS.ProtocolCode.VERSION_NOTEXETED;
 					break;
 				case 39307:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckStarJumpLevel;
+					val2 = BS.ProtocolCode.VERSION_RATIO;
 					break;
 				case 39400:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqGasStation;
+					val2 = BS.ProtocolCode.CLIENTSIN_HAS;
 					break;
 				case 39401:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckGasStation;
+					val2 = BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR;
 					break;
 				case 39402:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqGasStationPlay;
+					val2 = BS.ProtocolCode.CLIENTSIN_ERROR;
 					break;
 				case 39403:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckGasStationPlay;
+					val2 = BS.ProtocolCode.CLIENTSIN_SAVE_ERROR;
 					break;
 				case 39404:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqGasStationRecord;
+					val2 = BS.ProtocolCode.CLIENTSIN_TIME_ERROR;
 					break;
 				case 39405:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckGasStationRecord;
+					val2 = BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP;
 					break;
 				case 40001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_NotifyError;
+					val2 = BS.ProtocolCode.WIPE_NOT_ERROR;
 					break;
 				case 40100:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqIsInPopUp;
+					val2 = BS.ProtocolCode.TODAY_TICKET_FULL;
 					break;
 				case 40101:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckIsInPopUp;
+					val2 = BS.ProtocolCode.ARGUMENT_NULL_LUCKY;
 					break;
 				case 40102:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMiscPopUpMsg;
+					val2 = BS.ProtocolCode.DRAW_ERROR;
 					break;
 				case 40103:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMiscPopUpMsg;
+					val2 = BS.ProtocolCode.TICKET_NOTPURCHASE;
 					break;
 				case 40104:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushMiscPopUpMsg;
+					val2 = BS.ProtocolCode.INFOENTER_ERROR;
 					break;
 				case 40105:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMsgReport;
+					val2 = BS.ProtocolCode.OVER_TICKET_LIMIT;
 					break;
 				case 40200:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqCheckCircularV1;
+					val2 = BS.ProtocolCode.LUCKY_WHELL_20190117;
 					break;
 				case 40201:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckCheckCircularV1;
+					val2 = BS.ProtocolCode.REDUNDAN_PRIZE_ERROR;
 					break;
 				case 40300:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqOnPromotionClick;
+					val2 = BS.ProtocolCode.NOT_VERSION_INFOENTER;
 					break;
 				case 40301:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckOnPromotionClick;
+					val2 = BS.ProtocolCode.REWARD_ERRO;
 					break;
 				case 40400:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqEventTraceAdd;
+					val2 = BS.ProtocolCode.GET_NATIVE_BTN_ERROR;
 					break;
 				case 40401:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckEventTraceAdd;
+					val2 = BS.ProtocolCode.PRIZE_GET_DTN_ERROR;
 					break;
 				case 40402:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqAnyecsTransfer;
+					val2 = BS.ProtocolCode.DRAW_PRIZE_ERROR;
 					break;
 				case 40403:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckAnyecsTransfer;
+					val2 = BS.ProtocolCode.SAVE_PRIZE_ERROR;
 					break;
 				case 40500:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqSupportIM;
+					val2 = BS.ProtocolCode.DEDUCTION_TICKET_ERROR;
 					break;
 				case 40501:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckSupportIM;
+					val2 = BS.ProtocolCode.READ_DATA_ERROR;
 					break;
 				case 40502:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqSendMsg;
+					val2 = BS.ProtocolCode.GET_MAP_ERROR;
 					break;
 				case 40503:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckSendMsg;
+					val2 = BS.ProtocolCode.LOSE_PB_ERROR;
 					break;
 				case 40504:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushSupportMsg;
+					val2 = BS.ProtocolCode.UPDATE_DATA_ERROR;
 					break;
 				case 40505:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqHistory;
+					val2 = BS.ProtocolCode.PAY_FEREQ_ERROR;
 					break;
 				case 40510:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqChatId;
+					val2 = BS.ProtocolCode.ACTIVITYTYPE_ERROR;
 					break;
 				case 40511:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckChatId;
+					val2 = BS.ProtocolCode.SAVA_TYPE_ERROR;
 					break;
 				// 40506 to 40509 come after 40510 and 40511. Their order has no effect.
 				case 40506:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckHistory;
+					val2 = BS.ProtocolCode.TICKETTYPE_ERROR;
 					break;
 				case 40507:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqBet;
+					val2 = BS.ProtocolCode.ACTIVITY_REART_ERROR;
 					break;
 				case 40508:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBet;
+					val2 = BS.ProtocolCode.COMMON_SAVE_ERROR;
 					break;
 				case 40509:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PushBet;
+					val2 = BS.ProtocolCode.ONTRIAL_ERROR;
 					break;
 				case 40610:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PITBL_EnterScene;
+					val2 = BS.ProtocolCode.ARR_LEN_ERROR;
 					break;
 				case 40611:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPITBL_EnterScene;
+					val2 = BS.ProtocolCode.CURRENT_DATA_ERROR;
 					break;
 				case 40612:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_PITBL_Play;
+					val2 = BS.ProtocolCode.RECEIVE_ERROR;
 					break;
 				case 40613:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPITBL_Play;
+					val2 = BS.ProtocolCode.HAS_AWARD_ERROR;
 					break;
 				case 40614:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqPITBL_EnterTable;
+					val2 = BS.ProtocolCode.SAVE_RECEIVED_ERROR;
 					break;
 				case 40615:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPITBL_EnterTable;
+					val2 = BS.ProtocolCode.COUNTER_TYPE_ERROR;
 					break;
 				case 40616:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPITBL_ReleaseTable;
+					val2 = BS.ProtocolCode.PROGRESS_ARR_ERROR;
 					break;
 				case 40617:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckPITBL_ResetTable;
+					val2 = BS.ProtocolCode.BARRIER_ERROR;
 					break;
 				case 40700:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqAddMoney;
+					val2 = BS.ProtocolCode.OVER_DAY_ERROR;
 					break;
 				case 40701:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckAddMoney;
+					val2 = BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR;
 					break;
 				case 40800:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqClientTime;
+					val2 = BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR;
 					break;
 				case 40801:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckClientTime;
+					val2 = BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR;
 					break;
 				case 40900:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqCouponPop;
+					val2 = BS.ProtocolCode.AWARDENTRY_ERROR;
 					break;
 				case 40901:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckCouponPop;
+					val2 = BS.ProtocolCode.RECEIVED_ERROR;
 					break;
 				case 41000:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMyProps;
+					val2 = BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
 					break;
 				case 41001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMyProps;
+					val2 = BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR;
 					break;
 				case 41002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMallProps;
+					val2 = BS.ProtocolCode.PB_DECODE_ERROR;
 					break;
 				case 41003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMallProps;
+					val2 = BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR;
 					break;
 				case 41004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqExchangeProps;
+					val2 = BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR;
 					break;
 				case 41005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckExchangeProps;
+					val2 = BS.ProtocolCode.SIGN_LAST_WEEKERRO;
 					break;
 				case 41006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqUseProps;
+					val2 = BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR;
 					break;
 				case 41007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckUseProps;
+					val2 = BS.ProtocolCode.COULATI_SAVE_ERROR;
 					break;
 				case 41008:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqAuthProps;
+					val2 = BS.ProtocolCode.SAVE_ACTIVITY_ERROR;
 					break;
 				case 41009:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckAuthProps;
+					val2 = BS.ProtocolCode.NOT_COULATI_ERROR;
 					break;
 				case 41010:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqCancelAuthProps;
+					val2 = BS.ProtocolCode.NO_SING_WEEK_ERR;
 					break;
 				case 41011:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckCancelAuthProps;
+					val2 = BS.ProtocolCode.DOOR_TERM_ERROR;
 					break;
 				case 41012:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqExtractAllProps;
+					val2 = BS.ProtocolCode.EXPERIENCE_DAY_SEVEN;
 					break;
 				case 41013:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckExtractAllProps;
+					val2 = BS.ProtocolCode.WEEK_ERROR;
 					break;
 				case 50001:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMyBets;
+					val2 = BS.ProtocolCode.SEARCH_BOARD_ERROR;
 					break;
 				case 50002:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMyBets;
+					val2 = BS.ProtocolCode.SEARCH_MAP_ERROR;
 					break;
 				case 50003:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMyBetsHistory;
+					val2 = BS.ProtocolCode.SEARCH_PROP_ERROR;
 					break;
 				case 50004:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMyBetsHistory;
+					val2 = BS.ProtocolCode.SEARCH_CACHE_ERROR;
 					break;
 				case 50005:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckBetError;
+					val2 = BS.ProtocolCode.SEARCH_SAVE_ERROR;
 					break;
 				case 50006:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckChipOutError;
+					val2 = BS.ProtocolCode.SEARCH_SERVER_ERROR;
 					break;
 				case 50007:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqChipOut;
+					val2 = BS.ProtocolCode.SEARCH_RECEIVE_ERROR;
 					break;
 				case 50008:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckChipOut;
+					val2 = BS.ProtocolCode.SEARCH_BUYITEM_ERROR;
 					break;
 				case 50009:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMyDealerChipOut;
+					val2 = BS.ProtocolCode.SEARCH_GIFT_ERROR;
 					break;
 				case 50010:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMyDealerChipOut;
+					val2 = BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
 					break;
 				case 50011:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqCoinFromWallet;
+					val2 = BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR;
 					break;
 				case 50012:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckCoinFromWallet;
+					val2 = BS.ProtocolCode.SEARCH_ORDER_NULL;
 					break;
 				case 50013:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_ReqMyDealerRequestResult;
+					val2 = BS.ProtocolCode.HAVE_SIGNED;
 					break;
 				case 50014:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckMyDealerRequestResult;
+					val2 = BS.ProtocolCode.HAVE_NOTCURTYPE;
 					break;
 				case 50015:
-					val2 = MELVANIA.ProtocolCode.ProtocolCode_AckChipOutSucceed;
+					val2 = BS.ProtocolCode.SEARCH_OTHER_ERROR;
 					break;
 				// Any wire number without a case is rejected rather than kept as a raw integer.
 				// For example, 34019 or 34020 has no case here, so reading it fails the whole
@@ -1592,7 +1592,7 @@ public sealed class BSSerializer : TypeModel
 				default:
 					// ThrowEnumException raises an exception, so the break below and the
 					// assignment to obj.code are not reached for an unknown code.
-					reader.ThrowEnumException(typeof(MELVANIA.ProtocolCode), num);
+					reader.ThrowEnumException(typeof(BS.ProtocolCode), num);
 					break;
 				}
 				// Reached only after one of the cases above has assigned val2, so code always
@@ -1604,7 +1604,7 @@ public sealed class BSSerializer : TypeModel
 			case 2:
 				if (obj == null)
 				{
-					MELVANIA.ReqTime replacement3 = new MELVANIA.ReqTime();
+					BS.ReqTime replacement3 = new BS.ReqTime();
 					ProtoReader.NoteObject(replacement3, reader);
 					obj = replacement3;
 				}
@@ -1618,7 +1618,7 @@ public sealed class BSSerializer : TypeModel
 		// message still returns a registered, default-valued instance.
 		if (obj == null)
 		{
-			MELVANIA.ReqTime replacement4 = new MELVANIA.ReqTime();
+			BS.ReqTime replacement4 = new BS.ReqTime();
 			ProtoReader.NoteObject(replacement4, reader);
 			obj = replacement4;
 		}

@@ -27,1545 +27,1545 @@ public sealed partial class BSSerializer : TypeModel
 		// The code is read once into a local. The default check and the switch therefore both test
 		// the same value.
 		ProtocolCode value = obj.code;
-		// Field 1 is left out whenever the code equals req_update_playerName, so an encoded
+		// Field 1 is left out whenever the code equals COMMON_PLATFORM_EXCEPTION_10025, so an encoded
 		// request of the usual kind carries no code at all. A reader must treat a missing field 1
-		// as req_update_playerName. If the default here and the reader's default ever differ, such
+		// as COMMON_PLATFORM_EXCEPTION_10025. If the default here and the reader's default ever differ, such
 		// messages decode with the wrong code and nothing signals the mismatch.
-		if (value != ProtocolCode.req_update_playerName)
+		if (value != ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025)
 		{
 			// The field header must come before the value. Field number 1 with wire type Varint
 			// encodes as the single byte (1 << 3) | 0 = 0x08. The case below then writes only the
 			// number.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Each enum member is mapped to its wire number by name rather than by casting the
 			// enum to int. The numbers in this switch are what peers see on the wire. They do not
 			// follow declaration order: 20013 comes after 20110, 30000 sits between 20815 and
 			// 20901, and 40510 comes before 40506. A case cannot be moved or renumbered by
-			// position without changing the encoding. As a worked example, ping becomes the header
+			// position without changing the encoding. As a worked example, COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER becomes the header
 			// byte 0x08 followed by 10101 as a varint. 10101 is 78 * 128 + 117, so the varint
 			// bytes are 0xF5 (117 with the continuation bit set) and 0x4E (78). The full field is
 			// 08 F5 4E.
 			switch (value)
 			{
-			case ProtocolCode.none:
-				// none is written explicitly as 0, giving the bytes 08 00. This is not the same as
-				// omitting the field: an absent field 1 means req_update_playerName, while a
-				// present 0 means none.
+			case ProtocolCode.STATUS_OK:
+				// STATUS_OK is written explicitly as 0, giving the bytes 08 00. This is not the same as
+				// omitting the field: an absent field 1 means COMMON_PLATFORM_EXCEPTION_10025, while a
+				// present 0 means STATUS_OK.
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case ProtocolCode.resp_succeed:
+			case ProtocolCode.COMMON_EXCEPTION:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case ProtocolCode.resp_failed:
+			case ProtocolCode.COMMON_DUPLICATED:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case ProtocolCode.resp_nonfund:
+			case ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case ProtocolCode.req_heart_beat:
+			case ProtocolCode.COMMON_ARGUMENT_NOT_SET:
 				ProtoWriter.WriteInt32(10, dest);
 				break;
-			case ProtocolCode.resp_heart_beat:
+			case ProtocolCode.COMMON_ARGUMENT_INVALID:
 				ProtoWriter.WriteInt32(11, dest);
 				break;
-			case ProtocolCode.ping:
+			case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
 				ProtoWriter.WriteInt32(10101, dest);
 				break;
-			case ProtocolCode.pong:
+			case ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
 				ProtoWriter.WriteInt32(10102, dest);
 				break;
-			case ProtocolCode.syncframe:
+			case ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
 				ProtoWriter.WriteInt32(10103, dest);
 				break;
-			case ProtocolCode.ready:
+			case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
 				ProtoWriter.WriteInt32(10104, dest);
 				break;
-			case ProtocolCode.gamestart:
+			case ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
 				ProtoWriter.WriteInt32(10105, dest);
 				break;
-			case ProtocolCode.gameover:
+			case ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
 				ProtoWriter.WriteInt32(10106, dest);
 				break;
-			case ProtocolCode.req_server_info:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
 				ProtoWriter.WriteInt32(10001, dest);
 				break;
-			case ProtocolCode.resp_server_info:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
 				ProtoWriter.WriteInt32(10002, dest);
 				break;
-			case ProtocolCode.resp_server_heart_beat:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
 				ProtoWriter.WriteInt32(10003, dest);
 				break;
-			case ProtocolCode.resp_server_err:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
 				ProtoWriter.WriteInt32(10004, dest);
 				break;
-			case ProtocolCode.req_give_hosted_svr_info:
+			case ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
 				ProtoWriter.WriteInt32(10005, dest);
 				break;
-			case ProtocolCode.resp_give_hosted_svr_info:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
 				ProtoWriter.WriteInt32(10006, dest);
 				break;
-			case ProtocolCode.req_player_quit_room_interrupt:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
 				ProtoWriter.WriteInt32(10007, dest);
 				break;
-			case ProtocolCode.resp_server_offline:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
 				ProtoWriter.WriteInt32(10008, dest);
 				break;
-			case ProtocolCode.resp_room_need_destroy:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
 				ProtoWriter.WriteInt32(10009, dest);
 				break;
-			case ProtocolCode.update_room_net_state:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
 				ProtoWriter.WriteInt32(10010, dest);
 				break;
-			case ProtocolCode.multicast_player_quit_room:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
 				ProtoWriter.WriteInt32(10011, dest);
 				break;
-			case ProtocolCode.req_server_import_device_info:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
 				ProtoWriter.WriteInt32(10012, dest);
 				break;
-			case ProtocolCode.req_device_pool:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
 				ProtoWriter.WriteInt32(10013, dest);
 				break;
-			case ProtocolCode.resp_device_pool:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
 				ProtoWriter.WriteInt32(10014, dest);
 				break;
-			case ProtocolCode.resp_intent_snapshot:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
 				ProtoWriter.WriteInt32(10015, dest);
 				break;
-			case ProtocolCode.resp_intent:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
 				ProtoWriter.WriteInt32(10016, dest);
 				break;
-			case ProtocolCode.resp_intent_multicast:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
 				ProtoWriter.WriteInt32(10017, dest);
 				break;
-			case ProtocolCode.update_device_health_status:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
 				ProtoWriter.WriteInt32(10018, dest);
 				break;
-			case ProtocolCode.leak_heart_beat:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
 				ProtoWriter.WriteInt32(10019, dest);
 				break;
-			case ProtocolCode.req_reset_tcp:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
 				ProtoWriter.WriteInt32(10020, dest);
 				break;
-			case ProtocolCode.resp_reset_tcp:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
 				ProtoWriter.WriteInt32(10021, dest);
 				break;
-			case ProtocolCode.resp_device_offline:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
 				ProtoWriter.WriteInt32(10022, dest);
 				break;
-			case ProtocolCode.req_health_indicator:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
 				ProtoWriter.WriteInt32(10023, dest);
 				break;
-			case ProtocolCode.resp_health_indicator:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
 				ProtoWriter.WriteInt32(10024, dest);
 				break;
-			case ProtocolCode.req_update_playerName:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
 				ProtoWriter.WriteInt32(10025, dest);
 				break;
-			case ProtocolCode.resp_update_playerName:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
 				ProtoWriter.WriteInt32(10026, dest);
 				break;
-			case ProtocolCode.leak_heart_beat_ping:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
 				ProtoWriter.WriteInt32(10027, dest);
 				break;
-			case ProtocolCode.leak_heart_beat_pong:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
 				ProtoWriter.WriteInt32(10028, dest);
 				break;
-			case ProtocolCode.resp_rate_limit:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
 				ProtoWriter.WriteInt32(10029, dest);
 				break;
-			case ProtocolCode.broad_ready:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
 				ProtoWriter.WriteInt32(10030, dest);
 				break;
-			case ProtocolCode.health_indicator:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
 				ProtoWriter.WriteInt32(10031, dest);
 				break;
-			case ProtocolCode.check_frame:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
 				ProtoWriter.WriteInt32(10032, dest);
 				break;
-			case ProtocolCode.quit_resp:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
 				ProtoWriter.WriteInt32(10033, dest);
 				break;
-			case ProtocolCode.client_info_req:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
 				ProtoWriter.WriteInt32(10034, dest);
 				break;
-			case ProtocolCode.client_info_resp:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
 				ProtoWriter.WriteInt32(10035, dest);
 				break;
-			case ProtocolCode.sync_frame_multicast:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
 				ProtoWriter.WriteInt32(10036, dest);
 				break;
-			case ProtocolCode.check_frame_multicast:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
 				ProtoWriter.WriteInt32(10037, dest);
 				break;
-			case ProtocolCode.resp_stop_wheel:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
 				ProtoWriter.WriteInt32(10038, dest);
 				break;
-			case ProtocolCode.gamestart_countdown:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
 				ProtoWriter.WriteInt32(10039, dest);
 				break;
-			case ProtocolCode.left_check_frame:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
 				ProtoWriter.WriteInt32(10040, dest);
 				break;
-			case ProtocolCode.left_check_frame_multicast:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
 				ProtoWriter.WriteInt32(10041, dest);
 				break;
-			case ProtocolCode.quit_room_by_leader:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
 				ProtoWriter.WriteInt32(10042, dest);
 				break;
-			case ProtocolCode.broadcast_player_quit_room:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
 				ProtoWriter.WriteInt32(10043, dest);
 				break;
-			case ProtocolCode.req_exit_room:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
 				ProtoWriter.WriteInt32(10044, dest);
 				break;
-			case ProtocolCode.resp_exit_room:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
 				ProtoWriter.WriteInt32(10045, dest);
 				break;
-			case ProtocolCode.other_player_quit_room:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
 				ProtoWriter.WriteInt32(10046, dest);
 				break;
-			case ProtocolCode.req_enter_room:
+			case ProtocolCode.SHOP_NOT_REAL_EQUIPID:
 				ProtoWriter.WriteInt32(20001, dest);
 				break;
-			case ProtocolCode.resp_enter_room_fail:
+			case ProtocolCode.MAP_NOT_EXIST:
 				ProtoWriter.WriteInt32(20002, dest);
 				break;
-			case ProtocolCode.resp_enter_room_success:
+			case ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
 				ProtoWriter.WriteInt32(20003, dest);
 				break;
-			case ProtocolCode.req_room_owner_start_game:
+			case ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20004, dest);
 				break;
-			case ProtocolCode.resp_room_not_exist:
+			case ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
 				ProtoWriter.WriteInt32(20005, dest);
 				break;
-			case ProtocolCode.req_match:
+			case ProtocolCode.SHOP_ISLAND_NOT_EXIST:
 				ProtoWriter.WriteInt32(20006, dest);
 				break;
-			case ProtocolCode.resp_match_success:
+			case ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
 				ProtoWriter.WriteInt32(20007, dest);
 				break;
-			case ProtocolCode.resp_match_author_check_fail:
+			case ProtocolCode.SHOP_PROP_NOT_VALIDITY:
 				ProtoWriter.WriteInt32(20008, dest);
 				break;
-			case ProtocolCode.resp_row_state:
+			case ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20009, dest);
 				break;
-			case ProtocolCode.req_gm_command:
+			case ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
 				ProtoWriter.WriteInt32(20010, dest);
 				break;
-			case ProtocolCode.auth_res_fail:
+			case ProtocolCode.SHOP_NOT_LOCKED_BOARD:
 				ProtoWriter.WriteInt32(20011, dest);
 				break;
-			case ProtocolCode.player_print_log:
+			case ProtocolCode.SHOP_NOT_REAL_ISLAND:
 				ProtoWriter.WriteInt32(20012, dest);
 				break;
-			case ProtocolCode.req_match_v2:
+			case ProtocolCode.SHOP_ERROR_20101:
 				ProtoWriter.WriteInt32(20101, dest);
 				break;
-			case ProtocolCode.auth_req_pass:
+			case ProtocolCode.SHOP_ERROR_20102:
 				ProtoWriter.WriteInt32(20102, dest);
 				break;
-			case ProtocolCode.resp_match_change_server:
+			case ProtocolCode.SHOP_ERROR_20103:
 				ProtoWriter.WriteInt32(20103, dest);
 				break;
-			case ProtocolCode.resp_match_start:
+			case ProtocolCode.SHOP_ERROR_20104:
 				ProtoWriter.WriteInt32(20104, dest);
 				break;
-			case ProtocolCode.resp_match_timeout:
+			case ProtocolCode.SHOP_ERROR_20105:
 				ProtoWriter.WriteInt32(20105, dest);
 				break;
-			case ProtocolCode.req_test_match:
+			case ProtocolCode.SHOP_ERROR_20106:
 				ProtoWriter.WriteInt32(20106, dest);
 				break;
-			case ProtocolCode.resp_test_match:
+			case ProtocolCode.SHOP_ERROR_20107:
 				ProtoWriter.WriteInt32(20107, dest);
 				break;
-			case ProtocolCode.revoke_match:
+			case ProtocolCode.SHOP_ERROR_20108:
 				ProtoWriter.WriteInt32(20108, dest);
 				break;
-			case ProtocolCode.resp_revoke_match:
+			case ProtocolCode.SHOP_ERROR_20109:
 				ProtoWriter.WriteInt32(20109, dest);
 				break;
-			case ProtocolCode.resp_revoke_match_result:
+			case ProtocolCode.SHOP_ERROR_20110:
 				ProtoWriter.WriteInt32(20110, dest);
 				break;
-			case ProtocolCode.req_room_owner_start_game_brocast:
+			case ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20013, dest);
 				break;
-			case ProtocolCode.resp_row_state_add:
+			case ProtocolCode.USER_PROP_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20014, dest);
 				break;
-			case ProtocolCode.req_custom_room:
+			case ProtocolCode.USER_PROP_ERROR_20201:
 				ProtoWriter.WriteInt32(20201, dest);
 				break;
-			case ProtocolCode.resp_destory_room_success:
+			case ProtocolCode.USER_PROP_ERROR_20202:
 				ProtoWriter.WriteInt32(20202, dest);
 				break;
-			case ProtocolCode.resp_destory_room_failed:
+			case ProtocolCode.USER_PROP_ERROR_20203:
 				ProtoWriter.WriteInt32(20203, dest);
 				break;
-			case ProtocolCode.broadcast_destory_room:
+			case ProtocolCode.USER_PROP_ERROR_20204:
 				ProtoWriter.WriteInt32(20204, dest);
 				break;
-			case ProtocolCode.notify_banned_player:
+			case ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
 				ProtoWriter.WriteInt32(20015, dest);
 				break;
-			case ProtocolCode.req_invite_friend_into_team:
+			case ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
 				ProtoWriter.WriteInt32(20016, dest);
 				break;
-			case ProtocolCode.resp_invite_friend_success:
+			case ProtocolCode.MAP_NOT_FINISHED:
 				ProtoWriter.WriteInt32(20017, dest);
 				break;
-			case ProtocolCode.resp_invite_friend_failed:
+			case ProtocolCode.MAP_ERROR_20018:
 				ProtoWriter.WriteInt32(20018, dest);
 				break;
-			case ProtocolCode.req_new_player_cert_check:
+			case ProtocolCode.MAP_ERROR_20019:
 				ProtoWriter.WriteInt32(20019, dest);
 				break;
-			case ProtocolCode.resp_new_player_cert_check:
+			case ProtocolCode.MAP_ERROR_20020:
 				ProtoWriter.WriteInt32(20020, dest);
 				break;
-			case ProtocolCode.req_join_team_request:
+			case ProtocolCode.MAP_ERROR_20021:
 				ProtoWriter.WriteInt32(20021, dest);
 				break;
-			case ProtocolCode.req_update_team_leader:
+			case ProtocolCode.MAP_ERROR_20022:
 				ProtoWriter.WriteInt32(20022, dest);
 				break;
-			case ProtocolCode.resp_update_team_leader:
+			case ProtocolCode.MAP_ERROR_20023:
 				ProtoWriter.WriteInt32(20023, dest);
 				break;
-			case ProtocolCode.noitfy_player_online_offline:
+			case ProtocolCode.MAP_ERROR_20024:
 				ProtoWriter.WriteInt32(20024, dest);
 				break;
-			case ProtocolCode.req_roll:
+			case ProtocolCode.MAP_ERROR_20025:
 				ProtoWriter.WriteInt32(20025, dest);
 				break;
-			case ProtocolCode.req_player_roll_team:
+			case ProtocolCode.MAP_ERROR_20026:
 				ProtoWriter.WriteInt32(20026, dest);
 				break;
-			case ProtocolCode.resp_team_power:
+			case ProtocolCode.MAP_ERROR_20027:
 				ProtoWriter.WriteInt32(20027, dest);
 				break;
-			case ProtocolCode.resp_team_power_add:
+			case ProtocolCode.MAP_ERROR_20028:
 				ProtoWriter.WriteInt32(20028, dest);
 				break;
-			case ProtocolCode.req_uncertainty_custom_room:
+			case ProtocolCode.MAP_ERROR_20029:
 				ProtoWriter.WriteInt32(20029, dest);
 				break;
-			case ProtocolCode.resp_update_custom_room:
+			case ProtocolCode.MAP_ERROR_20030:
 				ProtoWriter.WriteInt32(20030, dest);
 				break;
-			case ProtocolCode.resp_team_power_change:
+			case ProtocolCode.MAP_ERROR_20031:
 				ProtoWriter.WriteInt32(20031, dest);
 				break;
-			case ProtocolCode.req_room_agree:
+			case ProtocolCode.MAP_ERROR_20032:
 				ProtoWriter.WriteInt32(20032, dest);
 				break;
-			case ProtocolCode.req_room_refuse:
+			case ProtocolCode.MAP_ERROR_20033:
 				ProtoWriter.WriteInt32(20033, dest);
 				break;
-			case ProtocolCode.req_room_owner_start_game_brocast_result:
+			case ProtocolCode.MAP_ERROR_20034:
 				ProtoWriter.WriteInt32(20034, dest);
 				break;
-			case ProtocolCode.req_custom_room_start_time:
+			case ProtocolCode.MAP_ERROR_20035:
 				ProtoWriter.WriteInt32(20035, dest);
 				break;
-			case ProtocolCode.notify_ready:
+			case ProtocolCode.MAP_ERROR_20036:
 				ProtoWriter.WriteInt32(20036, dest);
 				break;
-			case ProtocolCode.notify_ready_state:
+			case ProtocolCode.MAP_ERROR_20037:
 				ProtoWriter.WriteInt32(20037, dest);
 				break;
-			case ProtocolCode.notify_custom_room_vote_show:
+			case ProtocolCode.MAP_ERROR_20038:
 				ProtoWriter.WriteInt32(20038, dest);
 				break;
-			case ProtocolCode.resp_resouce_info:
+			case ProtocolCode.MAP_ERROR_20039:
 				ProtoWriter.WriteInt32(20039, dest);
 				break;
-			case ProtocolCode.resp_request_disconnect:
+			case ProtocolCode.MAP_ERROR_20040:
 				ProtoWriter.WriteInt32(20040, dest);
 				break;
-			case ProtocolCode.resp_broadcastdelay:
+			case ProtocolCode.MAP_ERROR_20041:
 				ProtoWriter.WriteInt32(20041, dest);
 				break;
-			case ProtocolCode.req_customize_info:
+			case ProtocolCode.MAP_ERROR_20042:
 				ProtoWriter.WriteInt32(20042, dest);
 				break;
-			case ProtocolCode.resp_customize_info:
+			case ProtocolCode.MAP_ERROR_20043:
 				ProtoWriter.WriteInt32(20043, dest);
 				break;
-			case ProtocolCode.req_customize_self_info:
+			case ProtocolCode.MAP_ERROR_20044:
 				ProtoWriter.WriteInt32(20044, dest);
 				break;
-			case ProtocolCode.resp_customize_self_bp_pref:
+			case ProtocolCode.MAP_ERROR_20045:
 				ProtoWriter.WriteInt32(20045, dest);
 				break;
-			case ProtocolCode.resp_customize_self_bp_role_pref:
+			case ProtocolCode.MAP_ERROR_20046:
 				ProtoWriter.WriteInt32(20046, dest);
 				break;
-			case ProtocolCode.resp_customize_self_bp_pos_pref:
+			case ProtocolCode.MAP_ERROR_20047:
 				ProtoWriter.WriteInt32(20047, dest);
 				break;
-			case ProtocolCode.auth_notify_invalid_device:
+			case ProtocolCode.MAP_ERROR_20048:
 				ProtoWriter.WriteInt32(20048, dest);
 				break;
-			case ProtocolCode.start_settle_countdown:
+			case ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20521, dest);
 				break;
-			case ProtocolCode.cease_countdown:
+			case ProtocolCode.BUILDING_INVALID_TASK_TYPE:
 				ProtoWriter.WriteInt32(20522, dest);
 				break;
-			case ProtocolCode.start_settle:
+			case ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
 				ProtoWriter.WriteInt32(20523, dest);
 				break;
-			case ProtocolCode.cancel_settle:
+			case ProtocolCode.BUILDING:
 				ProtoWriter.WriteInt32(20524, dest);
 				break;
-			case ProtocolCode.client_prepare_resp:
+			case ProtocolCode.BUILDING_ERROR_20525:
 				ProtoWriter.WriteInt32(20525, dest);
 				break;
-			case ProtocolCode.room_prepare_resp:
+			case ProtocolCode.BUILDING_ERROR_20526:
 				ProtoWriter.WriteInt32(20526, dest);
 				break;
-			case ProtocolCode.rejoin:
+			case ProtocolCode.DONAE_PROP_GET_FAIL:
 				ProtoWriter.WriteInt32(20601, dest);
 				break;
-			case ProtocolCode.ready_to_start:
+			case ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
 				ProtoWriter.WriteInt32(20602, dest);
 				break;
-			case ProtocolCode.book:
+			case ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
 				ProtoWriter.WriteInt32(20603, dest);
 				break;
-			case ProtocolCode.book_time:
+			case ProtocolCode.DONAE_TASK_EXPIRED:
 				ProtoWriter.WriteInt32(20604, dest);
 				break;
-			case ProtocolCode.anytime_test:
+			case ProtocolCode.MAP_INVALID_FOR_MAP:
 				ProtoWriter.WriteInt32(20605, dest);
 				break;
-			case ProtocolCode.confirm_cancel:
+			case ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
 				ProtoWriter.WriteInt32(20606, dest);
 				break;
-			case ProtocolCode.cancel_resp:
+			case ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
 				ProtoWriter.WriteInt32(20607, dest);
 				break;
-			case ProtocolCode.change_row_status:
+			case ProtocolCode.DONAE_PROP_RECORD_FAIL:
 				ProtoWriter.WriteInt32(20608, dest);
 				break;
-			case ProtocolCode.call:
+			case ProtocolCode.DONAE_OTHER_DONATE_ERROR:
 				ProtoWriter.WriteInt32(20609, dest);
 				break;
-			case ProtocolCode.lock_client:
+			case ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
 				ProtoWriter.WriteInt32(20610, dest);
 				break;
-			case ProtocolCode.print_log:
+			case ProtocolCode.ALREADY_CONSTRUCTION:
 				ProtoWriter.WriteInt32(20701, dest);
 				break;
-			case ProtocolCode.dump_server:
+			case ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
 				ProtoWriter.WriteInt32(20702, dest);
 				break;
-			case ProtocolCode.dump_result:
+			case ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
 				ProtoWriter.WriteInt32(20703, dest);
 				break;
-			case ProtocolCode.update_server:
+			case ProtocolCode.MAP_LCOKED:
 				ProtoWriter.WriteInt32(20704, dest);
 				break;
-			case ProtocolCode.server_version:
+			case ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
 				ProtoWriter.WriteInt32(20705, dest);
 				break;
-			case ProtocolCode.test_server_rtt:
+			case ProtocolCode.TASKINDEX_ERROR:
 				ProtoWriter.WriteInt32(20706, dest);
 				break;
-			case ProtocolCode.svr_rtt_resp:
+			case ProtocolCode.NA_BOARD_CONDITION_ERROR:
 				ProtoWriter.WriteInt32(20707, dest);
 				break;
-			case ProtocolCode.reload_tables:
+			case ProtocolCode.NA_UPDATE_BOARD_FAIL:
 				ProtoWriter.WriteInt32(20708, dest);
 				break;
-			case ProtocolCode.run_gc:
+			case ProtocolCode.NA_SUPER_LIMIT_FUNA:
 				ProtoWriter.WriteInt32(20709, dest);
 				break;
-			case ProtocolCode.set_log_level:
+			case ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
 				ProtoWriter.WriteInt32(20710, dest);
 				break;
-			case ProtocolCode.tap_on_row_state:
+			case ProtocolCode.BOARD_ID_ALREADY_EXIST:
 				ProtoWriter.WriteInt32(20711, dest);
 				break;
-			case ProtocolCode.print_alive_object:
+			case ProtocolCode.NA_INVALID_FOR_FUNA:
 				ProtoWriter.WriteInt32(20712, dest);
 				break;
-			case ProtocolCode.ae_bug_tool:
+			case ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
 				ProtoWriter.WriteInt32(20713, dest);
 				break;
-			case ProtocolCode.upload_log_file:
+			case ProtocolCode.BOARD_NOT_A_VALID_FUNA:
 				ProtoWriter.WriteInt32(20714, dest);
 				break;
-			case ProtocolCode.get_mem_result:
+			case ProtocolCode.NO_NEED_TO_SPEED_BUILD:
 				ProtoWriter.WriteInt32(20715, dest);
 				break;
-			case ProtocolCode.set_scene_habit:
+			case ProtocolCode.SHOVEL_IS_UNLOAD:
 				ProtoWriter.WriteInt32(20716, dest);
 				break;
-			case ProtocolCode.update_patch_version:
+			case ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
 				ProtoWriter.WriteInt32(20717, dest);
 				break;
-			case ProtocolCode.set_clear_war_mode:
+			case ProtocolCode.NA_MANY_FUNA_WORK:
 				ProtoWriter.WriteInt32(20718, dest);
 				break;
-			case ProtocolCode.player_print_gm_log:
+			case ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
 				ProtoWriter.WriteInt32(20719, dest);
 				break;
-			case ProtocolCode.svr_alert_resp:
+			case ProtocolCode.NA_UPDATE_BROAD_FAIL:
 				ProtoWriter.WriteInt32(20720, dest);
 				break;
-			case ProtocolCode.get_find_pathmgr_info:
+			case ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
 				ProtoWriter.WriteInt32(20721, dest);
 				break;
-			case ProtocolCode.revert_frame:
+			case ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
 				ProtoWriter.WriteInt32(20722, dest);
 				break;
-			case ProtocolCode.test_target_locking:
+			case ProtocolCode.NA_CLICK_SUPERVISION:
 				ProtoWriter.WriteInt32(20723, dest);
 				break;
-			case ProtocolCode.hit_obstacle:
+			case ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20724, dest);
 				break;
-			case ProtocolCode.ban_player:
+			case ProtocolCode.NA_MAPSHOVELININVALID:
 				ProtoWriter.WriteInt32(20725, dest);
 				break;
-			case ProtocolCode.set_rate_limit:
+			case ProtocolCode.NA_CONSTRUCTION_FAILED:
 				ProtoWriter.WriteInt32(20726, dest);
 				break;
-			case ProtocolCode.rand_sync:
+			case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
 				ProtoWriter.WriteInt32(20727, dest);
 				break;
-			case ProtocolCode.single_check_frame:
+			case ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
 				ProtoWriter.WriteInt32(20728, dest);
 				break;
-			case ProtocolCode.m_anytime_test:
+			case ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
 				ProtoWriter.WriteInt32(20729, dest);
 				break;
-			case ProtocolCode.replace_host:
+			case ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
 				ProtoWriter.WriteInt32(20730, dest);
 				break;
-			case ProtocolCode.script_desync:
+			case ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
 				ProtoWriter.WriteInt32(20731, dest);
 				break;
-			case ProtocolCode.ping_to_battle:
+			case ProtocolCode.NA_CANT_UNLOCK_ISLAND:
 				ProtoWriter.WriteInt32(20732, dest);
 				break;
-			case ProtocolCode.check_sameipport_player:
+			case ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
 				ProtoWriter.WriteInt32(20733, dest);
 				break;
-			case ProtocolCode.test_openid:
+			case ProtocolCode.NA_MAX_ISLAND_COUNT:
 				ProtoWriter.WriteInt32(20734, dest);
 				break;
-			case ProtocolCode.refresh_bucket_sampling:
+			case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
 				ProtoWriter.WriteInt32(20735, dest);
 				break;
-			case ProtocolCode.multi_sync:
+			case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
 				ProtoWriter.WriteInt32(20736, dest);
 				break;
-			case ProtocolCode.notify_report_result:
+			case ProtocolCode.NA_MAP_ERROR:
 				ProtoWriter.WriteInt32(20737, dest);
 				break;
-			case ProtocolCode.rpc_return:
+			case ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
 				ProtoWriter.WriteInt32(20738, dest);
 				break;
-			case ProtocolCode.notify_show_hall:
+			case ProtocolCode.COLDDOWN_DIG_FAIL:
 				ProtoWriter.WriteInt32(20801, dest);
 				break;
-			case ProtocolCode.notify_record_current_time:
+			case ProtocolCode.BUILDING_DAMAGED:
 				ProtoWriter.WriteInt32(20802, dest);
 				break;
-			case ProtocolCode.req_report_result:
+			case ProtocolCode.NA_MAP_DAMAGED:
 				ProtoWriter.WriteInt32(20803, dest);
 				break;
-			case ProtocolCode.notify_fatigue_limit:
+			case ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
 				ProtoWriter.WriteInt32(20804, dest);
 				break;
-			case ProtocolCode.req_hope_sequences_pos:
+			case ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
 				ProtoWriter.WriteInt32(20805, dest);
 				break;
-			case ProtocolCode.notify_camp_pos:
+			case ProtocolCode.NA_SETMETA_ERROR:
 				ProtoWriter.WriteInt32(20806, dest);
 				break;
-			case ProtocolCode.game_over_toward_teammate:
+			case ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
 				ProtoWriter.WriteInt32(20807, dest);
 				break;
-			case ProtocolCode.arrange_camp_pos_by_self:
+			case ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
 				ProtoWriter.WriteInt32(20808, dest);
 				break;
-			case ProtocolCode.notify_revert_camp_pos:
+			case ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
 				ProtoWriter.WriteInt32(20809, dest);
 				break;
-			case ProtocolCode.alert_resp:
+			case ProtocolCode.CONSTRUCTION_COLDDOWN_START:
 				ProtoWriter.WriteInt32(20810, dest);
 				break;
-			case ProtocolCode.transfer_snapshot_req:
+			case ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
 				ProtoWriter.WriteInt32(20811, dest);
 				break;
-			case ProtocolCode.transfer_snapshot_resp:
+			case ProtocolCode.CONSTRUCTION_BAD_INPUT:
 				ProtoWriter.WriteInt32(20812, dest);
 				break;
-			case ProtocolCode.transfer_snapshot_broadcast:
+			case ProtocolCode.QQZone_NOT_UNLOCK:
 				ProtoWriter.WriteInt32(20813, dest);
 				break;
-			case ProtocolCode.transfer_snapshot_notify:
+			case ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
 				ProtoWriter.WriteInt32(20814, dest);
 				break;
-			case ProtocolCode.apply_battle_room:
+			case ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
 				ProtoWriter.WriteInt32(20815, dest);
 				break;
-			case ProtocolCode.num:
+			case ProtocolCode.TASK_REWARD_RRROR:
 				ProtoWriter.WriteInt32(30000, dest);
 				break;
-			case ProtocolCode.req_corrent_pos:
+			case ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
 				ProtoWriter.WriteInt32(20901, dest);
 				break;
-			case ProtocolCode.resp_current_pos:
+			case ProtocolCode.NA_INVALID_FOR_OVERTIME:
 				ProtoWriter.WriteInt32(20902, dest);
 				break;
-			case ProtocolCode.update_pos:
+			case ProtocolCode.NA_INVALID_WITH_WRONGMAP:
 				ProtoWriter.WriteInt32(20903, dest);
 				break;
-			case ProtocolCode.update_dynamic_pos:
+			case ProtocolCode.NA_INVALID_WITH_REQDATE:
 				ProtoWriter.WriteInt32(20904, dest);
 				break;
-			case ProtocolCode.update_static_pos:
+			case ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
 				ProtoWriter.WriteInt32(20905, dest);
 				break;
-			case ProtocolCode.update_otherhero_pos:
+			case ProtocolCode.NA_INVALID_WITH_JSONERROR:
 				ProtoWriter.WriteInt32(20906, dest);
 				break;
-			case ProtocolCode.update_monster_pos:
+			case ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
 				ProtoWriter.WriteInt32(20907, dest);
 				break;
-			case ProtocolCode.query_single_pos_v3:
+			case ProtocolCode.TASK_FINISHED_ERROR:
 				ProtoWriter.WriteInt32(20908, dest);
 				break;
-			case ProtocolCode.notify_single_pos_v3:
+			case ProtocolCode.NA_LEAD_GIFT_REPEAT:
 				ProtoWriter.WriteInt32(20909, dest);
 				break;
-			case ProtocolCode.query_positions_v3:
+			case ProtocolCode.NA_BOARD_COUNT_ERROR:
 				ProtoWriter.WriteInt32(20910, dest);
 				break;
-			case ProtocolCode.notify_single_update:
+			case ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
 				ProtoWriter.WriteInt32(20911, dest);
 				break;
-			case ProtocolCode.notify_positions:
+			case ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
 				ProtoWriter.WriteInt32(20912, dest);
 				break;
-			case ProtocolCode.query_single_pos_v4:
+			case ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
 				ProtoWriter.WriteInt32(20913, dest);
 				break;
-			case ProtocolCode.notify_single_pos_v4:
+			case ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
 				ProtoWriter.WriteInt32(20914, dest);
 				break;
-			case ProtocolCode.query_positions_v4:
+			case ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
 				ProtoWriter.WriteInt32(20915, dest);
 				break;
-			case ProtocolCode.bt_history_asset_v4:
+			case ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
 				ProtoWriter.WriteInt32(20916, dest);
 				break;
-			case ProtocolCode.ban_building:
+			case ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
 				ProtoWriter.WriteInt32(20917, dest);
 				break;
-			case ProtocolCode.start_bt_history_v4:
+			case ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
 				ProtoWriter.WriteInt32(20918, dest);
 				break;
-			case ProtocolCode.end_bt_history_v4:
+			case ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
 				ProtoWriter.WriteInt32(20919, dest);
 				break;
-			case ProtocolCode.update_building_info_v4:
+			case ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
 				ProtoWriter.WriteInt32(20920, dest);
 				break;
-			case ProtocolCode.init_rect_pos_v4:
+			case ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
 				ProtoWriter.WriteInt32(20921, dest);
 				break;
-			case ProtocolCode.detect_pos:
+			case ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
 				ProtoWriter.WriteInt32(20922, dest);
 				break;
-			case ProtocolCode.show_effect:
+			case ProtocolCode.NA_TASK_PUSH_NOTFOUND:
 				ProtoWriter.WriteInt32(20923, dest);
 				break;
-			case ProtocolCode.stop_show_effect:
+			case ProtocolCode.GIFT_SAVE_ERROR:
 				ProtoWriter.WriteInt32(20924, dest);
 				break;
-			case ProtocolCode.audit_output:
+			case ProtocolCode.NA_SHOP_0_STARS_INVALID:
 				ProtoWriter.WriteInt32(21001, dest);
 				break;
-			case ProtocolCode.auth_result:
+			case ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
 				ProtoWriter.WriteInt32(21002, dest);
 				break;
-			case ProtocolCode.audit_phase:
+			case ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
 				ProtoWriter.WriteInt32(21003, dest);
 				break;
-			case ProtocolCode.query_club_info:
+			case ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
 				ProtoWriter.WriteInt32(21004, dest);
 				break;
-			case ProtocolCode.club_info_resp:
+			case ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
 				ProtoWriter.WriteInt32(21005, dest);
 				break;
-			case ProtocolCode.saved_freestyle_trian_data:
+			case ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
 				ProtoWriter.WriteInt32(21006, dest);
 				break;
-			case ProtocolCode.disconnect_by_bw:
+			case ProtocolCode.SETTING_ERROR:
 				ProtoWriter.WriteInt32(30001, dest);
 				break;
-			case ProtocolCode.room_full:
+			case ProtocolCode.SETTING_SHARE_ERROR:
 				ProtoWriter.WriteInt32(30002, dest);
 				break;
-			case ProtocolCode.lack_copper:
+			case ProtocolCode.SETTING_INFO_ERROR:
 				ProtoWriter.WriteInt32(30003, dest);
 				break;
-			case ProtocolCode.resp_ok_with_msg:
+			case ProtocolCode.SETTING_OPENDATE_ERROR:
 				ProtoWriter.WriteInt32(30004, dest);
 				break;
-			case ProtocolCode.resp_tss_response:
+			case ProtocolCode.SETTING_DOMAINREQ_ERROR:
 				ProtoWriter.WriteInt32(30005, dest);
 				break;
-			case ProtocolCode.resp_input_password:
+			case ProtocolCode.SETTING_UPDATE_ERROR:
 				ProtoWriter.WriteInt32(30006, dest);
 				break;
-			case ProtocolCode.req_upload_hcrash_log:
+			case ProtocolCode.SETTING_SELECT_FAIL:
 				ProtoWriter.WriteInt32(30007, dest);
 				break;
-			case ProtocolCode.notify_password_change:
+			case ProtocolCode.SETTING_INSERT_FAIL:
 				ProtoWriter.WriteInt32(30008, dest);
 				break;
-			case ProtocolCode.resp_reconnect:
+			case ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
 				ProtoWriter.WriteInt32(30009, dest);
 				break;
-			case ProtocolCode.req_auth_recheck_params:
+			case ProtocolCode.SETTING_RE_SHARE_ERROR:
 				ProtoWriter.WriteInt32(30010, dest);
 				break;
-			case ProtocolCode.req_auth_recheck:
+			case ProtocolCode.SETTING_RE_GIFT_ERROR:
 				ProtoWriter.WriteInt32(30011, dest);
 				break;
-			case ProtocolCode.resp_auth_recheck_result:
+			case ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
 				ProtoWriter.WriteInt32(30012, dest);
 				break;
-			case ProtocolCode.req_battle_addr:
+			case ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
 				ProtoWriter.WriteInt32(30013, dest);
 				break;
-			case ProtocolCode.resp_battle_addr:
+			case ProtocolCode.SETTING_RE_HOT_ERROR:
 				ProtoWriter.WriteInt32(30014, dest);
 				break;
-			case ProtocolCode.notify_customize_base_info:
+			case ProtocolCode.AUDIT_OPEN_ERROR:
 				ProtoWriter.WriteInt32(31001, dest);
 				break;
-			case ProtocolCode.notify_customize_pref:
+			case ProtocolCode.AUDIT_SHUTDOWN_ERROR:
 				ProtoWriter.WriteInt32(31002, dest);
 				break;
-			case ProtocolCode.notify_start_bp:
+			case ProtocolCode.AUDIT_ADD_SHART_ERROR:
 				ProtoWriter.WriteInt32(31003, dest);
 				break;
-			case ProtocolCode.req_select_position:
+			case ProtocolCode.AUDIT_GET_SHART_ERROR:
 				ProtoWriter.WriteInt32(31004, dest);
 				break;
-			case ProtocolCode.notify_select_position:
+			case ProtocolCode.AUDIT_DEL_SHART_ERROR:
 				ProtoWriter.WriteInt32(31005, dest);
 				break;
-			case ProtocolCode.req_ban_ban_heroes:
+			case ProtocolCode.AUDIT_ADD_GIFT_ERROR:
 				ProtoWriter.WriteInt32(31006, dest);
 				break;
-			case ProtocolCode.notify_heroes_banned:
+			case ProtocolCode.AUDIT_GET_GIFT_ERROR:
 				ProtoWriter.WriteInt32(31007, dest);
 				break;
-			case ProtocolCode.req_pick_heroes:
+			case ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
 				ProtoWriter.WriteInt32(31008, dest);
 				break;
-			case ProtocolCode.notify_heroes_picked:
+			case ProtocolCode.AUDIT_DEL_GIFT_ERROR:
 				ProtoWriter.WriteInt32(31009, dest);
 				break;
-			case ProtocolCode.call_back_heroes:
+			case ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
 				ProtoWriter.WriteInt32(31010, dest);
 				break;
-			case ProtocolCode.notify_heroes_callback:
+			case ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
 				ProtoWriter.WriteInt32(31011, dest);
 				break;
-			case ProtocolCode.req_show_can_ban_heroes:
+			case ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
 				ProtoWriter.WriteInt32(31012, dest);
 				break;
-			case ProtocolCode.resp_show_banned_heroes:
+			case ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
 				ProtoWriter.WriteInt32(31013, dest);
 				break;
-			case ProtocolCode.notify_ban_pick_phase:
+			case ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
 				ProtoWriter.WriteInt32(31014, dest);
 				break;
-			case ProtocolCode.notify_contest_over:
+			case ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
 				ProtoWriter.WriteInt32(31015, dest);
 				break;
-			case ProtocolCode.exit_room:
+			case ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
 				ProtoWriter.WriteInt32(31016, dest);
 				break;
-			case ProtocolCode.force_exit_room:
+			case ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
 				ProtoWriter.WriteInt32(31017, dest);
 				break;
-			case ProtocolCode.ready_to_enter:
+			case ProtocolCode.AUDIT_YOUTUBE_INVALID:
 				ProtoWriter.WriteInt32(31018, dest);
 				break;
-			case ProtocolCode.notify_get_ready:
+			case ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
 				ProtoWriter.WriteInt32(31019, dest);
 				break;
-			case ProtocolCode.notify_enter_battle:
+			case ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
 				ProtoWriter.WriteInt32(31020, dest);
 				break;
-			case ProtocolCode.notify_player_exit_room:
+			case ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
 				ProtoWriter.WriteInt32(31021, dest);
 				break;
-			case ProtocolCode.customize_refresh:
+			case ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
 				ProtoWriter.WriteInt32(31022, dest);
 				break;
-			case ProtocolCode.cancel_select_position:
+			case ProtocolCode.AUDIT_YOUTUBE_ISSET:
 				ProtoWriter.WriteInt32(31023, dest);
 				break;
-			case ProtocolCode.req_random_heroes:
+			case ProtocolCode.AUDIT_DAMAGED2_0_STOP:
 				ProtoWriter.WriteInt32(31024, dest);
 				break;
-			case ProtocolCode.req_modify_playername:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
 				ProtoWriter.WriteInt32(32001, dest);
 				break;
-			case ProtocolCode.resp_modify_playername:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
 				ProtoWriter.WriteInt32(32002, dest);
 				break;
-			case ProtocolCode.notify_modify_playername:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
 				ProtoWriter.WriteInt32(32003, dest);
 				break;
-			case ProtocolCode.req_modify_playername_v2:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
 				ProtoWriter.WriteInt32(32004, dest);
 				break;
-			case ProtocolCode.resp_modify_playername_v2:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
 				ProtoWriter.WriteInt32(32005, dest);
 				break;
-			case ProtocolCode.notify_modify_playername_v2:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
 				ProtoWriter.WriteInt32(32006, dest);
 				break;
-			case ProtocolCode.req_select_battle_server:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
 				ProtoWriter.WriteInt32(32007, dest);
 				break;
-			case ProtocolCode.resp_select_battle_server:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
 				ProtoWriter.WriteInt32(32008, dest);
 				break;
-			case ProtocolCode.notify_select_battle_server:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
 				ProtoWriter.WriteInt32(32009, dest);
 				break;
-			case ProtocolCode.notify_test_match:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
 				ProtoWriter.WriteInt32(32010, dest);
 				break;
-			case ProtocolCode.notify_battle_preperation:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
 				ProtoWriter.WriteInt32(33001, dest);
 				break;
-			case ProtocolCode.notify_rebuild_host:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
 				ProtoWriter.WriteInt32(33002, dest);
 				break;
-			case ProtocolCode.req_connect_battle:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
 				ProtoWriter.WriteInt32(33003, dest);
 				break;
-			case ProtocolCode.resp_rebuild_host:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
 				ProtoWriter.WriteInt32(33004, dest);
 				break;
-			case ProtocolCode.rebuil_host_timeout:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
 				ProtoWriter.WriteInt32(33005, dest);
 				break;
-			case ProtocolCode.connect_battle_cancel:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
 				ProtoWriter.WriteInt32(33006, dest);
 				break;
-			case ProtocolCode.connect_battle_success:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
 				ProtoWriter.WriteInt32(33007, dest);
 				break;
-			case ProtocolCode.rebuild_host_timeout_resp:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
 				ProtoWriter.WriteInt32(33008, dest);
 				break;
-			case ProtocolCode.notify_connect_battle:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
 				ProtoWriter.WriteInt32(33009, dest);
 				break;
-			case ProtocolCode.one_rtt_test:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
 				ProtoWriter.WriteInt32(33010, dest);
 				break;
-			case ProtocolCode.one_rtt_test_resp:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
 				ProtoWriter.WriteInt32(33011, dest);
 				break;
-			case ProtocolCode.notify_reset_tcp:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
 				ProtoWriter.WriteInt32(33012, dest);
 				break;
-			case ProtocolCode.all_rtt_test:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
 				ProtoWriter.WriteInt32(33013, dest);
 				break;
-			case ProtocolCode.all_rtt_test_result:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
 				ProtoWriter.WriteInt32(33014, dest);
 				break;
-			case ProtocolCode.connect_to_host:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
 				ProtoWriter.WriteInt32(33015, dest);
 				break;
-			case ProtocolCode.connect_to_host_success:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
 				ProtoWriter.WriteInt32(33016, dest);
 				break;
-			case ProtocolCode.notify_outof_sync:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
 				ProtoWriter.WriteInt32(33017, dest);
 				break;
-			case ProtocolCode.notify_select_host:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
 				ProtoWriter.WriteInt32(33018, dest);
 				break;
-			case ProtocolCode.update_rebuild_server_ip_info:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
 				ProtoWriter.WriteInt32(33019, dest);
 				break;
-			case ProtocolCode.set_rebuild_host_timeout:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
 				ProtoWriter.WriteInt32(33020, dest);
 				break;
-			case ProtocolCode.requset_pk_data:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
 				ProtoWriter.WriteInt32(34001, dest);
 				break;
-			case ProtocolCode.resp_pk_data:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
 				ProtoWriter.WriteInt32(34002, dest);
 				break;
-			case ProtocolCode.get_local_BW_list:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
 				ProtoWriter.WriteInt32(34003, dest);
 				break;
-			case ProtocolCode.get_all_BW_list:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
 				ProtoWriter.WriteInt32(34004, dest);
 				break;
-			case ProtocolCode.resp_bw_basic_info:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
 				ProtoWriter.WriteInt32(34005, dest);
 				break;
-			case ProtocolCode.resp_local_bw_battle:
+			case ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
 				ProtoWriter.WriteInt32(34006, dest);
 				break;
-			case ProtocolCode.resp_all_bw_battle:
+			case ProtocolCode.STAR_PARASE_ERROR:
 				ProtoWriter.WriteInt32(34007, dest);
 				break;
-			case ProtocolCode.submit_battle_filter_condition:
+			case ProtocolCode.STAR_GIFT_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34008, dest);
 				break;
-			case ProtocolCode.get_all_BW_hero_static:
+			case ProtocolCode.STAR_GIFT_ERROR:
 				ProtoWriter.WriteInt32(34009, dest);
 				break;
-			case ProtocolCode.get_all_BW_hero_static_resp:
+			case ProtocolCode.STAR_PROGRESS_ERROR:
 				ProtoWriter.WriteInt32(34010, dest);
 				break;
-			case ProtocolCode.get_all_BW_group_by_bwid:
+			case ProtocolCode.STAR_GIFT_GETTED:
 				ProtoWriter.WriteInt32(34011, dest);
 				break;
-			case ProtocolCode.get_all_BW_group_by_bwid_resp:
+			case ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34012, dest);
 				break;
-			case ProtocolCode.get_all_BW_group_by_hero_id:
+			case ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34013, dest);
 				break;
-			case ProtocolCode.get_all_BW_group_by_hero_id_resp:
+			case ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
 				ProtoWriter.WriteInt32(34014, dest);
 				break;
-			case ProtocolCode.get_all_BW_group_by_hero_id_v2:
+			case ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34015, dest);
 				break;
-			case ProtocolCode.get_all_BW_group_by_hero_id_v2_resp:
+			case ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
 				ProtoWriter.WriteInt32(34016, dest);
 				break;
-			case ProtocolCode.get_all_BW_hero_static_all_stage:
+			case ProtocolCode.STAR_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(34017, dest);
 				break;
-			case ProtocolCode.get_all_BW_hero_static_all_stage_resp:
+			case ProtocolCode.STAR_NOT_INGAME:
 				ProtoWriter.WriteInt32(34018, dest);
 				break;
-			case ProtocolCode.get_all_hero_hot_moment:
+			case ProtocolCode.STAR_ALL_ERROR:
 				ProtoWriter.WriteInt32(34021, dest);
 				break;
-			case ProtocolCode.get_all_hero_hot_moment_resp:
+			case ProtocolCode.STAR_JSON_ERROR:
 				ProtoWriter.WriteInt32(34022, dest);
 				break;
-			case ProtocolCode.get_all_hert_hurt_by_hero:
+			case ProtocolCode.STAR_SAVE_commonFairy_ERROR:
 				ProtoWriter.WriteInt32(34023, dest);
 				break;
-			case ProtocolCode.get_all_hert_hurt_by_hero_resp:
+			case ProtocolCode.STAR_SAVE_COLLECT_ERROR:
 				ProtoWriter.WriteInt32(34024, dest);
 				break;
-			case ProtocolCode.get_all_hero_growth_curve:
+			case ProtocolCode.GIFT_CHARM_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34027, dest);
 				break;
-			case ProtocolCode.get_all_hero_growth_curve_resp:
+			case ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
 				ProtoWriter.WriteInt32(34028, dest);
 				break;
-			case ProtocolCode.get_all_hero_win_distribution:
+			case ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
 				ProtoWriter.WriteInt32(34029, dest);
 				break;
-			case ProtocolCode.get_all_hero_win_distribution_resp:
+			case ProtocolCode.GIFT_CHARM_GOT_GIFT:
 				ProtoWriter.WriteInt32(34030, dest);
 				break;
-			case ProtocolCode.get_all_hero_survival_chance_resp:
+			case ProtocolCode.GIFT_CHARM_ALL_PRE:
 				ProtoWriter.WriteInt32(34031, dest);
 				break;
-			case ProtocolCode.get_all_hero_survival_chance:
+			case ProtocolCode.GIFT_CHARM_ALL_ERROR:
 				ProtoWriter.WriteInt32(34032, dest);
 				break;
-			case ProtocolCode.get_all_hero_skill_rate_resp:
+			case ProtocolCode.GIFT_CHARMTERM_ERROR:
 				ProtoWriter.WriteInt32(34033, dest);
 				break;
-			case ProtocolCode.get_all_hero_skill_rate:
+			case ProtocolCode.GIFT_CHARM_RETURN_99:
 				ProtoWriter.WriteInt32(34034, dest);
 				break;
-			case ProtocolCode.get_all_BW_card_list:
+			case ProtocolCode.GIFT_CHARM_NOT_EXIST:
 				ProtoWriter.WriteInt32(34035, dest);
 				break;
-			case ProtocolCode.get_all_BW_card_list_resp:
+			case ProtocolCode.GIFT_CHARM_FORMATERR:
 				ProtoWriter.WriteInt32(34036, dest);
 				break;
-			case ProtocolCode.get_all_spell_list:
+			case ProtocolCode.GIFT_CHARM_UNKNOWN:
 				ProtoWriter.WriteInt32(34037, dest);
 				break;
-			case ProtocolCode.get_all_spell_list_resp:
+			case ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
 				ProtoWriter.WriteInt32(34038, dest);
 				break;
-			case ProtocolCode.get_daily_data:
+			case ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
 				ProtoWriter.WriteInt32(34039, dest);
 				break;
-			case ProtocolCode.get_daily_data_resp:
+			case ProtocolCode.GIFT_CHARM_ERROR_34040:
 				ProtoWriter.WriteInt32(34040, dest);
 				break;
-			case ProtocolCode.permission_check_req:
+			case ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
 				ProtoWriter.WriteInt32(35000, dest);
 				break;
-			case ProtocolCode.permission_check_ack:
+			case ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
 				ProtoWriter.WriteInt32(35001, dest);
 				break;
-			case ProtocolCode.loginout_log_req:
+			case ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
 				ProtoWriter.WriteInt32(35002, dest);
 				break;
-			case ProtocolCode.loginout_log_ack:
+			case ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
 				ProtoWriter.WriteInt32(35003, dest);
 				break;
-			case ProtocolCode.explore_info_req:
+			case ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
 				ProtoWriter.WriteInt32(35004, dest);
 				break;
-			case ProtocolCode.explore_info_ack:
+			case ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
 				ProtoWriter.WriteInt32(35005, dest);
 				break;
-			case ProtocolCode.cert_time_dura_update_req:
+			case ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
 				ProtoWriter.WriteInt32(35006, dest);
 				break;
-			case ProtocolCode.cert_time_dura_update_ack:
+			case ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
 				ProtoWriter.WriteInt32(35007, dest);
 				break;
-			case ProtocolCode.anytime_gm_req:
+			case ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
 				ProtoWriter.WriteInt32(36000, dest);
 				break;
-			case ProtocolCode.anytime_gm_ack:
+			case ProtocolCode.NA_NOT_USED_TO_SHOVEL:
 				ProtoWriter.WriteInt32(36001, dest);
 				break;
-			case ProtocolCode.allserver_gm_req:
+			case ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
 				ProtoWriter.WriteInt32(36002, dest);
 				break;
-			case ProtocolCode.allserver_gm_ack:
+			case ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
 				ProtoWriter.WriteInt32(36003, dest);
 				break;
-			case ProtocolCode.reload_tables_req:
+			case ProtocolCode.FB_UPDATASTAR_TOOBIG:
 				ProtoWriter.WriteInt32(36004, dest);
 				break;
-			case ProtocolCode.reload_tables_ack:
+			case ProtocolCode.NA_TASK_ERROR_NODE:
 				ProtoWriter.WriteInt32(36005, dest);
 				break;
-			case ProtocolCode.som_set_req:
+			case ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
 				ProtoWriter.WriteInt32(36006, dest);
 				break;
-			case ProtocolCode.som_set_ack:
+			case ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
 				ProtoWriter.WriteInt32(36007, dest);
 				break;
-			case ProtocolCode.get_pet_count_info_req:
+			case ProtocolCode.COMMON_ENTERING_ERROR:
 				ProtoWriter.WriteInt32(37000, dest);
 				break;
-			case ProtocolCode.get_pet_count_info_resp:
+			case ProtocolCode.COMMON_NOT_FOUND_UUID:
 				ProtoWriter.WriteInt32(37001, dest);
 				break;
-			case ProtocolCode.get_pet_hp_info_req:
+			case ProtocolCode.COMMON_USER_NOT_FOUND:
 				ProtoWriter.WriteInt32(37002, dest);
 				break;
-			case ProtocolCode.get_pet_hp_info_resp:
+			case ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
 				ProtoWriter.WriteInt32(37003, dest);
 				break;
-			case ProtocolCode.get_pet_selected_skill_level_info_req:
+			case ProtocolCode.COMMON_JEDIS_FAIL:
 				ProtoWriter.WriteInt32(37004, dest);
 				break;
-			case ProtocolCode.get_pet_selected_skill_level_info_resp:
+			case ProtocolCode.COMMON_DATA_SAVE_ERROR:
 				ProtoWriter.WriteInt32(37005, dest);
 				break;
-			case ProtocolCode.get_pet_growth_curve_result_req:
+			case ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
 				ProtoWriter.WriteInt32(37006, dest);
 				break;
-			case ProtocolCode.get_pet_growth_curve_result_resp:
+			case ProtocolCode.COMMON_PROP_NOT_EXIST:
 				ProtoWriter.WriteInt32(37007, dest);
 				break;
-			case ProtocolCode.get_active_skill_count_req:
+			case ProtocolCode.COMMON_FUNA_NOT_EXIST:
 				ProtoWriter.WriteInt32(37008, dest);
 				break;
-			case ProtocolCode.get_active_skill_count_resp:
+			case ProtocolCode.COMMON_COIN_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(37009, dest);
 				break;
-			case ProtocolCode.get_emblem_skill_level_rate_req:
+			case ProtocolCode.COMMON_DAO_FAIL:
 				ProtoWriter.WriteInt32(37010, dest);
 				break;
-			case ProtocolCode.get_emblem_skill_level_rate_resp:
+			case ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
 				ProtoWriter.WriteInt32(37011, dest);
 				break;
-			case ProtocolCode.get_spell_app_rate_req:
+			case ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
 				ProtoWriter.WriteInt32(37012, dest);
 				break;
-			case ProtocolCode.get_spell_app_rate_resp:
+			case ProtocolCode.COMMON_ADD_ISLAND_FLY:
 				ProtoWriter.WriteInt32(37013, dest);
 				break;
-			case ProtocolCode.get_hero_summon_rate_req:
+			case ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
 				ProtoWriter.WriteInt32(37014, dest);
 				break;
-			case ProtocolCode.get_hero_summon_rate_resp:
+			case ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
 				ProtoWriter.WriteInt32(37015, dest);
 				break;
-			case ProtocolCode.get_hero_bp_position_req:
+			case ProtocolCode.COMMON_PARSEERROR_ERROR:
 				ProtoWriter.WriteInt32(37016, dest);
 				break;
-			case ProtocolCode.get_hero_bp_position_resp:
+			case ProtocolCode.COMMON_UNVALID_FUNCTION:
 				ProtoWriter.WriteInt32(37017, dest);
 				break;
-			case ProtocolCode.get_hero_feature_info_req:
+			case ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
 				ProtoWriter.WriteInt32(37018, dest);
 				break;
-			case ProtocolCode.get_hero_feature_info_resp:
+			case ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
 				ProtoWriter.WriteInt32(37019, dest);
 				break;
-			case ProtocolCode.get_card_app_rate_req:
+			case ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
 				ProtoWriter.WriteInt32(37020, dest);
 				break;
-			case ProtocolCode.get_card_app_rate_resp:
+			case ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
 				ProtoWriter.WriteInt32(37021, dest);
 				break;
-			case ProtocolCode.hero_hot_time_curve_req:
+			case ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
 				ProtoWriter.WriteInt32(37022, dest);
 				break;
-			case ProtocolCode.hero_hot_time_curve_resp:
+			case ProtocolCode.COMMON_ORDERFULL_ERROR:
 				ProtoWriter.WriteInt32(37023, dest);
 				break;
-			case ProtocolCode.hero_damage_target_rate_req:
+			case ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
 				ProtoWriter.WriteInt32(37024, dest);
 				break;
-			case ProtocolCode.hero_damage_target_rate_resp:
+			case ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
 				ProtoWriter.WriteInt32(37025, dest);
 				break;
-			case ProtocolCode.hero_damage_hurt_rate_req:
+			case ProtocolCode.COMMON_NOTGETSTAR_ERROR:
 				ProtoWriter.WriteInt32(37026, dest);
 				break;
-			case ProtocolCode.hero_damage_hurt_rate_resp:
+			case ProtocolCode.COMMON_LACKOFMAP_ERROR:
 				ProtoWriter.WriteInt32(37027, dest);
 				break;
-			case ProtocolCode.hero_attr_use_time_req:
+			case ProtocolCode.COMMON_EMPTYCHECKINFO:
 				ProtoWriter.WriteInt32(37028, dest);
 				break;
-			case ProtocolCode.hero_attr_use_time_resp:
+			case ProtocolCode.COMMON_TESTFILEGENERERROR:
 				ProtoWriter.WriteInt32(37029, dest);
 				break;
-			case ProtocolCode.hero_hurt_win_curve_req:
+			case ProtocolCode.COMMON_RECORDED_ERROR:
 				ProtoWriter.WriteInt32(37030, dest);
 				break;
-			case ProtocolCode.hero_hurt_win_curve_resp:
+			case ProtocolCode.COMMON_VIDEOAIR_ERROR:
 				ProtoWriter.WriteInt32(37031, dest);
 				break;
-			case ProtocolCode.hero_remain_hp_win_curve_req:
+			case ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
 				ProtoWriter.WriteInt32(37032, dest);
 				break;
-			case ProtocolCode.hero_remain_hp_win_curve_resp:
+			case ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
 				ProtoWriter.WriteInt32(37033, dest);
 				break;
-			case ProtocolCode.battle_id_by_tag_condition_req:
+			case ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
 				ProtoWriter.WriteInt32(37034, dest);
 				break;
-			case ProtocolCode.battle_id_by_tag_condition_resp:
+			case ProtocolCode.COMMON_UNKNOWN:
 				ProtoWriter.WriteInt32(37035, dest);
 				break;
-			case ProtocolCode.hero_wear_spell_count_req:
+			case ProtocolCode.COMMON_VIDEOIDERROR:
 				ProtoWriter.WriteInt32(37036, dest);
 				break;
-			case ProtocolCode.hero_wear_spell_count_resp:
+			case ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
 				ProtoWriter.WriteInt32(37037, dest);
 				break;
-			case ProtocolCode.hero_wear_power_spell_count_req:
+			case ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
 				ProtoWriter.WriteInt32(37038, dest);
 				break;
-			case ProtocolCode.hero_wear_power_spell_count_resp:
+			case ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
 				ProtoWriter.WriteInt32(37039, dest);
 				break;
-			case ProtocolCode.gm_query_condition:
+			case ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
 				ProtoWriter.WriteInt32(37100, dest);
 				break;
-			case ProtocolCode.rsp_gm_query_condition:
+			case ProtocolCode.COMMON_FASHION_HAVE_DONE:
 				ProtoWriter.WriteInt32(37101, dest);
 				break;
-			case ProtocolCode.kungfu_host_heartbeat:
+			case ProtocolCode.FRIENDS_NOT_FOUND:
 				ProtoWriter.WriteInt32(38000, dest);
 				break;
-			case ProtocolCode.kungfu_host_commit_keypoint:
+			case ProtocolCode.USER_OTHER_FRIENDS:
 				ProtoWriter.WriteInt32(38001, dest);
 				break;
-			case ProtocolCode.kungfu_host_commit_pos:
+			case ProtocolCode.FRIENDS_NEW_USER:
 				ProtoWriter.WriteInt32(38002, dest);
 				break;
-			case ProtocolCode.kungfu_host_start_deduce:
+			case ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
 				ProtoWriter.WriteInt32(38003, dest);
 				break;
-			case ProtocolCode.kungfu_host_commit_thumb_result:
+			case ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
 				ProtoWriter.WriteInt32(38004, dest);
 				break;
-			case ProtocolCode.kungfu_host_feedback:
+			case ProtocolCode.RECEIVE_GIFT_MESSAGE:
 				ProtoWriter.WriteInt32(38005, dest);
 				break;
-			case ProtocolCode.notify_init_cache_state:
+			case ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
 				ProtoWriter.WriteInt32(38006, dest);
 				break;
-			case ProtocolCode.kungfu_host_commit_initcache_info:
+			case ProtocolCode.JJ_GIVE_ISLAND_FAIL:
 				ProtoWriter.WriteInt32(38007, dest);
 				break;
-			case ProtocolCode.req_room_status:
+			case ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
 				ProtoWriter.WriteInt32(38008, dest);
 				break;
-			case ProtocolCode.resp_room_status:
+			case ProtocolCode.FRIENDS_ERROR_38009:
 				ProtoWriter.WriteInt32(38009, dest);
 				break;
-			case ProtocolCode.kungfu_start_battle:
+			case ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
 				ProtoWriter.WriteInt32(38100, dest);
 				break;
-			case ProtocolCode.kungfu_start_battle_result:
+			case ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
 				ProtoWriter.WriteInt32(38101, dest);
 				break;
-			case ProtocolCode.kungfu_battle_state_change:
+			case ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
 				ProtoWriter.WriteInt32(38102, dest);
 				break;
-			case ProtocolCode.kungfu_thumb_instruction:
+			case ProtocolCode.JJ_HAVE_NO_BOX:
 				ProtoWriter.WriteInt32(38103, dest);
 				break;
-			case ProtocolCode.kungfu_thumb_go:
+			case ProtocolCode.JJ_SAVE_FAIL:
 				ProtoWriter.WriteInt32(38104, dest);
 				break;
-			case ProtocolCode.kungfu_next_thumb_start:
+			case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
 				ProtoWriter.WriteInt32(38105, dest);
 				break;
-			case ProtocolCode.kungfu_callback:
+			case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
 				ProtoWriter.WriteInt32(38106, dest);
 				break;
-			case ProtocolCode.kungfu_start_battle_confirm:
+			case ProtocolCode.JJ_REMAININGTIME_ERROR:
 				ProtoWriter.WriteInt32(38107, dest);
 				break;
-			case ProtocolCode.req_enter_kungfu_pool:
+			case ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
 				ProtoWriter.WriteInt32(39000, dest);
 				break;
-			case ProtocolCode.notify_kungfu_select_match_type:
+			case ProtocolCode.ST_TIMEOVER_ERROR:
 				ProtoWriter.WriteInt32(39001, dest);
 				break;
-			case ProtocolCode.resp_enter_kungfu_pool:
+			case ProtocolCode.DATA_CASH_NO_RIGHT:
 				ProtoWriter.WriteInt32(39002, dest);
 				break;
-			case ProtocolCode.req_cancel_enter_kungfu_pool:
+			case ProtocolCode.CASH_DATA_RRROR:
 				ProtoWriter.WriteInt32(39003, dest);
 				break;
-			case ProtocolCode.resp_cancel_enter_kungfu_pool:
+			case ProtocolCode.DATA_NOTSTRING:
 				ProtoWriter.WriteInt32(39004, dest);
 				break;
-			case ProtocolCode.req_get_pool_data:
+			case ProtocolCode.NOT_JSON_STR:
 				ProtoWriter.WriteInt32(39005, dest);
 				break;
-			case ProtocolCode.resp_get_pool_data:
+			case ProtocolCode.LEGALDATA_ERROR:
 				ProtoWriter.WriteInt32(39006, dest);
 				break;
-			case ProtocolCode.req_refresh_pool_data:
+			case ProtocolCode.NOT_FAMILY:
 				ProtoWriter.WriteInt32(39007, dest);
 				break;
-			case ProtocolCode.llm_temp_heartbeat:
+			case ProtocolCode.LEFT_OVER_TIME:
 				ProtoWriter.WriteInt32(39008, dest);
 				break;
-			case ProtocolCode.llm_launch_battle_time:
+			case ProtocolCode.NOT_SCORETYPE:
 				ProtoWriter.WriteInt32(39009, dest);
 				break;
-			case ProtocolCode.notify_match_success:
+			case ProtocolCode.MAP_ILLIGAL:
 				ProtoWriter.WriteInt32(39100, dest);
 				break;
-			case ProtocolCode.notify_host_heartbeat:
+			case ProtocolCode.MAP_EXCHANGED:
 				ProtoWriter.WriteInt32(39101, dest);
 				break;
-			case ProtocolCode.req_enter_boot_game:
+			case ProtocolCode.CAN_NOT_EXCHANGED:
 				ProtoWriter.WriteInt32(39102, dest);
 				break;
-			case ProtocolCode.notify_enter_boot_game_success:
+			case ProtocolCode.CHANGE_IN_UNSUCCESS:
 				ProtoWriter.WriteInt32(39103, dest);
 				break;
-			case ProtocolCode.notify_enter_boot_game_fail:
+			case ProtocolCode.CHANGE_OUT_UNSUCCESS:
 				ProtoWriter.WriteInt32(39104, dest);
 				break;
-			case ProtocolCode.notify_enter_kungfu_battle:
+			case ProtocolCode.NOT_CHANGE_TYPE:
 				ProtoWriter.WriteInt32(39105, dest);
 				break;
-			case ProtocolCode.resp_player_ban_pick:
+			case ProtocolCode.NOT_HAS_SCORE:
 				ProtoWriter.WriteInt32(39106, dest);
 				break;
-			case ProtocolCode.req_kungfu_thumb:
+			case ProtocolCode.PHOTO_ILLIGAL:
 				ProtoWriter.WriteInt32(39107, dest);
 				break;
-			case ProtocolCode.req_kungfu_ban_pick:
+			case ProtocolCode.NO_MONEY_FOR_PRIZE:
 				ProtoWriter.WriteInt32(39200, dest);
 				break;
-			case ProtocolCode.notify_kungfu_ban_pick:
+			case ProtocolCode.NOT_UPMAXVERSION:
 				ProtoWriter.WriteInt32(39201, dest);
 				break;
-			case ProtocolCode.req_llm_init_cache:
+			case ProtocolCode.NOT_GET_STAR:
 				ProtoWriter.WriteInt32(39202, dest);
 				break;
-			case ProtocolCode.llm_init_cache_time:
+			case ProtocolCode.REQUEST_ERROR:
 				ProtoWriter.WriteInt32(39203, dest);
 				break;
-			case ProtocolCode.req_get_cache_result:
+			case ProtocolCode.GET_CLIENT_ERROR:
 				ProtoWriter.WriteInt32(39300, dest);
 				break;
-			case ProtocolCode.resp_get_cache_result:
+			case ProtocolCode.NOT_EXETED_USERDATA:
 				ProtoWriter.WriteInt32(39301, dest);
 				break;
-			case ProtocolCode.req_get_loading_result:
+			case ProtocolCode.BACKOBJ_ERROR:
 				ProtoWriter.WriteInt32(39302, dest);
 				break;
-			case ProtocolCode.resp_get_loading_result:
+			case ProtocolCode.GIVE_USERSUCCESS:
 				ProtoWriter.WriteInt32(39303, dest);
 				break;
-			case ProtocolCode.notify_kungfu_battle_state:
+			case ProtocolCode.LOST_USER_ERROR:
 				ProtoWriter.WriteInt32(39304, dest);
 				break;
-			case ProtocolCode.notify_kungfu_battle_success:
+			case ProtocolCode.SAVE_USER_ERROR:
 				ProtoWriter.WriteInt32(39305, dest);
 				break;
-			case ProtocolCode.notify_kungfu_battle_failed:
+			case ProtocolCode.VERSION_NOTEXETED:
 				ProtoWriter.WriteInt32(39306, dest);
 				break;
-			case ProtocolCode.req_kungfu_deduce:
+			case ProtocolCode.VERSION_RATIO:
 				ProtoWriter.WriteInt32(39307, dest);
 				break;
-			case ProtocolCode.req_update_init_cache_state:
+			case ProtocolCode.CLIENTSIN_HAS:
 				ProtoWriter.WriteInt32(39400, dest);
 				break;
-			case ProtocolCode.resp_update_init_cache_state:
+			case ProtocolCode.CLIENTSIN_UPDATE_ERROR:
 				ProtoWriter.WriteInt32(39401, dest);
 				break;
-			case ProtocolCode.req_enter_match_success:
+			case ProtocolCode.CLIENTSIN_ERROR:
 				ProtoWriter.WriteInt32(39402, dest);
 				break;
-			case ProtocolCode.resp_enter_match_success:
+			case ProtocolCode.CLIENTSIN_SAVE_ERROR:
 				ProtoWriter.WriteInt32(39403, dest);
 				break;
-			case ProtocolCode.req_kda_info_and_hurt:
+			case ProtocolCode.CLIENTSIN_TIME_ERROR:
 				ProtoWriter.WriteInt32(39404, dest);
 				break;
-			case ProtocolCode.resp_kda_info_and_hurt:
+			case ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
 				ProtoWriter.WriteInt32(39405, dest);
 				break;
-			case ProtocolCode.req_BR_setting_info:
+			case ProtocolCode.WIPE_NOT_ERROR:
 				ProtoWriter.WriteInt32(40001, dest);
 				break;
-			case ProtocolCode.req_battle_request:
+			case ProtocolCode.TODAY_TICKET_FULL:
 				ProtoWriter.WriteInt32(40100, dest);
 				break;
-			case ProtocolCode.notify_battle_info:
+			case ProtocolCode.ARGUMENT_NULL_LUCKY:
 				ProtoWriter.WriteInt32(40101, dest);
 				break;
-			case ProtocolCode.client_ready:
+			case ProtocolCode.DRAW_ERROR:
 				ProtoWriter.WriteInt32(40102, dest);
 				break;
-			case ProtocolCode.battle_request_rejected:
+			case ProtocolCode.TICKET_NOTPURCHASE:
 				ProtoWriter.WriteInt32(40103, dest);
 				break;
-			case ProtocolCode.boot_game_type:
+			case ProtocolCode.INFOENTER_ERROR:
 				ProtoWriter.WriteInt32(40104, dest);
 				break;
-			case ProtocolCode.notify_add_boot_load_game:
+			case ProtocolCode.OVER_TICKET_LIMIT:
 				ProtoWriter.WriteInt32(40105, dest);
 				break;
-			case ProtocolCode.notify_battle_error_msg:
+			case ProtocolCode.LUCKY_WHELL_20190117:
 				ProtoWriter.WriteInt32(40200, dest);
 				break;
-			case ProtocolCode.req_battle_error_msg:
+			case ProtocolCode.REDUNDAN_PRIZE_ERROR:
 				ProtoWriter.WriteInt32(40201, dest);
 				break;
-			case ProtocolCode.notify_del_boot_loaded_game:
+			case ProtocolCode.NOT_VERSION_INFOENTER:
 				ProtoWriter.WriteInt32(40300, dest);
 				break;
-			case ProtocolCode.notify_reconnect_battle_success:
+			case ProtocolCode.REWARD_ERRO:
 				ProtoWriter.WriteInt32(40301, dest);
 				break;
-			case ProtocolCode.notify_choose_camp_side:
+			case ProtocolCode.GET_NATIVE_BTN_ERROR:
 				ProtoWriter.WriteInt32(40400, dest);
 				break;
-			case ProtocolCode.notify_enter_battle_page:
+			case ProtocolCode.PRIZE_GET_DTN_ERROR:
 				ProtoWriter.WriteInt32(40401, dest);
 				break;
-			case ProtocolCode.req_boot_select_camp_side:
+			case ProtocolCode.DRAW_PRIZE_ERROR:
 				ProtoWriter.WriteInt32(40402, dest);
 				break;
-			case ProtocolCode.notify_boot_select_camp_side:
+			case ProtocolCode.SAVE_PRIZE_ERROR:
 				ProtoWriter.WriteInt32(40403, dest);
 				break;
-			case ProtocolCode.req_update_player_boot_progress:
+			case ProtocolCode.DEDUCTION_TICKET_ERROR:
 				ProtoWriter.WriteInt32(40500, dest);
 				break;
-			case ProtocolCode.notify_all_player_boot_progress:
+			case ProtocolCode.READ_DATA_ERROR:
 				ProtoWriter.WriteInt32(40501, dest);
 				break;
-			case ProtocolCode.req_hero_param_cache:
+			case ProtocolCode.GET_MAP_ERROR:
 				ProtoWriter.WriteInt32(40502, dest);
 				break;
-			case ProtocolCode.resp_hero_param_cache:
+			case ProtocolCode.LOSE_PB_ERROR:
 				ProtoWriter.WriteInt32(40503, dest);
 				break;
-			case ProtocolCode.req_hero_cache_data:
+			case ProtocolCode.UPDATE_DATA_ERROR:
 				ProtoWriter.WriteInt32(40504, dest);
 				break;
-			case ProtocolCode.resp_hero_cache_data:
+			case ProtocolCode.PAY_FEREQ_ERROR:
 				ProtoWriter.WriteInt32(40505, dest);
 				break;
-			case ProtocolCode.update_player_vision_cache_state:
+			case ProtocolCode.ACTIVITYTYPE_ERROR:
 				ProtoWriter.WriteInt32(40510, dest);
 				break;
-			case ProtocolCode.notify_vision_cache_state_change:
+			case ProtocolCode.SAVA_TYPE_ERROR:
 				ProtoWriter.WriteInt32(40511, dest);
 				break;
-			case ProtocolCode.req_player_load_start:
+			case ProtocolCode.TICKETTYPE_ERROR:
 				ProtoWriter.WriteInt32(40506, dest);
 				break;
-			case ProtocolCode.req_player_res_start:
+			case ProtocolCode.ACTIVITY_REART_ERROR:
 				ProtoWriter.WriteInt32(40507, dest);
 				break;
-			case ProtocolCode.req_player_res_end:
+			case ProtocolCode.COMMON_SAVE_ERROR:
 				ProtoWriter.WriteInt32(40508, dest);
 				break;
-			case ProtocolCode.req_player_load_end:
+			case ProtocolCode.ONTRIAL_ERROR:
 				ProtoWriter.WriteInt32(40509, dest);
 				break;
-			case ProtocolCode.req_new_boot_init_cache_data:
+			case ProtocolCode.ARR_LEN_ERROR:
 				ProtoWriter.WriteInt32(40610, dest);
 				break;
-			case ProtocolCode.resp_new_boot_init_cache_data:
+			case ProtocolCode.CURRENT_DATA_ERROR:
 				ProtoWriter.WriteInt32(40611, dest);
 				break;
-			case ProtocolCode.req_datasuit_metadata_1v1:
+			case ProtocolCode.RECEIVE_ERROR:
 				ProtoWriter.WriteInt32(40612, dest);
 				break;
-			case ProtocolCode.resp_datasuit_metadata_1v1:
+			case ProtocolCode.HAS_AWARD_ERROR:
 				ProtoWriter.WriteInt32(40613, dest);
 				break;
-			case ProtocolCode.req_datasuit_content_1v1:
+			case ProtocolCode.SAVE_RECEIVED_ERROR:
 				ProtoWriter.WriteInt32(40614, dest);
 				break;
-			case ProtocolCode.resp_datasuit_content_1v1:
+			case ProtocolCode.COUNTER_TYPE_ERROR:
 				ProtoWriter.WriteInt32(40615, dest);
 				break;
-			case ProtocolCode.req_kungfu_camp_info:
+			case ProtocolCode.PROGRESS_ARR_ERROR:
 				ProtoWriter.WriteInt32(40616, dest);
 				break;
-			case ProtocolCode.resp_kungfu_camp_info:
+			case ProtocolCode.BARRIER_ERROR:
 				ProtoWriter.WriteInt32(40617, dest);
 				break;
-			case ProtocolCode.notify_match_success_v2:
+			case ProtocolCode.OVER_DAY_ERROR:
 				ProtoWriter.WriteInt32(40700, dest);
 				break;
-			case ProtocolCode.notify_battle_request_coord:
+			case ProtocolCode.UPDATE_NATIVEBTN_ERROR:
 				ProtoWriter.WriteInt32(40701, dest);
 				break;
-			case ProtocolCode.req_battle_request_coord:
+			case ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
 				ProtoWriter.WriteInt32(40800, dest);
 				break;
-			case ProtocolCode.notify_battle_request_coord_success:
+			case ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
 				ProtoWriter.WriteInt32(40801, dest);
 				break;
-			case ProtocolCode.req_battle_info_v2:
+			case ProtocolCode.AWARDENTRY_ERROR:
 				ProtoWriter.WriteInt32(40900, dest);
 				break;
-			case ProtocolCode.notify_battle_info_v2:
+			case ProtocolCode.RECEIVED_ERROR:
 				ProtoWriter.WriteInt32(40901, dest);
 				break;
-			case ProtocolCode.req_init_cache_data:
+			case ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
 				ProtoWriter.WriteInt32(41000, dest);
 				break;
-			case ProtocolCode.resp_init_cache_data:
+			case ProtocolCode.SING_COUNTINUTYKEY_ERROR:
 				ProtoWriter.WriteInt32(41001, dest);
 				break;
-			case ProtocolCode.req_datasuit_metadata:
+			case ProtocolCode.PB_DECODE_ERROR:
 				ProtoWriter.WriteInt32(41002, dest);
 				break;
-			case ProtocolCode.resp_datasuit_metadata:
+			case ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
 				ProtoWriter.WriteInt32(41003, dest);
 				break;
-			case ProtocolCode.req_datasuit_content:
+			case ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
 				ProtoWriter.WriteInt32(41004, dest);
 				break;
-			case ProtocolCode.resp_datasuit_content:
+			case ProtocolCode.SIGN_LAST_WEEKERRO:
 				ProtoWriter.WriteInt32(41005, dest);
 				break;
-			case ProtocolCode.req_boot_game_map_info:
+			case ProtocolCode.GIFT_CODE_NO_VER_ERROR:
 				ProtoWriter.WriteInt32(41006, dest);
 				break;
-			case ProtocolCode.resp_boot_game_map_info:
+			case ProtocolCode.COULATI_SAVE_ERROR:
 				ProtoWriter.WriteInt32(41007, dest);
 				break;
-			case ProtocolCode.notify_battle_ready_close:
+			case ProtocolCode.SAVE_ACTIVITY_ERROR:
 				ProtoWriter.WriteInt32(41008, dest);
 				break;
-			case ProtocolCode.req_fresh_gameer_fight_camp_side:
+			case ProtocolCode.NOT_COULATI_ERROR:
 				ProtoWriter.WriteInt32(41009, dest);
 				break;
-			case ProtocolCode.resp_fresh_gameer_fight_camp_side:
+			case ProtocolCode.NO_SING_WEEK_ERR:
 				ProtoWriter.WriteInt32(41010, dest);
 				break;
-			case ProtocolCode.req_proto_cache_map_info:
+			case ProtocolCode.DOOR_TERM_ERROR:
 				ProtoWriter.WriteInt32(41011, dest);
 				break;
-			case ProtocolCode.resp_proto_cache_map_info:
+			case ProtocolCode.EXPERIENCE_DAY_SEVEN:
 				ProtoWriter.WriteInt32(41012, dest);
 				break;
-			case ProtocolCode.req_world_id_map_info:
+			case ProtocolCode.WEEK_ERROR:
 				ProtoWriter.WriteInt32(41013, dest);
 				break;
-			case ProtocolCode.req_community_ban_pick:
+			case ProtocolCode.SEARCH_BOARD_ERROR:
 				ProtoWriter.WriteInt32(50001, dest);
 				break;
-			case ProtocolCode.community_cancel_ban_pick:
+			case ProtocolCode.SEARCH_MAP_ERROR:
 				ProtoWriter.WriteInt32(50002, dest);
 				break;
-			case ProtocolCode.community_cancel_ban_pick_success:
+			case ProtocolCode.SEARCH_PROP_ERROR:
 				ProtoWriter.WriteInt32(50003, dest);
 				break;
-			case ProtocolCode.notify_community_ban_pick:
+			case ProtocolCode.SEARCH_CACHE_ERROR:
 				ProtoWriter.WriteInt32(50004, dest);
 				break;
-			case ProtocolCode.community_load_finish:
+			case ProtocolCode.SEARCH_SAVE_ERROR:
 				ProtoWriter.WriteInt32(50005, dest);
 				break;
-			case ProtocolCode.community_watch_battle:
+			case ProtocolCode.SEARCH_SERVER_ERROR:
 				ProtoWriter.WriteInt32(50006, dest);
 				break;
-			case ProtocolCode.notify_community_battle_info:
+			case ProtocolCode.SEARCH_RECEIVE_ERROR:
 				ProtoWriter.WriteInt32(50007, dest);
 				break;
-			case ProtocolCode.jump_to_next:
+			case ProtocolCode.SEARCH_BUYITEM_ERROR:
 				ProtoWriter.WriteInt32(50008, dest);
 				break;
-			case ProtocolCode.community_hello:
+			case ProtocolCode.SEARCH_GIFT_ERROR:
 				ProtoWriter.WriteInt32(50009, dest);
 				break;
-			case ProtocolCode.community_reconnect:
+			case ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
 				ProtoWriter.WriteInt32(50010, dest);
 				break;
-			case ProtocolCode.notify_community_reconnect:
+			case ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
 				ProtoWriter.WriteInt32(50011, dest);
 				break;
-			case ProtocolCode.community_ping_req:
+			case ProtocolCode.SEARCH_ORDER_NULL:
 				ProtoWriter.WriteInt32(50012, dest);
 				break;
-			case ProtocolCode.community_ping_resp:
+			case ProtocolCode.HAVE_SIGNED:
 				ProtoWriter.WriteInt32(50013, dest);
 				break;
-			case ProtocolCode.login_id_num:
+			case ProtocolCode.HAVE_NOTCURTYPE:
 				ProtoWriter.WriteInt32(50014, dest);
 				break;
-			case ProtocolCode.community_watch_try_be_overwatched:
+			case ProtocolCode.SEARCH_OTHER_ERROR:
 				ProtoWriter.WriteInt32(50015, dest);
 				break;
 			// Any value with no case here throws, including a new enum member that was not added

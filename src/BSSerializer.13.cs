@@ -18,17 +18,17 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 			// The code is read once into a local, so the omission test and the switch act on the
 			// same value.
 			ProtocolCode c=a.code;
-			// Field 1 is left out whenever the code equals AckDisconnectPlatform, so any reader of
-			// this message must take an absent field 1 to mean AckDisconnectPlatform. If the
+			// Field 1 is left out whenever the code equals COMMON_LOGIN_EXCEPTION_INVALIDUSER, so any reader of
+			// this message must take an absent field 1 to mean COMMON_LOGIN_EXCEPTION_INVALIDUSER. If the
 			// omitted value changes here, the reader's default must change with it, or plain
 			// acknowledgements will decode as a different code. A message carrying its own type's
 			// code spends zero bytes on this field.
-			if(c!=ProtocolCode.AckDisconnectPlatform) {
+			if(c!=ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER) {
 				// The header goes into the writer before the value is checked. When the default
 				// branch throws, field 1 already has a tag with no value behind it, so output from
 				// a writer that saw that exception must not be sent or reused. Field 1 with wire
 				// type Varint gives the tag byte 0x08, that is (1 << 3) | 0.
-				ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Varint,b);
+				ProtoWriter.WriteFieldHeader(1,ProtoBuf.WireType.Variant,b);
 				// Every enum member is mapped to its wire number by an explicit case. The number
 				// sent is the constant in the case, not the member's C# value. Reordering or
 				// renumbering ProtocolCode leaves the wire unchanged, but a new member needs its
@@ -36,1553 +36,1553 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 				// stay distinct across cases, because two members sharing a number cannot be told
 				// apart by the receiver.
 				switch(c) {
-					// LoginGoogle is the only code whose wire number is 0, and it is still
-					// written. The skip test above compares against AckDisconnectPlatform, not
+					// STATUS_OK is the only code whose wire number is 0, and it is still
+					// written. The skip test above compares against COMMON_LOGIN_EXCEPTION_INVALIDUSER, not
 					// zero, so this value produces the two bytes 08 00 instead of being dropped as
 					// a zero default would be under proto3 rules.
-					case ProtocolCode.LoginGoogle:
+					case ProtocolCode.STATUS_OK:
 					ProtoWriter.WriteInt32((int)(0),b);
 					break;
-					case ProtocolCode.LoginFacebook:
+					case ProtocolCode.COMMON_EXCEPTION:
 					ProtoWriter.WriteInt32((int)(1),b);
 					break;
-					case ProtocolCode.LoginAppleId:
+					case ProtocolCode.COMMON_DUPLICATED:
 					ProtoWriter.WriteInt32((int)(2),b);
 					break;
-					// Single-byte example: LoginGuest goes out as tag and value 08 03.
-					case ProtocolCode.LoginGuest:
+					// Single-byte example: COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN goes out as tag and value 08 03.
+					case ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
 					ProtoWriter.WriteInt32((int)(3),b);
 					break;
-					// ChangeUserId and ChangeDevice send 10 and 11. Together with the four login
+					// COMMON_ARGUMENT_NOT_SET and COMMON_ARGUMENT_INVALID send 10 and 11. Together with the first four
 					// codes, these are the only constants below 128, the only ones that fit in a
 					// single varint byte.
-					case ProtocolCode.ChangeUserId:
+					case ProtocolCode.COMMON_ARGUMENT_NOT_SET:
 					ProtoWriter.WriteInt32((int)(10),b);
 					break;
-					case ProtocolCode.ChangeDevice:
+					case ProtocolCode.COMMON_ARGUMENT_INVALID:
 					ProtoWriter.WriteInt32((int)(11),b);
 					break;
-					case ProtocolCode.ReqLoginGoogle:
+					case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
 					ProtoWriter.WriteInt32((int)(10101),b);
 					break;
-					case ProtocolCode.ReqLoginFacebook:
+					case ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
 					ProtoWriter.WriteInt32((int)(10102),b);
 					break;
-					case ProtocolCode.ReqLoginAppleId:
+					case ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
 					ProtoWriter.WriteInt32((int)(10103),b);
 					break;
-					case ProtocolCode.ReqLoginGuest:
+					case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
 					ProtoWriter.WriteInt32((int)(10104),b);
 					break;
-					case ProtocolCode.ReqChangeUserId:
+					case ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
 					ProtoWriter.WriteInt32((int)(10105),b);
 					break;
-					case ProtocolCode.AckDisconnectPlatform:
+					case ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
 					ProtoWriter.WriteInt32((int)(10106),b);
 					break;
 					// Numbers from 128 to 16383 take two varint bytes, low seven bits first, with
 					// the high bit set as a continuation flag. Example: 10001 is 78 × 128 + 17, so
-					// ReqUserData goes out as 08 91 4E.
-					case ProtocolCode.ReqUserData:
+					// COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED goes out as 08 91 4E.
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
 					ProtoWriter.WriteInt32((int)(10001),b);
 					break;
-					case ProtocolCode.ReqGoldHistory:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
 					ProtoWriter.WriteInt32((int)(10002),b);
 					break;
-					case ProtocolCode.ReqCashHistory:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
 					ProtoWriter.WriteInt32((int)(10003),b);
 					break;
-					case ProtocolCode.ReqGambleHistory:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
 					ProtoWriter.WriteInt32((int)(10004),b);
 					break;
-					case ProtocolCode.ReqReputUser:
+					case ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
 					ProtoWriter.WriteInt32((int)(10005),b);
 					break;
-					case ProtocolCode.ReqChangeCharacter:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
 					ProtoWriter.WriteInt32((int)(10006),b);
 					break;
-					case ProtocolCode.ReqUpdateUserName:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
 					ProtoWriter.WriteInt32((int)(10007),b);
 					break;
-					case ProtocolCode.ReqAvaliableName:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
 					ProtoWriter.WriteInt32((int)(10008),b);
 					break;
-					case ProtocolCode.ReqUpdateNationality:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
 					ProtoWriter.WriteInt32((int)(10009),b);
 					break;
-					case ProtocolCode.ReqUpdateMessage:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
 					ProtoWriter.WriteInt32((int)(10010),b);
 					break;
-					case ProtocolCode.AckUserData:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
 					ProtoWriter.WriteInt32((int)(10011),b);
 					break;
-					case ProtocolCode.AckGoldHistory:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
 					ProtoWriter.WriteInt32((int)(10012),b);
 					break;
-					case ProtocolCode.AckCashHistory:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
 					ProtoWriter.WriteInt32((int)(10013),b);
 					break;
-					case ProtocolCode.AckGambleHistory:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
 					ProtoWriter.WriteInt32((int)(10014),b);
 					break;
-					case ProtocolCode.AckReputUser:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
 					ProtoWriter.WriteInt32((int)(10015),b);
 					break;
-					case ProtocolCode.AckChangeCharacter:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
 					ProtoWriter.WriteInt32((int)(10016),b);
 					break;
-					case ProtocolCode.AckUpdateUserName:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
 					ProtoWriter.WriteInt32((int)(10017),b);
 					break;
-					case ProtocolCode.AckAvaliableName:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
 					ProtoWriter.WriteInt32((int)(10018),b);
 					break;
-					case ProtocolCode.AckUpdateNationality:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
 					ProtoWriter.WriteInt32((int)(10019),b);
 					break;
-					case ProtocolCode.AckUpdateMessage:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
 					ProtoWriter.WriteInt32((int)(10020),b);
 					break;
-					case ProtocolCode.AckCreateAccount:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
 					ProtoWriter.WriteInt32((int)(10021),b);
 					break;
-					case ProtocolCode.AckUserDisconnectWating:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
 					ProtoWriter.WriteInt32((int)(10022),b);
 					break;
-					case ProtocolCode.AckUpdateModifiedName:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
 					ProtoWriter.WriteInt32((int)(10023),b);
 					break;
-					case ProtocolCode.AckUnableUseName:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
 					ProtoWriter.WriteInt32((int)(10024),b);
 					break;
-					case ProtocolCode.AckUnableUseMsg:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
 					ProtoWriter.WriteInt32((int)(10025),b);
 					break;
-					case ProtocolCode.AckSnsEventInfo:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
 					ProtoWriter.WriteInt32((int)(10026),b);
 					break;
-					case ProtocolCode.AckEndTraining:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
 					ProtoWriter.WriteInt32((int)(10027),b);
 					break;
-					case ProtocolCode.AckServiceMainNotice:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
 					ProtoWriter.WriteInt32((int)(10028),b);
 					break;
-					case ProtocolCode.AckRECHARGE_COUPON:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
 					ProtoWriter.WriteInt32((int)(10029),b);
 					break;
-					case ProtocolCode.AckReqInvitationCode:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
 					ProtoWriter.WriteInt32((int)(10030),b);
 					break;
-					case ProtocolCode.AckUserData_Cash:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
 					ProtoWriter.WriteInt32((int)(10031),b);
 					break;
-					case ProtocolCode.AckUserDataChange:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
 					ProtoWriter.WriteInt32((int)(10032),b);
 					break;
-					case ProtocolCode.AckUserProfileData:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
 					ProtoWriter.WriteInt32((int)(10033),b);
 					break;
-					case ProtocolCode.ReqUserGrowthTotalLog:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
 					ProtoWriter.WriteInt32((int)(10034),b);
 					break;
-					case ProtocolCode.AckUserGrowthTotalLog:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
 					ProtoWriter.WriteInt32((int)(10035),b);
 					break;
-					case ProtocolCode.AckUnableUseThisLolbyVersion:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
 					ProtoWriter.WriteInt32((int)(10036),b);
 					break;
-					case ProtocolCode.AckKickUser:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
 					ProtoWriter.WriteInt32((int)(10037),b);
 					break;
-					case ProtocolCode.ReqUpdateEquipPocket:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
 					ProtoWriter.WriteInt32((int)(10038),b);
 					break;
-					case ProtocolCode.AckUpdateEquipPocket:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
 					ProtoWriter.WriteInt32((int)(10039),b);
 					break;
-					case ProtocolCode.ReqUpdateUserSetting:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
 					ProtoWriter.WriteInt32((int)(10040),b);
 					break;
-					case ProtocolCode.AckUpdateUserSetting:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
 					ProtoWriter.WriteInt32((int)(10041),b);
 					break;
-					case ProtocolCode.ReqReloadAccountGoods:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
 					ProtoWriter.WriteInt32((int)(10042),b);
 					break;
-					case ProtocolCode.AckReloadAccountGoods:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
 					ProtoWriter.WriteInt32((int)(10043),b);
 					break;
-					case ProtocolCode.AckUpdateNationalityResult:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
 					ProtoWriter.WriteInt32((int)(10044),b);
 					break;
-					case ProtocolCode.ReqSendFisgreeCdt:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
 					ProtoWriter.WriteInt32((int)(10045),b);
 					break;
-					case ProtocolCode.AckSendFisgreeCdtSuccess:
+					case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
 					ProtoWriter.WriteInt32((int)(10046),b);
 					break;
 					// From here on every constant is at least 16384, so each code takes three
 					// varint bytes. Example: 20001 is 1 × 16384 + 28 × 128 + 33, so
-					// ReqMatchingGold goes out as 08 A1 9C 01. The codes before this point are all
+					// SHOP_NOT_REAL_EQUIPID goes out as 08 A1 9C 01. The codes before this point are all
 					// below 16384 and take at most two bytes.
-					case ProtocolCode.ReqMatchingGold:
+					case ProtocolCode.SHOP_NOT_REAL_EQUIPID:
 					ProtoWriter.WriteInt32((int)(20001),b);
 					break;
-					case ProtocolCode.ReqMatchingGoldSpeed:
+					case ProtocolCode.MAP_NOT_EXIST:
 					ProtoWriter.WriteInt32((int)(20002),b);
 					break;
-					case ProtocolCode.ReqMatchingGoldRank:
+					case ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
 					ProtoWriter.WriteInt32((int)(20003),b);
 					break;
-					case ProtocolCode.ReqMatchingTournament:
+					case ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
 					ProtoWriter.WriteInt32((int)(20004),b);
 					break;
-					case ProtocolCode.ReqMatchingFriend:
+					case ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
 					ProtoWriter.WriteInt32((int)(20005),b);
 					break;
-					case ProtocolCode.ReqCreateRoomGold:
+					case ProtocolCode.SHOP_ISLAND_NOT_EXIST:
 					ProtoWriter.WriteInt32((int)(20006),b);
 					break;
-					case ProtocolCode.ReqCreateRoomGoldSpeed:
+					case ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
 					ProtoWriter.WriteInt32((int)(20007),b);
 					break;
-					case ProtocolCode.ReqCreateRoomGoldRank:
+					case ProtocolCode.SHOP_PROP_NOT_VALIDITY:
 					ProtoWriter.WriteInt32((int)(20008),b);
 					break;
-					case ProtocolCode.ReqCreateRoomTournament:
+					case ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
 					ProtoWriter.WriteInt32((int)(20009),b);
 					break;
-					case ProtocolCode.ReqCreateRoomFriend:
+					case ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
 					ProtoWriter.WriteInt32((int)(20010),b);
 					break;
-					case ProtocolCode.ReqEnterRoom:
+					case ProtocolCode.SHOP_NOT_LOCKED_BOARD:
 					ProtoWriter.WriteInt32((int)(20011),b);
 					break;
-					case ProtocolCode.ReqExitRoom:
+					case ProtocolCode.SHOP_NOT_REAL_ISLAND:
 					ProtoWriter.WriteInt32((int)(20012),b);
 					break;
-					case ProtocolCode.AckMatchingComplatedGold:
+					case ProtocolCode.SHOP_ERROR_20101:
 					ProtoWriter.WriteInt32((int)(20101),b);
 					break;
-					case ProtocolCode.AckMatchingComplatedGoldSpeed:
+					case ProtocolCode.SHOP_ERROR_20102:
 					ProtoWriter.WriteInt32((int)(20102),b);
 					break;
-					case ProtocolCode.AckMatchingComplatedGoldRank:
+					case ProtocolCode.SHOP_ERROR_20103:
 					ProtoWriter.WriteInt32((int)(20103),b);
 					break;
-					case ProtocolCode.AckMatchingComplatedTournament:
+					case ProtocolCode.SHOP_ERROR_20104:
 					ProtoWriter.WriteInt32((int)(20104),b);
 					break;
-					case ProtocolCode.AckMatchingComplatedFriend:
+					case ProtocolCode.SHOP_ERROR_20105:
 					ProtoWriter.WriteInt32((int)(20105),b);
 					break;
-					case ProtocolCode.AckCreatredRoomGold:
+					case ProtocolCode.SHOP_ERROR_20106:
 					ProtoWriter.WriteInt32((int)(20106),b);
 					break;
-					case ProtocolCode.AckCreatredRoomGoldSpeed:
+					case ProtocolCode.SHOP_ERROR_20107:
 					ProtoWriter.WriteInt32((int)(20107),b);
 					break;
-					case ProtocolCode.AckCreatredRoomGoldRank:
+					case ProtocolCode.SHOP_ERROR_20108:
 					ProtoWriter.WriteInt32((int)(20108),b);
 					break;
-					case ProtocolCode.AckCreatredRoomTournament:
+					case ProtocolCode.SHOP_ERROR_20109:
 					ProtoWriter.WriteInt32((int)(20109),b);
 					break;
-					case ProtocolCode.AckCreatredRoomFriend:
+					case ProtocolCode.SHOP_ERROR_20110:
 					ProtoWriter.WriteInt32((int)(20110),b);
 					break;
-					// Case order does not follow wire order: AckExitRoom sends 20013 although it
+					// Case order does not follow wire order: USE_SHOVEL_NOT_ENOUGH sends 20013 although it
 					// sits among the 201xx cases. Only the constant counts, so moving cases around
 					// is harmless, but the constant itself must not change.
-					case ProtocolCode.AckExitRoom:
+					case ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
 					ProtoWriter.WriteInt32((int)(20013),b);
 					break;
-					case ProtocolCode.AckUserHitory:
+					case ProtocolCode.USER_PROP_NOT_ENOUGH:
 					ProtoWriter.WriteInt32((int)(20014),b);
 					break;
-					case ProtocolCode.ReqStartGoldGame:
+					case ProtocolCode.USER_PROP_ERROR_20201:
 					ProtoWriter.WriteInt32((int)(20201),b);
 					break;
-					case ProtocolCode.ReqStartGoldSpeedGame:
+					case ProtocolCode.USER_PROP_ERROR_20202:
 					ProtoWriter.WriteInt32((int)(20202),b);
 					break;
-					case ProtocolCode.ReqStartGoldRankGame:
+					case ProtocolCode.USER_PROP_ERROR_20203:
 					ProtoWriter.WriteInt32((int)(20203),b);
 					break;
-					case ProtocolCode.ReqStartTouramentGame:
+					case ProtocolCode.USER_PROP_ERROR_20204:
 					ProtoWriter.WriteInt32((int)(20204),b);
 					break;
-					case ProtocolCode.AckStartGameResult:
+					case ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
 					ProtoWriter.WriteInt32((int)(20015),b);
 					break;
-					case ProtocolCode.ReqChangeOption:
+					case ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
 					ProtoWriter.WriteInt32((int)(20016),b);
 					break;
-					case ProtocolCode.ReqOptionChange:
+					case ProtocolCode.MAP_NOT_FINISHED:
 					ProtoWriter.WriteInt32((int)(20017),b);
 					break;
-					case ProtocolCode.ReqGambleLand:
+					case ProtocolCode.MAP_ERROR_20018:
 					ProtoWriter.WriteInt32((int)(20018),b);
 					break;
-					case ProtocolCode.ReqGambleCancel:
+					case ProtocolCode.MAP_ERROR_20019:
 					ProtoWriter.WriteInt32((int)(20019),b);
 					break;
-					case ProtocolCode.AckGambleLandResult:
+					case ProtocolCode.MAP_ERROR_20020:
 					ProtoWriter.WriteInt32((int)(20020),b);
 					break;
-					case ProtocolCode.AckGambleCancelResult:
+					case ProtocolCode.MAP_ERROR_20021:
 					ProtoWriter.WriteInt32((int)(20021),b);
 					break;
-					case ProtocolCode.ReqStartGame:
+					case ProtocolCode.MAP_ERROR_20022:
 					ProtoWriter.WriteInt32((int)(20022),b);
 					break;
-					case ProtocolCode.ReqHoldcard:
+					case ProtocolCode.MAP_ERROR_20023:
 					ProtoWriter.WriteInt32((int)(20023),b);
 					break;
-					case ProtocolCode.ReqSetcardSelect:
+					case ProtocolCode.MAP_ERROR_20024:
 					ProtoWriter.WriteInt32((int)(20024),b);
 					break;
-					case ProtocolCode.AckSetcardBet:
+					case ProtocolCode.MAP_ERROR_20025:
 					ProtoWriter.WriteInt32((int)(20025),b);
 					break;
-					case ProtocolCode.AckSetcardTime:
+					case ProtocolCode.MAP_ERROR_20026:
 					ProtoWriter.WriteInt32((int)(20026),b);
 					break;
-					case ProtocolCode.AckUserSelectStatus:
+					case ProtocolCode.MAP_ERROR_20027:
 					ProtoWriter.WriteInt32((int)(20027),b);
 					break;
-					case ProtocolCode.AckOtherSetCard:
+					case ProtocolCode.MAP_ERROR_20028:
 					ProtoWriter.WriteInt32((int)(20028),b);
 					break;
-					case ProtocolCode.AckUserReconnect:
+					case ProtocolCode.MAP_ERROR_20029:
 					ProtoWriter.WriteInt32((int)(20029),b);
 					break;
-					case ProtocolCode.AckSetcardEnd:
+					case ProtocolCode.MAP_ERROR_20030:
 					ProtoWriter.WriteInt32((int)(20030),b);
 					break;
-					case ProtocolCode.AckUserBetResult:
+					case ProtocolCode.MAP_ERROR_20031:
 					ProtoWriter.WriteInt32((int)(20031),b);
 					break;
-					case ProtocolCode.AckSetcardDrawTime:
+					case ProtocolCode.MAP_ERROR_20032:
 					ProtoWriter.WriteInt32((int)(20032),b);
 					break;
-					case ProtocolCode.AckUserWin:
+					case ProtocolCode.MAP_ERROR_20033:
 					ProtoWriter.WriteInt32((int)(20033),b);
 					break;
-					case ProtocolCode.AckGo:
+					case ProtocolCode.MAP_ERROR_20034:
 					ProtoWriter.WriteInt32((int)(20034),b);
 					break;
-					case ProtocolCode.AckGoCancel:
+					case ProtocolCode.MAP_ERROR_20035:
 					ProtoWriter.WriteInt32((int)(20035),b);
 					break;
-					case ProtocolCode.AckShowdown:
+					case ProtocolCode.MAP_ERROR_20036:
 					ProtoWriter.WriteInt32((int)(20036),b);
 					break;
-					case ProtocolCode.AckGoFinish:
+					case ProtocolCode.MAP_ERROR_20037:
 					ProtoWriter.WriteInt32((int)(20037),b);
 					break;
-					case ProtocolCode.AckGambleStart:
+					case ProtocolCode.MAP_ERROR_20038:
 					ProtoWriter.WriteInt32((int)(20038),b);
 					break;
-					case ProtocolCode.AckGameEnd:
+					case ProtocolCode.MAP_ERROR_20039:
 					ProtoWriter.WriteInt32((int)(20039),b);
 					break;
-					case ProtocolCode.AckGameGiveupResult:
+					case ProtocolCode.MAP_ERROR_20040:
 					ProtoWriter.WriteInt32((int)(20040),b);
 					break;
-					case ProtocolCode.AckGambleCancelled:
+					case ProtocolCode.MAP_ERROR_20041:
 					ProtoWriter.WriteInt32((int)(20041),b);
 					break;
-					case ProtocolCode.AckGivegame:
+					case ProtocolCode.MAP_ERROR_20042:
 					ProtoWriter.WriteInt32((int)(20042),b);
 					break;
-					case ProtocolCode.ReqSetcardType:
+					case ProtocolCode.MAP_ERROR_20043:
 					ProtoWriter.WriteInt32((int)(20043),b);
 					break;
-					case ProtocolCode.AckSetcardType:
+					case ProtocolCode.MAP_ERROR_20044:
 					ProtoWriter.WriteInt32((int)(20044),b);
 					break;
-					case ProtocolCode.AckPlayQuickHalfTime:
+					case ProtocolCode.MAP_ERROR_20045:
 					ProtoWriter.WriteInt32((int)(20045),b);
 					break;
-					case ProtocolCode.AckSetcardQuickMode:
+					case ProtocolCode.MAP_ERROR_20046:
 					ProtoWriter.WriteInt32((int)(20046),b);
 					break;
-					case ProtocolCode.ReqSetBackgroundPause:
+					case ProtocolCode.MAP_ERROR_20047:
 					ProtoWriter.WriteInt32((int)(20047),b);
 					break;
-					case ProtocolCode.AckSetBackgroundPause:
+					case ProtocolCode.MAP_ERROR_20048:
 					ProtoWriter.WriteInt32((int)(20048),b);
 					break;
-					case ProtocolCode.ReqSitOut:
+					case ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
 					ProtoWriter.WriteInt32((int)(20521),b);
 					break;
-					case ProtocolCode.ReqSitOutParty:
+					case ProtocolCode.BUILDING_INVALID_TASK_TYPE:
 					ProtoWriter.WriteInt32((int)(20522),b);
 					break;
-					case ProtocolCode.ReqSitOutPartyDelegator:
+					case ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
 					ProtoWriter.WriteInt32((int)(20523),b);
 					break;
-					case ProtocolCode.ReqSitOutCancel:
+					case ProtocolCode.BUILDING:
 					ProtoWriter.WriteInt32((int)(20524),b);
 					break;
-					case ProtocolCode.AckSitOut:
+					case ProtocolCode.BUILDING_ERROR_20525:
 					ProtoWriter.WriteInt32((int)(20525),b);
 					break;
-					case ProtocolCode.AckUserMovingAnotherLobby:
+					case ProtocolCode.BUILDING_ERROR_20526:
 					ProtoWriter.WriteInt32((int)(20526),b);
 					break;
-					case ProtocolCode.ReqChangeRource:
+					case ProtocolCode.DONAE_PROP_GET_FAIL:
 					ProtoWriter.WriteInt32((int)(20601),b);
 					break;
-					case ProtocolCode.ReqChangeCharacterInGame:
+					case ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
 					ProtoWriter.WriteInt32((int)(20602),b);
 					break;
-					case ProtocolCode.ReqChangeName:
+					case ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
 					ProtoWriter.WriteInt32((int)(20603),b);
 					break;
-					case ProtocolCode.ReqChangeMessage:
+					case ProtocolCode.DONAE_TASK_EXPIRED:
 					ProtoWriter.WriteInt32((int)(20604),b);
 					break;
-					case ProtocolCode.ReqChangeDealer:
+					case ProtocolCode.MAP_INVALID_FOR_MAP:
 					ProtoWriter.WriteInt32((int)(20605),b);
 					break;
-					case ProtocolCode.ReqSendEmogiTouramentMatchEntry:
+					case ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
 					ProtoWriter.WriteInt32((int)(20606),b);
 					break;
-					case ProtocolCode.ReqPostTip:
+					case ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
 					ProtoWriter.WriteInt32((int)(20607),b);
 					break;
-					case ProtocolCode.ReqCheckTouramentMatchRegistedPlayer:
+					case ProtocolCode.DONAE_PROP_RECORD_FAIL:
 					ProtoWriter.WriteInt32((int)(20608),b);
 					break;
-					case ProtocolCode.ReqChangeCharacterCostumeEvent:
+					case ProtocolCode.DONAE_OTHER_DONATE_ERROR:
 					ProtoWriter.WriteInt32((int)(20609),b);
 					break;
-					case ProtocolCode.ReqPlayerEmogiEvent:
+					case ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
 					ProtoWriter.WriteInt32((int)(20610),b);
 					break;
-					case ProtocolCode.AckChatEvent:
+					case ProtocolCode.ALREADY_CONSTRUCTION:
 					ProtoWriter.WriteInt32((int)(20701),b);
 					break;
-					case ProtocolCode.AckChangeDealer:
+					case ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
 					ProtoWriter.WriteInt32((int)(20702),b);
 					break;
-					case ProtocolCode.AckAccountStatus:
+					case ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
 					ProtoWriter.WriteInt32((int)(20703),b);
 					break;
-					case ProtocolCode.AckTableIntroStart:
+					case ProtocolCode.MAP_LCOKED:
 					ProtoWriter.WriteInt32((int)(20704),b);
 					break;
-					case ProtocolCode.AckDealerSetcardTime:
+					case ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
 					ProtoWriter.WriteInt32((int)(20705),b);
 					break;
-					case ProtocolCode.AckDealerBetTime:
+					case ProtocolCode.TASKINDEX_ERROR:
 					ProtoWriter.WriteInt32((int)(20706),b);
 					break;
-					case ProtocolCode.AckSetcardDone:
+					case ProtocolCode.NA_BOARD_CONDITION_ERROR:
 					ProtoWriter.WriteInt32((int)(20707),b);
 					break;
-					case ProtocolCode.AckSetcardPropertyInfo:
+					case ProtocolCode.NA_UPDATE_BOARD_FAIL:
 					ProtoWriter.WriteInt32((int)(20708),b);
 					break;
-					case ProtocolCode.AckPlayerSetcardPropertyInfo:
+					case ProtocolCode.NA_SUPER_LIMIT_FUNA:
 					ProtoWriter.WriteInt32((int)(20709),b);
 					break;
-					case ProtocolCode.AckPlayerSetcardPropertyInfoChange:
+					case ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
 					ProtoWriter.WriteInt32((int)(20710),b);
 					break;
-					case ProtocolCode.AckPlayerBetFold:
+					case ProtocolCode.BOARD_ID_ALREADY_EXIST:
 					ProtoWriter.WriteInt32((int)(20711),b);
 					break;
-					case ProtocolCode.AckPlayerBetCall:
+					case ProtocolCode.NA_INVALID_FOR_FUNA:
 					ProtoWriter.WriteInt32((int)(20712),b);
 					break;
-					case ProtocolCode.AckPlayerBetRaise:
+					case ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
 					ProtoWriter.WriteInt32((int)(20713),b);
 					break;
-					case ProtocolCode.AckPlayerBetCheck:
+					case ProtocolCode.BOARD_NOT_A_VALID_FUNA:
 					ProtoWriter.WriteInt32((int)(20714),b);
 					break;
-					case ProtocolCode.AckPlayerBetBet:
+					case ProtocolCode.NO_NEED_TO_SPEED_BUILD:
 					ProtoWriter.WriteInt32((int)(20715),b);
 					break;
-					case ProtocolCode.AckPlayerBetAllin:
+					case ProtocolCode.SHOVEL_IS_UNLOAD:
 					ProtoWriter.WriteInt32((int)(20716),b);
 					break;
-					case ProtocolCode.AckUpdateChangeRource:
+					case ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
 					ProtoWriter.WriteInt32((int)(20717),b);
 					break;
-					case ProtocolCode.AckUpdateChangeCharacter:
+					case ProtocolCode.NA_MANY_FUNA_WORK:
 					ProtoWriter.WriteInt32((int)(20718),b);
 					break;
-					case ProtocolCode.AckUpdateChangeName:
+					case ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
 					ProtoWriter.WriteInt32((int)(20719),b);
 					break;
-					case ProtocolCode.AckUpdateChangeMessage:
+					case ProtocolCode.NA_UPDATE_BROAD_FAIL:
 					ProtoWriter.WriteInt32((int)(20720),b);
 					break;
-					case ProtocolCode.AckNotOpenChangeCharacterUi:
+					case ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
 					ProtoWriter.WriteInt32((int)(20721),b);
 					break;
-					case ProtocolCode.AckNotOpenChangeNameUi:
+					case ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
 					ProtoWriter.WriteInt32((int)(20722),b);
 					break;
-					case ProtocolCode.AckNotOpenChangeMessageUi:
+					case ProtocolCode.NA_CLICK_SUPERVISION:
 					ProtoWriter.WriteInt32((int)(20723),b);
 					break;
-					case ProtocolCode.AckNowOpenChangeCharacterUi:
+					case ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
 					ProtoWriter.WriteInt32((int)(20724),b);
 					break;
-					case ProtocolCode.AckNowOpenChangeNameUi:
+					case ProtocolCode.NA_MAPSHOVELININVALID:
 					ProtoWriter.WriteInt32((int)(20725),b);
 					break;
-					case ProtocolCode.AckNowOpenChangeMessageUi:
+					case ProtocolCode.NA_CONSTRUCTION_FAILED:
 					ProtoWriter.WriteInt32((int)(20726),b);
 					break;
-					case ProtocolCode.AckNowGambling:
+					case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
 					ProtoWriter.WriteInt32((int)(20727),b);
 					break;
-					case ProtocolCode.AckSpectatorInGame:
+					case ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
 					ProtoWriter.WriteInt32((int)(20728),b);
 					break;
-					case ProtocolCode.AckRaiseBetChange:
+					case ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
 					ProtoWriter.WriteInt32((int)(20729),b);
 					break;
-					case ProtocolCode.AckPlayerBetCancelCheck:
+					case ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
 					ProtoWriter.WriteInt32((int)(20730),b);
 					break;
-					case ProtocolCode.AckSplitCount:
+					case ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
 					ProtoWriter.WriteInt32((int)(20731),b);
 					break;
-					case ProtocolCode.AckTouramentMatchStatus:
+					case ProtocolCode.NA_CANT_UNLOCK_ISLAND:
 					ProtoWriter.WriteInt32((int)(20732),b);
 					break;
-					case ProtocolCode.AckTouramentMatchStart:
+					case ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
 					ProtoWriter.WriteInt32((int)(20733),b);
 					break;
-					case ProtocolCode.AckTouramentMatchEnd:
+					case ProtocolCode.NA_MAX_ISLAND_COUNT:
 					ProtoWriter.WriteInt32((int)(20734),b);
 					break;
-					case ProtocolCode.AckTouramentMatchCountReset:
+					case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
 					ProtoWriter.WriteInt32((int)(20735),b);
 					break;
-					case ProtocolCode.AckTouramentMatchDealerChange:
+					case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
 					ProtoWriter.WriteInt32((int)(20736),b);
 					break;
-					case ProtocolCode.AckTouramentMatchRoundChange:
+					case ProtocolCode.NA_MAP_ERROR:
 					ProtoWriter.WriteInt32((int)(20737),b);
 					break;
-					case ProtocolCode.AckSpectatorInGold:
+					case ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
 					ProtoWriter.WriteInt32((int)(20738),b);
 					break;
-					case ProtocolCode.AckRecharge:
+					case ProtocolCode.COLDDOWN_DIG_FAIL:
 					ProtoWriter.WriteInt32((int)(20801),b);
 					break;
-					case ProtocolCode.AckSatellite:
+					case ProtocolCode.BUILDING_DAMAGED:
 					ProtoWriter.WriteInt32((int)(20802),b);
 					break;
-					case ProtocolCode.AckMoneyHoldem:
+					case ProtocolCode.NA_MAP_DAMAGED:
 					ProtoWriter.WriteInt32((int)(20803),b);
 					break;
-					case ProtocolCode.AckMoneyRebuy:
+					case ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
 					ProtoWriter.WriteInt32((int)(20804),b);
 					break;
-					case ProtocolCode.AckReBuyCheck:
+					case ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
 					ProtoWriter.WriteInt32((int)(20805),b);
 					break;
-					case ProtocolCode.AckCheckMinimumChipList:
+					case ProtocolCode.NA_SETMETA_ERROR:
 					ProtoWriter.WriteInt32((int)(20806),b);
 					break;
-					case ProtocolCode.AckCheckRechargeChipList:
+					case ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
 					ProtoWriter.WriteInt32((int)(20807),b);
 					break;
-					case ProtocolCode.AckChange_Chip:
+					case ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
 					ProtoWriter.WriteInt32((int)(20808),b);
 					break;
-					case ProtocolCode.AckBreakEvenStatus:
+					case ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
 					ProtoWriter.WriteInt32((int)(20809),b);
 					break;
-					case ProtocolCode.AckEnableTableChangeCheck:
+					case ProtocolCode.CONSTRUCTION_COLDDOWN_START:
 					ProtoWriter.WriteInt32((int)(20810),b);
 					break;
-					case ProtocolCode.AckEnableTableChangeOk:
+					case ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
 					ProtoWriter.WriteInt32((int)(20811),b);
 					break;
-					case ProtocolCode.AckEnableTableChangeNo:
+					case ProtocolCode.CONSTRUCTION_BAD_INPUT:
 					ProtoWriter.WriteInt32((int)(20812),b);
 					break;
-					case ProtocolCode.AckNotVipRank:
+					case ProtocolCode.QQZone_NOT_UNLOCK:
 					ProtoWriter.WriteInt32((int)(20813),b);
 					break;
-					case ProtocolCode.AckCipPreOpen:
+					case ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
 					ProtoWriter.WriteInt32((int)(20814),b);
 					break;
-					case ProtocolCode.AckTouramentMatchBuyinStart:
+					case ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
 					ProtoWriter.WriteInt32((int)(20815),b);
 					break;
-					// ReqEmogiEvent sends 30000 from a spot among the 208xx and 209xx codes. When
+					// TASK_REWARD_RRROR sends 30000 from a spot among the 208xx and 209xx codes. When
 					// picking a number for a new member, search the whole switch for it rather
 					// than only the neighbouring cases.
-					case ProtocolCode.ReqEmogiEvent:
+					case ProtocolCode.TASK_REWARD_RRROR:
 					ProtoWriter.WriteInt32((int)(30000),b);
 					break;
-					case ProtocolCode.AckMultiplierListinfoNoti:
+					case ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
 					ProtoWriter.WriteInt32((int)(20901),b);
 					break;
-					case ProtocolCode.AckFirstWinmutipliereventNoti:
+					case ProtocolCode.NA_INVALID_FOR_OVERTIME:
 					ProtoWriter.WriteInt32((int)(20902),b);
 					break;
-					case ProtocolCode.AckWinmultiplierendNoti:
+					case ProtocolCode.NA_INVALID_WITH_WRONGMAP:
 					ProtoWriter.WriteInt32((int)(20903),b);
 					break;
-					case ProtocolCode.AckLevelbasedwinmultiplier:
+					case ProtocolCode.NA_INVALID_WITH_REQDATE:
 					ProtoWriter.WriteInt32((int)(20904),b);
 					break;
-					case ProtocolCode.AckFirstLevelbasedwinmultiplier:
+					case ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
 					ProtoWriter.WriteInt32((int)(20905),b);
 					break;
-					case ProtocolCode.AckLevelbasedwinmultiplierEnd:
+					case ProtocolCode.NA_INVALID_WITH_JSONERROR:
 					ProtoWriter.WriteInt32((int)(20906),b);
 					break;
-					case ProtocolCode.AckWeekendmultiplier:
+					case ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
 					ProtoWriter.WriteInt32((int)(20907),b);
 					break;
-					case ProtocolCode.AckFirstWeekendmultiplierNoti:
+					case ProtocolCode.TASK_FINISHED_ERROR:
 					ProtoWriter.WriteInt32((int)(20908),b);
 					break;
-					case ProtocolCode.AckWeekendmultiplierEndNoti:
+					case ProtocolCode.NA_LEAD_GIFT_REPEAT:
 					ProtoWriter.WriteInt32((int)(20909),b);
 					break;
-					case ProtocolCode.AckFirstResultmultiplier:
+					case ProtocolCode.NA_BOARD_COUNT_ERROR:
 					ProtoWriter.WriteInt32((int)(20910),b);
 					break;
-					case ProtocolCode.AckReceiptmultiplier:
+					case ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
 					ProtoWriter.WriteInt32((int)(20911),b);
 					break;
-					case ProtocolCode.AckFirstReceiptMultiplierNoti:
+					case ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
 					ProtoWriter.WriteInt32((int)(20912),b);
 					break;
-					case ProtocolCode.AckPaybackmultiplier:
+					case ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
 					ProtoWriter.WriteInt32((int)(20913),b);
 					break;
-					case ProtocolCode.AckFirstPaybackMultiplierNoti:
+					case ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
 					ProtoWriter.WriteInt32((int)(20914),b);
 					break;
-					case ProtocolCode.AckFirstevent:
+					case ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
 					ProtoWriter.WriteInt32((int)(20915),b);
 					break;
-					case ProtocolCode.AckPreFirstevent:
+					case ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
 					ProtoWriter.WriteInt32((int)(20916),b);
 					break;
-					case ProtocolCode.AckCurrentUserListinfo:
+					case ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
 					ProtoWriter.WriteInt32((int)(20917),b);
 					break;
-					case ProtocolCode.AckFirstCurrentUserListinfo:
+					case ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
 					ProtoWriter.WriteInt32((int)(20918),b);
 					break;
-					case ProtocolCode.AckFirstEventMultiplierNoti:
+					case ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
 					ProtoWriter.WriteInt32((int)(20919),b);
 					break;
-					case ProtocolCode.AckFirstPreFirstevent:
+					case ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
 					ProtoWriter.WriteInt32((int)(20920),b);
 					break;
-					case ProtocolCode.AckTournamentMovingLobby:
+					case ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
 					ProtoWriter.WriteInt32((int)(20921),b);
 					break;
-					case ProtocolCode.AckResultDonePopup:
+					case ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
 					ProtoWriter.WriteInt32((int)(20922),b);
 					break;
-					case ProtocolCode.AckChangePlayerByTable:
+					case ProtocolCode.NA_TASK_PUSH_NOTFOUND:
 					ProtoWriter.WriteInt32((int)(20923),b);
 					break;
-					case ProtocolCode.AckBrokenuserDieNotMoneyPopView:
+					case ProtocolCode.GIFT_SAVE_ERROR:
 					ProtoWriter.WriteInt32((int)(20924),b);
 					break;
-					case ProtocolCode.ReqSendTipEnd:
+					case ProtocolCode.NA_SHOP_0_STARS_INVALID:
 					ProtoWriter.WriteInt32((int)(21001),b);
 					break;
-					case ProtocolCode.ReqReceiptTip:
+					case ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
 					ProtoWriter.WriteInt32((int)(21002),b);
 					break;
-					case ProtocolCode.ReqPaybackTip:
+					case ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
 					ProtoWriter.WriteInt32((int)(21003),b);
 					break;
-					case ProtocolCode.ReqWeekendReceiptTip:
+					case ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
 					ProtoWriter.WriteInt32((int)(21004),b);
 					break;
-					case ProtocolCode.ReqWeekendPaybackTip:
+					case ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
 					ProtoWriter.WriteInt32((int)(21005),b);
 					break;
-					case ProtocolCode.ReqStatusListInfoNoti:
+					case ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
 					ProtoWriter.WriteInt32((int)(21006),b);
 					break;
-					case ProtocolCode.ReqCreateHandtest:
+					case ProtocolCode.SETTING_ERROR:
 					ProtoWriter.WriteInt32((int)(30001),b);
 					break;
-					case ProtocolCode.ReqJoinHandtest:
+					case ProtocolCode.SETTING_SHARE_ERROR:
 					ProtoWriter.WriteInt32((int)(30002),b);
 					break;
-					case ProtocolCode.ReqChangeTotalhandsHandtest:
+					case ProtocolCode.SETTING_INFO_ERROR:
 					ProtoWriter.WriteInt32((int)(30003),b);
 					break;
-					case ProtocolCode.ReqToggleGiveup:
+					case ProtocolCode.SETTING_OPENDATE_ERROR:
 					ProtoWriter.WriteInt32((int)(30004),b);
 					break;
-					case ProtocolCode.ReqToggleLike:
+					case ProtocolCode.SETTING_DOMAINREQ_ERROR:
 					ProtoWriter.WriteInt32((int)(30005),b);
 					break;
-					case ProtocolCode.ReqToggleRuleviewEvent:
+					case ProtocolCode.SETTING_UPDATE_ERROR:
 					ProtoWriter.WriteInt32((int)(30006),b);
 					break;
-					case ProtocolCode.AckOpenTable:
+					case ProtocolCode.SETTING_SELECT_FAIL:
 					ProtoWriter.WriteInt32((int)(30007),b);
 					break;
-					case ProtocolCode.AckStartHandtest:
+					case ProtocolCode.SETTING_INSERT_FAIL:
 					ProtoWriter.WriteInt32((int)(30008),b);
 					break;
-					case ProtocolCode.AckToggleGiveupResult:
+					case ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
 					ProtoWriter.WriteInt32((int)(30009),b);
 					break;
-					case ProtocolCode.AckPlayerStatus:
+					case ProtocolCode.SETTING_RE_SHARE_ERROR:
 					ProtoWriter.WriteInt32((int)(30010),b);
 					break;
-					case ProtocolCode.AckFinalRanking:
+					case ProtocolCode.SETTING_RE_GIFT_ERROR:
 					ProtoWriter.WriteInt32((int)(30011),b);
 					break;
-					case ProtocolCode.AckHandEnd:
+					case ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
 					ProtoWriter.WriteInt32((int)(30012),b);
 					break;
-					case ProtocolCode.AckEndHandtest:
+					case ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
 					ProtoWriter.WriteInt32((int)(30013),b);
 					break;
-					case ProtocolCode.AckToggleLikeResult:
+					case ProtocolCode.SETTING_RE_HOT_ERROR:
 					ProtoWriter.WriteInt32((int)(30014),b);
 					break;
-					case ProtocolCode.ReqDrawingEventWinningList:
+					case ProtocolCode.AUDIT_OPEN_ERROR:
 					ProtoWriter.WriteInt32((int)(31001),b);
 					break;
-					case ProtocolCode.ReqStart:
+					case ProtocolCode.AUDIT_SHUTDOWN_ERROR:
 					ProtoWriter.WriteInt32((int)(31002),b);
 					break;
-					case ProtocolCode.ReqStop:
+					case ProtocolCode.AUDIT_ADD_SHART_ERROR:
 					ProtoWriter.WriteInt32((int)(31003),b);
 					break;
-					case ProtocolCode.ReqClear:
+					case ProtocolCode.AUDIT_GET_SHART_ERROR:
 					ProtoWriter.WriteInt32((int)(31004),b);
 					break;
-					case ProtocolCode.ReqLive:
+					case ProtocolCode.AUDIT_DEL_SHART_ERROR:
 					ProtoWriter.WriteInt32((int)(31005),b);
 					break;
-					case ProtocolCode.ReqDie:
+					case ProtocolCode.AUDIT_ADD_GIFT_ERROR:
 					ProtoWriter.WriteInt32((int)(31006),b);
 					break;
-					case ProtocolCode.ReqMessage:
+					case ProtocolCode.AUDIT_GET_GIFT_ERROR:
 					ProtoWriter.WriteInt32((int)(31007),b);
 					break;
-					case ProtocolCode.ReqChangeUsePopularityImage:
+					case ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
 					ProtoWriter.WriteInt32((int)(31008),b);
 					break;
-					case ProtocolCode.ReqFinishbulletkillingGame:
+					case ProtocolCode.AUDIT_DEL_GIFT_ERROR:
 					ProtoWriter.WriteInt32((int)(31009),b);
 					break;
-					case ProtocolCode.ReqWinner:
+					case ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
 					ProtoWriter.WriteInt32((int)(31010),b);
 					break;
-					case ProtocolCode.ReqSkillApply:
+					case ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
 					ProtoWriter.WriteInt32((int)(31011),b);
 					break;
-					case ProtocolCode.ReqSkillApplyCancel:
+					case ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
 					ProtoWriter.WriteInt32((int)(31012),b);
 					break;
-					case ProtocolCode.ReqSkillStack:
+					case ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
 					ProtoWriter.WriteInt32((int)(31013),b);
 					break;
-					case ProtocolCode.ReqFinishHandScroll:
+					case ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
 					ProtoWriter.WriteInt32((int)(31014),b);
 					break;
-					case ProtocolCode.ReqCheckRewardUserList:
+					case ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
 					ProtoWriter.WriteInt32((int)(31015),b);
 					break;
-					case ProtocolCode.ReqResultRewardUserList:
+					case ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
 					ProtoWriter.WriteInt32((int)(31016),b);
 					break;
-					case ProtocolCode.ReqCheckContestJoingAdList:
+					case ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
 					ProtoWriter.WriteInt32((int)(31017),b);
 					break;
-					case ProtocolCode.ReqResultContestJoingAdList:
+					case ProtocolCode.AUDIT_YOUTUBE_INVALID:
 					ProtoWriter.WriteInt32((int)(31018),b);
 					break;
-					case ProtocolCode.ReqCheckcontejoin:
+					case ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
 					ProtoWriter.WriteInt32((int)(31019),b);
 					break;
-					case ProtocolCode.ReqJoincontejoin:
+					case ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
 					ProtoWriter.WriteInt32((int)(31020),b);
 					break;
-					case ProtocolCode.ReqJoincontejoin_search_target:
+					case ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
 					ProtoWriter.WriteInt32((int)(31021),b);
 					break;
-					case ProtocolCode.ReqJoincontejoin_channel_change:
+					case ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
 					ProtoWriter.WriteInt32((int)(31022),b);
 					break;
-					case ProtocolCode.ReqContejoinChannelLeave:
+					case ProtocolCode.AUDIT_YOUTUBE_ISSET:
 					ProtoWriter.WriteInt32((int)(31023),b);
 					break;
-					case ProtocolCode.ReqContejoinChannelMemberRankingLeave:
+					case ProtocolCode.AUDIT_DAMAGED2_0_STOP:
 					ProtoWriter.WriteInt32((int)(31024),b);
 					break;
-					case ProtocolCode.AckDrawingEventWinningList:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
 					ProtoWriter.WriteInt32((int)(32001),b);
 					break;
-					case ProtocolCode.AckStart:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
 					ProtoWriter.WriteInt32((int)(32002),b);
 					break;
-					case ProtocolCode.AckStop:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
 					ProtoWriter.WriteInt32((int)(32003),b);
 					break;
-					case ProtocolCode.AckAdminResultInfo:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
 					ProtoWriter.WriteInt32((int)(32004),b);
 					break;
-					case ProtocolCode.AckClearResult:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
 					ProtoWriter.WriteInt32((int)(32005),b);
 					break;
-					case ProtocolCode.AckLiveResult:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
 					ProtoWriter.WriteInt32((int)(32006),b);
 					break;
-					case ProtocolCode.AckDieResult:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
 					ProtoWriter.WriteInt32((int)(32007),b);
 					break;
-					case ProtocolCode.AckSkillApplyInfo:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
 					ProtoWriter.WriteInt32((int)(32008),b);
 					break;
-					case ProtocolCode.AckSkillApplyCancelInfo:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
 					ProtoWriter.WriteInt32((int)(32009),b);
 					break;
-					case ProtocolCode.AckSkillStackInfo:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
 					ProtoWriter.WriteInt32((int)(32010),b);
 					break;
-					case ProtocolCode.AckEmogiEvent:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
 					ProtoWriter.WriteInt32((int)(33001),b);
 					break;
-					case ProtocolCode.AckResultEmogiEvnet:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
 					ProtoWriter.WriteInt32((int)(33002),b);
 					break;
-					case ProtocolCode.AckPlayerEmogiEvent:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
 					ProtoWriter.WriteInt32((int)(33003),b);
 					break;
-					case ProtocolCode.AckLotusStart:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
 					ProtoWriter.WriteInt32((int)(33004),b);
 					break;
-					case ProtocolCode.AckLotusStop:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
 					ProtoWriter.WriteInt32((int)(33005),b);
 					break;
-					case ProtocolCode.AckLotusResultNumber:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
 					ProtoWriter.WriteInt32((int)(33006),b);
 					break;
-					case ProtocolCode.AckNanaStart:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
 					ProtoWriter.WriteInt32((int)(33007),b);
 					break;
-					case ProtocolCode.AckNanaStop:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
 					ProtoWriter.WriteInt32((int)(33008),b);
 					break;
-					case ProtocolCode.AckNanaResultNumber:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
 					ProtoWriter.WriteInt32((int)(33009),b);
 					break;
-					case ProtocolCode.AckGuSteal:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
 					ProtoWriter.WriteInt32((int)(33010),b);
 					break;
-					case ProtocolCode.ACKGuRank:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
 					ProtoWriter.WriteInt32((int)(33011),b);
 					break;
-					case ProtocolCode.AckGuSelect:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
 					ProtoWriter.WriteInt32((int)(33012),b);
 					break;
-					case ProtocolCode.AckGuResult:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
 					ProtoWriter.WriteInt32((int)(33013),b);
 					break;
-					case ProtocolCode.AckGuOpen:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
 					ProtoWriter.WriteInt32((int)(33014),b);
 					break;
-					case ProtocolCode.AckGuReady:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
 					ProtoWriter.WriteInt32((int)(33015),b);
 					break;
-					case ProtocolCode.AckGuScore:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
 					ProtoWriter.WriteInt32((int)(33016),b);
 					break;
-					case ProtocolCode.AckGuHighlowFullScreen:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
 					ProtoWriter.WriteInt32((int)(33017),b);
 					break;
-					case ProtocolCode.AckGuHighlowResult:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
 					ProtoWriter.WriteInt32((int)(33018),b);
 					break;
-					case ProtocolCode.AckCoinPushFinalWinner:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
 					ProtoWriter.WriteInt32((int)(33019),b);
 					break;
-					case ProtocolCode.AckSGuAddMember:
+					case ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
 					ProtoWriter.WriteInt32((int)(33020),b);
 					break;
-					case ProtocolCode.ReqDivideList:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
 					ProtoWriter.WriteInt32((int)(34001),b);
 					break;
-					case ProtocolCode.ReqStartSeatChange:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
 					ProtoWriter.WriteInt32((int)(34002),b);
 					break;
-					case ProtocolCode.ReqCancelSeatChange:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
 					ProtoWriter.WriteInt32((int)(34003),b);
 					break;
-					case ProtocolCode.ReqChangeDealButton:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
 					ProtoWriter.WriteInt32((int)(34004),b);
 					break;
-					case ProtocolCode.ReqAttendancePoint:
+					case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
 					ProtoWriter.WriteInt32((int)(34005),b);
 					break;
-					case ProtocolCode.ReqRankingPoint:
+					case ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
 					ProtoWriter.WriteInt32((int)(34006),b);
 					break;
-					case ProtocolCode.ReqAttendanceForGold:
+					case ProtocolCode.STAR_PARASE_ERROR:
 					ProtoWriter.WriteInt32((int)(34007),b);
 					break;
-					case ProtocolCode.ReqAttendanceForCash:
+					case ProtocolCode.STAR_GIFT_TYPE_ERROR:
 					ProtoWriter.WriteInt32((int)(34008),b);
 					break;
-					case ProtocolCode.ReqReceiveEvent:
+					case ProtocolCode.STAR_GIFT_ERROR:
 					ProtoWriter.WriteInt32((int)(34009),b);
 					break;
-					case ProtocolCode.ReqReceiveEventForShare:
+					case ProtocolCode.STAR_PROGRESS_ERROR:
 					ProtoWriter.WriteInt32((int)(34010),b);
 					break;
-					case ProtocolCode.ReqReceiveEventPersonForShare:
+					case ProtocolCode.STAR_GIFT_GETTED:
 					ProtoWriter.WriteInt32((int)(34011),b);
 					break;
-					case ProtocolCode.ReqReceiveFirstPaymentEvent:
+					case ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
 					ProtoWriter.WriteInt32((int)(34012),b);
 					break;
-					case ProtocolCode.ReqPublicEmoticon:
+					case ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
 					ProtoWriter.WriteInt32((int)(34013),b);
 					break;
-					case ProtocolCode.ReqUpdatePublicEmoticon:
+					case ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
 					ProtoWriter.WriteInt32((int)(34014),b);
 					break;
-					case ProtocolCode.ReqSendMetamongHaveList:
+					case ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
 					ProtoWriter.WriteInt32((int)(34015),b);
 					break;
-					case ProtocolCode.ReqTickDailyReward:
+					case ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
 					ProtoWriter.WriteInt32((int)(34016),b);
 					break;
-					case ProtocolCode.ReqPassSaleGoodsList:
+					case ProtocolCode.STAR_NOT_ENOUGH:
 					ProtoWriter.WriteInt32((int)(34017),b);
 					break;
-					case ProtocolCode.ReqTopic_Write:
+					case ProtocolCode.STAR_NOT_INGAME:
 					ProtoWriter.WriteInt32((int)(34018),b);
 					break;
-					// Constants within a block are not contiguous: ReqTopic_Get sends 34021
-					// directly after ReqTopic_Write sends 34018. A code's number cannot be
+					// Constants within a block are not contiguous: STAR_ALL_ERROR sends 34021
+					// directly after STAR_NOT_INGAME sends 34018. A code's number cannot be
 					// inferred from its neighbours.
-					case ProtocolCode.ReqTopic_Get:
+					case ProtocolCode.STAR_ALL_ERROR:
 					ProtoWriter.WriteInt32((int)(34021),b);
 					break;
-					case ProtocolCode.ReqTopic_Good:
+					case ProtocolCode.STAR_JSON_ERROR:
 					ProtoWriter.WriteInt32((int)(34022),b);
 					break;
-					case ProtocolCode.ReqTopic_Bad:
+					case ProtocolCode.STAR_SAVE_commonFairy_ERROR:
 					ProtoWriter.WriteInt32((int)(34023),b);
 					break;
-					case ProtocolCode.ReqTopic_Mimetic_Get:
+					case ProtocolCode.STAR_SAVE_COLLECT_ERROR:
 					ProtoWriter.WriteInt32((int)(34024),b);
 					break;
-					case ProtocolCode.ReqReceiveTimeEvent:
+					case ProtocolCode.GIFT_CHARM_TYPE_ERROR:
 					ProtoWriter.WriteInt32((int)(34027),b);
 					break;
-					case ProtocolCode.ReqAttendanceReward:
+					case ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
 					ProtoWriter.WriteInt32((int)(34028),b);
 					break;
-					case ProtocolCode.ReqRotateMarbleInfo:
+					case ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
 					ProtoWriter.WriteInt32((int)(34029),b);
 					break;
-					case ProtocolCode.ReqRoateMarble:
+					case ProtocolCode.GIFT_CHARM_GOT_GIFT:
 					ProtoWriter.WriteInt32((int)(34030),b);
 					break;
-					case ProtocolCode.ReqExchangeSelectItem:
+					case ProtocolCode.GIFT_CHARM_ALL_PRE:
 					ProtoWriter.WriteInt32((int)(34031),b);
 					break;
-					case ProtocolCode.ReqUserDailyData:
+					case ProtocolCode.GIFT_CHARM_ALL_ERROR:
 					ProtoWriter.WriteInt32((int)(34032),b);
 					break;
-					case ProtocolCode.ReqAttendanceStepRewardInfo:
+					case ProtocolCode.GIFT_CHARMTERM_ERROR:
 					ProtoWriter.WriteInt32((int)(34033),b);
 					break;
-					case ProtocolCode.ReqReceiveAttendanceStepReward:
+					case ProtocolCode.GIFT_CHARM_RETURN_99:
 					ProtoWriter.WriteInt32((int)(34034),b);
 					break;
-					case ProtocolCode.ReqAttendanceProgressInfo:
+					case ProtocolCode.GIFT_CHARM_NOT_EXIST:
 					ProtoWriter.WriteInt32((int)(34035),b);
 					break;
-					case ProtocolCode.ReqReceiveAttendanceProgressReward:
+					case ProtocolCode.GIFT_CHARM_FORMATERR:
 					ProtoWriter.WriteInt32((int)(34036),b);
 					break;
-					case ProtocolCode.ReqWheelInfo:
+					case ProtocolCode.GIFT_CHARM_UNKNOWN:
 					ProtoWriter.WriteInt32((int)(34037),b);
 					break;
-					case ProtocolCode.ReqSpinWheel:
+					case ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
 					ProtoWriter.WriteInt32((int)(34038),b);
 					break;
-					case ProtocolCode.ReqReceiveWheel:
+					case ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
 					ProtoWriter.WriteInt32((int)(34039),b);
 					break;
-					case ProtocolCode.ReqWheelHistory:
+					case ProtocolCode.GIFT_CHARM_ERROR_34040:
 					ProtoWriter.WriteInt32((int)(34040),b);
 					break;
-					case ProtocolCode.AckPublicEmoticon:
+					case ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
 					ProtoWriter.WriteInt32((int)(35000),b);
 					break;
-					case ProtocolCode.AckUpdatePublicEmoticon:
+					case ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
 					ProtoWriter.WriteInt32((int)(35001),b);
 					break;
-					case ProtocolCode.AckMetamongHaveListInfo:
+					case ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
 					ProtoWriter.WriteInt32((int)(35002),b);
 					break;
-					case ProtocolCode.AckSeatPositionList:
+					case ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
 					ProtoWriter.WriteInt32((int)(35003),b);
 					break;
-					case ProtocolCode.AckSeatChangeMessage:
+					case ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
 					ProtoWriter.WriteInt32((int)(35004),b);
 					break;
-					case ProtocolCode.AckSeatChange:
+					case ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
 					ProtoWriter.WriteInt32((int)(35005),b);
 					break;
-					case ProtocolCode.AckChangeSeat:
+					case ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
 					ProtoWriter.WriteInt32((int)(35006),b);
 					break;
-					case ProtocolCode.AckCancelSeatChange:
+					case ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
 					ProtoWriter.WriteInt32((int)(35007),b);
 					break;
-					case ProtocolCode.AckSaleDogPopup:
+					case ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
 					ProtoWriter.WriteInt32((int)(36000),b);
 					break;
-					case ProtocolCode.AckTickDailyReward:
+					case ProtocolCode.NA_NOT_USED_TO_SHOVEL:
 					ProtoWriter.WriteInt32((int)(36001),b);
 					break;
-					case ProtocolCode.AckPassSaleGoodsList:
+					case ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
 					ProtoWriter.WriteInt32((int)(36002),b);
 					break;
-					case ProtocolCode.AckServerMessage:
+					case ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
 					ProtoWriter.WriteInt32((int)(36003),b);
 					break;
-					case ProtocolCode.AckSalesGoodPayment:
+					case ProtocolCode.FB_UPDATASTAR_TOOBIG:
 					ProtoWriter.WriteInt32((int)(36004),b);
 					break;
-					case ProtocolCode.AckFriendEventRecommendFriend:
+					case ProtocolCode.NA_TASK_ERROR_NODE:
 					ProtoWriter.WriteInt32((int)(36005),b);
 					break;
-					case ProtocolCode.AckFriendEventRecommendFriendStatus:
+					case ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
 					ProtoWriter.WriteInt32((int)(36006),b);
 					break;
-					case ProtocolCode.AckFriendEvenCompleteFriend:
+					case ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
 					ProtoWriter.WriteInt32((int)(36007),b);
 					break;
-					case ProtocolCode.AckEventReceiveComplete:
+					case ProtocolCode.COMMON_ENTERING_ERROR:
 					ProtoWriter.WriteInt32((int)(37000),b);
 					break;
-					case ProtocolCode.AckTOPIC_Get:
+					case ProtocolCode.COMMON_NOT_FOUND_UUID:
 					ProtoWriter.WriteInt32((int)(37001),b);
 					break;
-					case ProtocolCode.AckTOPIC_Write:
+					case ProtocolCode.COMMON_USER_NOT_FOUND:
 					ProtoWriter.WriteInt32((int)(37002),b);
 					break;
-					case ProtocolCode.AckTOPIC_Good:
+					case ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
 					ProtoWriter.WriteInt32((int)(37003),b);
 					break;
-					case ProtocolCode.AckTOPIC_Bad:
+					case ProtocolCode.COMMON_JEDIS_FAIL:
 					ProtoWriter.WriteInt32((int)(37004),b);
 					break;
-					case ProtocolCode.AckTOPIC_Mimetic_Get:
+					case ProtocolCode.COMMON_DATA_SAVE_ERROR:
 					ProtoWriter.WriteInt32((int)(37005),b);
 					break;
-					case ProtocolCode.AckDailyMissionOpen:
+					case ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
 					ProtoWriter.WriteInt32((int)(37006),b);
 					break;
-					case ProtocolCode.AckDailyMissionStep:
+					case ProtocolCode.COMMON_PROP_NOT_EXIST:
 					ProtoWriter.WriteInt32((int)(37007),b);
 					break;
-					case ProtocolCode.AckDailyMissionReward:
+					case ProtocolCode.COMMON_FUNA_NOT_EXIST:
 					ProtoWriter.WriteInt32((int)(37008),b);
 					break;
-					case ProtocolCode.AckDailyMissionInsertCount:
+					case ProtocolCode.COMMON_COIN_NOT_ENOUGH:
 					ProtoWriter.WriteInt32((int)(37009),b);
 					break;
-					case ProtocolCode.AckFirstChargeEvent:
+					case ProtocolCode.COMMON_DAO_FAIL:
 					ProtoWriter.WriteInt32((int)(37010),b);
 					break;
-					case ProtocolCode.AckFirstChargeEventFinish:
+					case ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
 					ProtoWriter.WriteInt32((int)(37011),b);
 					break;
-					case ProtocolCode.AckAttendanceReward:
+					case ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
 					ProtoWriter.WriteInt32((int)(37012),b);
 					break;
-					case ProtocolCode.AckHeriditaryWinGold:
+					case ProtocolCode.COMMON_ADD_ISLAND_FLY:
 					ProtoWriter.WriteInt32((int)(37013),b);
 					break;
-					case ProtocolCode.AckHeriditaryLoseGold:
+					case ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
 					ProtoWriter.WriteInt32((int)(37014),b);
 					break;
-					case ProtocolCode.AckAttendancePoint:
+					case ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
 					ProtoWriter.WriteInt32((int)(37015),b);
 					break;
-					case ProtocolCode.AckRankingPoint:
+					case ProtocolCode.COMMON_PARSEERROR_ERROR:
 					ProtoWriter.WriteInt32((int)(37016),b);
 					break;
-					case ProtocolCode.AckAttendanceForGold:
+					case ProtocolCode.COMMON_UNVALID_FUNCTION:
 					ProtoWriter.WriteInt32((int)(37017),b);
 					break;
-					case ProtocolCode.AckAttendanceForCash:
+					case ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
 					ProtoWriter.WriteInt32((int)(37018),b);
 					break;
-					case ProtocolCode.AckReceiveEvent:
+					case ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
 					ProtoWriter.WriteInt32((int)(37019),b);
 					break;
-					case ProtocolCode.AckReceiveEventForShare:
+					case ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
 					ProtoWriter.WriteInt32((int)(37020),b);
 					break;
-					case ProtocolCode.AckReceiveEventPersonForShare:
+					case ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
 					ProtoWriter.WriteInt32((int)(37021),b);
 					break;
-					case ProtocolCode.AckReceiveFirstPaymentEvent:
+					case ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
 					ProtoWriter.WriteInt32((int)(37022),b);
 					break;
-					case ProtocolCode.AckOpenEvent:
+					case ProtocolCode.COMMON_ORDERFULL_ERROR:
 					ProtoWriter.WriteInt32((int)(37023),b);
 					break;
-					case ProtocolCode.AckCloseEvent:
+					case ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
 					ProtoWriter.WriteInt32((int)(37024),b);
 					break;
-					case ProtocolCode.AckTimeOiss:
+					case ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
 					ProtoWriter.WriteInt32((int)(37025),b);
 					break;
-					case ProtocolCode.AckTimeOissFail:
+					case ProtocolCode.COMMON_NOTGETSTAR_ERROR:
 					ProtoWriter.WriteInt32((int)(37026),b);
 					break;
-					case ProtocolCode.AckTimeOissComplete:
+					case ProtocolCode.COMMON_LACKOFMAP_ERROR:
 					ProtoWriter.WriteInt32((int)(37027),b);
 					break;
-					case ProtocolCode.AckFirstPayment:
+					case ProtocolCode.COMMON_EMPTYCHECKINFO:
 					ProtoWriter.WriteInt32((int)(37028),b);
 					break;
-					case ProtocolCode.AckPostPayment:
+					case ProtocolCode.COMMON_TESTFILEGENERERROR:
 					ProtoWriter.WriteInt32((int)(37029),b);
 					break;
-					case ProtocolCode.AckRouletteData:
+					case ProtocolCode.COMMON_RECORDED_ERROR:
 					ProtoWriter.WriteInt32((int)(37030),b);
 					break;
-					case ProtocolCode.AckSpinRoulette:
+					case ProtocolCode.COMMON_VIDEOAIR_ERROR:
 					ProtoWriter.WriteInt32((int)(37031),b);
 					break;
-					case ProtocolCode.AckReceiveRoulette:
+					case ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
 					ProtoWriter.WriteInt32((int)(37032),b);
 					break;
-					case ProtocolCode.AckPublicChannelInAppPurchaseLeft:
+					case ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
 					ProtoWriter.WriteInt32((int)(37033),b);
 					break;
-					case ProtocolCode.AckPublicChannelInAppPurchaseLeftMB:
+					case ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
 					ProtoWriter.WriteInt32((int)(37034),b);
 					break;
-					case ProtocolCode.AckPublicChannelInAppPurchase:
+					case ProtocolCode.COMMON_UNKNOWN:
 					ProtoWriter.WriteInt32((int)(37035),b);
 					break;
-					case ProtocolCode.AckPublicChannelInAppPurchase_ParentPin_Cancel:
+					case ProtocolCode.COMMON_VIDEOIDERROR:
 					ProtoWriter.WriteInt32((int)(37036),b);
 					break;
-					case ProtocolCode.AckVipLevelUpReward:
+					case ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
 					ProtoWriter.WriteInt32((int)(37037),b);
 					break;
-					case ProtocolCode.AckVipLevelChangeInGame:
+					case ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
 					ProtoWriter.WriteInt32((int)(37038),b);
 					break;
-					case ProtocolCode.AckTopicEvent:
+					case ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
 					ProtoWriter.WriteInt32((int)(37039),b);
 					break;
-					case ProtocolCode.AckSpendWheelItemBoard:
+					case ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
 					ProtoWriter.WriteInt32((int)(37100),b);
 					break;
-					case ProtocolCode.AckDevilBoard:
+					case ProtocolCode.COMMON_FASHION_HAVE_DONE:
 					ProtoWriter.WriteInt32((int)(37101),b);
 					break;
-					case ProtocolCode.AckPushGiftTime:
+					case ProtocolCode.FRIENDS_NOT_FOUND:
 					ProtoWriter.WriteInt32((int)(38000),b);
 					break;
-					case ProtocolCode.AckAddPushEventOption:
+					case ProtocolCode.USER_OTHER_FRIENDS:
 					ProtoWriter.WriteInt32((int)(38001),b);
 					break;
-					case ProtocolCode.AckReserved_memberwelcome:
+					case ProtocolCode.FRIENDS_NEW_USER:
 					ProtoWriter.WriteInt32((int)(38002),b);
 					break;
-					case ProtocolCode.AckReserved_healthnotice:
+					case ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
 					ProtoWriter.WriteInt32((int)(38003),b);
 					break;
-					case ProtocolCode.AckReserved_rewardreceipt:
+					case ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
 					ProtoWriter.WriteInt32((int)(38004),b);
 					break;
-					case ProtocolCode.AckReserved_rewardreceipt2:
+					case ProtocolCode.RECEIVE_GIFT_MESSAGE:
 					ProtoWriter.WriteInt32((int)(38005),b);
 					break;
-					case ProtocolCode.AckReserved_rewardreceipt_ad:
+					case ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
 					ProtoWriter.WriteInt32((int)(38006),b);
 					break;
-					case ProtocolCode.AckReserved_rewardreceipt2_ad:
+					case ProtocolCode.JJ_GIVE_ISLAND_FAIL:
 					ProtoWriter.WriteInt32((int)(38007),b);
 					break;
-					case ProtocolCode.AckReserved_DeclareRetire:
+					case ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
 					ProtoWriter.WriteInt32((int)(38008),b);
 					break;
-					case ProtocolCode.AckReserved_SuspendGrowthMission:
+					case ProtocolCode.FRIENDS_ERROR_38009:
 					ProtoWriter.WriteInt32((int)(38009),b);
 					break;
-					case ProtocolCode.AckReservedConfirm_memberwelcome:
+					case ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
 					ProtoWriter.WriteInt32((int)(38100),b);
 					break;
-					case ProtocolCode.AckReservedConfirm_healthnotice:
+					case ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
 					ProtoWriter.WriteInt32((int)(38101),b);
 					break;
-					case ProtocolCode.AckReservedConfirm_rewardreceipt:
+					case ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
 					ProtoWriter.WriteInt32((int)(38102),b);
 					break;
-					case ProtocolCode.AckReservedConfirm_rewardreceipt2:
+					case ProtocolCode.JJ_HAVE_NO_BOX:
 					ProtoWriter.WriteInt32((int)(38103),b);
 					break;
-					case ProtocolCode.AckReservedConfirm_rewardreceipt_ad:
+					case ProtocolCode.JJ_SAVE_FAIL:
 					ProtoWriter.WriteInt32((int)(38104),b);
 					break;
-					case ProtocolCode.AckReservedConfirm_rewardreceipt2_ad:
+					case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
 					ProtoWriter.WriteInt32((int)(38105),b);
 					break;
-					case ProtocolCode.AckReservedConfirm_DeclareRetire:
+					case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
 					ProtoWriter.WriteInt32((int)(38106),b);
 					break;
-					case ProtocolCode.AckReservedConfirm_SuspendGrowthMission:
+					case ProtocolCode.JJ_REMAININGTIME_ERROR:
 					ProtoWriter.WriteInt32((int)(38107),b);
 					break;
-					case ProtocolCode.ReqUserConsecutiveMonthEventInfo:
+					case ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
 					ProtoWriter.WriteInt32((int)(39000),b);
 					break;
-					case ProtocolCode.AckUserConsecutiveMonthEventInfo:
+					case ProtocolCode.ST_TIMEOVER_ERROR:
 					ProtoWriter.WriteInt32((int)(39001),b);
 					break;
-					case ProtocolCode.ReqMintPotEvent:
+					case ProtocolCode.DATA_CASH_NO_RIGHT:
 					ProtoWriter.WriteInt32((int)(39002),b);
 					break;
-					case ProtocolCode.AckMintPotEvent:
+					case ProtocolCode.CASH_DATA_RRROR:
 					ProtoWriter.WriteInt32((int)(39003),b);
 					break;
-					case ProtocolCode.AckGiftCodeRewardCount:
+					case ProtocolCode.DATA_NOTSTRING:
 					ProtoWriter.WriteInt32((int)(39004),b);
 					break;
-					case ProtocolCode.AckGiftCodeRewardCountZero:
+					case ProtocolCode.NOT_JSON_STR:
 					ProtoWriter.WriteInt32((int)(39005),b);
 					break;
-					case ProtocolCode.AckGiftCodeRewardForEmpty:
+					case ProtocolCode.LEGALDATA_ERROR:
 					ProtoWriter.WriteInt32((int)(39006),b);
 					break;
-					case ProtocolCode.AckGiftCodeRewardForAlreadyUse:
+					case ProtocolCode.NOT_FAMILY:
 					ProtoWriter.WriteInt32((int)(39007),b);
 					break;
-					case ProtocolCode.AckGiftCodeRewardForComplete:
+					case ProtocolCode.LEFT_OVER_TIME:
 					ProtoWriter.WriteInt32((int)(39008),b);
 					break;
-					case ProtocolCode.AckSuccessToStartEvent:
+					case ProtocolCode.NOT_SCORETYPE:
 					ProtoWriter.WriteInt32((int)(39009),b);
 					break;
-					case ProtocolCode.AckEventReCoomendReward:
+					case ProtocolCode.MAP_ILLIGAL:
 					ProtoWriter.WriteInt32((int)(39100),b);
 					break;
-					case ProtocolCode.AckEventJoinInforeward:
+					case ProtocolCode.MAP_EXCHANGED:
 					ProtoWriter.WriteInt32((int)(39101),b);
 					break;
-					case ProtocolCode.AckEventPushReward:
+					case ProtocolCode.CAN_NOT_EXCHANGED:
 					ProtoWriter.WriteInt32((int)(39102),b);
 					break;
-					case ProtocolCode.AckEventItemOfferReward:
+					case ProtocolCode.CHANGE_IN_UNSUCCESS:
 					ProtoWriter.WriteInt32((int)(39103),b);
 					break;
-					case ProtocolCode.AckAttendanceMonthAwardReward:
+					case ProtocolCode.CHANGE_OUT_UNSUCCESS:
 					ProtoWriter.WriteInt32((int)(39104),b);
 					break;
-					case ProtocolCode.AckAttendanceReceiveException:
+					case ProtocolCode.NOT_CHANGE_TYPE:
 					ProtoWriter.WriteInt32((int)(39105),b);
 					break;
-					case ProtocolCode.AckRotateMarbleResult:
+					case ProtocolCode.NOT_HAS_SCORE:
 					ProtoWriter.WriteInt32((int)(39106),b);
 					break;
-					case ProtocolCode.AckExchangeSelectItem:
+					case ProtocolCode.PHOTO_ILLIGAL:
 					ProtoWriter.WriteInt32((int)(39107),b);
 					break;
-					case ProtocolCode.AckDailyReward:
+					case ProtocolCode.NO_MONEY_FOR_PRIZE:
 					ProtoWriter.WriteInt32((int)(39200),b);
 					break;
-					case ProtocolCode.AckAttendanceStepNotExist:
+					case ProtocolCode.NOT_UPMAXVERSION:
 					ProtoWriter.WriteInt32((int)(39201),b);
 					break;
-					case ProtocolCode.AckAttendanceStepReward:
+					case ProtocolCode.NOT_GET_STAR:
 					ProtoWriter.WriteInt32((int)(39202),b);
 					break;
-					case ProtocolCode.AckAttendanceStepRewardInfo:
+					case ProtocolCode.REQUEST_ERROR:
 					ProtoWriter.WriteInt32((int)(39203),b);
 					break;
-					case ProtocolCode.AckAttendanceProgressInfo:
+					case ProtocolCode.GET_CLIENT_ERROR:
 					ProtoWriter.WriteInt32((int)(39300),b);
 					break;
-					case ProtocolCode.AckNotExistAttendanceProgressInfo:
+					case ProtocolCode.NOT_EXETED_USERDATA:
 					ProtoWriter.WriteInt32((int)(39301),b);
 					break;
-					case ProtocolCode.AckAlreadyProgressInfo:
+					case ProtocolCode.BACKOBJ_ERROR:
 					ProtoWriter.WriteInt32((int)(39302),b);
 					break;
-					case ProtocolCode.AckAttendanceProgressReward:
+					case ProtocolCode.GIVE_USERSUCCESS:
 					ProtoWriter.WriteInt32((int)(39303),b);
 					break;
-					case ProtocolCode.AckReceiveAttendanceProgressReward:
+					case ProtocolCode.LOST_USER_ERROR:
 					ProtoWriter.WriteInt32((int)(39304),b);
 					break;
-					case ProtocolCode.AckAttendanceProgressRewardError:
+					case ProtocolCode.SAVE_USER_ERROR:
 					ProtoWriter.WriteInt32((int)(39305),b);
 					break;
-					case ProtocolCode.AckAttendanceWheelInfo:
+					case ProtocolCode.VERSION_NOTEXETED:
 					ProtoWriter.WriteInt32((int)(39306),b);
 					break;
-					case ProtocolCode.AckAttendanceAlreadyReceive:
+					case ProtocolCode.VERSION_RATIO:
 					ProtoWriter.WriteInt32((int)(39307),b);
 					break;
-					case ProtocolCode.AckWheelInfo:
+					case ProtocolCode.CLIENTSIN_HAS:
 					ProtoWriter.WriteInt32((int)(39400),b);
 					break;
-					case ProtocolCode.AckWheelItemNotExist:
+					case ProtocolCode.CLIENTSIN_UPDATE_ERROR:
 					ProtoWriter.WriteInt32((int)(39401),b);
 					break;
-					case ProtocolCode.AckWheelAlreadyReceive:
+					case ProtocolCode.CLIENTSIN_ERROR:
 					ProtoWriter.WriteInt32((int)(39402),b);
 					break;
-					case ProtocolCode.AckSpinWheel:
+					case ProtocolCode.CLIENTSIN_SAVE_ERROR:
 					ProtoWriter.WriteInt32((int)(39403),b);
 					break;
-					case ProtocolCode.AckReceiveWheel:
+					case ProtocolCode.CLIENTSIN_TIME_ERROR:
 					ProtoWriter.WriteInt32((int)(39404),b);
 					break;
-					case ProtocolCode.AckReceiveWheelError:
+					case ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
 					ProtoWriter.WriteInt32((int)(39405),b);
 					break;
-					case ProtocolCode.AckMyDashboard:
+					case ProtocolCode.WIPE_NOT_ERROR:
 					ProtoWriter.WriteInt32((int)(40001),b);
 					break;
-					case ProtocolCode.ReqJoinTournament:
+					case ProtocolCode.TODAY_TICKET_FULL:
 					ProtoWriter.WriteInt32((int)(40100),b);
 					break;
-					case ProtocolCode.ReqJoinTournamentLobby:
+					case ProtocolCode.ARGUMENT_NULL_LUCKY:
 					ProtoWriter.WriteInt32((int)(40101),b);
 					break;
-					case ProtocolCode.ReqJoinTournamentCouponLobby:
+					case ProtocolCode.DRAW_ERROR:
 					ProtoWriter.WriteInt32((int)(40102),b);
 					break;
-					case ProtocolCode.ReqJoinTournamentNextLobby:
+					case ProtocolCode.TICKET_NOTPURCHASE:
 					ProtoWriter.WriteInt32((int)(40103),b);
 					break;
-					case ProtocolCode.ReqJoinTournamentPrivateLobby:
+					case ProtocolCode.INFOENTER_ERROR:
 					ProtoWriter.WriteInt32((int)(40104),b);
 					break;
-					case ProtocolCode.ReqCheckENoughForJoin:
+					case ProtocolCode.OVER_TICKET_LIMIT:
 					ProtoWriter.WriteInt32((int)(40105),b);
 					break;
-					case ProtocolCode.AckTournamentSeatInfo:
+					case ProtocolCode.LUCKY_WHELL_20190117:
 					ProtoWriter.WriteInt32((int)(40200),b);
 					break;
-					case ProtocolCode.ReqNextTournament:
+					case ProtocolCode.REDUNDAN_PRIZE_ERROR:
 					ProtoWriter.WriteInt32((int)(40201),b);
 					break;
-					case ProtocolCode.AckStartGameInTourament:
+					case ProtocolCode.NOT_VERSION_INFOENTER:
 					ProtoWriter.WriteInt32((int)(40300),b);
 					break;
-					case ProtocolCode.AckCheckForBetUserInTournament:
+					case ProtocolCode.REWARD_ERRO:
 					ProtoWriter.WriteInt32((int)(40301),b);
 					break;
-					case ProtocolCode.AckRemainStartTimeNoti:
+					case ProtocolCode.GET_NATIVE_BTN_ERROR:
 					ProtoWriter.WriteInt32((int)(40400),b);
 					break;
-					case ProtocolCode.AckRemainRestTimeNoti:
+					case ProtocolCode.PRIZE_GET_DTN_ERROR:
 					ProtoWriter.WriteInt32((int)(40401),b);
 					break;
-					case ProtocolCode.AckRoundUpNoti:
+					case ProtocolCode.DRAW_PRIZE_ERROR:
 					ProtoWriter.WriteInt32((int)(40402),b);
 					break;
-					case ProtocolCode.AckMostChipsWinner:
+					case ProtocolCode.SAVE_PRIZE_ERROR:
 					ProtoWriter.WriteInt32((int)(40403),b);
 					break;
-					case ProtocolCode.AckHasMostChipsNoti:
+					case ProtocolCode.DEDUCTION_TICKET_ERROR:
 					ProtoWriter.WriteInt32((int)(40500),b);
 					break;
-					case ProtocolCode.AckBlindInfo:
+					case ProtocolCode.READ_DATA_ERROR:
 					ProtoWriter.WriteInt32((int)(40501),b);
 					break;
-					case ProtocolCode.AckFourOfCardsCount:
+					case ProtocolCode.GET_MAP_ERROR:
 					ProtoWriter.WriteInt32((int)(40502),b);
 					break;
-					case ProtocolCode.AckPrizeWinner:
+					case ProtocolCode.LOSE_PB_ERROR:
 					ProtoWriter.WriteInt32((int)(40503),b);
 					break;
-					case ProtocolCode.AckFinishCaculateRanking:
+					case ProtocolCode.UPDATE_DATA_ERROR:
 					ProtoWriter.WriteInt32((int)(40504),b);
 					break;
-					case ProtocolCode.AckFiveOfCardsCount:
+					case ProtocolCode.PAY_FEREQ_ERROR:
 					ProtoWriter.WriteInt32((int)(40505),b);
 					break;
-					case ProtocolCode.AckInitUserData:
+					case ProtocolCode.ACTIVITYTYPE_ERROR:
 					ProtoWriter.WriteInt32((int)(40510),b);
 					break;
-					case ProtocolCode.AckFastBuyIn:
+					case ProtocolCode.SAVA_TYPE_ERROR:
 					ProtoWriter.WriteInt32((int)(40511),b);
 					break;
-					// AckHandEndResultNoti sends 40506 after cases that send 40510 and 40511. The
+					// TICKETTYPE_ERROR sends 40506 after cases that send 40510 and 40511. The
 					// 405xx numbers are spread across this part of the switch rather than kept in
 					// sequence.
-					case ProtocolCode.AckHandEndResultNoti:
+					case ProtocolCode.TICKETTYPE_ERROR:
 					ProtoWriter.WriteInt32((int)(40506),b);
 					break;
-					case ProtocolCode.AckTouramentMatchChange:
+					case ProtocolCode.ACTIVITY_REART_ERROR:
 					ProtoWriter.WriteInt32((int)(40507),b);
 					break;
-					case ProtocolCode.AckBrokenuserDieNotMoneyPop:
+					case ProtocolCode.COMMON_SAVE_ERROR:
 					ProtoWriter.WriteInt32((int)(40508),b);
 					break;
-					case ProtocolCode.AckTourNextTimerSet:
+					case ProtocolCode.ONTRIAL_ERROR:
 					ProtoWriter.WriteInt32((int)(40509),b);
 					break;
-					case ProtocolCode.ReqRecommendFriend:
+					case ProtocolCode.ARR_LEN_ERROR:
 					ProtoWriter.WriteInt32((int)(40610),b);
 					break;
-					case ProtocolCode.ReqUpdateRecommendFriendStatus:
+					case ProtocolCode.CURRENT_DATA_ERROR:
 					ProtoWriter.WriteInt32((int)(40611),b);
 					break;
-					case ProtocolCode.ReqRegistFriend:
+					case ProtocolCode.RECEIVE_ERROR:
 					ProtoWriter.WriteInt32((int)(40612),b);
 					break;
-					case ProtocolCode.ReqUpdateRegistFriendStatus:
+					case ProtocolCode.HAS_AWARD_ERROR:
 					ProtoWriter.WriteInt32((int)(40613),b);
 					break;
-					case ProtocolCode.AckRecommendFriend:
+					case ProtocolCode.SAVE_RECEIVED_ERROR:
 					ProtoWriter.WriteInt32((int)(40614),b);
 					break;
-					case ProtocolCode.AckRegistFriend:
+					case ProtocolCode.COUNTER_TYPE_ERROR:
 					ProtoWriter.WriteInt32((int)(40615),b);
 					break;
-					case ProtocolCode.AckUpdateRegistFriendStatus:
+					case ProtocolCode.PROGRESS_ARR_ERROR:
 					ProtoWriter.WriteInt32((int)(40616),b);
 					break;
-					case ProtocolCode.AckUpdateRecommendFriendStatus:
+					case ProtocolCode.BARRIER_ERROR:
 					ProtoWriter.WriteInt32((int)(40617),b);
 					break;
-					case ProtocolCode.ReqUserHistory:
+					case ProtocolCode.OVER_DAY_ERROR:
 					ProtoWriter.WriteInt32((int)(40700),b);
 					break;
-					case ProtocolCode.AckUserHistory:
+					case ProtocolCode.UPDATE_NATIVEBTN_ERROR:
 					ProtoWriter.WriteInt32((int)(40701),b);
 					break;
-					case ProtocolCode.ReqEnterLounge:
+					case ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
 					ProtoWriter.WriteInt32((int)(40800),b);
 					break;
-					case ProtocolCode.AckEnteredNewUser:
+					case ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
 					ProtoWriter.WriteInt32((int)(40801),b);
 					break;
-					case ProtocolCode.ReqLoungeMessage:
+					case ProtocolCode.AWARDENTRY_ERROR:
 					ProtoWriter.WriteInt32((int)(40900),b);
 					break;
-					case ProtocolCode.AckLoungeMessage:
+					case ProtocolCode.RECEIVED_ERROR:
 					ProtoWriter.WriteInt32((int)(40901),b);
 					break;
-					case ProtocolCode.ReqContejoinPlayEnd:
+					case ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
 					ProtoWriter.WriteInt32((int)(41000),b);
 					break;
-					case ProtocolCode.ReqContejoinRankingInfo:
+					case ProtocolCode.SING_COUNTINUTYKEY_ERROR:
 					ProtoWriter.WriteInt32((int)(41001),b);
 					break;
-					case ProtocolCode.AckContejoinHandEnd:
+					case ProtocolCode.PB_DECODE_ERROR:
 					ProtoWriter.WriteInt32((int)(41002),b);
 					break;
-					case ProtocolCode.AckContejoinQualifListinfo:
+					case ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
 					ProtoWriter.WriteInt32((int)(41003),b);
 					break;
-					case ProtocolCode.AckContejoinRankingInfo:
+					case ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
 					ProtoWriter.WriteInt32((int)(41004),b);
 					break;
-					case ProtocolCode.AckContejoinEventOpen:
+					case ProtocolCode.SIGN_LAST_WEEKERRO:
 					ProtoWriter.WriteInt32((int)(41005),b);
 					break;
-					case ProtocolCode.AckContejoinEventNoti:
+					case ProtocolCode.GIFT_CODE_NO_VER_ERROR:
 					ProtoWriter.WriteInt32((int)(41006),b);
 					break;
-					case ProtocolCode.AckContejoinEventWin:
+					case ProtocolCode.COULATI_SAVE_ERROR:
 					ProtoWriter.WriteInt32((int)(41007),b);
 					break;
-					case ProtocolCode.AckContejoinRoomChange:
+					case ProtocolCode.SAVE_ACTIVITY_ERROR:
 					ProtoWriter.WriteInt32((int)(41008),b);
 					break;
-					case ProtocolCode.AckContejoinChannelLeave:
+					case ProtocolCode.NOT_COULATI_ERROR:
 					ProtoWriter.WriteInt32((int)(41009),b);
 					break;
-					case ProtocolCode.AckContejoinChannelMemberRankingLeave:
+					case ProtocolCode.NO_SING_WEEK_ERR:
 					ProtoWriter.WriteInt32((int)(41010),b);
 					break;
-					case ProtocolCode.AckContejoinUserRankListInfoNoti:
+					case ProtocolCode.DOOR_TERM_ERROR:
 					ProtoWriter.WriteInt32((int)(41011),b);
 					break;
-					case ProtocolCode.AckContejoinUserRankTotalListInfoNoti:
+					case ProtocolCode.EXPERIENCE_DAY_SEVEN:
 					ProtoWriter.WriteInt32((int)(41012),b);
 					break;
-					case ProtocolCode.AckContejoinChannelEnd:
+					case ProtocolCode.WEEK_ERROR:
 					ProtoWriter.WriteInt32((int)(41013),b);
 					break;
-					case ProtocolCode.AckServerMaintenanceWarningNoti:
+					case ProtocolCode.SEARCH_BOARD_ERROR:
 					ProtoWriter.WriteInt32((int)(50001),b);
 					break;
-					case ProtocolCode.AckServerMaintenanceNoti:
+					case ProtocolCode.SEARCH_MAP_ERROR:
 					ProtoWriter.WriteInt32((int)(50002),b);
 					break;
-					case ProtocolCode.AckUpdateNotFoundUser:
+					case ProtocolCode.SEARCH_PROP_ERROR:
 					ProtoWriter.WriteInt32((int)(50003),b);
 					break;
-					case ProtocolCode.AckSetcardTest:
+					case ProtocolCode.SEARCH_CACHE_ERROR:
 					ProtoWriter.WriteInt32((int)(50004),b);
 					break;
-					case ProtocolCode.AckLobbyVersion:
+					case ProtocolCode.SEARCH_SAVE_ERROR:
 					ProtoWriter.WriteInt32((int)(50005),b);
 					break;
-					case ProtocolCode.AckLobbyUpdateNoti:
+					case ProtocolCode.SEARCH_SERVER_ERROR:
 					ProtoWriter.WriteInt32((int)(50006),b);
 					break;
-					case ProtocolCode.AckConnectLoungGatewaySuccess:
+					case ProtocolCode.SEARCH_RECEIVE_ERROR:
 					ProtoWriter.WriteInt32((int)(50007),b);
 					break;
-					case ProtocolCode.AckPopupPurchase:
+					case ProtocolCode.SEARCH_BUYITEM_ERROR:
 					ProtoWriter.WriteInt32((int)(50008),b);
 					break;
-					case ProtocolCode.AckCommandHelper:
+					case ProtocolCode.SEARCH_GIFT_ERROR:
 					ProtoWriter.WriteInt32((int)(50009),b);
 					break;
-					case ProtocolCode.AckServerMaintenanceEndNoti:
+					case ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
 					ProtoWriter.WriteInt32((int)(50010),b);
 					break;
-					case ProtocolCode.AckUserProfileCatalogInfo:
+					case ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
 					ProtoWriter.WriteInt32((int)(50011),b);
 					break;
-					case ProtocolCode.AckUserProfileUpdate:
+					case ProtocolCode.SEARCH_ORDER_NULL:
 					ProtoWriter.WriteInt32((int)(50012),b);
 					break;
-					case ProtocolCode.AckUserProfileEnd:
+					case ProtocolCode.HAVE_SIGNED:
 					ProtoWriter.WriteInt32((int)(50013),b);
 					break;
-					case ProtocolCode.AckGambleLandBlock:
+					case ProtocolCode.HAVE_NOTCURTYPE:
 					ProtoWriter.WriteInt32((int)(50014),b);
 					break;
 					// 50015 is the largest constant in the switch. It needs three varint bytes, DF
 					// 86 03, because 50015 is 3 × 16384 + 6 × 128 + 95; with the tag the field
 					// takes four bytes. All constants are non-negative, so WriteInt32 never needs
 					// the ten-byte encoding a negative int32 takes as a varint.
-					case ProtocolCode.AckSetCardColor:
+					case ProtocolCode.SEARCH_OTHER_ERROR:
 					ProtoWriter.WriteInt32((int)(50015),b);
 					break;
 					// Any value without a case lands here, including an integer cast to
@@ -1627,7 +1627,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 			// Same null-or-empty skip as fields 2 and 3.
 			if(c!=null && c!="") {
 				// Field 4 gives the tag byte 0x22, that is (4 << 3) | 2. Take an object whose code
-				// is AckDisconnectPlatform, whose three ids are null or empty and which has no
+				// is COMMON_LOGIN_EXCEPTION_INVALIDUSER, whose three ids are null or empty and which has no
 				// extension data. It writes nothing at all, so its message body is zero bytes
 				// long.
 				ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.String,b);

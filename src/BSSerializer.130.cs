@@ -7,14 +7,6 @@ using BS;
 public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Maps each protocol type to the index used as the key in Serialize and Deserialize. The
-    /// numbers here, the case labels in both switches and the capacity must all stay in step.
-    /// Inserting a type in the middle shifts every later index, so the new index has to be added to
-    /// all three places at once.
-    /// </summary>
-    private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>(95);
-    
-    /// <summary>
     /// Runs once, before the first use of the class, so the table is fully populated before any
     /// lookup. It is never modified afterwards, so concurrent reads of the dictionary need no lock.
     /// </summary>

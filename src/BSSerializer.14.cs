@@ -6,7 +6,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
     /// Writes one AckGetGameDB as protocol-buffer fields: field 1 is code as a varint, fields 2
     /// (name) and 3 (data) are length-prefixed strings, and any extension fields kept on the object
     /// follow. Nothing here writes a length or end marker for the message itself, so dest must
-    /// already sit where this message's fields belong. For example, code CODECM, name "abc" and
+    /// already sit where this message's fields belong. For example, code COMMON_EXCEPTION, name "abc" and
     /// data null give the bytes 08 01 12 03 61 62 63.
     /// </summary>
     private static void Write(global::BS.AckGetGameDB obj, global::ProtoBuf.ProtoWriter dest) {
@@ -15,11 +15,11 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
         // anything a subclass adds. Because GetType is called first, a null obj fails here with a
         // null reference error.
         if (obj.GetType() != typeof(BS.AckGetGameDB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckGetGameDB), obj.GetType());
-        // CODESB50012 is treated as this field's default. When code holds it, field 1 is left out
+        // SEARCH_ORDER_NULL is treated as this field's default. When code holds it, field 1 is left out
         // and nothing is written for it, so a reader that finds no field 1 has to take the code as
-        // CODESB50012 to get the same reply back. Changing the member named here changes which
+        // SEARCH_ORDER_NULL to get the same reply back. Changing the member named here changes which
         // code travels as zero bytes, so both ends must agree on it.
-        if (obj.code != global::BS.ProtocolCode.CODESB50012) {
+        if (obj.code != global::BS.ProtocolCode.SEARCH_ORDER_NULL) {
             // The header byte is (1 << 3) | 0 = 0x08. It goes into dest before the switch picks a
             // value, so if the default branch throws, this header is already written with no value
             // after it.
@@ -33,2045 +33,2045 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
                 // two bytes in total: 0x08 and then the value. Every wire number in this table is
                 // non-negative, so none of them needs the ten-byte form a negative int32 varint
                 // would take.
-                case global::BS.ProtocolCode.CODExxxxEND: {
+                case global::BS.ProtocolCode.STATUS_OK: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM: {
+                case global::BS.ProtocolCode.COMMON_EXCEPTION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECB: {
+                case global::BS.ProtocolCode.COMMON_DUPLICATED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODENTD: {
+                case global::BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM: {
+                case global::BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB: {
+                case global::BS.ProtocolCode.COMMON_ARGUMENT_INVALID: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 11, dest);
                     break;
                 }
                 // Numbers from 128 to 16383 take two varint bytes. For example, 10101 is written
                 // as F5 4E: 10101 = 117 + 78 * 128, and the low group 117 gets the continuation
                 // bit, giving 0xF5. The whole field is then three bytes.
-                case global::BS.ProtocolCode.CODECM10101: {
+                case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10101, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10102: {
+                case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10102, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10103: {
+                case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10103, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10104: {
+                case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10104, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10105: {
+                case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10105, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10106: {
+                case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10106, dest);
                     break;
                 }
                 // These cases come after the 101xx group even though their numbers are lower.
                 // Matching is by member, so the order of the cases has no effect on the output.
-                case global::BS.ProtocolCode.CODECM10001: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10002: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10003: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10004: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10005: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10006: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10007: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10008: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10008, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10009: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10009, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10010: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10010, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10011: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10011, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10012: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10012, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10013: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10013, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10014: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10014, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10015: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10015, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10016: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10016, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10017: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10017, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10018: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10018, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10019: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10019, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10020: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10020, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10021: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10021, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10022: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10022, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10023: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10023, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10024: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10024, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10025: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10025, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10026: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10026, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10027: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10027, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10028: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10028, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10029: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10029, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10030: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10030, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10031: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10031, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10032: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10032, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10033: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10033, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10034: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10034, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10035: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10035, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10036: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10036, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10037: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10037, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10038: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10038, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10039: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10039, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10040: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10040, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10041: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10041, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10042: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10042, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10043: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10043, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10044: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10044, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10045: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10045, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODECM10046: {
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 10046, dest);
                     break;
                 }
                 // From 16384 upward, a value needs three varint bytes. For example, 20001 is
                 // written as A1 9C 01: 20001 = 33 + 28 * 128 + 1 * 16384. With the 0x08 header,
                 // each code from here to the end of the table takes four bytes.
-                case global::BS.ProtocolCode.CODESM20001: {
+                case global::BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20002: {
+                case global::BS.ProtocolCode.MAP_NOT_EXIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20003: {
+                case global::BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20004: {
+                case global::BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20005: {
+                case global::BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20006: {
+                case global::BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20007: {
+                case global::BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20008: {
+                case global::BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20008, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20009: {
+                case global::BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20009, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20010: {
+                case global::BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20010, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20011: {
+                case global::BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20011, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20012: {
+                case global::BS.ProtocolCode.SHOP_NOT_REAL_ISLAND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20012, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20101: {
+                case global::BS.ProtocolCode.SHOP_ERROR_20101: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20101, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20102: {
+                case global::BS.ProtocolCode.SHOP_ERROR_20102: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20102, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20103: {
+                case global::BS.ProtocolCode.SHOP_ERROR_20103: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20103, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20104: {
+                case global::BS.ProtocolCode.SHOP_ERROR_20104: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20104, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20105: {
+                case global::BS.ProtocolCode.SHOP_ERROR_20105: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20105, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20106: {
+                case global::BS.ProtocolCode.SHOP_ERROR_20106: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20106, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20107: {
+                case global::BS.ProtocolCode.SHOP_ERROR_20107: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20107, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20108: {
+                case global::BS.ProtocolCode.SHOP_ERROR_20108: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20108, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20109: {
+                case global::BS.ProtocolCode.SHOP_ERROR_20109: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20109, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20110: {
+                case global::BS.ProtocolCode.SHOP_ERROR_20110: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20110, dest);
                     break;
                 }
                 // 20013 and 20014 come after the 201xx cases. As with every case here, their place
                 // in the list changes nothing; only the member-to-number pairing matters.
-                case global::BS.ProtocolCode.CODESM20013: {
+                case global::BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20013, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20014: {
+                case global::BS.ProtocolCode.USER_PROP_NOT_ENOUGH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20014, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20201: {
+                case global::BS.ProtocolCode.USER_PROP_ERROR_20201: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20201, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20202: {
+                case global::BS.ProtocolCode.USER_PROP_ERROR_20202: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20202, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20203: {
+                case global::BS.ProtocolCode.USER_PROP_ERROR_20203: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20203, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20204: {
+                case global::BS.ProtocolCode.USER_PROP_ERROR_20204: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20204, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20015: {
+                case global::BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20015, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20016: {
+                case global::BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20016, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20017: {
+                case global::BS.ProtocolCode.MAP_NOT_FINISHED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20017, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20018: {
+                case global::BS.ProtocolCode.MAP_ERROR_20018: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20018, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20019: {
+                case global::BS.ProtocolCode.MAP_ERROR_20019: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20019, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20020: {
+                case global::BS.ProtocolCode.MAP_ERROR_20020: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20020, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20021: {
+                case global::BS.ProtocolCode.MAP_ERROR_20021: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20021, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20022: {
+                case global::BS.ProtocolCode.MAP_ERROR_20022: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20022, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20023: {
+                case global::BS.ProtocolCode.MAP_ERROR_20023: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20023, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20024: {
+                case global::BS.ProtocolCode.MAP_ERROR_20024: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20024, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20025: {
+                case global::BS.ProtocolCode.MAP_ERROR_20025: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20025, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20026: {
+                case global::BS.ProtocolCode.MAP_ERROR_20026: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20026, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20027: {
+                case global::BS.ProtocolCode.MAP_ERROR_20027: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20027, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20028: {
+                case global::BS.ProtocolCode.MAP_ERROR_20028: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20028, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20029: {
+                case global::BS.ProtocolCode.MAP_ERROR_20029: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20029, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20030: {
+                case global::BS.ProtocolCode.MAP_ERROR_20030: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20030, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20031: {
+                case global::BS.ProtocolCode.MAP_ERROR_20031: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20031, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20032: {
+                case global::BS.ProtocolCode.MAP_ERROR_20032: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20032, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20033: {
+                case global::BS.ProtocolCode.MAP_ERROR_20033: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20033, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20034: {
+                case global::BS.ProtocolCode.MAP_ERROR_20034: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20034, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20035: {
+                case global::BS.ProtocolCode.MAP_ERROR_20035: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20035, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20036: {
+                case global::BS.ProtocolCode.MAP_ERROR_20036: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20036, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20037: {
+                case global::BS.ProtocolCode.MAP_ERROR_20037: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20037, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20038: {
+                case global::BS.ProtocolCode.MAP_ERROR_20038: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20038, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20039: {
+                case global::BS.ProtocolCode.MAP_ERROR_20039: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20039, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20040: {
+                case global::BS.ProtocolCode.MAP_ERROR_20040: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20040, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20041: {
+                case global::BS.ProtocolCode.MAP_ERROR_20041: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20041, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20042: {
+                case global::BS.ProtocolCode.MAP_ERROR_20042: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20042, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20043: {
+                case global::BS.ProtocolCode.MAP_ERROR_20043: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20043, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20044: {
+                case global::BS.ProtocolCode.MAP_ERROR_20044: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20044, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20045: {
+                case global::BS.ProtocolCode.MAP_ERROR_20045: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20045, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20046: {
+                case global::BS.ProtocolCode.MAP_ERROR_20046: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20046, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20047: {
+                case global::BS.ProtocolCode.MAP_ERROR_20047: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20047, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20048: {
+                case global::BS.ProtocolCode.MAP_ERROR_20048: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20048, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20521: {
+                case global::BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20521, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20522: {
+                case global::BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20522, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20523: {
+                case global::BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20523, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20524: {
+                case global::BS.ProtocolCode.BUILDING: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20524, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20525: {
+                case global::BS.ProtocolCode.BUILDING_ERROR_20525: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20525, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20526: {
+                case global::BS.ProtocolCode.BUILDING_ERROR_20526: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20526, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20601: {
+                case global::BS.ProtocolCode.DONAE_PROP_GET_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20601, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20602: {
+                case global::BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20602, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20603: {
+                case global::BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20603, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20604: {
+                case global::BS.ProtocolCode.DONAE_TASK_EXPIRED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20604, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20605: {
+                case global::BS.ProtocolCode.MAP_INVALID_FOR_MAP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20605, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20606: {
+                case global::BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20606, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20607: {
+                case global::BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20607, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20608: {
+                case global::BS.ProtocolCode.DONAE_PROP_RECORD_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20608, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20609: {
+                case global::BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20609, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20610: {
+                case global::BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20610, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20701: {
+                case global::BS.ProtocolCode.ALREADY_CONSTRUCTION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20701, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20702: {
+                case global::BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20702, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20703: {
+                case global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20703, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20704: {
+                case global::BS.ProtocolCode.MAP_LCOKED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20704, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20705: {
+                case global::BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20705, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20706: {
+                case global::BS.ProtocolCode.TASKINDEX_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20706, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20707: {
+                case global::BS.ProtocolCode.NA_BOARD_CONDITION_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20707, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20708: {
+                case global::BS.ProtocolCode.NA_UPDATE_BOARD_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20708, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20709: {
+                case global::BS.ProtocolCode.NA_SUPER_LIMIT_FUNA: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20709, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20710: {
+                case global::BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20710, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20711: {
+                case global::BS.ProtocolCode.BOARD_ID_ALREADY_EXIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20711, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20712: {
+                case global::BS.ProtocolCode.NA_INVALID_FOR_FUNA: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20712, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20713: {
+                case global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20713, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20714: {
+                case global::BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20714, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20715: {
+                case global::BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20715, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20716: {
+                case global::BS.ProtocolCode.SHOVEL_IS_UNLOAD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20716, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20717: {
+                case global::BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20717, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20718: {
+                case global::BS.ProtocolCode.NA_MANY_FUNA_WORK: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20718, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20719: {
+                case global::BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20719, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20720: {
+                case global::BS.ProtocolCode.NA_UPDATE_BROAD_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20720, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20721: {
+                case global::BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20721, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20722: {
+                case global::BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20722, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20723: {
+                case global::BS.ProtocolCode.NA_CLICK_SUPERVISION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20723, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20724: {
+                case global::BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20724, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20725: {
+                case global::BS.ProtocolCode.NA_MAPSHOVELININVALID: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20725, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20726: {
+                case global::BS.ProtocolCode.NA_CONSTRUCTION_FAILED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20726, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20727: {
+                case global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20727, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20728: {
+                case global::BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20728, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20729: {
+                case global::BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20729, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20730: {
+                case global::BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20730, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20731: {
+                case global::BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20731, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20732: {
+                case global::BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20732, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20733: {
+                case global::BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20733, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20734: {
+                case global::BS.ProtocolCode.NA_MAX_ISLAND_COUNT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20734, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20735: {
+                case global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20735, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20736: {
+                case global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20736, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20737: {
+                case global::BS.ProtocolCode.NA_MAP_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20737, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20738: {
+                case global::BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20738, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20801: {
+                case global::BS.ProtocolCode.COLDDOWN_DIG_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20801, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20802: {
+                case global::BS.ProtocolCode.BUILDING_DAMAGED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20802, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20803: {
+                case global::BS.ProtocolCode.NA_MAP_DAMAGED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20803, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20804: {
+                case global::BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20804, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20805: {
+                case global::BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20805, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20806: {
+                case global::BS.ProtocolCode.NA_SETMETA_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20806, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20807: {
+                case global::BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20807, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20808: {
+                case global::BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20808, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20809: {
+                case global::BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20809, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20810: {
+                case global::BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20810, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20811: {
+                case global::BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20811, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20812: {
+                case global::BS.ProtocolCode.CONSTRUCTION_BAD_INPUT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20812, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20813: {
+                case global::BS.ProtocolCode.QQZone_NOT_UNLOCK: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20813, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20814: {
+                case global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20814, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20815: {
+                case global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20815, dest);
                     break;
                 }
                 // 30000 sits between 20815 and 20901. This position has no effect on the bytes
                 // written.
-                case global::BS.ProtocolCode.CODESM30000: {
+                case global::BS.ProtocolCode.TASK_REWARD_RRROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30000, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20901: {
+                case global::BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20901, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20902: {
+                case global::BS.ProtocolCode.NA_INVALID_FOR_OVERTIME: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20902, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20903: {
+                case global::BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20903, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20904: {
+                case global::BS.ProtocolCode.NA_INVALID_WITH_REQDATE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20904, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20905: {
+                case global::BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20905, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20906: {
+                case global::BS.ProtocolCode.NA_INVALID_WITH_JSONERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20906, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20907: {
+                case global::BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20907, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20908: {
+                case global::BS.ProtocolCode.TASK_FINISHED_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20908, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20909: {
+                case global::BS.ProtocolCode.NA_LEAD_GIFT_REPEAT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20909, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20910: {
+                case global::BS.ProtocolCode.NA_BOARD_COUNT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20910, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20911: {
+                case global::BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20911, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20912: {
+                case global::BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20912, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20913: {
+                case global::BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20913, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20914: {
+                case global::BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20914, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20915: {
+                case global::BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20915, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20916: {
+                case global::BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20916, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20917: {
+                case global::BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20917, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20918: {
+                case global::BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20918, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20919: {
+                case global::BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20919, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20920: {
+                case global::BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20920, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20921: {
+                case global::BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20921, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20922: {
+                case global::BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20922, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20923: {
+                case global::BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20923, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM20924: {
+                case global::BS.ProtocolCode.GIFT_SAVE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 20924, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM21001: {
+                case global::BS.ProtocolCode.NA_SHOP_0_STARS_INVALID: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 21001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM21002: {
+                case global::BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 21002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM21003: {
+                case global::BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 21003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM21004: {
+                case global::BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 21004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM21005: {
+                case global::BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 21005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM21006: {
+                case global::BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 21006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30001: {
+                case global::BS.ProtocolCode.SETTING_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30002: {
+                case global::BS.ProtocolCode.SETTING_SHARE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30003: {
+                case global::BS.ProtocolCode.SETTING_INFO_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30004: {
+                case global::BS.ProtocolCode.SETTING_OPENDATE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30005: {
+                case global::BS.ProtocolCode.SETTING_DOMAINREQ_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30006: {
+                case global::BS.ProtocolCode.SETTING_UPDATE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30007: {
+                case global::BS.ProtocolCode.SETTING_SELECT_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30008: {
+                case global::BS.ProtocolCode.SETTING_INSERT_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30008, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30009: {
+                case global::BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30009, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30010: {
+                case global::BS.ProtocolCode.SETTING_RE_SHARE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30010, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30011: {
+                case global::BS.ProtocolCode.SETTING_RE_GIFT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30011, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30012: {
+                case global::BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30012, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30013: {
+                case global::BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30013, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM30014: {
+                case global::BS.ProtocolCode.SETTING_RE_HOT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 30014, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31001: {
+                case global::BS.ProtocolCode.AUDIT_OPEN_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31002: {
+                case global::BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31003: {
+                case global::BS.ProtocolCode.AUDIT_ADD_SHART_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31004: {
+                case global::BS.ProtocolCode.AUDIT_GET_SHART_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31005: {
+                case global::BS.ProtocolCode.AUDIT_DEL_SHART_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31006: {
+                case global::BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31007: {
+                case global::BS.ProtocolCode.AUDIT_GET_GIFT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31008: {
+                case global::BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31008, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31009: {
+                case global::BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31009, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31010: {
+                case global::BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31010, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31011: {
+                case global::BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31011, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31012: {
+                case global::BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31012, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31013: {
+                case global::BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31013, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31014: {
+                case global::BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31014, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31015: {
+                case global::BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31015, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31016: {
+                case global::BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31016, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31017: {
+                case global::BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31017, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31018: {
+                case global::BS.ProtocolCode.AUDIT_YOUTUBE_INVALID: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31018, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31019: {
+                case global::BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31019, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31020: {
+                case global::BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31020, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31021: {
+                case global::BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31021, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31022: {
+                case global::BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31022, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31023: {
+                case global::BS.ProtocolCode.AUDIT_YOUTUBE_ISSET: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31023, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM31024: {
+                case global::BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 31024, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM32001: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 32001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM32002: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 32002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM32003: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 32003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM32004: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 32004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM32005: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 32005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM32006: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 32006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM32007: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 32007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM32008: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 32008, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM32009: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 32009, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM32010: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 32010, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33001: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33002: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33003: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33004: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33005: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33006: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33007: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33008: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33008, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33009: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33009, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33010: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33010, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33011: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33011, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33012: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33012, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33013: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33013, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33014: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33014, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33015: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33015, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33016: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33016, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33017: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33017, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33018: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33018, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33019: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33019, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM33020: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 33020, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34001: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34002: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34003: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34004: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34005: {
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34006: {
+                case global::BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34007: {
+                case global::BS.ProtocolCode.STAR_PARASE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34008: {
+                case global::BS.ProtocolCode.STAR_GIFT_TYPE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34008, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34009: {
+                case global::BS.ProtocolCode.STAR_GIFT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34009, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34010: {
+                case global::BS.ProtocolCode.STAR_PROGRESS_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34010, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34011: {
+                case global::BS.ProtocolCode.STAR_GIFT_GETTED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34011, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34012: {
+                case global::BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34012, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34013: {
+                case global::BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34013, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34014: {
+                case global::BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34014, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34015: {
+                case global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34015, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34016: {
+                case global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34016, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34017: {
+                case global::BS.ProtocolCode.STAR_NOT_ENOUGH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34017, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34018: {
+                case global::BS.ProtocolCode.STAR_NOT_INGAME: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34018, dest);
                     break;
                 }
                 // The 340xx cases jump over some numbers. A number with no case here cannot be
                 // produced by this writer at all.
-                case global::BS.ProtocolCode.CODESM34021: {
+                case global::BS.ProtocolCode.STAR_ALL_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34021, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34022: {
+                case global::BS.ProtocolCode.STAR_JSON_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34022, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34023: {
+                case global::BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34023, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34024: {
+                case global::BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34024, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34027: {
+                case global::BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34027, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34028: {
+                case global::BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34028, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34029: {
+                case global::BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34029, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34030: {
+                case global::BS.ProtocolCode.GIFT_CHARM_GOT_GIFT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34030, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34031: {
+                case global::BS.ProtocolCode.GIFT_CHARM_ALL_PRE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34031, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34032: {
+                case global::BS.ProtocolCode.GIFT_CHARM_ALL_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34032, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34033: {
+                case global::BS.ProtocolCode.GIFT_CHARMTERM_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34033, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34034: {
+                case global::BS.ProtocolCode.GIFT_CHARM_RETURN_99: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34034, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34035: {
+                case global::BS.ProtocolCode.GIFT_CHARM_NOT_EXIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34035, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34036: {
+                case global::BS.ProtocolCode.GIFT_CHARM_FORMATERR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34036, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34037: {
+                case global::BS.ProtocolCode.GIFT_CHARM_UNKNOWN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34037, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34038: {
+                case global::BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34038, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34039: {
+                case global::BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34039, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM34040: {
+                case global::BS.ProtocolCode.GIFT_CHARM_ERROR_34040: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 34040, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM35000: {
+                case global::BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 35000, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM35001: {
+                case global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 35001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM35002: {
+                case global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 35002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM35003: {
+                case global::BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 35003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM35004: {
+                case global::BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 35004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM35005: {
+                case global::BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 35005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM35006: {
+                case global::BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 35006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM35007: {
+                case global::BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 35007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM36000: {
+                case global::BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 36000, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM36001: {
+                case global::BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 36001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM36002: {
+                case global::BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 36002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM36003: {
+                case global::BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 36003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM36004: {
+                case global::BS.ProtocolCode.FB_UPDATASTAR_TOOBIG: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 36004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM36005: {
+                case global::BS.ProtocolCode.NA_TASK_ERROR_NODE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 36005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM36006: {
+                case global::BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 36006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM36007: {
+                case global::BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 36007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37000: {
+                case global::BS.ProtocolCode.COMMON_ENTERING_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37000, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37001: {
+                case global::BS.ProtocolCode.COMMON_NOT_FOUND_UUID: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37002: {
+                case global::BS.ProtocolCode.COMMON_USER_NOT_FOUND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37003: {
+                case global::BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37004: {
+                case global::BS.ProtocolCode.COMMON_JEDIS_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37005: {
+                case global::BS.ProtocolCode.COMMON_DATA_SAVE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37006: {
+                case global::BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37007: {
+                case global::BS.ProtocolCode.COMMON_PROP_NOT_EXIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37008: {
+                case global::BS.ProtocolCode.COMMON_FUNA_NOT_EXIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37008, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37009: {
+                case global::BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37009, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37010: {
+                case global::BS.ProtocolCode.COMMON_DAO_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37010, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37011: {
+                case global::BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37011, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37012: {
+                case global::BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37012, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37013: {
+                case global::BS.ProtocolCode.COMMON_ADD_ISLAND_FLY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37013, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37014: {
+                case global::BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37014, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37015: {
+                case global::BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37015, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37016: {
+                case global::BS.ProtocolCode.COMMON_PARSEERROR_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37016, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37017: {
+                case global::BS.ProtocolCode.COMMON_UNVALID_FUNCTION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37017, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37018: {
+                case global::BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37018, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37019: {
+                case global::BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37019, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37020: {
+                case global::BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37020, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37021: {
+                case global::BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37021, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37022: {
+                case global::BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37022, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37023: {
+                case global::BS.ProtocolCode.COMMON_ORDERFULL_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37023, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37024: {
+                case global::BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37024, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37025: {
+                case global::BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37025, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37026: {
+                case global::BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37026, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37027: {
+                case global::BS.ProtocolCode.COMMON_LACKOFMAP_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37027, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37028: {
+                case global::BS.ProtocolCode.COMMON_EMPTYCHECKINFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37028, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37029: {
+                case global::BS.ProtocolCode.COMMON_TESTFILEGENERERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37029, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37030: {
+                case global::BS.ProtocolCode.COMMON_RECORDED_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37030, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37031: {
+                case global::BS.ProtocolCode.COMMON_VIDEOAIR_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37031, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37032: {
+                case global::BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37032, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37033: {
+                case global::BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37033, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37034: {
+                case global::BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37034, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37035: {
+                case global::BS.ProtocolCode.COMMON_UNKNOWN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37035, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37036: {
+                case global::BS.ProtocolCode.COMMON_VIDEOIDERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37036, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37037: {
+                case global::BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37037, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37038: {
+                case global::BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37038, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37039: {
+                case global::BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37039, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37100: {
+                case global::BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37100, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM37101: {
+                case global::BS.ProtocolCode.COMMON_FASHION_HAVE_DONE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 37101, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38000: {
+                case global::BS.ProtocolCode.FRIENDS_NOT_FOUND: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38000, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38001: {
+                case global::BS.ProtocolCode.USER_OTHER_FRIENDS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38002: {
+                case global::BS.ProtocolCode.FRIENDS_NEW_USER: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38003: {
+                case global::BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38004: {
+                case global::BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38005: {
+                case global::BS.ProtocolCode.RECEIVE_GIFT_MESSAGE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38006: {
+                case global::BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38007: {
+                case global::BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38008: {
+                case global::BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38008, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38009: {
+                case global::BS.ProtocolCode.FRIENDS_ERROR_38009: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38009, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38100: {
+                case global::BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38100, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38101: {
+                case global::BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38101, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38102: {
+                case global::BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38102, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38103: {
+                case global::BS.ProtocolCode.JJ_HAVE_NO_BOX: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38103, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38104: {
+                case global::BS.ProtocolCode.JJ_SAVE_FAIL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38104, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38105: {
+                case global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38105, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38106: {
+                case global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38106, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM38107: {
+                case global::BS.ProtocolCode.JJ_REMAININGTIME_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 38107, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39000: {
+                case global::BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39000, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39001: {
+                case global::BS.ProtocolCode.ST_TIMEOVER_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39002: {
+                case global::BS.ProtocolCode.DATA_CASH_NO_RIGHT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39003: {
+                case global::BS.ProtocolCode.CASH_DATA_RRROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39004: {
+                case global::BS.ProtocolCode.DATA_NOTSTRING: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39005: {
+                case global::BS.ProtocolCode.NOT_JSON_STR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39006: {
+                case global::BS.ProtocolCode.LEGALDATA_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39007: {
+                case global::BS.ProtocolCode.NOT_FAMILY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39008: {
+                case global::BS.ProtocolCode.LEFT_OVER_TIME: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39008, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39009: {
+                case global::BS.ProtocolCode.NOT_SCORETYPE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39009, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39100: {
+                case global::BS.ProtocolCode.MAP_ILLIGAL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39100, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39101: {
+                case global::BS.ProtocolCode.MAP_EXCHANGED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39101, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39102: {
+                case global::BS.ProtocolCode.CAN_NOT_EXCHANGED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39102, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39103: {
+                case global::BS.ProtocolCode.CHANGE_IN_UNSUCCESS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39103, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39104: {
+                case global::BS.ProtocolCode.CHANGE_OUT_UNSUCCESS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39104, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39105: {
+                case global::BS.ProtocolCode.NOT_CHANGE_TYPE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39105, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39106: {
+                case global::BS.ProtocolCode.NOT_HAS_SCORE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39106, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39107: {
+                case global::BS.ProtocolCode.PHOTO_ILLIGAL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39107, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39200: {
+                case global::BS.ProtocolCode.NO_MONEY_FOR_PRIZE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39200, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39201: {
+                case global::BS.ProtocolCode.NOT_UPMAXVERSION: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39201, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39202: {
+                case global::BS.ProtocolCode.NOT_GET_STAR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39202, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39203: {
+                case global::BS.ProtocolCode.REQUEST_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39203, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39300: {
+                case global::BS.ProtocolCode.GET_CLIENT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39300, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39301: {
+                case global::BS.ProtocolCode.NOT_EXETED_USERDATA: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39301, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39302: {
+                case global::BS.ProtocolCode.BACKOBJ_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39302, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39303: {
+                case global::BS.ProtocolCode.GIVE_USERSUCCESS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39303, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39304: {
+                case global::BS.ProtocolCode.LOST_USER_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39304, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39305: {
+                case global::BS.ProtocolCode.SAVE_USER_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39305, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39306: {
+                case global::BS.ProtocolCode.VERSION_NOTEXETED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39306, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39307: {
+                case global::BS.ProtocolCode.VERSION_RATIO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39307, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39400: {
+                case global::BS.ProtocolCode.CLIENTSIN_HAS: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39400, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39401: {
+                case global::BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39401, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39402: {
+                case global::BS.ProtocolCode.CLIENTSIN_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39402, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39403: {
+                case global::BS.ProtocolCode.CLIENTSIN_SAVE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39403, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39404: {
+                case global::BS.ProtocolCode.CLIENTSIN_TIME_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39404, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM39405: {
+                case global::BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 39405, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40001: {
+                case global::BS.ProtocolCode.WIPE_NOT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40100: {
+                case global::BS.ProtocolCode.TODAY_TICKET_FULL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40100, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40101: {
+                case global::BS.ProtocolCode.ARGUMENT_NULL_LUCKY: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40101, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40102: {
+                case global::BS.ProtocolCode.DRAW_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40102, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40103: {
+                case global::BS.ProtocolCode.TICKET_NOTPURCHASE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40103, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40104: {
+                case global::BS.ProtocolCode.INFOENTER_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40104, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40105: {
+                case global::BS.ProtocolCode.OVER_TICKET_LIMIT: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40105, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40200: {
+                case global::BS.ProtocolCode.LUCKY_WHELL_20190117: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40200, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40201: {
+                case global::BS.ProtocolCode.REDUNDAN_PRIZE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40201, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40300: {
+                case global::BS.ProtocolCode.NOT_VERSION_INFOENTER: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40300, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40301: {
+                case global::BS.ProtocolCode.REWARD_ERRO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40301, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40400: {
+                case global::BS.ProtocolCode.GET_NATIVE_BTN_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40400, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40401: {
+                case global::BS.ProtocolCode.PRIZE_GET_DTN_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40401, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40402: {
+                case global::BS.ProtocolCode.DRAW_PRIZE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40402, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40403: {
+                case global::BS.ProtocolCode.SAVE_PRIZE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40403, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40500: {
+                case global::BS.ProtocolCode.DEDUCTION_TICKET_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40500, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40501: {
+                case global::BS.ProtocolCode.READ_DATA_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40501, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40502: {
+                case global::BS.ProtocolCode.GET_MAP_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40502, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40503: {
+                case global::BS.ProtocolCode.LOSE_PB_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40503, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40504: {
+                case global::BS.ProtocolCode.UPDATE_DATA_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40504, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40505: {
+                case global::BS.ProtocolCode.PAY_FEREQ_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40505, dest);
                     break;
                 }
                 // 40510 and 40511 are listed before 40506 to 40509. Each of them is still written
                 // as its own number.
-                case global::BS.ProtocolCode.CODESM40510: {
+                case global::BS.ProtocolCode.ACTIVITYTYPE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40510, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40511: {
+                case global::BS.ProtocolCode.SAVA_TYPE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40511, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40506: {
+                case global::BS.ProtocolCode.TICKETTYPE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40506, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40507: {
+                case global::BS.ProtocolCode.ACTIVITY_REART_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40507, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40508: {
+                case global::BS.ProtocolCode.COMMON_SAVE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40508, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40509: {
+                case global::BS.ProtocolCode.ONTRIAL_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40509, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40610: {
+                case global::BS.ProtocolCode.ARR_LEN_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40610, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40611: {
+                case global::BS.ProtocolCode.CURRENT_DATA_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40611, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40612: {
+                case global::BS.ProtocolCode.RECEIVE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40612, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40613: {
+                case global::BS.ProtocolCode.HAS_AWARD_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40613, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40614: {
+                case global::BS.ProtocolCode.SAVE_RECEIVED_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40614, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40615: {
+                case global::BS.ProtocolCode.COUNTER_TYPE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40615, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40616: {
+                case global::BS.ProtocolCode.PROGRESS_ARR_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40616, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40617: {
+                case global::BS.ProtocolCode.BARRIER_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40617, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40700: {
+                case global::BS.ProtocolCode.OVER_DAY_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40700, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40701: {
+                case global::BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40701, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40800: {
+                case global::BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40800, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40801: {
+                case global::BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40801, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40900: {
+                case global::BS.ProtocolCode.AWARDENTRY_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40900, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM40901: {
+                case global::BS.ProtocolCode.RECEIVED_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 40901, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41000: {
+                case global::BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41000, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41001: {
+                case global::BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41002: {
+                case global::BS.ProtocolCode.PB_DECODE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41003: {
+                case global::BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41004: {
+                case global::BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41005: {
+                case global::BS.ProtocolCode.SIGN_LAST_WEEKERRO: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41006: {
+                case global::BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41007: {
+                case global::BS.ProtocolCode.COULATI_SAVE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41008: {
+                case global::BS.ProtocolCode.SAVE_ACTIVITY_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41008, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41009: {
+                case global::BS.ProtocolCode.NOT_COULATI_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41009, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41010: {
+                case global::BS.ProtocolCode.NO_SING_WEEK_ERR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41010, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41011: {
+                case global::BS.ProtocolCode.DOOR_TERM_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41011, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41012: {
+                case global::BS.ProtocolCode.EXPERIENCE_DAY_SEVEN: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41012, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESM41013: {
+                case global::BS.ProtocolCode.WEEK_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 41013, dest);
                     break;
                 }
-                // The 500xx group holds CODESB50012, the member that the check at the top of the
+                // The 500xx group holds SEARCH_ORDER_NULL, the member that the check at the top of the
                 // method keeps out of the stream.
-                case global::BS.ProtocolCode.CODESB50001: {
+                case global::BS.ProtocolCode.SEARCH_BOARD_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50001, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50002: {
+                case global::BS.ProtocolCode.SEARCH_MAP_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50002, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50003: {
+                case global::BS.ProtocolCode.SEARCH_PROP_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50003, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50004: {
+                case global::BS.ProtocolCode.SEARCH_CACHE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50004, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50005: {
+                case global::BS.ProtocolCode.SEARCH_SAVE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50005, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50006: {
+                case global::BS.ProtocolCode.SEARCH_SERVER_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50006, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50007: {
+                case global::BS.ProtocolCode.SEARCH_RECEIVE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50007, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50008: {
+                case global::BS.ProtocolCode.SEARCH_BUYITEM_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50008, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50009: {
+                case global::BS.ProtocolCode.SEARCH_GIFT_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50009, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50010: {
+                case global::BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50010, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50011: {
+                case global::BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50011, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50012: {
+                case global::BS.ProtocolCode.SEARCH_ORDER_NULL: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50012, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50013: {
+                case global::BS.ProtocolCode.HAVE_SIGNED: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50013, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50014: {
+                case global::BS.ProtocolCode.HAVE_NOTCURTYPE: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50014, dest);
                     break;
                 }
-                case global::BS.ProtocolCode.CODESB50015: {
+                case global::BS.ProtocolCode.SEARCH_OTHER_ERROR: {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int) 50015, dest);
                     break;
                 }

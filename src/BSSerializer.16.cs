@@ -6,19 +6,19 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
     /// repeats once per PushTypeInfo entry, each as a length-prefixed nested message. Any stored
     /// extension fields follow. The method only appends to dest and never flushes or closes it.
     /// </summary>
-    private static void Write(MELVANIA.AckGetPushOption actual, ProtoBuf.ProtoWriter dest)
+    private static void Write(BS.AckGetPushOption actual, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact AckGetPushOption type is accepted. An instance of a derived type throws
         // here, before any byte is written, because fields added by a subtype have no place in
         // this layout.
-        if (actual.GetType() != typeof(MELVANIA.AckGetPushOption)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MELVANIA.AckGetPushOption), actual.GetType());
+        if (actual.GetType() != typeof(BS.AckGetPushOption)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckGetPushOption), actual.GetType());
         // serialize discriminator
         var actualCode = actual.code;
-        // The code is left off the wire only when it equals CC_GIFT_BULLET_39401, so that value
+        // The code is left off the wire only when it equals CLIENTSIN_UPDATE_ERROR, so that value
         // acts as this field's default. A reader that finds field 1 missing keeps the default its
         // own member declares. The two defaults must agree, or the decoded code will differ from
-        // the one sent. Every other value, CS_NONE_0 included, is written.
-        if(actualCode != MELVANIA.ProtocolCode.CC_GIFT_BULLET_39401)
+        // the one sent. Every other value, STATUS_OK included, is written.
+        if(actualCode != BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR)
         {
             // The header is written before the value is checked. If the code is unknown, the call
             // throws with tag byte 0x08 (field 1 shifted left 3, plus wire type 0) already in the
@@ -31,1525 +31,1525 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             // value would take ten bytes, because WriteInt32 sign-extends it.
             switch(actualCode)
             {
-                // CS_NONE_0 is not the skipped value, so it always reaches the wire through this
+                // STATUS_OK is not the skipped value, so it always reaches the wire through this
                 // case.
-                case MELVANIA.ProtocolCode.CS_NONE_0:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NONE_0, dest);
+                case BS.ProtocolCode.STATUS_OK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STATUS_OK, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CHATING_NOTICE_1:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CHATING_NOTICE_1, dest);
+                case BS.ProtocolCode.COMMON_EXCEPTION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_EXCEPTION, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_ALL_2:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_ALL_2, dest);
+                case BS.ProtocolCode.COMMON_DUPLICATED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_DUPLICATED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_SIMPLE_3:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_SIMPLE_3, dest);
+                case BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HEARTBEAT_10:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HEARTBEAT_10, dest);
+                case BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_UNKNOWN_11:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_UNKNOWN_11, dest);
+                case BS.ProtocolCode.COMMON_ARGUMENT_INVALID:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ARGUMENT_INVALID, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CHAT_CREATE_10101:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CHAT_CREATE_10101, dest);
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CHAT_DESTROY_10102:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CHAT_DESTROY_10102, dest);
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CHAT_SWITCH_10103:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CHAT_SWITCH_10103, dest);
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CHAT_MESSAGE_10104:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CHAT_MESSAGE_10104, dest);
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CHAT_ONLINE_10105:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CHAT_ONLINE_10105, dest);
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CHAT_OFFLINE_10106:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CHAT_OFFLINE_10106, dest);
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_AGREE_10001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_AGREE_10001, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_ADD_10002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_ADD_10002, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_DESTROY_10003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_DESTROY_10003, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_CANCEL_10004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_CANCEL_10004, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_ACTION_10005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_ACTION_10005, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_NOTICE_10006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_NOTICE_10006, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_LIST_10007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_LIST_10007, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_INFO_10008:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_INFO_10008, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_GROUP_10009:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_GROUP_10009, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_DELETE_10010:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_DELETE_10010, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_GROUP_INFO_10011:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_GROUP_INFO_10011, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_BIRTHDAY_10012:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_BIRTHDAY_10012, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_BLACK_ADD_10013:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_BLACK_ADD_10013, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_BLACK_LIST_10014:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_BLACK_LIST_10014, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_BLACK_DEL_10015:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_BLACK_DEL_10015, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_REMARKS_10016:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_REMARKS_10016, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_QUERY_INFO_10017:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_QUERY_INFO_10017, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_QUERY_INFO_GROUP_10018:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_QUERY_INFO_GROUP_10018, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_GROUP_RENAME_10019:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_GROUP_RENAME_10019, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_DETAIL_10020:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_DETAIL_10020, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_ADD_BY_QRCODE_10021:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_ADD_BY_QRCODE_10021, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_SCAN_QRCODE_10022:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_SCAN_QRCODE_10022, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_SEARCH_10023:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_SEARCH_10023, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_DEL_DEVICE_10024:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_DEL_DEVICE_10024, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_QR_GROUP_10025:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_QR_GROUP_10025, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_SHARE_USE_10026:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_SHARE_USE_10026, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_SET_TOP_10027:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_SET_TOP_10027, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_RED_NUM_POINT_10028:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_RED_NUM_POINT_10028, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_BLACK_DETAIL_10029:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_BLACK_DETAIL_10029, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_PHONE_RECOM_10030:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_PHONE_RECOM_10030, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_AREA_RECOM_10031:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_AREA_RECOM_10031, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_RECOM_LIST_10032:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_RECOM_LIST_10032, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_RECOM_10033:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_RECOM_10033, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_GROUP_DEL_10034:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_GROUP_DEL_10034, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_ADD_ADVANCE_10035:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_ADD_ADVANCE_10035, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_SEARCH_ADVANCE_10036:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_SEARCH_ADVANCE_10036, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_CHECK_ADD_10037:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_CHECK_ADD_10037, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_CLOSE_ADD_10038:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_CLOSE_ADD_10038, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_GROUP_QRCODE_10039:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_GROUP_QRCODE_10039, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_GROUP_CHAT_OPERATION_10040:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_GROUP_CHAT_OPERATION_10040, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_ONLINE_10041:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_ONLINE_10041, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_OFFLINE_10042:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_OFFLINE_10042, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_FRIEND_ONLINE_10043:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_FRIEND_ONLINE_10043, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_GROUPLIST_10044:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_GROUPLIST_10044, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_MESSAGE_10045:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_MESSAGE_10045, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SOCIAL_EDIT_STATUS_10046:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SOCIAL_EDIT_STATUS_10046, dest);
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_START_20001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_START_20001, dest);
+                case BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_STOP_20002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_STOP_20002, dest);
+                case BS.ProtocolCode.MAP_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_NOT_EXIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_PARTY_START_20003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_PARTY_START_20003, dest);
+                case BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_PARTY_STOP_20004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_PARTY_STOP_20004, dest);
+                case BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_SYNC_20005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_SYNC_20005, dest);
+                case BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_RECORD_20006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_RECORD_20006, dest);
+                case BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_EXIT_20007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_EXIT_20007, dest);
+                case BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_HORN_20008:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_HORN_20008, dest);
+                case BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_STICK_20009:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_STICK_20009, dest);
+                case BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_TOPIC_20010:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_TOPIC_20010, dest);
+                case BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_LIKE_20011:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_LIKE_20011, dest);
+                case BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_END_20012:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_END_20012, dest);
+                case BS.ProtocolCode.SHOP_NOT_REAL_ISLAND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_NOT_REAL_ISLAND, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_CREAT_LIVE_20101:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_CREAT_LIVE_20101, dest);
+                case BS.ProtocolCode.SHOP_ERROR_20101:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20101, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_LIVE_INFO_20102:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_LIVE_INFO_20102, dest);
+                case BS.ProtocolCode.SHOP_ERROR_20102:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20102, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_MEDAI_SERVER_INFO_20103:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_MEDAI_SERVER_INFO_20103, dest);
+                case BS.ProtocolCode.SHOP_ERROR_20103:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20103, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_SET_ADMIN_20104:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_SET_ADMIN_20104, dest);
+                case BS.ProtocolCode.SHOP_ERROR_20104:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20104, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_GIFT_20105:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_GIFT_20105, dest);
+                case BS.ProtocolCode.SHOP_ERROR_20105:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20105, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_MUTE_20106:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_MUTE_20106, dest);
+                case BS.ProtocolCode.SHOP_ERROR_20106:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20106, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_KICK_20107:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_KICK_20107, dest);
+                case BS.ProtocolCode.SHOP_ERROR_20107:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20107, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_GIFT_COLOR_20108:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_GIFT_COLOR_20108, dest);
+                case BS.ProtocolCode.SHOP_ERROR_20108:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20108, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_REWARD_20109:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_REWARD_20109, dest);
+                case BS.ProtocolCode.SHOP_ERROR_20109:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20109, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVE_GIFT_GROUP_20110:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVE_GIFT_GROUP_20110, dest);
+                case BS.ProtocolCode.SHOP_ERROR_20110:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20110, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVEPARTY_START_20013:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVEPARTY_START_20013, dest);
+                case BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVEPARTY_STOP_20014:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVEPARTY_STOP_20014, dest);
+                case BS.ProtocolCode.USER_PROP_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_PROP_NOT_ENOUGH, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVEPARTY_CREAT_LIVEPARTY_20201:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVEPARTY_CREAT_LIVEPARTY_20201, dest);
+                case BS.ProtocolCode.USER_PROP_ERROR_20201:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_PROP_ERROR_20201, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVEPARTY_LIVEPARTY_INFO_20202:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVEPARTY_LIVEPARTY_INFO_20202, dest);
+                case BS.ProtocolCode.USER_PROP_ERROR_20202:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_PROP_ERROR_20202, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVEPARTY_MEDIA_SERVER_20203:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVEPARTY_MEDIA_SERVER_20203, dest);
+                case BS.ProtocolCode.USER_PROP_ERROR_20203:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_PROP_ERROR_20203, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LIVEPARTY_PLAY_OPERATION_20204:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LIVEPARTY_PLAY_OPERATION_20204, dest);
+                case BS.ProtocolCode.USER_PROP_ERROR_20204:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_PROP_ERROR_20204, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CONNER_START_20015:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CONNER_START_20015, dest);
+                case BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CONNER_STOP_20016:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CONNER_STOP_20016, dest);
+                case BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CONNER_APPLY_20017:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CONNER_APPLY_20017, dest);
+                case BS.ProtocolCode.MAP_NOT_FINISHED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_NOT_FINISHED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CONNER_INVITE_20018:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CONNER_INVITE_20018, dest);
+                case BS.ProtocolCode.MAP_ERROR_20018:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20018, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CONNER_SYNC_20019:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CONNER_SYNC_20019, dest);
+                case BS.ProtocolCode.MAP_ERROR_20019:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20019, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CONNER_REPLY_20020:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CONNER_REPLY_20020, dest);
+                case BS.ProtocolCode.MAP_ERROR_20020:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20020, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_CONNER_GIFT_20021:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_CONNER_GIFT_20021, dest);
+                case BS.ProtocolCode.MAP_ERROR_20021:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20021, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_UPDATE_20022:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_UPDATE_20022, dest);
+                case BS.ProtocolCode.MAP_ERROR_20022:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20022, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_APPLY_20023:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_APPLY_20023, dest);
+                case BS.ProtocolCode.MAP_ERROR_20023:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20023, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_INVITE_20024:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_INVITE_20024, dest);
+                case BS.ProtocolCode.MAP_ERROR_20024:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20024, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_CONNECT_20025:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_CONNECT_20025, dest);
+                case BS.ProtocolCode.MAP_ERROR_20025:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20025, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_CANCEL_20026:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_CANCEL_20026, dest);
+                case BS.ProtocolCode.MAP_ERROR_20026:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20026, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_CLOSE_20027:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_CLOSE_20027, dest);
+                case BS.ProtocolCode.MAP_ERROR_20027:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20027, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_KICK_20028:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_KICK_20028, dest);
+                case BS.ProtocolCode.MAP_ERROR_20028:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20028, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_REPLY_20029:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_REPLY_20029, dest);
+                case BS.ProtocolCode.MAP_ERROR_20029:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20029, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_SYNC_20030:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_SYNC_20030, dest);
+                case BS.ProtocolCode.MAP_ERROR_20030:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20030, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_GIFT_20031:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_GIFT_20031, dest);
+                case BS.ProtocolCode.MAP_ERROR_20031:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20031, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_TAKE_OVER_20032:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_TAKE_OVER_20032, dest);
+                case BS.ProtocolCode.MAP_ERROR_20032:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20032, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_BROAD_20033:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_BROAD_20033, dest);
+                case BS.ProtocolCode.MAP_ERROR_20033:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20033, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_MICROPHONE_20034:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_MICROPHONE_20034, dest);
+                case BS.ProtocolCode.MAP_ERROR_20034:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20034, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_RECORD_20035:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_RECORD_20035, dest);
+                case BS.ProtocolCode.MAP_ERROR_20035:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20035, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_LIMIT_20036:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_LIMIT_20036, dest);
+                case BS.ProtocolCode.MAP_ERROR_20036:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20036, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_INIT_STATE_20037:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_INIT_STATE_20037, dest);
+                case BS.ProtocolCode.MAP_ERROR_20037:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20037, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_TIME_LIMIT_20038:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_TIME_LIMIT_20038, dest);
+                case BS.ProtocolCode.MAP_ERROR_20038:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20038, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTC_CONSUME_20039:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTC_CONSUME_20039, dest);
+                case BS.ProtocolCode.MAP_ERROR_20039:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20039, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTCPARTY_START_20040:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTCPARTY_START_20040, dest);
+                case BS.ProtocolCode.MAP_ERROR_20040:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20040, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTCPARTY_INFO_20041:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTCPARTY_INFO_20041, dest);
+                case BS.ProtocolCode.MAP_ERROR_20041:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20041, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTCPARTY_SYNC_20042:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTCPARTY_SYNC_20042, dest);
+                case BS.ProtocolCode.MAP_ERROR_20042:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20042, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTCPARTY_STOP_20043:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTCPARTY_STOP_20043, dest);
+                case BS.ProtocolCode.MAP_ERROR_20043:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20043, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTCPARTY_MALE_INFO_20044:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTCPARTY_MALE_INFO_20044, dest);
+                case BS.ProtocolCode.MAP_ERROR_20044:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20044, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTCPARTY_GIFTLIST_20045:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTCPARTY_GIFTLIST_20045, dest);
+                case BS.ProtocolCode.MAP_ERROR_20045:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20045, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTCPARTY_APPLY_20046:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTCPARTY_APPLY_20046, dest);
+                case BS.ProtocolCode.MAP_ERROR_20046:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20046, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTCPARTY_REPLY_20047:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTCPARTY_REPLY_20047, dest);
+                case BS.ProtocolCode.MAP_ERROR_20047:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20047, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RTCPARTY_CLOSE_20048:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RTCPARTY_CLOSE_20048, dest);
+                case BS.ProtocolCode.MAP_ERROR_20048:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20048, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_START_20521:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_START_20521, dest);
+                case BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_STOP_20522:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_STOP_20522, dest);
+                case BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_SEON_20523:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_SEON_20523, dest);
+                case BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_CHOICE_20524:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_CHOICE_20524, dest);
+                case BS.ProtocolCode.BUILDING:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_LOOK_20525:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_LOOK_20525, dest);
+                case BS.ProtocolCode.BUILDING_ERROR_20525:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING_ERROR_20525, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_SHOW_0052:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_SHOW_0052, dest);
+                case BS.ProtocolCode.BUILDING_ERROR_20526:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING_ERROR_20526, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_GIFT_20601:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_GIFT_20601, dest);
+                case BS.ProtocolCode.DONAE_PROP_GET_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_PROP_GET_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_APPLY_20602:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_APPLY_20602, dest);
+                case BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_SYNC_20603:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_SYNC_20603, dest);
+                case BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_INVITE_20604:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_INVITE_20604, dest);
+                case BS.ProtocolCode.DONAE_TASK_EXPIRED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_TASK_EXPIRED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_REPLY_20605:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_REPLY_20605, dest);
+                case BS.ProtocolCode.MAP_INVALID_FOR_MAP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_INVALID_FOR_MAP, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_CLOSE_20606:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_CLOSE_20606, dest);
+                case BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_TAKE_OVER_20607:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_TAKE_OVER_20607, dest);
+                case BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_MICROPHONE_20608:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_MICROPHONE_20608, dest);
+                case BS.ProtocolCode.DONAE_PROP_RECORD_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_PROP_RECORD_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_RECORD_20609:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_RECORD_20609, dest);
+                case BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_BEEN_INVITE_20610:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_BEEN_INVITE_20610, dest);
+                case BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_INFO_20701:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_INFO_20701, dest);
+                case BS.ProtocolCode.ALREADY_CONSTRUCTION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ALREADY_CONSTRUCTION, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_LIST_20702:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_LIST_20702, dest);
+                case BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_WITHDRAW_20703:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_WITHDRAW_20703, dest);
+                case BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_DIAMOND_20704:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_DIAMOND_20704, dest);
+                case BS.ProtocolCode.MAP_LCOKED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_LCOKED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_LIMIT_20705:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_LIMIT_20705, dest);
+                case BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_PRICENOT_20706:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_PRICENOT_20706, dest);
+                case BS.ProtocolCode.TASKINDEX_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TASKINDEX_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_FIND_20707:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_FIND_20707, dest);
+                case BS.ProtocolCode.NA_BOARD_CONDITION_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_BOARD_CONDITION_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_BAN_TXT_20708:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_BAN_TXT_20708, dest);
+                case BS.ProtocolCode.NA_UPDATE_BOARD_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_UPDATE_BOARD_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_COLOR_20709:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_COLOR_20709, dest);
+                case BS.ProtocolCode.NA_SUPER_LIMIT_FUNA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SUPER_LIMIT_FUNA, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_LEVEL_20710:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_LEVEL_20710, dest);
+                case BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_JINDOU_NOT_20711:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_JINDOU_NOT_20711, dest);
+                case BS.ProtocolCode.BOARD_ID_ALREADY_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BOARD_ID_ALREADY_EXIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_JINDOU_HACK_20712:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_JINDOU_HACK_20712, dest);
+                case BS.ProtocolCode.NA_INVALID_FOR_FUNA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_FOR_FUNA, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_NP_20713:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_NP_20713, dest);
+                case BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_CLOSE_COLOR_20714:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_CLOSE_COLOR_20714, dest);
+                case BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_CONFIG_20715:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_CONFIG_20715, dest);
+                case BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_DIAMOND_YSEAN_20716:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_DIAMOND_YSEAN_20716, dest);
+                case BS.ProtocolCode.SHOVEL_IS_UNLOAD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOVEL_IS_UNLOAD, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_EXIT_20717:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_EXIT_20717, dest);
+                case BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOM_MATCH_20718:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOM_MATCH_20718, dest);
+                case BS.ProtocolCode.NA_MANY_FUNA_WORK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_MANY_FUNA_WORK, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOM_PROFILE_20719:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOM_PROFILE_20719, dest);
+                case BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOM_REPORT_20720:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOM_REPORT_20720, dest);
+                case BS.ProtocolCode.NA_UPDATE_BROAD_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_UPDATE_BROAD_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_HANG_NP_20721:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_HANG_NP_20721, dest);
+                case BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_REFUSE_NP_20722:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_REFUSE_NP_20722, dest);
+                case BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_NP_USER_20723:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_NP_USER_20723, dest);
+                case BS.ProtocolCode.NA_CLICK_SUPERVISION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CLICK_SUPERVISION, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_HANG_NP_USER_20724:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_HANG_NP_USER_20724, dest);
+                case BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_CLOSE_20725:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_CLOSE_20725, dest);
+                case BS.ProtocolCode.NA_MAPSHOVELININVALID:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_MAPSHOVELININVALID, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_MEET_20726:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_MEET_20726, dest);
+                case BS.ProtocolCode.NA_CONSTRUCTION_FAILED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CONSTRUCTION_FAILED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_MYSTERY_PLAY_20727:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_MYSTERY_PLAY_20727, dest);
+                case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_BEGIN_20728:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_BEGIN_20728, dest);
+                case BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_SUBMIT_20729:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_SUBMIT_20729, dest);
+                case BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_CANCEL_20730:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_CANCEL_20730, dest);
+                case BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_20731:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_20731, dest);
+                case BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_GIFT_20732:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_GIFT_20732, dest);
+                case BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_MSG_20733:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_MSG_20733, dest);
+                case BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_DESPLAY_20734:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_ICE_BRAKING_DESPLAY_20734, dest);
+                case BS.ProtocolCode.NA_MAX_ISLAND_COUNT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_MAX_ISLAND_COUNT, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOM_CANCEL_20735:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOM_CANCEL_20735, dest);
+                case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOM_DIAMOND_20736:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOM_DIAMOND_20736, dest);
+                case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOM_CONFIG_20737:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOM_CONFIG_20737, dest);
+                case BS.ProtocolCode.NA_MAP_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_MAP_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOMS_APPLY_IN_20738:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOMS_APPLY_IN_20738, dest);
+                case BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_START_20801:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_START_20801, dest);
+                case BS.ProtocolCode.COLDDOWN_DIG_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COLDDOWN_DIG_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_STOP_20802:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_STOP_20802, dest);
+                case BS.ProtocolCode.BUILDING_DAMAGED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING_DAMAGED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_LOOK_20803:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_LOOK_20803, dest);
+                case BS.ProtocolCode.NA_MAP_DAMAGED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_MAP_DAMAGED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_LIKE_20804:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_LIKE_20804, dest);
+                case BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_DIAMONDS_20805:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_DIAMONDS_20805, dest);
+                case BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_MATCH_20806:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_MATCH_20806, dest);
+                case BS.ProtocolCode.NA_SETMETA_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SETMETA_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_INFO_20807:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_INFO_20807, dest);
+                case BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_LIST_20808:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_LIST_20808, dest);
+                case BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_COIN_20809:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_COIN_20809, dest);
+                case BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_NEAR_20810:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_NEAR_20810, dest);
+                case BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_LEVEL_20811:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_LEVEL_20811, dest);
+                case BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_REFUSE_20812:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_REFUSE_20812, dest);
+                case BS.ProtocolCode.CONSTRUCTION_BAD_INPUT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_BAD_INPUT, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_CANCEL_20813:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_CANCEL_20813, dest);
+                case BS.ProtocolCode.QQZone_NOT_UNLOCK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.QQZone_NOT_UNLOCK, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_TIME_20814:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_TIME_20814, dest);
+                case BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_SWITCH_20815:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_HOUR_RANDOMS_SWITCH_20815, dest);
+                case BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_ON_MESSAGE_30000:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_ON_MESSAGE_30000, dest);
+                case BS.ProtocolCode.TASK_REWARD_RRROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TASK_REWARD_RRROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_CHAT_20901:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_CHAT_20901, dest);
+                case BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_CANCEL_20902:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_CANCEL_20902, dest);
+                case BS.ProtocolCode.NA_INVALID_FOR_OVERTIME:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_FOR_OVERTIME, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_REPLY_20903:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_REPLY_20903, dest);
+                case BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_CLOSE_20904:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_CLOSE_20904, dest);
+                case BS.ProtocolCode.NA_INVALID_WITH_REQDATE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_WITH_REQDATE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_START_20905:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_START_20905, dest);
+                case BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_STOP_20906:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_STOP_20906, dest);
+                case BS.ProtocolCode.NA_INVALID_WITH_JSONERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_WITH_JSONERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_SYNC_20907:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_SYNC_20907, dest);
+                case BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_GIFT_20908:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_GIFT_20908, dest);
+                case BS.ProtocolCode.TASK_FINISHED_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TASK_FINISHED_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_REWARD_20909:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_REWARD_20909, dest);
+                case BS.ProtocolCode.NA_LEAD_GIFT_REPEAT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_LEAD_GIFT_REPEAT, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_COLOR_20910:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_COLOR_20910, dest);
+                case BS.ProtocolCode.NA_BOARD_COUNT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_BOARD_COUNT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_INFO_20911:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_INFO_20911, dest);
+                case BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_LIST_20912:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_LIST_20912, dest);
+                case BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_HONOUR_20913:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_HONOUR_20913, dest);
+                case BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_REPORT_20914:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_REPORT_20914, dest);
+                case BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_NOT_ENOUGH_20915:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_NOT_ENOUGH_20915, dest);
+                case BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_RESULT_20916:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_RESULT_20916, dest);
+                case BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_ON_CHAIR_20917:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_ON_CHAIR_20917, dest);
+                case BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_OFF_CHAIR_20918:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_OFF_CHAIR_20918, dest);
+                case BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_EXIT_20919:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_PRIVATE_EXIT_20919, dest);
+                case BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_KNOCK_DOOR_20920:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_KNOCK_DOOR_20920, dest);
+                case BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_CLOSE_DOOR_20921:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_CLOSE_DOOR_20921, dest);
+                case BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_GIVE_UP_MITE_20922:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_GIVE_UP_MITE_20922, dest);
+                case BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_UP_MIKE_20923:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_UP_MIKE_20923, dest);
+                case BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_DOWN_MIKE_20924:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PRIVATE_CHAT_DOWN_MIKE_20924, dest);
+                case BS.ProtocolCode.GIFT_SAVE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_SAVE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_ROOMPK_CREATE_21001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_ROOMPK_CREATE_21001, dest);
+                case BS.ProtocolCode.NA_SHOP_0_STARS_INVALID:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SHOP_0_STARS_INVALID, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_ROOMPK_EXIT_21002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_ROOMPK_EXIT_21002, dest);
+                case BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_ROOMPK_QUERY_21003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_ROOMPK_QUERY_21003, dest);
+                case BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_ROOMPK_INVIT_21004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_ROOMPK_INVIT_21004, dest);
+                case BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_ROOMPK_REPLY_21005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_ROOMPK_REPLY_21005, dest);
+                case BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_ROOMPK_REFUSE_21006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_ROOMPK_REFUSE_21006, dest);
+                case BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_GIFT_RANK_30001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_GIFT_RANK_30001, dest);
+                case BS.ProtocolCode.SETTING_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOM_SENIOR_30002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOM_SENIOR_30002, dest);
+                case BS.ProtocolCode.SETTING_SHARE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_SHARE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOM_HISTORY_30003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOM_HISTORY_30003, dest);
+                case BS.ProtocolCode.SETTING_INFO_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_INFO_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RANDOM_TIP_30004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RANDOM_TIP_30004, dest);
+                case BS.ProtocolCode.SETTING_OPENDATE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_OPENDATE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHNALL_SCREEN_30005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHNALL_SCREEN_30005, dest);
+                case BS.ProtocolCode.SETTING_DOMAINREQ_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_DOMAINREQ_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_INVITECODE_RANK_30006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_INVITECODE_RANK_30006, dest);
+                case BS.ProtocolCode.SETTING_UPDATE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_UPDATE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_INVITECODE_TOTAL_30007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_INVITECODE_TOTAL_30007, dest);
+                case BS.ProtocolCode.SETTING_SELECT_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_SELECT_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_INVITECODE_RECORD_30008:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_INVITECODE_RECORD_30008, dest);
+                case BS.ProtocolCode.SETTING_INSERT_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_INSERT_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_VIP_CENTER_30009:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_VIP_CENTER_30009, dest);
+                case BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RECHORGE_TITLE_30010:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RECHORGE_TITLE_30010, dest);
+                case BS.ProtocolCode.SETTING_RE_SHARE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_RE_SHARE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PINK_RANK_30011:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PINK_RANK_30011, dest);
+                case BS.ProtocolCode.SETTING_RE_GIFT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_RE_GIFT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SVIP_PROGRESS_30012:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SVIP_PROGRESS_30012, dest);
+                case BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LUCKCY_BAG_30013:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LUCKCY_BAG_30013, dest);
+                case BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SVIP_MERGE_30014:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SVIP_MERGE_30014, dest);
+                case BS.ProtocolCode.SETTING_RE_HOT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_RE_HOT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FLOATING_SCREEN_31001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FLOATING_SCREEN_31001, dest);
+                case BS.ProtocolCode.AUDIT_OPEN_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_OPEN_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_IMG_MOJIS_31002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_IMG_MOJIS_31002, dest);
+                case BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_APPLY_31003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_APPLY_31003, dest);
+                case BS.ProtocolCode.AUDIT_ADD_SHART_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ADD_SHART_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_END_31004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_END_31004, dest);
+                case BS.ProtocolCode.AUDIT_GET_SHART_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_GET_SHART_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_ONLINE_31005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_ONLINE_31005, dest);
+                case BS.ProtocolCode.AUDIT_DEL_SHART_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_DEL_SHART_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_SELECT_31006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_SELECT_31006, dest);
+                case BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_ANSWER_31007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_ANSWER_31007, dest);
+                case BS.ProtocolCode.AUDIT_GET_GIFT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_GET_GIFT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_ANXIETY_31008:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_ANXIETY_31008, dest);
+                case BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_AWARD_31009:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_AWARD_31009, dest);
+                case BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_AWARD_OPERATION_31010:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_AWARD_OPERATION_31010, dest);
+                case BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_QUESTION_RIGHT_31011:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_QUESTION_RIGHT_31011, dest);
+                case BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_QUESTION_WRONG_31012:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_QUESTION_WRONG_31012, dest);
+                case BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_SENT_RECORD_31013:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_SENT_RECORD_31013, dest);
+                case BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_RECIVE_RECORD_31014:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_RECIVE_RECORD_31014, dest);
+                case BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_FAIL_31015:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_FAIL_31015, dest);
+                case BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_RANK_31016:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_RANK_31016, dest);
+                case BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_PLAY_31017:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_PLAY_31017, dest);
+                case BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_SELECT_URL_31018:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_SELECT_URL_31018, dest);
+                case BS.ProtocolCode.AUDIT_YOUTUBE_INVALID:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_YOUTUBE_INVALID, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_STOP_31019:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_STOP_31019, dest);
+                case BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_AWARD_OPERATION_ERROR_31020:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_AWARD_OPERATION_ERROR_31020, dest);
+                case BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_CLOSE_31021:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_CLOSE_31021, dest);
+                case BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_COLEED_BLIND_31022:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_COLEED_BLIND_31022, dest);
+                case BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_NP_31023:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_NP_31023, dest);
+                case BS.ProtocolCode.AUDIT_YOUTUBE_ISSET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_YOUTUBE_ISSET, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_PIG_NP_RECORD_31024:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_PIG_NP_RECORD_31024, dest);
+                case BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LOVE_FLOWER_APPLY_32001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LOVE_FLOWER_APPLY_32001, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LOVE_FLOWER_UPDATE_32002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LOVE_FLOWER_UPDATE_32002, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LOVE_FLOWER_ANSWER_32003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LOVE_FLOWER_ANSWER_32003, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LOVE_FLOWER_END_32004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LOVE_FLOWER_END_32004, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LOVE_FLOWER_STOP_32005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LOVE_FLOWER_STOP_32005, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LOVE_FLOWER_NEW_32006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LOVE_FLOWER_NEW_32006, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LOVE_FLOWER_GET_32007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LOVE_FLOWER_GET_32007, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LOVE_FLOWER_RECORD_32008:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LOVE_FLOWER_RECORD_32008, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LOVE_FLOWER_CLOSE_32009:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LOVE_FLOWER_CLOSE_32009, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_LOVE_FLOWER_COLEED_BLIND_32010:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_LOVE_FLOWER_COLEED_BLIND_32010, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_PUBLISH_33001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_PUBLISH_33001, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_PLAY_33002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_PLAY_33002, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_GIFT_33003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_GIFT_33003, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_LIKE_33004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_LIKE_33004, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_COLLECT_33005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_COLLECT_33005, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_COMMENT_33006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_COMMENT_33006, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_USER_33007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_USER_33007, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_HOT_33008:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_HOT_33008, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_TIP_33009:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_TIP_33009, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_NOTIFICATION_33010:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_NOTIFICATION_33010, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_SHARE_33011:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_SHARE_33011, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_CHANNEL_USER_33012:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_CHANNEL_USER_33012, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_BLACK_33013:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_BLACK_33013, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_REPORT_33014:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_REPORT_33014, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_PUBLISH_LIST_33015:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_PUBLISH_LIST_33015, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_COMMENT_LIST_33016:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_COMMENT_LIST_33016, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_LIKE_LIST_33017:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_LIKE_LIST_33017, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_SET_OPEN_33018:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_SET_OPEN_33018, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_DELETE_33019:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_DELETE_33019, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SMALLVIDEO_COMMUNINITY_RECODE_33020:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SMALLVIDEO_COMMUNINITY_RECODE_33020, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_APPLY_34001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_APPLY_34001, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_INVITE_34002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_INVITE_34002, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_REPLY_34003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_REPLY_34003, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_STOP_34004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_STOP_34004, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_COLEED_BLIND_34005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_COLEED_BLIND_34005, dest);
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_START_34006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_START_34006, dest);
+                case BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_RESULT_34007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_RESULT_34007, dest);
+                case BS.ProtocolCode.STAR_PARASE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_PARASE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_PROGRESS_34008:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_PROGRESS_34008, dest);
+                case BS.ProtocolCode.STAR_GIFT_TYPE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_GIFT_TYPE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_SWITCH_34009:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_SWITCH_34009, dest);
+                case BS.ProtocolCode.STAR_GIFT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_GIFT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_CLOSE_34010:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_CLOSE_34010, dest);
+                case BS.ProtocolCode.STAR_PROGRESS_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_PROGRESS_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_RANK_34011:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_RANK_34011, dest);
+                case BS.ProtocolCode.STAR_GIFT_GETTED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_GIFT_GETTED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_HAS_GIYT_34012:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_HAS_GIYT_34012, dest);
+                case BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_GIFT_34013:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_GIFT_34013, dest);
+                case BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_BANNER_34014:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_BANNER_34014, dest);
+                case BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_MSG_34015:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_MSG_34015, dest);
+                case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_KICK_34016:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_KICK_34016, dest);
+                case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_KICK_RESULT_34017:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_KICK_RESULT_34017, dest);
+                case BS.ProtocolCode.STAR_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_NOT_ENOUGH, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_CONFIG_34018:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_CONFIG_34018, dest);
+                case BS.ProtocolCode.STAR_NOT_INGAME:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_NOT_INGAME, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_HISTORY_34021:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_HISTORY_34021, dest);
+                case BS.ProtocolCode.STAR_ALL_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_ALL_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_NP_34022:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_NP_34022, dest);
+                case BS.ProtocolCode.STAR_JSON_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_JSON_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_INFO_34023:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_INFO_34023, dest);
+                case BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_INDO_34024:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_INDO_34024, dest);
+                case BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_READY_34027:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_READY_34027, dest);
+                case BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_REPLY_TXT_34028:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_REPLY_TXT_34028, dest);
+                case BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_ONLINE_34029:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_ONLINE_34029, dest);
+                case BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_ANCHOR_INFO_34030:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_ANCHOR_INFO_34030, dest);
+                case BS.ProtocolCode.GIFT_CHARM_GOT_GIFT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_GOT_GIFT, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_CLOSE_1_34031:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_CLOSE_1_34031, dest);
+                case BS.ProtocolCode.GIFT_CHARM_ALL_PRE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_ALL_PRE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_STATUPD_34032:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_STATUPD_34032, dest);
+                case BS.ProtocolCode.GIFT_CHARM_ALL_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_ALL_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_RECORD_34033:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_RECORD_34033, dest);
+                case BS.ProtocolCode.GIFT_CHARMTERM_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARMTERM_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_START_GIFT_34034:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_START_GIFT_34034, dest);
+                case BS.ProtocolCode.GIFT_CHARM_RETURN_99:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_RETURN_99, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_IMP_SPEC_34035:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_IMP_SPEC_34035, dest);
+                case BS.ProtocolCode.GIFT_CHARM_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_NOT_EXIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_SYNC_WHEEL_PRO_LVEL_34036:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_SYNC_WHEEL_PRO_LVEL_34036, dest);
+                case BS.ProtocolCode.GIFT_CHARM_FORMATERR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_FORMATERR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_PERCENT_GIFT_34037:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_PERCENT_GIFT_34037, dest);
+                case BS.ProtocolCode.GIFT_CHARM_UNKNOWN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_UNKNOWN, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_FORBID_STATE_34038:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_FORBID_STATE_34038, dest);
+                case BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_SPEC_21_GIFT_NUMBER_34039:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_SPEC_21_GIFT_NUMBER_34039, dest);
+                case BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_WHEEL_GIFT_NUMBER_34040:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_WHEEL_GIFT_NUMBER_34040, dest);
+                case BS.ProtocolCode.GIFT_CHARM_ERROR_34040:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_ERROR_34040, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RAFFLE_CREATE_35000:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RAFFLE_CREATE_35000, dest);
+                case BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RAFFLE_JOIN_35001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RAFFLE_JOIN_35001, dest);
+                case BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RAFFLE_INFO_35002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RAFFLE_INFO_35002, dest);
+                case BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RAFFLE_NULMBER_35003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RAFFLE_NULMBER_35003, dest);
+                case BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RAFFLE_1_35004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RAFFLE_1_35004, dest);
+                case BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RAFFLE_MESSAGE_35005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RAFFLE_MESSAGE_35005, dest);
+                case BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RAFFLE_BROAD_CAST_35006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RAFFLE_BROAD_CAST_35006, dest);
+                case BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RAFFLE_OPEN_RESULT_35007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RAFFLE_OPEN_RESULT_35007, dest);
+                case BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_MATCH_START_36000:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_MATCH_START_36000, dest);
+                case BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_MATCH_WITHDRAW_36001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_MATCH_WITHDRAW_36001, dest);
+                case BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_MATCH_AGREE_36002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_MATCH_AGREE_36002, dest);
+                case BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_MATCH_RESULT_36003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_MATCH_RESULT_36003, dest);
+                case BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_MATCH_COUNTDOWN_36004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_MATCH_COUNTDOWN_36004, dest);
+                case BS.ProtocolCode.FB_UPDATASTAR_TOOBIG:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FB_UPDATASTAR_TOOBIG, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_MATCH_NP_36005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_MATCH_NP_36005, dest);
+                case BS.ProtocolCode.NA_TASK_ERROR_NODE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_ERROR_NODE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_MATCH_HISTORY_36006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_MATCH_HISTORY_36006, dest);
+                case BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_MATCH_COLEED_BLIND_36007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_MATCH_COLEED_BLIND_36007, dest);
+                case BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_APPLY_37000:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_APPLY_37000, dest);
+                case BS.ProtocolCode.COMMON_ENTERING_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ENTERING_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_START_37001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_START_37001, dest);
+                case BS.ProtocolCode.COMMON_NOT_FOUND_UUID:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_NOT_FOUND_UUID, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_RESULT_37002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_RESULT_37002, dest);
+                case BS.ProtocolCode.COMMON_USER_NOT_FOUND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_USER_NOT_FOUND, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_WITHDRAW_37003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_WITHDRAW_37003, dest);
+                case BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_COUNTDOWN_37004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_COUNTDOWN_37004, dest);
+                case BS.ProtocolCode.COMMON_JEDIS_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_JEDIS_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_CLOSE_37005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_CLOSE_37005, dest);
+                case BS.ProtocolCode.COMMON_DATA_SAVE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_DATA_SAVE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FLOWER_NEW_37006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FLOWER_NEW_37006, dest);
+                case BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FLOWER_GET_37007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FLOWER_GET_37007, dest);
+                case BS.ProtocolCode.COMMON_PROP_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PROP_NOT_EXIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FLOWER_RECORD_37008:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FLOWER_RECORD_37008, dest);
+                case BS.ProtocolCode.COMMON_FUNA_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_FUNA_NOT_EXIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FLOWER_CLOSE_37009:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FLOWER_CLOSE_37009, dest);
+                case BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_COLOR_37010:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_COLOR_37010, dest);
+                case BS.ProtocolCode.COMMON_DAO_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_DAO_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_REWARDE_RECORD_37011:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_REWARDE_RECORD_37011, dest);
+                case BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_MOVE_37012:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_MOVE_37012, dest);
+                case BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_TRANSFER_37013:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_TRANSFER_37013, dest);
+                case BS.ProtocolCode.COMMON_ADD_ISLAND_FLY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ADD_ISLAND_FLY, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_REFUSE_37014:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_REFUSE_37014, dest);
+                case BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_HISTROY_37015:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_HISTROY_37015, dest);
+                case BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_CHECK_37016:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_CHECK_37016, dest);
+                case BS.ProtocolCode.COMMON_PARSEERROR_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PARSEERROR_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_LEVEL_37017:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_LEVEL_37017, dest);
+                case BS.ProtocolCode.COMMON_UNVALID_FUNCTION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_UNVALID_FUNCTION, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_PIE_37018:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_PIE_37018, dest);
+                case BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_BEGIN_37019:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_BEGIN_37019, dest);
+                case BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_LOOK_37020:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_LOOK_37020, dest);
+                case BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_SPEED_37021:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_SPEED_37021, dest);
+                case BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_MSG_37022:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_MSG_37022, dest);
+                case BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_AWARD_37023:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_AWARD_37023, dest);
+                case BS.ProtocolCode.COMMON_ORDERFULL_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ORDERFULL_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_KICK_37024:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_KICK_37024, dest);
+                case BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_COLD_37025:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_COLD_37025, dest);
+                case BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_COLD_RESULT_37026:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_COLD_RESULT_37026, dest);
+                case BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_LABA_37027:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_LABA_37027, dest);
+                case BS.ProtocolCode.COMMON_LACKOFMAP_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LACKOFMAP_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_STATE_37028:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_STATE_37028, dest);
+                case BS.ProtocolCode.COMMON_EMPTYCHECKINFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_EMPTYCHECKINFO, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_KICK_ROOMLIST_37029:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_KICK_ROOMLIST_37029, dest);
+                case BS.ProtocolCode.COMMON_TESTFILEGENERERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_TESTFILEGENERERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_KICK_APPLY_37030:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_KICK_APPLY_37030, dest);
+                case BS.ProtocolCode.COMMON_RECORDED_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_RECORDED_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_KICK_CANCEL_37031:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_KICK_CANCEL_37031, dest);
+                case BS.ProtocolCode.COMMON_VIDEOAIR_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOAIR_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_KICK_LOG_37032:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_KICK_LOG_37032, dest);
+                case BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_JOIN_37033:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_JOIN_37033, dest);
+                case BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_LEVEL_REG_37034:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_LEVEL_REG_37034, dest);
+                case BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_JOIN_MESSAGE_37035:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_JOIN_MESSAGE_37035, dest);
+                case BS.ProtocolCode.COMMON_UNKNOWN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_UNKNOWN, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_STOP_37036:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_STOP_37036, dest);
+                case BS.ProtocolCode.COMMON_VIDEOIDERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOIDERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_COLOR_MAIL_37037:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_COLOR_MAIL_37037, dest);
+                case BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_KICK_APPLY_UPDTE_37038:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_KICK_APPLY_UPDTE_37038, dest);
+                case BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_REWARDE_RECORD_ANCHOR_37039:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_FRIENDS_WHEEL_REWARDE_RECORD_ANCHOR_37039, dest);
+                case BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_TREASURE_NEW_MESSAGE_37100:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_TREASURE_NEW_MESSAGE_37100, dest);
+                case BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_TREASURE_RECORD_37101:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_TREASURE_RECORD_37101, dest);
+                case BS.ProtocolCode.COMMON_FASHION_HAVE_DONE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_FASHION_HAVE_DONE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_KING_SS_WHEEL_38000:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_KING_SS_WHEEL_38000, dest);
+                case BS.ProtocolCode.FRIENDS_NOT_FOUND:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FRIENDS_NOT_FOUND, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_KING_SS_PUSH_38001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_KING_SS_PUSH_38001, dest);
+                case BS.ProtocolCode.USER_OTHER_FRIENDS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_OTHER_FRIENDS, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_KING_SS_HISTORY_38002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_KING_SS_HISTORY_38002, dest);
+                case BS.ProtocolCode.FRIENDS_NEW_USER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FRIENDS_NEW_USER, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_KING_SS_ALL_RESULT_38003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_KING_SS_ALL_RESULT_38003, dest);
+                case BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_KING_SS_ANCHOR_INFO_38004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_KING_SS_ANCHOR_INFO_38004, dest);
+                case BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_KING_SS_INFO_38005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_KING_SS_INFO_38005, dest);
+                case BS.ProtocolCode.RECEIVE_GIFT_MESSAGE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.RECEIVE_GIFT_MESSAGE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_KING_SS_PIE_38006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_KING_SS_PIE_38006, dest);
+                case BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_KING_SS_BUY_IN_38007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_KING_SS_BUY_IN_38007, dest);
+                case BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_KING_SS_MEMBER_38008:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_KING_SS_MEMBER_38008, dest);
+                case BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_KING_SS_GIFT_38009:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_KING_SS_GIFT_38009, dest);
+                case BS.ProtocolCode.FRIENDS_ERROR_38009:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FRIENDS_ERROR_38009, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_DESIGER_ITEM_38100:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_DESIGER_ITEM_38100, dest);
+                case BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_DESIGER_TRY_38101:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_DESIGER_TRY_38101, dest);
+                case BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_DESIGER_SCREEN_38102:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_DESIGER_SCREEN_38102, dest);
+                case BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_DESIGER_BANNER_38103:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_DESIGER_BANNER_38103, dest);
+                case BS.ProtocolCode.JJ_HAVE_NO_BOX:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JJ_HAVE_NO_BOX, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_DESIGER_SWTICH_38104:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_DESIGER_SWTICH_38104, dest);
+                case BS.ProtocolCode.JJ_SAVE_FAIL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JJ_SAVE_FAIL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_DESIGER_CONFIG_38105:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_DESIGER_CONFIG_38105, dest);
+                case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_DESIGER_SETTING_38106:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_DESIGER_SETTING_38106, dest);
+                case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_DESIGER_LIMITATION_38107:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_DESIGER_LIMITATION_38107, dest);
+                case BS.ProtocolCode.JJ_REMAININGTIME_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JJ_REMAININGTIME_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_PRODUCT_LIST_39000:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_PRODUCT_LIST_39000, dest);
+                case BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_REFRESH_39001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_REFRESH_39001, dest);
+                case BS.ProtocolCode.ST_TIMEOVER_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ST_TIMEOVER_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_CATEGORY_39002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_CATEGORY_39002, dest);
+                case BS.ProtocolCode.DATA_CASH_NO_RIGHT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DATA_CASH_NO_RIGHT, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_CHANGE_39003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_CHANGE_39003, dest);
+                case BS.ProtocolCode.CASH_DATA_RRROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CASH_DATA_RRROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_SWTICH_39004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_SWTICH_39004, dest);
+                case BS.ProtocolCode.DATA_NOTSTRING:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DATA_NOTSTRING, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_SHOP_39005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_SHOP_39005, dest);
+                case BS.ProtocolCode.NOT_JSON_STR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_JSON_STR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_TIPS_39006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_TIPS_39006, dest);
+                case BS.ProtocolCode.LEGALDATA_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LEGALDATA_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_CHANGE_TIPS_39007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_CHANGE_TIPS_39007, dest);
+                case BS.ProtocolCode.NOT_FAMILY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_FAMILY, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_CHOOSE_CLOTHING_39008:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_CHOOSE_CLOTHING_39008, dest);
+                case BS.ProtocolCode.LEFT_OVER_TIME:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LEFT_OVER_TIME, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_39009:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_39009, dest);
+                case BS.ProtocolCode.NOT_SCORETYPE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_SCORETYPE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_STATE_39100:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_STATE_39100, dest);
+                case BS.ProtocolCode.MAP_ILLIGAL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ILLIGAL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_REFRESH_39101:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_REFRESH_39101, dest);
+                case BS.ProtocolCode.MAP_EXCHANGED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_EXCHANGED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_CATEGORY_39102:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_CATEGORY_39102, dest);
+                case BS.ProtocolCode.CAN_NOT_EXCHANGED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CAN_NOT_EXCHANGED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_CREATE_39103:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_CREATE_39103, dest);
+                case BS.ProtocolCode.CHANGE_IN_UNSUCCESS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CHANGE_IN_UNSUCCESS, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_ADD_39104:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_ADD_39104, dest);
+                case BS.ProtocolCode.CHANGE_OUT_UNSUCCESS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CHANGE_OUT_UNSUCCESS, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_UPD_39105:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_UPD_39105, dest);
+                case BS.ProtocolCode.NOT_CHANGE_TYPE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_CHANGE_TYPE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_DETAIL_39106:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_DETAIL_39106, dest);
+                case BS.ProtocolCode.NOT_HAS_SCORE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_HAS_SCORE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_DEL_39107:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SHOW_USER_STORE_DEL_39107, dest);
+                case BS.ProtocolCode.PHOTO_ILLIGAL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.PHOTO_ILLIGAL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_COMMENT_SEND_39200:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_COMMENT_SEND_39200, dest);
+                case BS.ProtocolCode.NO_MONEY_FOR_PRIZE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NO_MONEY_FOR_PRIZE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_COMMENT_LIKE_39201:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_COMMENT_LIKE_39201, dest);
+                case BS.ProtocolCode.NOT_UPMAXVERSION:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_UPMAXVERSION, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_COMMENT_USER_39202:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_COMMENT_USER_39202, dest);
+                case BS.ProtocolCode.NOT_GET_STAR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_GET_STAR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_COMMENT_MY_39203:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_COMMENT_MY_39203, dest);
+                case BS.ProtocolCode.REQUEST_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.REQUEST_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_TP_GRAB_39300:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_TP_GRAB_39300, dest);
+                case BS.ProtocolCode.GET_CLIENT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GET_CLIENT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_TP_NOTICE_39301:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_TP_NOTICE_39301, dest);
+                case BS.ProtocolCode.NOT_EXETED_USERDATA:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_EXETED_USERDATA, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_TP_HISORTY_39302:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_TP_HISORTY_39302, dest);
+                case BS.ProtocolCode.BACKOBJ_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BACKOBJ_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_TP_CREATE_39303:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_TP_CREATE_39303, dest);
+                case BS.ProtocolCode.GIVE_USERSUCCESS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIVE_USERSUCCESS, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_TP_RAISE_39304:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_TP_RAISE_39304, dest);
+                case BS.ProtocolCode.LOST_USER_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LOST_USER_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_TP_NP_39305:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_TP_NP_39305, dest);
+                case BS.ProtocolCode.SAVE_USER_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SAVE_USER_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_TP_CLOSE_39306:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_TP_CLOSE_39306, dest);
+                case BS.ProtocolCode.VERSION_NOTEXETED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.VERSION_NOTEXETED, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_AR_MONEY_39307:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_AR_MONEY_39307, dest);
+                case BS.ProtocolCode.VERSION_RATIO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.VERSION_RATIO, dest);
                     break;
-                case MELVANIA.ProtocolCode.CC_GIFT_SHOW_39400:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CC_GIFT_SHOW_39400, dest);
+                case BS.ProtocolCode.CLIENTSIN_HAS:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CLIENTSIN_HAS, dest);
                     break;
-                case MELVANIA.ProtocolCode.CC_GIFT_BULLET_39401:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CC_GIFT_BULLET_39401, dest);
+                case BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CC_GIFT_LUCKY_39402:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CC_GIFT_LUCKY_39402, dest);
+                case BS.ProtocolCode.CLIENTSIN_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CLIENTSIN_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CC_GIFT_NOTIFICATION_39403:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CC_GIFT_NOTIFICATION_39403, dest);
+                case BS.ProtocolCode.CLIENTSIN_SAVE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CLIENTSIN_SAVE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CC_GIFT_SPECIAL_39404:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CC_GIFT_SPECIAL_39404, dest);
+                case BS.ProtocolCode.CLIENTSIN_TIME_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CLIENTSIN_TIME_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CC_GIFT_EXTEND_39405:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CC_GIFT_EXTEND_39405, dest);
+                case BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_BOX_INFO_40001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_BOX_INFO_40001, dest);
+                case BS.ProtocolCode.WIPE_NOT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.WIPE_NOT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_ACTIVITY_SETTING_40100:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_ACTIVITY_SETTING_40100, dest);
+                case BS.ProtocolCode.TODAY_TICKET_FULL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TODAY_TICKET_FULL, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_ACTIVITY_JOIN_40101:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_ACTIVITY_JOIN_40101, dest);
+                case BS.ProtocolCode.ARGUMENT_NULL_LUCKY:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ARGUMENT_NULL_LUCKY, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_ACTIVITY_HALT_40102:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_ACTIVITY_HALT_40102, dest);
+                case BS.ProtocolCode.DRAW_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DRAW_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_ACTIVITY_AWARD_40103:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_ACTIVITY_AWARD_40103, dest);
+                case BS.ProtocolCode.TICKET_NOTPURCHASE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TICKET_NOTPURCHASE, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_ACTIVITY_LIST_40104:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_ACTIVITY_LIST_40104, dest);
+                case BS.ProtocolCode.INFOENTER_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.INFOENTER_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_ACTIVITY_MODIFY_40105:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_ACTIVITY_MODIFY_40105, dest);
+                case BS.ProtocolCode.OVER_TICKET_LIMIT:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.OVER_TICKET_LIMIT, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_ANCHOR_INFO_40200:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_ANCHOR_INFO_40200, dest);
+                case BS.ProtocolCode.LUCKY_WHELL_20190117:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LUCKY_WHELL_20190117, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_DISTR_INFO_40201:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_DISTR_INFO_40201, dest);
+                case BS.ProtocolCode.REDUNDAN_PRIZE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.REDUNDAN_PRIZE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_RANK_LIST_40300:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_RANK_LIST_40300, dest);
+                case BS.ProtocolCode.NOT_VERSION_INFOENTER:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_VERSION_INFOENTER, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_RANK_LIST_HISTORY_40301:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_RANK_LIST_HISTORY_40301, dest);
+                case BS.ProtocolCode.REWARD_ERRO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.REWARD_ERRO, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_CREATE_40400:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_CREATE_40400, dest);
+                case BS.ProtocolCode.GET_NATIVE_BTN_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GET_NATIVE_BTN_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_RESULT_40401:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_RESULT_40401, dest);
+                case BS.ProtocolCode.PRIZE_GET_DTN_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.PRIZE_GET_DTN_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_COUNT_40402:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_COUNT_40402, dest);
+                case BS.ProtocolCode.DRAW_PRIZE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DRAW_PRIZE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_3_NEAR_IS_RECEIVED_40403:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_3_NEAR_IS_RECEIVED_40403, dest);
+                case BS.ProtocolCode.SAVE_PRIZE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SAVE_PRIZE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_RANK_40500:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_RANK_40500, dest);
+                case BS.ProtocolCode.DEDUCTION_TICKET_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DEDUCTION_TICKET_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_RANK_ANCHOR_40501:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_RANK_ANCHOR_40501, dest);
+                case BS.ProtocolCode.READ_DATA_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.READ_DATA_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_RECEIVED_40502:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_RECEIVED_40502, dest);
+                case BS.ProtocolCode.GET_MAP_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GET_MAP_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_SEND_40503:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_SEND_40503, dest);
+                case BS.ProtocolCode.LOSE_PB_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LOSE_PB_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_OPNE_RED_20504:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_OPNE_RED_20504, dest);
+                case BS.ProtocolCode.UPDATE_DATA_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UPDATE_DATA_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_ANCHOR_RED_INFO_40505:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_ANCHOR_RED_INFO_40505, dest);
+                case BS.ProtocolCode.PAY_FEREQ_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.PAY_FEREQ_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_GLOBAL_RANK_40510:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_GLOBAL_RANK_40510, dest);
+                case BS.ProtocolCode.ACTIVITYTYPE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ACTIVITYTYPE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_GLOBAL_ANCHOR_RANK_40511:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_GLOBAL_ANCHOR_RANK_40511, dest);
+                case BS.ProtocolCode.SAVA_TYPE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SAVA_TYPE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_NUMBER_40506:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_NUMBER_40506, dest);
+                case BS.ProtocolCode.TICKETTYPE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TICKETTYPE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_NUMBER_COUNTDOWN_40507:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_NUMBER_COUNTDOWN_40507, dest);
+                case BS.ProtocolCode.ACTIVITY_REART_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ACTIVITY_REART_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_NUMBER_RANK_40508:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_NUMBER_RANK_40508, dest);
+                case BS.ProtocolCode.COMMON_SAVE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_SAVE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_RED_PACKET_NUMBER_ANCHOR_40509:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_RED_PACKET_NUMBER_ANCHOR_40509, dest);
+                case BS.ProtocolCode.ONTRIAL_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ONTRIAL_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SVIP_NEWS_40610:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SVIP_NEWS_40610, dest);
+                case BS.ProtocolCode.ARR_LEN_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ARR_LEN_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SVIP_ICON_40611:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SVIP_ICON_40611, dest);
+                case BS.ProtocolCode.CURRENT_DATA_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CURRENT_DATA_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SVIP_HEAD_40612:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SVIP_HEAD_40612, dest);
+                case BS.ProtocolCode.RECEIVE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.RECEIVE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SVIP_ENTRY_40613:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SVIP_ENTRY_40613, dest);
+                case BS.ProtocolCode.HAS_AWARD_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HAS_AWARD_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SVIP_GIFT_NOTICE_40614:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SVIP_GIFT_NOTICE_40614, dest);
+                case BS.ProtocolCode.SAVE_RECEIVED_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SAVE_RECEIVED_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SVIP_GIFT_COLOR_40615:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SVIP_GIFT_COLOR_40615, dest);
+                case BS.ProtocolCode.COUNTER_TYPE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COUNTER_TYPE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SVIP_EFFECT_40616:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SVIP_EFFECT_40616, dest);
+                case BS.ProtocolCode.PROGRESS_ARR_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.PROGRESS_ARR_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_SVIP_ID_40617:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_SVIP_ID_40617, dest);
+                case BS.ProtocolCode.BARRIER_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BARRIER_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_TASK_UPD_40700:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_TASK_UPD_40700, dest);
+                case BS.ProtocolCode.OVER_DAY_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.OVER_DAY_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_TASK_TYPE_40701:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_TASK_TYPE_40701, dest);
+                case BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_TARGET_TASK_40800:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_TARGET_TASK_40800, dest);
+                case BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_TARGET_TASK_FORCE_40801:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_TARGET_TASK_FORCE_40801, dest);
+                case BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_GUIDE_INVITE_40900:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_GUIDE_INVITE_40900, dest);
+                case BS.ProtocolCode.AWARDENTRY_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AWARDENTRY_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_GUIDE_INVITED_40901:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_GUIDE_INVITED_40901, dest);
+                case BS.ProtocolCode.RECEIVED_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.RECEIVED_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_SERVANT_41000:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_SERVANT_41000, dest);
+                case BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_DISCARD_41001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_DISCARD_41001, dest);
+                case BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_CALLBACK_41002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_CALLBACK_41002, dest);
+                case BS.ProtocolCode.PB_DECODE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.PB_DECODE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_RESPONSE_41003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_RESPONSE_41003, dest);
+                case BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_STATE_41004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_STATE_41004, dest);
+                case BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_SYNC_41005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_SYNC_41005, dest);
+                case BS.ProtocolCode.SIGN_LAST_WEEKERRO:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SIGN_LAST_WEEKERRO, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_ANCHOR_41006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_ANCHOR_41006, dest);
+                case BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_CODE_41007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_CODE_41007, dest);
+                case BS.ProtocolCode.COULATI_SAVE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COULATI_SAVE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_SERVANT_TASK_41008:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_SERVANT_TASK_41008, dest);
+                case BS.ProtocolCode.SAVE_ACTIVITY_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SAVE_ACTIVITY_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_INVITED_41009:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_INVITED_41009, dest);
+                case BS.ProtocolCode.NOT_COULATI_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_COULATI_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_RESPONE_41010:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_RESPONE_41010, dest);
+                case BS.ProtocolCode.NO_SING_WEEK_ERR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NO_SING_WEEK_ERR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_KEY_41011:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USER_GUIDE_KEY_41011, dest);
+                case BS.ProtocolCode.DOOR_TERM_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DOOR_TERM_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USE_GUIDE_ANCCOUNT_41012:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USE_GUIDE_ANCCOUNT_41012, dest);
+                case BS.ProtocolCode.EXPERIENCE_DAY_SEVEN:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EXPERIENCE_DAY_SEVEN, dest);
                     break;
-                case MELVANIA.ProtocolCode.CS_NEW_USER_CODE_41013:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.CS_NEW_USER_CODE_41013, dest);
+                case BS.ProtocolCode.WEEK_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.WEEK_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_GROUP_INFO_50001:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_GROUP_INFO_50001, dest);
+                case BS.ProtocolCode.SEARCH_BOARD_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_BOARD_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_COMMENT_LIST_50002:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_COMMENT_LIST_50002, dest);
+                case BS.ProtocolCode.SEARCH_MAP_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_MAP_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_COMMENT_NUM_50003:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_COMMENT_NUM_50003, dest);
+                case BS.ProtocolCode.SEARCH_PROP_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_PROP_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_COMMENT_CHANGE_50004:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_COMMENT_CHANGE_50004, dest);
+                case BS.ProtocolCode.SEARCH_CACHE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_CACHE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_COMMENT_REPLY_50005:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_COMMENT_REPLY_50005, dest);
+                case BS.ProtocolCode.SEARCH_SAVE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_SAVE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_GROUP_USER_ROLE_50006:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_GROUP_USER_ROLE_50006, dest);
+                case BS.ProtocolCode.SEARCH_SERVER_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_SERVER_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_COMMENT_LIKE_50007:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_COMMENT_LIKE_50007, dest);
+                case BS.ProtocolCode.SEARCH_RECEIVE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_RECEIVE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_COMMENTS_TOP_50008:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_COMMENTS_TOP_50008, dest);
+                case BS.ProtocolCode.SEARCH_BUYITEM_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_BUYITEM_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_COMMENTS_DEL_50009:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_COMMENTS_DEL_50009, dest);
+                case BS.ProtocolCode.SEARCH_GIFT_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_GIFT_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_GROUP_APPLY_ADD_50010:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_GROUP_APPLY_ADD_50010, dest);
+                case BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_COMMENT_CHECK_50011:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_COMMENT_CHECK_50011, dest);
+                case BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_COMMENT_ERROR_50012:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_COMMENT_ERROR_50012, dest);
+                case BS.ProtocolCode.SEARCH_ORDER_NULL:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_ORDER_NULL, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_COMMONT_RED_NOT_50013:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_COMMONT_RED_NOT_50013, dest);
+                case BS.ProtocolCode.HAVE_SIGNED:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HAVE_SIGNED, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_NOTIFICATION_ALL_50014:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_NOTIFICATION_ALL_50014, dest);
+                case BS.ProtocolCode.HAVE_NOTCURTYPE:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HAVE_NOTCURTYPE, dest);
                     break;
-                case MELVANIA.ProtocolCode.SC_GROUP_INFO_MSG_50015:
-                    ProtoBuf.ProtoWriter.WriteInt32((int)MELVANIA.ProtocolCode.SC_GROUP_INFO_MSG_50015, dest);
+                case BS.ProtocolCode.SEARCH_OTHER_ERROR:
+                    ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_OTHER_ERROR, dest);
                     break;
                 // Any ProtocolCode value with no case above ends up here. That covers an integer
                 // cast to the enum that the enum does not declare, and a member added to the enum
@@ -1561,7 +1561,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         // write known fields
-        System.Collections.Generic.List<MELVANIA.PushTypeInfo> types = actual.types;
+        System.Collections.Generic.List<BS.PushTypeInfo> types = actual.types;
         // A null list and an empty list both produce no field 2 at all, so the receiving side gets
         // the same bytes for either and cannot tell them apart.
         if (types != null) {

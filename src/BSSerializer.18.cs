@@ -26,12 +26,12 @@ public sealed partial class BSSerializer : TypeModel
         // The code is read once into a local, so the default test and the switch see the same
         // value.
         ProtocolCode code = a.code;
-        // AckGetSID acts as this field's default and is never put on the wire. A message whose
-        // code is AckGetSID has no field 1 at all. The reader must assume that same default when
+        // COMMON_LOGIN_EXCEPTION_GENERALUSED acts as this field's default and is never put on the wire. A message whose
+        // code is COMMON_LOGIN_EXCEPTION_GENERALUSED has no field 1 at all. The reader must assume that same default when
         // field 1 is absent, or the message reads back with a different code. Changing the default
-        // on only one side breaks round trips. Worked case: code AckGetSID, a null sid and no
+        // on only one side breaks round trips. Worked case: code COMMON_LOGIN_EXCEPTION_GENERALUSED, a null sid and no
         // captured extension data serialize to zero bytes.
-        if(code!=ProtocolCode.AckGetSID)
+        if(code!=ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED)
         {
             // This is field 1 with the varint wire type, so the header byte is (1 << 3) | 0 =
             // 0x08. The header goes out before the switch has checked the value. If the switch
@@ -45,1559 +45,1559 @@ public sealed partial class BSSerializer : TypeModel
             // cases are not sorted by number, so check the whole switch, not just the neighbouring
             // cases, before giving a new member a number. Varint size grows with the value: 0 to
             // 127 take one byte, 128 to 16383 take two, and 16384 to 2097151 take three. With its
-            // header byte, the field costs 2 bytes for BaseRsp, 3 for any 100xx or 101xx code, and
+            // header byte, the field costs 2 bytes for STATUS_OK, 3 for any 100xx or 101xx code, and
             // 4 for anything from 20001 up.
             switch(code)
             {
-                // BaseRsp maps to 0 and is still written, because the omitted default for this
-                // field is AckGetSID, not zero. Its bytes are 08 00. A reader that took an absent
-                // field 1 to mean 0 would decode a message without field 1 as BaseRsp rather than
-                // AckGetSID.
-                case ProtocolCode.BaseRsp:
+                // STATUS_OK maps to 0 and is still written, because the omitted default for this
+                // field is COMMON_LOGIN_EXCEPTION_GENERALUSED, not zero. Its bytes are 08 00. A reader that took an absent
+                // field 1 to mean 0 would decode a message without field 1 as STATUS_OK rather than
+                // COMMON_LOGIN_EXCEPTION_GENERALUSED.
+                case ProtocolCode.STATUS_OK:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case ProtocolCode.AckAuthTokenLogout_S2C:
+                case ProtocolCode.COMMON_EXCEPTION:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case ProtocolCode.AckUserAuth_S2C:
+                case ProtocolCode.COMMON_DUPLICATED:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case ProtocolCode.AckDeviceAuth_S2C:
+                case ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
                     ProtoWriter.WriteInt32(3, b);
                     break;
                 // The low range is not contiguous: 0 to 3 are used, then 10 and 11, and no case
                 // here writes 4 through 9. All of these still fit in a single varint byte.
-                case ProtocolCode.BaseIAP:
+                case ProtocolCode.COMMON_ARGUMENT_NOT_SET:
                     ProtoWriter.WriteInt32(10, b);
                     break;
-                case ProtocolCode.AckGetProductList_S2C:
+                case ProtocolCode.COMMON_ARGUMENT_INVALID:
                     ProtoWriter.WriteInt32(11, b);
                     break;
-                // AckGetSid_S2C and AckGetSID differ only in letter case. They are separate
+                // COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER and COMMON_LOGIN_EXCEPTION_GENERALUSED are separate
                 // members with separate numbers, 10101 and 10102. Worked encoding of 10101: 10101
                 // = 78 * 128 + 117. The varint is 0xF5 (117 with the continuation bit set)
                 // followed by 0x4E (78), so the whole field is 08 F5 4E.
-                case ProtocolCode.AckGetSid_S2C:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
                     ProtoWriter.WriteInt32(10101, b);
                     break;
-                case ProtocolCode.AckGetSID:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
                     ProtoWriter.WriteInt32(10102, b);
                     break;
-                case ProtocolCode.AckGetConfig_S2C:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
                     ProtoWriter.WriteInt32(10103, b);
                     break;
-                case ProtocolCode.AckGetBigchars_S2C:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
                     ProtoWriter.WriteInt32(10104, b);
                     break;
-                case ProtocolCode.AckGetRechargePlatform_S2C:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
                     ProtoWriter.WriteInt32(10105, b);
                     break;
-                case ProtocolCode.AckOpenAccountPlatform_S2C:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
                     ProtoWriter.WriteInt32(10106, b);
                     break;
                 // This run starts at 10001, below the 10101 run listed before it, so a case's
                 // position in the switch says nothing about its number.
-                case ProtocolCode.Ack_OpenID_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
                     ProtoWriter.WriteInt32(10001, b);
                     break;
-                case ProtocolCode.AckAuthToken_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
                     ProtoWriter.WriteInt32(10002, b);
                     break;
-                case ProtocolCode.AckHead_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
                     ProtoWriter.WriteInt32(10003, b);
                     break;
-                case ProtocolCode.Ack_generatePlantypeModle_S2E:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
                     ProtoWriter.WriteInt32(10004, b);
                     break;
-                case ProtocolCode.Ack_generateHeadpicModle_S2E:
+                case ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
                     ProtoWriter.WriteInt32(10005, b);
                     break;
-                case ProtocolCode.AckSystemDB_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
                     ProtoWriter.WriteInt32(10006, b);
                     break;
-                case ProtocolCode.AckEmailInfo_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
                     ProtoWriter.WriteInt32(10007, b);
                     break;
-                case ProtocolCode.AckDepartList_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
                     ProtoWriter.WriteInt32(10008, b);
                     break;
-                case ProtocolCode.AckLoginMsg_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
                     ProtoWriter.WriteInt32(10009, b);
                     break;
-                case ProtocolCode.AckAddFriend_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
                     ProtoWriter.WriteInt32(10010, b);
                     break;
-                case ProtocolCode.AckGetReferee_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
                     ProtoWriter.WriteInt32(10011, b);
                     break;
-                case ProtocolCode.AckPubMsgReport_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
                     ProtoWriter.WriteInt32(10012, b);
                     break;
-                case ProtocolCode.AckDBSyncComplete_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
                     ProtoWriter.WriteInt32(10013, b);
                     break;
-                case ProtocolCode.AckClientInfo_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
                     ProtoWriter.WriteInt32(10014, b);
                     break;
-                case ProtocolCode.JumpToJoinCmd_T2S:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
                     ProtoWriter.WriteInt32(10015, b);
                     break;
-                case ProtocolCode.AckSendTips_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
                     ProtoWriter.WriteInt32(10016, b);
                     break;
-                case ProtocolCode.AckMailInfo_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
                     ProtoWriter.WriteInt32(10017, b);
                     break;
-                case ProtocolCode.AckGetTargetMatchTime_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
                     ProtoWriter.WriteInt32(10018, b);
                     break;
-                case ProtocolCode.AckSetTargetMatchTime_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
                     ProtoWriter.WriteInt32(10019, b);
                     break;
-                case ProtocolCode.AckShareFinish_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
                     ProtoWriter.WriteInt32(10020, b);
                     break;
-                case ProtocolCode.ServerUrlUpdate:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
                     ProtoWriter.WriteInt32(10021, b);
                     break;
-                case ProtocolCode.CheckServerPassword_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
                     ProtoWriter.WriteInt32(10022, b);
                     break;
-                case ProtocolCode.AckLoginGameRoom_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
                     ProtoWriter.WriteInt32(10023, b);
                     break;
-                case ProtocolCode.AckGetLevelToplist:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
                     ProtoWriter.WriteInt32(10024, b);
                     break;
-                case ProtocolCode.AckPrize_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
                     ProtoWriter.WriteInt32(10025, b);
                     break;
-                case ProtocolCode.AckEnergyPoint_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
                     ProtoWriter.WriteInt32(10026, b);
                     break;
-                case ProtocolCode.AckHotLessonList_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
                     ProtoWriter.WriteInt32(10027, b);
                     break;
-                case ProtocolCode.AckNewTips_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
                     ProtoWriter.WriteInt32(10028, b);
                     break;
-                case ProtocolCode.AckPitAskLiveList_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
                     ProtoWriter.WriteInt32(10029, b);
                     break;
-                case ProtocolCode.AckValidateLogin_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
                     ProtoWriter.WriteInt32(10030, b);
                     break;
-                case ProtocolCode.AckEmailMessage_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
                     ProtoWriter.WriteInt32(10031, b);
                     break;
-                case ProtocolCode.AckRankUpEmail_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
                     ProtoWriter.WriteInt32(10032, b);
                     break;
-                case ProtocolCode.AckSchoolBanner_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
                     ProtoWriter.WriteInt32(10033, b);
                     break;
-                case ProtocolCode.AckAllBanner_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
                     ProtoWriter.WriteInt32(10034, b);
                     break;
-                case ProtocolCode.AckCanPit_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
                     ProtoWriter.WriteInt32(10035, b);
                     break;
-                case ProtocolCode.AckUnreadTips_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
                     ProtoWriter.WriteInt32(10036, b);
                     break;
-                case ProtocolCode.AckAddOrder_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
                     ProtoWriter.WriteInt32(10037, b);
                     break;
-                case ProtocolCode.AckActiveBanner_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
                     ProtoWriter.WriteInt32(10038, b);
                     break;
-                case ProtocolCode.AckVerifyVIPOrder_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
                     ProtoWriter.WriteInt32(10039, b);
                     break;
-                case ProtocolCode.AckVerifyRenewalOrder_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
                     ProtoWriter.WriteInt32(10040, b);
                     break;
-                case ProtocolCode.AckGetSmsCode_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
                     ProtoWriter.WriteInt32(10041, b);
                     break;
-                case ProtocolCode.ValidateSmsCode_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
                     ProtoWriter.WriteInt32(10042, b);
                     break;
-                case ProtocolCode.AckCheckUserPhoneIsExits_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
                     ProtoWriter.WriteInt32(10043, b);
                     break;
-                case ProtocolCode.AckValidateOlderPhone_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
                     ProtoWriter.WriteInt32(10044, b);
                     break;
-                case ProtocolCode.AckGetConnWXUserInfo_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
                     ProtoWriter.WriteInt32(10045, b);
                     break;
-                case ProtocolCode.AckConnWxAccount_S2C:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
                     ProtoWriter.WriteInt32(10046, b);
                     break;
                 // From here on, values are at least 16384 and need three varint bytes. Worked
                 // encoding of 20001: 20001 = 1 * 16384 + 28 * 128 + 33. The bytes are 0xA1 (33
                 // with the continuation bit), 0x9C (28 with the continuation bit) and 0x01, so the
                 // field is 08 A1 9C 01.
-                case ProtocolCode.AckUploadPushToken:
+                case ProtocolCode.SHOP_NOT_REAL_EQUIPID:
                     ProtoWriter.WriteInt32(20001, b);
                     break;
-                case ProtocolCode.AckCreateCourse:
+                case ProtocolCode.MAP_NOT_EXIST:
                     ProtoWriter.WriteInt32(20002, b);
                     break;
-                case ProtocolCode.AckEditCourse:
+                case ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
                     ProtoWriter.WriteInt32(20003, b);
                     break;
-                case ProtocolCode.AckDelCourse:
+                case ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20004, b);
                     break;
-                case ProtocolCode.AckGetCommend:
+                case ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
                     ProtoWriter.WriteInt32(20005, b);
                     break;
-                case ProtocolCode.AckClickCommend:
+                case ProtocolCode.SHOP_ISLAND_NOT_EXIST:
                     ProtoWriter.WriteInt32(20006, b);
                     break;
-                case ProtocolCode.AckAddMessageNumber:
+                case ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
                     ProtoWriter.WriteInt32(20007, b);
                     break;
-                case ProtocolCode.AckCreateCourse_V4:
+                case ProtocolCode.SHOP_PROP_NOT_VALIDITY:
                     ProtoWriter.WriteInt32(20008, b);
                     break;
-                case ProtocolCode.AckBSGem:
+                case ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20009, b);
                     break;
-                case ProtocolCode.AckBSActiveMonth:
+                case ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
                     ProtoWriter.WriteInt32(20010, b);
                     break;
-                case ProtocolCode.BSMallTypeList_S2C:
+                case ProtocolCode.SHOP_NOT_LOCKED_BOARD:
                     ProtoWriter.WriteInt32(20011, b);
                     break;
-                case ProtocolCode.BSMallList_S2C:
+                case ProtocolCode.SHOP_NOT_REAL_ISLAND:
                     ProtoWriter.WriteInt32(20012, b);
                     break;
                 // Numbering jumps here from 20012 to 20101. Further down it drops back to 20013 at
-                // AckGetAward. The gaps and back-steps are part of the fixed table, and the switch
+                // USE_SHOVEL_NOT_ENOUGH. The gaps and back-steps are part of the fixed table, and the switch
                 // order has no effect on the output.
-                case ProtocolCode.AckGetGoods:
+                case ProtocolCode.SHOP_ERROR_20101:
                     ProtoWriter.WriteInt32(20101, b);
                     break;
-                case ProtocolCode.AckGetChouJiangPrompt:
+                case ProtocolCode.SHOP_ERROR_20102:
                     ProtoWriter.WriteInt32(20102, b);
                     break;
-                case ProtocolCode.AckChouJiang:
+                case ProtocolCode.SHOP_ERROR_20103:
                     ProtoWriter.WriteInt32(20103, b);
                     break;
-                case ProtocolCode.AckGetPrizeInfo:
+                case ProtocolCode.SHOP_ERROR_20104:
                     ProtoWriter.WriteInt32(20104, b);
                     break;
-                case ProtocolCode.AckGetChouJiangList:
+                case ProtocolCode.SHOP_ERROR_20105:
                     ProtoWriter.WriteInt32(20105, b);
                     break;
-                case ProtocolCode.AckGetChouJiangCoupon:
+                case ProtocolCode.SHOP_ERROR_20106:
                     ProtoWriter.WriteInt32(20106, b);
                     break;
-                case ProtocolCode.AckSubmitAddress_V4:
+                case ProtocolCode.SHOP_ERROR_20107:
                     ProtoWriter.WriteInt32(20107, b);
                     break;
-                case ProtocolCode.GetAddressList:
+                case ProtocolCode.SHOP_ERROR_20108:
                     ProtoWriter.WriteInt32(20108, b);
                     break;
-                case ProtocolCode.DelAddress:
+                case ProtocolCode.SHOP_ERROR_20109:
                     ProtoWriter.WriteInt32(20109, b);
                     break;
-                case ProtocolCode.ModifyAddress:
+                case ProtocolCode.SHOP_ERROR_20110:
                     ProtoWriter.WriteInt32(20110, b);
                     break;
                 // 20013 and 20014 sit after the 201xx cases. The 200xx run continues from 20015
                 // after the 202xx cases.
-                case ProtocolCode.AckGetAward:
+                case ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20013, b);
                     break;
-                case ProtocolCode.AckUpgradeStarLevel:
+                case ProtocolCode.USER_PROP_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20014, b);
                     break;
-                case ProtocolCode.AckGetStarLevel:
+                case ProtocolCode.USER_PROP_ERROR_20201:
                     ProtoWriter.WriteInt32(20201, b);
                     break;
-                case ProtocolCode.AckGetLeaderboard_Level:
+                case ProtocolCode.USER_PROP_ERROR_20202:
                     ProtoWriter.WriteInt32(20202, b);
                     break;
-                case ProtocolCode.AckPayHourCoin:
+                case ProtocolCode.USER_PROP_ERROR_20203:
                     ProtoWriter.WriteInt32(20203, b);
                     break;
-                case ProtocolCode.AckSyncHourCoin:
+                case ProtocolCode.USER_PROP_ERROR_20204:
                     ProtoWriter.WriteInt32(20204, b);
                     break;
-                case ProtocolCode.AckPlanCourseList:
+                case ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
                     ProtoWriter.WriteInt32(20015, b);
                     break;
-                case ProtocolCode.AckGetDictionary:
+                case ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
                     ProtoWriter.WriteInt32(20016, b);
                     break;
-                case ProtocolCode.AckYinbiChargeService:
+                case ProtocolCode.MAP_NOT_FINISHED:
                     ProtoWriter.WriteInt32(20017, b);
                     break;
-                case ProtocolCode.AckYinbiGetMallItemList:
+                case ProtocolCode.MAP_ERROR_20018:
                     ProtoWriter.WriteInt32(20018, b);
                     break;
-                case ProtocolCode.AckYinbiExchangeMallItem:
+                case ProtocolCode.MAP_ERROR_20019:
                     ProtoWriter.WriteInt32(20019, b);
                     break;
-                case ProtocolCode.AckChangeSubject:
+                case ProtocolCode.MAP_ERROR_20020:
                     ProtoWriter.WriteInt32(20020, b);
                     break;
-                case ProtocolCode.AckUpdateUserInfo:
+                case ProtocolCode.MAP_ERROR_20021:
                     ProtoWriter.WriteInt32(20021, b);
                     break;
-                case ProtocolCode.AckAddressDefault:
+                case ProtocolCode.MAP_ERROR_20022:
                     ProtoWriter.WriteInt32(20022, b);
                     break;
-                case ProtocolCode.AckGetAddressById:
+                case ProtocolCode.MAP_ERROR_20023:
                     ProtoWriter.WriteInt32(20023, b);
                     break;
-                case ProtocolCode.AckCourseExchange:
+                case ProtocolCode.MAP_ERROR_20024:
                     ProtoWriter.WriteInt32(20024, b);
                     break;
-                case ProtocolCode.AckBarNoticeList:
+                case ProtocolCode.MAP_ERROR_20025:
                     ProtoWriter.WriteInt32(20025, b);
                     break;
-                case ProtocolCode.AckBarSubjectList:
+                case ProtocolCode.MAP_ERROR_20026:
                     ProtoWriter.WriteInt32(20026, b);
                     break;
-                case ProtocolCode.AckBarQmdReplyList:
+                case ProtocolCode.MAP_ERROR_20027:
                     ProtoWriter.WriteInt32(20027, b);
                     break;
-                case ProtocolCode.AckSetUniversity:
+                case ProtocolCode.MAP_ERROR_20028:
                     ProtoWriter.WriteInt32(20028, b);
                     break;
-                case ProtocolCode.AckSyncHourCoin_RealPay:
+                case ProtocolCode.MAP_ERROR_20029:
                     ProtoWriter.WriteInt32(20029, b);
                     break;
-                case ProtocolCode.AckBarFollow:
+                case ProtocolCode.MAP_ERROR_20030:
                     ProtoWriter.WriteInt32(20030, b);
                     break;
-                case ProtocolCode.AckBarCancelFollow:
+                case ProtocolCode.MAP_ERROR_20031:
                     ProtoWriter.WriteInt32(20031, b);
                     break;
-                case ProtocolCode.Ack_ProvinceDoorMapList:
+                case ProtocolCode.MAP_ERROR_20032:
                     ProtoWriter.WriteInt32(20032, b);
                     break;
-                case ProtocolCode.Ack_ProvinceDoorQuestionList:
+                case ProtocolCode.MAP_ERROR_20033:
                     ProtoWriter.WriteInt32(20033, b);
                     break;
-                case ProtocolCode.Ack_StageDoorMapList:
+                case ProtocolCode.MAP_ERROR_20034:
                     ProtoWriter.WriteInt32(20034, b);
                     break;
-                case ProtocolCode.Ack_StageDoorQuestionList:
+                case ProtocolCode.MAP_ERROR_20035:
                     ProtoWriter.WriteInt32(20035, b);
                     break;
-                case ProtocolCode.Ack_SubmitDoorMap:
+                case ProtocolCode.MAP_ERROR_20036:
                     ProtoWriter.WriteInt32(20036, b);
                     break;
-                case ProtocolCode.AckInviteSchoolRecord:
+                case ProtocolCode.MAP_ERROR_20037:
                     ProtoWriter.WriteInt32(20037, b);
                     break;
-                case ProtocolCode.AckInviteWithRamMingCodeList_V4:
+                case ProtocolCode.MAP_ERROR_20038:
                     ProtoWriter.WriteInt32(20038, b);
                     break;
-                case ProtocolCode.AckInviteUserIsActive:
+                case ProtocolCode.MAP_ERROR_20039:
                     ProtoWriter.WriteInt32(20039, b);
                     break;
-                case ProtocolCode.AckActiveInviteCode:
+                case ProtocolCode.MAP_ERROR_20040:
                     ProtoWriter.WriteInt32(20040, b);
                     break;
-                case ProtocolCode.AckUploadImage_V4:
+                case ProtocolCode.MAP_ERROR_20041:
                     ProtoWriter.WriteInt32(20041, b);
                     break;
-                case ProtocolCode.AckInformimg:
+                case ProtocolCode.MAP_ERROR_20042:
                     ProtoWriter.WriteInt32(20042, b);
                     break;
-                case ProtocolCode.AckActiveJigsawCode:
+                case ProtocolCode.MAP_ERROR_20043:
                     ProtoWriter.WriteInt32(20043, b);
                     break;
-                case ProtocolCode.AckGetJigsawList:
+                case ProtocolCode.MAP_ERROR_20044:
                     ProtoWriter.WriteInt32(20044, b);
                     break;
-                case ProtocolCode.AckQuestionPurchaseList_S2C:
+                case ProtocolCode.MAP_ERROR_20045:
                     ProtoWriter.WriteInt32(20045, b);
                     break;
-                case ProtocolCode.AckQueryQuestionPurchase_S2C:
+                case ProtocolCode.MAP_ERROR_20046:
                     ProtoWriter.WriteInt32(20046, b);
                     break;
-                case ProtocolCode.AckAddQuestionPurchase_S2C:
+                case ProtocolCode.MAP_ERROR_20047:
                     ProtoWriter.WriteInt32(20047, b);
                     break;
-                case ProtocolCode.AckCashOutGetIn:
+                case ProtocolCode.MAP_ERROR_20048:
                     ProtoWriter.WriteInt32(20048, b);
                     break;
                 // After 20048 the numbers jump to 20521. No case here writes anything between the
                 // two.
-                case ProtocolCode.AckPayCashOut:
+                case ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20521, b);
                     break;
-                case ProtocolCode.AckPayHieCashOut:
+                case ProtocolCode.BUILDING_INVALID_TASK_TYPE:
                     ProtoWriter.WriteInt32(20522, b);
                     break;
-                case ProtocolCode.AckCheckPayCashOut:
+                case ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
                     ProtoWriter.WriteInt32(20523, b);
                     break;
-                case ProtocolCode.AckCashOutResult:
+                case ProtocolCode.BUILDING:
                     ProtoWriter.WriteInt32(20524, b);
                     break;
-                case ProtocolCode.AckQQPayCashOut:
+                case ProtocolCode.BUILDING_ERROR_20525:
                     ProtoWriter.WriteInt32(20525, b);
                     break;
-                case ProtocolCode.AckCashOutCouponList:
+                case ProtocolCode.BUILDING_ERROR_20526:
                     ProtoWriter.WriteInt32(20526, b);
                     break;
-                case ProtocolCode.OpenBoxRule:
+                case ProtocolCode.DONAE_PROP_GET_FAIL:
                     ProtoWriter.WriteInt32(20601, b);
                     break;
-                case ProtocolCode.OpenBox:
+                case ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
                     ProtoWriter.WriteInt32(20602, b);
                     break;
-                case ProtocolCode.GetBoxReward:
+                case ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
                     ProtoWriter.WriteInt32(20603, b);
                     break;
-                case ProtocolCode.SaveBoxReward:
+                case ProtocolCode.DONAE_TASK_EXPIRED:
                     ProtoWriter.WriteInt32(20604, b);
                     break;
-                case ProtocolCode.ReceivingBoxReward:
+                case ProtocolCode.MAP_INVALID_FOR_MAP:
                     ProtoWriter.WriteInt32(20605, b);
                     break;
-                case ProtocolCode.OpenAllBox:
+                case ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
                     ProtoWriter.WriteInt32(20606, b);
                     break;
-                case ProtocolCode.GetTreeRule:
+                case ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
                     ProtoWriter.WriteInt32(20607, b);
                     break;
-                case ProtocolCode.GetExpansionInfo:
+                case ProtocolCode.DONAE_PROP_RECORD_FAIL:
                     ProtoWriter.WriteInt32(20608, b);
                     break;
-                case ProtocolCode.ExpansionBox:
+                case ProtocolCode.DONAE_OTHER_DONATE_ERROR:
                     ProtoWriter.WriteInt32(20609, b);
                     break;
-                case ProtocolCode.SetExpansionTime:
+                case ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
                     ProtoWriter.WriteInt32(20610, b);
                     break;
-                case ProtocolCode.HoursCoinList:
+                case ProtocolCode.ALREADY_CONSTRUCTION:
                     ProtoWriter.WriteInt32(20701, b);
                     break;
-                case ProtocolCode.GetSchoolGoldReport:
+                case ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
                     ProtoWriter.WriteInt32(20702, b);
                     break;
-                case ProtocolCode.GetMessageReport:
+                case ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
                     ProtoWriter.WriteInt32(20703, b);
                     break;
-                case ProtocolCode.GetLiveTotal:
+                case ProtocolCode.MAP_LCOKED:
                     ProtoWriter.WriteInt32(20704, b);
                     break;
-                case ProtocolCode.GetParticipateInTheTopic:
+                case ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
                     ProtoWriter.WriteInt32(20705, b);
                     break;
-                case ProtocolCode.GetUserPersonalData:
+                case ProtocolCode.TASKINDEX_ERROR:
                     ProtoWriter.WriteInt32(20706, b);
                     break;
-                case ProtocolCode.GetHomePage:
+                case ProtocolCode.NA_BOARD_CONDITION_ERROR:
                     ProtoWriter.WriteInt32(20707, b);
                     break;
-                case ProtocolCode.GetAddGoldCoins:
+                case ProtocolCode.NA_UPDATE_BOARD_FAIL:
                     ProtoWriter.WriteInt32(20708, b);
                     break;
-                case ProtocolCode.GetAddMallList:
+                case ProtocolCode.NA_SUPER_LIMIT_FUNA:
                     ProtoWriter.WriteInt32(20709, b);
                     break;
-                case ProtocolCode.GetIntegralDetailsList:
+                case ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
                     ProtoWriter.WriteInt32(20710, b);
                     break;
-                case ProtocolCode.GetDailyCurriculumList:
+                case ProtocolCode.BOARD_ID_ALREADY_EXIST:
                     ProtoWriter.WriteInt32(20711, b);
                     break;
-                case ProtocolCode.GetYinXiaoNotice:
+                case ProtocolCode.NA_INVALID_FOR_FUNA:
                     ProtoWriter.WriteInt32(20712, b);
                     break;
-                case ProtocolCode.GetScreenCount:
+                case ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
                     ProtoWriter.WriteInt32(20713, b);
                     break;
-                case ProtocolCode.GetLiveReport:
+                case ProtocolCode.BOARD_NOT_A_VALID_FUNA:
                     ProtoWriter.WriteInt32(20714, b);
                     break;
-                case ProtocolCode.CreateNextCourse:
+                case ProtocolCode.NO_NEED_TO_SPEED_BUILD:
                     ProtoWriter.WriteInt32(20715, b);
                     break;
-                case ProtocolCode.GetAffairHeaderData:
+                case ProtocolCode.SHOVEL_IS_UNLOAD:
                     ProtoWriter.WriteInt32(20716, b);
                     break;
-                case ProtocolCode.GoldCoins:
+                case ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
                     ProtoWriter.WriteInt32(20717, b);
                     break;
-                case ProtocolCode.GetAffairCourseInfoAsk:
+                case ProtocolCode.NA_MANY_FUNA_WORK:
                     ProtoWriter.WriteInt32(20718, b);
                     break;
-                case ProtocolCode.GetAffairCourseViewPoints:
+                case ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
                     ProtoWriter.WriteInt32(20719, b);
                     break;
-                case ProtocolCode.GetAffairCourseInfoClassisList:
+                case ProtocolCode.NA_UPDATE_BROAD_FAIL:
                     ProtoWriter.WriteInt32(20720, b);
                     break;
-                case ProtocolCode.GetStudentResponseSituationList:
+                case ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
                     ProtoWriter.WriteInt32(20721, b);
                     break;
-                case ProtocolCode.GetLiveViewingRecordsByCourseNoById:
+                case ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
                     ProtoWriter.WriteInt32(20722, b);
                     break;
-                case ProtocolCode.GetCourseViewingScreenShot:
+                case ProtocolCode.NA_CLICK_SUPERVISION:
                     ProtoWriter.WriteInt32(20723, b);
                     break;
-                case ProtocolCode.GetOrganizeTheDate:
+                case ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20724, b);
                     break;
-                case ProtocolCode.GetOrganizerLiveMarch:
+                case ProtocolCode.NA_MAPSHOVELININVALID:
                     ProtoWriter.WriteInt32(20725, b);
                     break;
-                case ProtocolCode.WhetherTheFussAlert:
+                case ProtocolCode.NA_CONSTRUCTION_FAILED:
                     ProtoWriter.WriteInt32(20726, b);
                     break;
-                case ProtocolCode.GetCustomResponseRequest:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
                     ProtoWriter.WriteInt32(20727, b);
                     break;
-                case ProtocolCode.GetAllMsg:
+                case ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
                     ProtoWriter.WriteInt32(20728, b);
                     break;
-                case ProtocolCode.DeleteMeeage:
+                case ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
                     ProtoWriter.WriteInt32(20729, b);
                     break;
-                case ProtocolCode.GetAffairsLearningAnalysisData:
+                case ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
                     ProtoWriter.WriteInt32(20730, b);
                     break;
-                case ProtocolCode.GetEmojiInformation:
+                case ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
                     ProtoWriter.WriteInt32(20731, b);
                     break;
-                case ProtocolCode.GetStudyCountAndMark:
+                case ProtocolCode.NA_CANT_UNLOCK_ISLAND:
                     ProtoWriter.WriteInt32(20732, b);
                     break;
-                case ProtocolCode.GetStudyTimeAndMark:
+                case ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
                     ProtoWriter.WriteInt32(20733, b);
                     break;
-                case ProtocolCode.GetRewardGold:
+                case ProtocolCode.NA_MAX_ISLAND_COUNT:
                     ProtoWriter.WriteInt32(20734, b);
                     break;
-                case ProtocolCode.GetAllMsgCount:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
                     ProtoWriter.WriteInt32(20735, b);
                     break;
-                case ProtocolCode.GetCustomResponse:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
                     ProtoWriter.WriteInt32(20736, b);
                     break;
-                case ProtocolCode.GetTeacherIdentityOperation:
+                case ProtocolCode.NA_MAP_ERROR:
                     ProtoWriter.WriteInt32(20737, b);
                     break;
-                case ProtocolCode.GetStudentPackage:
+                case ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
                     ProtoWriter.WriteInt32(20738, b);
                     break;
-                case ProtocolCode.StudentSignIn_B2S:
+                case ProtocolCode.COLDDOWN_DIG_FAIL:
                     ProtoWriter.WriteInt32(20801, b);
                     break;
-                case ProtocolCode.GetClassTwoToBSpersonalDate:
+                case ProtocolCode.BUILDING_DAMAGED:
                     ProtoWriter.WriteInt32(20802, b);
                     break;
-                case ProtocolCode.BSCourseWareControl_C2S:
+                case ProtocolCode.NA_MAP_DAMAGED:
                     ProtoWriter.WriteInt32(20803, b);
                     break;
-                case ProtocolCode.RedPacketBackstage:
+                case ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
                     ProtoWriter.WriteInt32(20804, b);
                     break;
-                case ProtocolCode.BSClassLive_onMicBoardcast_S2C:
+                case ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
                     ProtoWriter.WriteInt32(20805, b);
                     break;
-                case ProtocolCode.BSClassLive_courseState_S2C:
+                case ProtocolCode.NA_SETMETA_ERROR:
                     ProtoWriter.WriteInt32(20806, b);
                     break;
-                case ProtocolCode.BSClassLive_EmojiDisplay_S2C:
+                case ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
                     ProtoWriter.WriteInt32(20807, b);
                     break;
-                case ProtocolCode.BSClassLive_RedDeeds_S2C:
+                case ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
                     ProtoWriter.WriteInt32(20808, b);
                     break;
-                case ProtocolCode.BSClassLive_SendPromptRed_C2S:
+                case ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
                     ProtoWriter.WriteInt32(20809, b);
                     break;
-                case ProtocolCode.GetQuestionDictList_B2S:
+                case ProtocolCode.CONSTRUCTION_COLDDOWN_START:
                     ProtoWriter.WriteInt32(20810, b);
                     break;
-                case ProtocolCode.GetQuestionUserList_B2S:
+                case ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
                     ProtoWriter.WriteInt32(20811, b);
                     break;
-                case ProtocolCode.StudentSignIn:
+                case ProtocolCode.CONSTRUCTION_BAD_INPUT:
                     ProtoWriter.WriteInt32(20812, b);
                     break;
-                case ProtocolCode.BSClassLive_RoomInfo_S2C:
+                case ProtocolCode.QQZone_NOT_UNLOCK:
                     ProtoWriter.WriteInt32(20813, b);
                     break;
-                case ProtocolCode.BSClassLive_BoardcastMsg_S2C:
+                case ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
                     ProtoWriter.WriteInt32(20814, b);
                     break;
-                case ProtocolCode.BSClassLive_LivestreamNotify_S2C:
+                case ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
                     ProtoWriter.WriteInt32(20815, b);
                     break;
-                // AckSendRedPac maps to 30000 even though it sits among the 208xx and 209xx cases.
+                // TASK_REWARD_RRROR maps to 30000 even though it sits among the 208xx and 209xx cases.
                 // The rest of the 300xx run appears further down.
-                case ProtocolCode.AckSendRedPac:
+                case ProtocolCode.TASK_REWARD_RRROR:
                     ProtoWriter.WriteInt32(30000, b);
                     break;
-                case ProtocolCode.AckGetCouponInfo:
+                case ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
                     ProtoWriter.WriteInt32(20901, b);
                     break;
-                case ProtocolCode.AckGetCoupon:
+                case ProtocolCode.NA_INVALID_FOR_OVERTIME:
                     ProtoWriter.WriteInt32(20902, b);
                     break;
-                case ProtocolCode.AckGetJoinActivityCourseList:
+                case ProtocolCode.NA_INVALID_WITH_WRONGMAP:
                     ProtoWriter.WriteInt32(20903, b);
                     break;
-                case ProtocolCode.Activity_ReceiveCoupon:
+                case ProtocolCode.NA_INVALID_WITH_REQDATE:
                     ProtoWriter.WriteInt32(20904, b);
                     break;
-                case ProtocolCode.Activity_GetHelpCoinInfo:
+                case ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
                     ProtoWriter.WriteInt32(20905, b);
                     break;
-                case ProtocolCode.Activity_OpenHelpCoinMask:
+                case ProtocolCode.NA_INVALID_WITH_JSONERROR:
                     ProtoWriter.WriteInt32(20906, b);
                     break;
-                case ProtocolCode.Activity_StudentGetHelpCoins:
+                case ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
                     ProtoWriter.WriteInt32(20907, b);
                     break;
-                case ProtocolCode.Activity_GetRecommendUserList:
+                case ProtocolCode.TASK_FINISHED_ERROR:
                     ProtoWriter.WriteInt32(20908, b);
                     break;
-                case ProtocolCode.Activity_GetRecommendPhone:
+                case ProtocolCode.NA_LEAD_GIFT_REPEAT:
                     ProtoWriter.WriteInt32(20909, b);
                     break;
-                case ProtocolCode.Activity_RecommendRegistCheck:
+                case ProtocolCode.NA_BOARD_COUNT_ERROR:
                     ProtoWriter.WriteInt32(20910, b);
                     break;
-                case ProtocolCode.Activity_GetMyRecommendCode:
+                case ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
                     ProtoWriter.WriteInt32(20911, b);
                     break;
-                case ProtocolCode.Activity_StudentLogin:
+                case ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
                     ProtoWriter.WriteInt32(20912, b);
                     break;
-                case ProtocolCode.AppSmashedGoldBeanMap:
+                case ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
                     ProtoWriter.WriteInt32(20913, b);
                     break;
-                case ProtocolCode.AppSmashedGoldBeanCanHarvest:
+                case ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
                     ProtoWriter.WriteInt32(20914, b);
                     break;
-                case ProtocolCode.AppSmashedGoldBeanBuyEnergy:
+                case ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
                     ProtoWriter.WriteInt32(20915, b);
                     break;
-                case ProtocolCode.AppSmashedGoldBeanHarvest:
+                case ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
                     ProtoWriter.WriteInt32(20916, b);
                     break;
-                case ProtocolCode.GetPromotionInfo:
+                case ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
                     ProtoWriter.WriteInt32(20917, b);
                     break;
-                case ProtocolCode.AppSmashedGoldBeanPromot:
+                case ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
                     ProtoWriter.WriteInt32(20918, b);
                     break;
-                case ProtocolCode.AppSmashedGoldBeanOpenMask:
+                case ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
                     ProtoWriter.WriteInt32(20919, b);
                     break;
-                case ProtocolCode.GetStudentBalanceInfo:
+                case ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
                     ProtoWriter.WriteInt32(20920, b);
                     break;
-                case ProtocolCode.AppSmashedGoldBeanShared:
+                case ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
                     ProtoWriter.WriteInt32(20921, b);
                     break;
-                case ProtocolCode.Activity_JoinWXCourseActivity:
+                case ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
                     ProtoWriter.WriteInt32(20922, b);
                     break;
-                case ProtocolCode.Activity_ReceiveShareCoupon:
+                case ProtocolCode.NA_TASK_PUSH_NOTFOUND:
                     ProtoWriter.WriteInt32(20923, b);
                     break;
-                case ProtocolCode.Activity_ShareCouponMask:
+                case ProtocolCode.GIFT_SAVE_ERROR:
                     ProtoWriter.WriteInt32(20924, b);
                     break;
-                case ProtocolCode.Operation_HongBaoStatus:
+                case ProtocolCode.NA_SHOP_0_STARS_INVALID:
                     ProtoWriter.WriteInt32(21001, b);
                     break;
-                case ProtocolCode.Operation_AfterHongBaoStatus:
+                case ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
                     ProtoWriter.WriteInt32(21002, b);
                     break;
-                case ProtocolCode.Operation_AfterCashOut:
+                case ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
                     ProtoWriter.WriteInt32(21003, b);
                     break;
-                case ProtocolCode.Operation_GetIAPGivegoods:
+                case ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
                     ProtoWriter.WriteInt32(21004, b);
                     break;
-                case ProtocolCode.Operation_InviteBangbang_S2C:
+                case ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
                     ProtoWriter.WriteInt32(21005, b);
                     break;
-                case ProtocolCode.Operation_UpdateUserPhone_S2C:
+                case ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
                     ProtoWriter.WriteInt32(21006, b);
                     break;
-                case ProtocolCode.AckRedeemToken:
+                case ProtocolCode.SETTING_ERROR:
                     ProtoWriter.WriteInt32(30001, b);
                     break;
-                case ProtocolCode.AckGetDictionaryList:
+                case ProtocolCode.SETTING_SHARE_ERROR:
                     ProtoWriter.WriteInt32(30002, b);
                     break;
-                case ProtocolCode.AckClassDaily:
+                case ProtocolCode.SETTING_INFO_ERROR:
                     ProtoWriter.WriteInt32(30003, b);
                     break;
-                case ProtocolCode.AckStudyDetailed:
+                case ProtocolCode.SETTING_OPENDATE_ERROR:
                     ProtoWriter.WriteInt32(30004, b);
                     break;
-                case ProtocolCode.SetUserFavoriteSubject:
+                case ProtocolCode.SETTING_DOMAINREQ_ERROR:
                     ProtoWriter.WriteInt32(30005, b);
                     break;
-                case ProtocolCode.BSForecast_AddAnswer:
+                case ProtocolCode.SETTING_UPDATE_ERROR:
                     ProtoWriter.WriteInt32(30006, b);
                     break;
-                case ProtocolCode.BSForecast_GetAskSummaryList:
+                case ProtocolCode.SETTING_SELECT_FAIL:
                     ProtoWriter.WriteInt32(30007, b);
                     break;
-                case ProtocolCode.BSForecast_GetAskDetailList:
+                case ProtocolCode.SETTING_INSERT_FAIL:
                     ProtoWriter.WriteInt32(30008, b);
                     break;
-                case ProtocolCode.BSForecast_GetMyAsk:
+                case ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
                     ProtoWriter.WriteInt32(30009, b);
                     break;
-                case ProtocolCode.BSForecast_GetSubjectThemes:
+                case ProtocolCode.SETTING_RE_SHARE_ERROR:
                     ProtoWriter.WriteInt32(30010, b);
                     break;
-                case ProtocolCode.BSForecast_GetUsedThemes:
+                case ProtocolCode.SETTING_RE_GIFT_ERROR:
                     ProtoWriter.WriteInt32(30011, b);
                     break;
-                case ProtocolCode.BSForecast_GetMyFollowList:
+                case ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32(30012, b);
                     break;
-                case ProtocolCode.BSForecast_GetUserFollowList:
+                case ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(30013, b);
                     break;
-                case ProtocolCode.BSForecast_SearchContent:
+                case ProtocolCode.SETTING_RE_HOT_ERROR:
                     ProtoWriter.WriteInt32(30014, b);
                     break;
-                case ProtocolCode.Ack_ActivityTypeList_S2C:
+                case ProtocolCode.AUDIT_OPEN_ERROR:
                     ProtoWriter.WriteInt32(31001, b);
                     break;
-                case ProtocolCode.Ack_ShareType_S2C:
+                case ProtocolCode.AUDIT_SHUTDOWN_ERROR:
                     ProtoWriter.WriteInt32(31002, b);
                     break;
-                case ProtocolCode.Ack_OtherShare_S2C:
+                case ProtocolCode.AUDIT_ADD_SHART_ERROR:
                     ProtoWriter.WriteInt32(31003, b);
                     break;
-                case ProtocolCode.Ack_WeChatShare_S2C:
+                case ProtocolCode.AUDIT_GET_SHART_ERROR:
                     ProtoWriter.WriteInt32(31004, b);
                     break;
-                case ProtocolCode.Ack_ActivityList_S2C:
+                case ProtocolCode.AUDIT_DEL_SHART_ERROR:
                     ProtoWriter.WriteInt32(31005, b);
                     break;
-                case ProtocolCode.Ack_JoinActivity_S2C:
+                case ProtocolCode.AUDIT_ADD_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31006, b);
                     break;
-                case ProtocolCode.Ack_GetFunnyShareCoin_S2C:
+                case ProtocolCode.AUDIT_GET_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31007, b);
                     break;
-                case ProtocolCode.Ack_GetFunnyShareInfo_S2C:
+                case ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31008, b);
                     break;
-                case ProtocolCode.Ack_InviteSchoolType_S2C:
+                case ProtocolCode.AUDIT_DEL_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31009, b);
                     break;
-                case ProtocolCode.Ack_InviteSchoolMissionList_S2C:
+                case ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(31010, b);
                     break;
-                case ProtocolCode.Ack_InviteSchoolCanGet_S2C:
+                case ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
                     ProtoWriter.WriteInt32(31011, b);
                     break;
-                case ProtocolCode.Ack_InviteSchoolCanGetAward_S2C:
+                case ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(31012, b);
                     break;
-                case ProtocolCode.Ack_KeyWord_S2C:
+                case ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
                     ProtoWriter.WriteInt32(31013, b);
                     break;
-                case ProtocolCode.Ack_InviteSchoolMissionStatus_S2C:
+                case ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(31014, b);
                     break;
-                case ProtocolCode.Ack_DividePeriodList_S2C:
+                case ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
                     ProtoWriter.WriteInt32(31015, b);
                     break;
-                case ProtocolCode.Ack_InputInviteCode_S2C:
+                case ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
                     ProtoWriter.WriteInt32(31016, b);
                     break;
-                case ProtocolCode.Ack_QRCodeInfo_S2C:
+                case ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
                     ProtoWriter.WriteInt32(31017, b);
                     break;
-                case ProtocolCode.Ack_InviteSchoolTabInfo_S2C:
+                case ProtocolCode.AUDIT_YOUTUBE_INVALID:
                     ProtoWriter.WriteInt32(31018, b);
                     break;
-                case ProtocolCode.Ack_InviteSchoolMonthList_S2C:
+                case ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
                     ProtoWriter.WriteInt32(31019, b);
                     break;
-                case ProtocolCode.Ack_PeriodsOfActivity_S2C:
+                case ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
                     ProtoWriter.WriteInt32(31020, b);
                     break;
-                case ProtocolCode.Ack_InviteCheckUserIslive_S2C:
+                case ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32(31021, b);
                     break;
-                case ProtocolCode.Ack_InviteDailyList_S2C:
+                case ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32(31022, b);
                     break;
-                case ProtocolCode.Ack_InviteTaskReward_S2C:
+                case ProtocolCode.AUDIT_YOUTUBE_ISSET:
                     ProtoWriter.WriteInt32(31023, b);
                     break;
-                case ProtocolCode.Ack_UserCanInput_S2C:
+                case ProtocolCode.AUDIT_DAMAGED2_0_STOP:
                     ProtoWriter.WriteInt32(31024, b);
                     break;
-                case ProtocolCode.Ack_FirstShamrock_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
                     ProtoWriter.WriteInt32(32001, b);
                     break;
-                case ProtocolCode.Ack_SelectCurriculum_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
                     ProtoWriter.WriteInt32(32002, b);
                     break;
-                case ProtocolCode.Ack_AskQuestion_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
                     ProtoWriter.WriteInt32(32003, b);
                     break;
-                case ProtocolCode.Ack_SendMessage_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
                     ProtoWriter.WriteInt32(32004, b);
                     break;
-                case ProtocolCode.Ack_Survey_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
                     ProtoWriter.WriteInt32(32005, b);
                     break;
-                case ProtocolCode.Ack_AllAskList_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
                     ProtoWriter.WriteInt32(32006, b);
                     break;
-                case ProtocolCode.Ack_AllCurriculum_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
                     ProtoWriter.WriteInt32(32007, b);
                     break;
-                case ProtocolCode.Ack_OnlyThisClassAsk_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
                     ProtoWriter.WriteInt32(32008, b);
                     break;
-                case ProtocolCode.Ack_CheckAsk_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
                     ProtoWriter.WriteInt32(32009, b);
                     break;
-                case ProtocolCode.Ack_VipAskCount_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
                     ProtoWriter.WriteInt32(32010, b);
                     break;
-                case ProtocolCode.Ack_GoldMallType_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
                     ProtoWriter.WriteInt32(33001, b);
                     break;
-                case ProtocolCode.Ack_Commodity_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
                     ProtoWriter.WriteInt32(33002, b);
                     break;
-                case ProtocolCode.Ack_GoldGear_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
                     ProtoWriter.WriteInt32(33003, b);
                     break;
-                case ProtocolCode.Ack_RechargeCumulative_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
                     ProtoWriter.WriteInt32(33004, b);
                     break;
-                case ProtocolCode.Ack_PushMsg_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
                     ProtoWriter.WriteInt32(33005, b);
                     break;
-                case ProtocolCode.Ack_GetUserCurrencyCount_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
                     ProtoWriter.WriteInt32(33006, b);
                     break;
-                case ProtocolCode.Ack_PlanCourseList_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
                     ProtoWriter.WriteInt32(33007, b);
                     break;
-                case ProtocolCode.Ack_MallVipEquity_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
                     ProtoWriter.WriteInt32(33008, b);
                     break;
-                case ProtocolCode.Ack_ZcCommodity_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
                     ProtoWriter.WriteInt32(33009, b);
                     break;
-                case ProtocolCode.Ack_SearchCollectionType_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
                     ProtoWriter.WriteInt32(33010, b);
                     break;
-                case ProtocolCode.Ack_GetCollectionList_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
                     ProtoWriter.WriteInt32(33011, b);
                     break;
-                case ProtocolCode.Ack_SearVideoCollection_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
                     ProtoWriter.WriteInt32(33012, b);
                     break;
-                case ProtocolCode.Ack_AddCollection_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
                     ProtoWriter.WriteInt32(33013, b);
                     break;
-                case ProtocolCode.Ack_MyCollectionVideo_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
                     ProtoWriter.WriteInt32(33014, b);
                     break;
-                case ProtocolCode.Ack_GetYouzanToken_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
                     ProtoWriter.WriteInt32(33015, b);
                     break;
-                case ProtocolCode.Ack_BsTenStudentsRefundApply_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
                     ProtoWriter.WriteInt32(33016, b);
                     break;
-                case ProtocolCode.Ack_PaymentPoolBeforeOrder_C2S:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
                     ProtoWriter.WriteInt32(33017, b);
                     break;
-                case ProtocolCode.Ack_PaymentPoolBeforePay_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
                     ProtoWriter.WriteInt32(33018, b);
                     break;
-                case ProtocolCode.Ack_CollectionBalance_C2S:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
                     ProtoWriter.WriteInt32(33019, b);
                     break;
-                case ProtocolCode.Ack_SaveUserResearch_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
                     ProtoWriter.WriteInt32(33020, b);
                     break;
-                case ProtocolCode.Ack_TeacherQrCodeList_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
                     ProtoWriter.WriteInt32(34001, b);
                     break;
-                case ProtocolCode.Ack_GetTeacherImageList_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
                     ProtoWriter.WriteInt32(34002, b);
                     break;
-                case ProtocolCode.Ack_addTeacherInfo_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
                     ProtoWriter.WriteInt32(34003, b);
                     break;
-                case ProtocolCode.Ack_GetTeacherInfo_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
                     ProtoWriter.WriteInt32(34004, b);
                     break;
-                case ProtocolCode.Ack_updateTeacherImageList_S2C:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
                     ProtoWriter.WriteInt32(34005, b);
                     break;
-                case ProtocolCode.Ack_TeacherQrCode_S2C:
+                case ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
                     ProtoWriter.WriteInt32(34006, b);
                     break;
-                case ProtocolCode.Ack_ActivityApply_S2C:
+                case ProtocolCode.STAR_PARASE_ERROR:
                     ProtoWriter.WriteInt32(34007, b);
                     break;
-                case ProtocolCode.Ack_FamousSchoolMatchAdvanceList_S2C:
+                case ProtocolCode.STAR_GIFT_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34008, b);
                     break;
-                case ProtocolCode.Ack_FamousSchoolMatchList_S2C:
+                case ProtocolCode.STAR_GIFT_ERROR:
                     ProtoWriter.WriteInt32(34009, b);
                     break;
-                case ProtocolCode.Ack_FamousSchoolMatchById_S2C:
+                case ProtocolCode.STAR_PROGRESS_ERROR:
                     ProtoWriter.WriteInt32(34010, b);
                     break;
-                case ProtocolCode.Ack_FamousSchoolMatchSupport_S2C:
+                case ProtocolCode.STAR_GIFT_GETTED:
                     ProtoWriter.WriteInt32(34011, b);
                     break;
-                case ProtocolCode.Ack_DoctoringMatchTeacher_S2C:
+                case ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34012, b);
                     break;
-                case ProtocolCode.Ack_DoctoringMatchAllTeacher_S2C:
+                case ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34013, b);
                     break;
-                case ProtocolCode.Ack_MentorDetailsRequestLogger_S2C:
+                case ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
                     ProtoWriter.WriteInt32(34014, b);
                     break;
-                case ProtocolCode.Ack_MentorCourseList_S2C:
+                case ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34015, b);
                     break;
-                case ProtocolCode.Ack_MentorCourseUser_S2C:
+                case ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
                     ProtoWriter.WriteInt32(34016, b);
                     break;
-                case ProtocolCode.Ack_ClickMentorCollectLogger_S2C:
+                case ProtocolCode.STAR_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(34017, b);
                     break;
-                case ProtocolCode.Ack_ClickMentorJoinLogger_S2C:
+                case ProtocolCode.STAR_NOT_INGAME:
                     ProtoWriter.WriteInt32(34018, b);
                     break;
                 // The run skips 34019 and 34020 here, and later 34025 and 34026. No member in this
                 // switch produces those numbers.
-                case ProtocolCode.Ack_MentorMyTeacherList_S2C:
+                case ProtocolCode.STAR_ALL_ERROR:
                     ProtoWriter.WriteInt32(34021, b);
                     break;
-                case ProtocolCode.Ack_MentorNotMyTeacherList_S2C:
+                case ProtocolCode.STAR_JSON_ERROR:
                     ProtoWriter.WriteInt32(34022, b);
                     break;
-                case ProtocolCode.Ack_JoinMyMentor_S2C:
+                case ProtocolCode.STAR_SAVE_commonFairy_ERROR:
                     ProtoWriter.WriteInt32(34023, b);
                     break;
-                case ProtocolCode.Ack_BoutiqueMentorList_S2C:
+                case ProtocolCode.STAR_SAVE_COLLECT_ERROR:
                     ProtoWriter.WriteInt32(34024, b);
                     break;
-                case ProtocolCode.Ack_GuideMsgSend_S2C:
+                case ProtocolCode.GIFT_CHARM_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34027, b);
                     break;
-                case ProtocolCode.Ack_GuideMsgList_S2C:
+                case ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
                     ProtoWriter.WriteInt32(34028, b);
                     break;
-                case ProtocolCode.Ack_GuideMsgClinic_S2C:
+                case ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
                     ProtoWriter.WriteInt32(34029, b);
                     break;
-                case ProtocolCode.Ack_SimulatedExamClassList:
+                case ProtocolCode.GIFT_CHARM_GOT_GIFT:
                     ProtoWriter.WriteInt32(34030, b);
                     break;
-                case ProtocolCode.Ack_SimulatedExamClassDetail:
+                case ProtocolCode.GIFT_CHARM_ALL_PRE:
                     ProtoWriter.WriteInt32(34031, b);
                     break;
-                case ProtocolCode.Ack_MockExamSettingQuestion:
+                case ProtocolCode.GIFT_CHARM_ALL_ERROR:
                     ProtoWriter.WriteInt32(34032, b);
                     break;
-                case ProtocolCode.Ack_SubmitMockExam:
+                case ProtocolCode.GIFT_CHARMTERM_ERROR:
                     ProtoWriter.WriteInt32(34033, b);
                     break;
-                case ProtocolCode.Ack_GetMockExamReport:
+                case ProtocolCode.GIFT_CHARM_RETURN_99:
                     ProtoWriter.WriteInt32(34034, b);
                     break;
-                case ProtocolCode.Ack_GetAnalysisOfMistakes:
+                case ProtocolCode.GIFT_CHARM_NOT_EXIST:
                     ProtoWriter.WriteInt32(34035, b);
                     break;
-                case ProtocolCode.Ack_RecommendedQuestion:
+                case ProtocolCode.GIFT_CHARM_FORMATERR:
                     ProtoWriter.WriteInt32(34036, b);
                     break;
-                case ProtocolCode.Ack_SimulatedExamPoints:
+                case ProtocolCode.GIFT_CHARM_UNKNOWN:
                     ProtoWriter.WriteInt32(34037, b);
                     break;
-                case ProtocolCode.Ack_SimulatedJoinClass:
+                case ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
                     ProtoWriter.WriteInt32(34038, b);
                     break;
-                case ProtocolCode.Ack_SimulatedSetting:
+                case ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
                     ProtoWriter.WriteInt32(34039, b);
                     break;
-                case ProtocolCode.Ack_NewUserPiratedCourse:
+                case ProtocolCode.GIFT_CHARM_ERROR_34040:
                     ProtoWriter.WriteInt32(34040, b);
                     break;
-                case ProtocolCode.AckUploadPicToYK:
+                case ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
                     ProtoWriter.WriteInt32(35000, b);
                     break;
-                case ProtocolCode.AckClassGroupList_V4:
+                case ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
                     ProtoWriter.WriteInt32(35001, b);
                     break;
-                case ProtocolCode.AckUpdateClassGroup_V4:
+                case ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
                     ProtoWriter.WriteInt32(35002, b);
                     break;
-                case ProtocolCode.AckUpdateClassGroupSurvey_V4:
+                case ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
                     ProtoWriter.WriteInt32(35003, b);
                     break;
-                case ProtocolCode.AckAnswerClassGroupSurvey_V4:
+                case ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
                     ProtoWriter.WriteInt32(35004, b);
                     break;
-                case ProtocolCode.AckGetUserAgreement_V4:
+                case ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
                     ProtoWriter.WriteInt32(35005, b);
                     break;
-                case ProtocolCode.AckInformPrivacyPolicy_V4:
+                case ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
                     ProtoWriter.WriteInt32(35006, b);
                     break;
-                case ProtocolCode.ACK_GAME_INTERAC_T2S:
+                case ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
                     ProtoWriter.WriteInt32(35007, b);
                     break;
-                case ProtocolCode.AckWechatAppletMainScreenInfo:
+                case ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
                     ProtoWriter.WriteInt32(36000, b);
                     break;
-                case ProtocolCode.AckWechatAppletLiveVideoInfo:
+                case ProtocolCode.NA_NOT_USED_TO_SHOVEL:
                     ProtoWriter.WriteInt32(36001, b);
                     break;
-                case ProtocolCode.AckGetWechatAppletAllTestPaper:
+                case ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
                     ProtoWriter.WriteInt32(36002, b);
                     break;
-                case ProtocolCode.AckGetWechatAppletTestPaperInfo:
+                case ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
                     ProtoWriter.WriteInt32(36003, b);
                     break;
-                case ProtocolCode.AckGetWechatAppletSystemTestPaperTopic:
+                case ProtocolCode.FB_UPDATASTAR_TOOBIG:
                     ProtoWriter.WriteInt32(36004, b);
                     break;
-                case ProtocolCode.AckSubmitWechatAppletTestPaper:
+                case ProtocolCode.NA_TASK_ERROR_NODE:
                     ProtoWriter.WriteInt32(36005, b);
                     break;
-                case ProtocolCode.AckWechatAppletTestPaperStatis:
+                case ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
                     ProtoWriter.WriteInt32(36006, b);
                     break;
-                case ProtocolCode.AckWechatAppletTestPaperPractice:
+                case ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
                     ProtoWriter.WriteInt32(36007, b);
                     break;
-                case ProtocolCode.AckGetSystemSetting:
+                case ProtocolCode.COMMON_ENTERING_ERROR:
                     ProtoWriter.WriteInt32(37000, b);
                     break;
-                case ProtocolCode.AckGetScreenRequireMultiple:
+                case ProtocolCode.COMMON_NOT_FOUND_UUID:
                     ProtoWriter.WriteInt32(37001, b);
                     break;
-                case ProtocolCode.AckGetSchoolList:
+                case ProtocolCode.COMMON_USER_NOT_FOUND:
                     ProtoWriter.WriteInt32(37002, b);
                     break;
-                case ProtocolCode.AckGetSendCustomPath:
+                case ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
                     ProtoWriter.WriteInt32(37003, b);
                     break;
-                case ProtocolCode.AckGetxsjnSpeed:
+                case ProtocolCode.COMMON_JEDIS_FAIL:
                     ProtoWriter.WriteInt32(37004, b);
                     break;
-                case ProtocolCode.AckGetDisableFunction:
+                case ProtocolCode.COMMON_DATA_SAVE_ERROR:
                     ProtoWriter.WriteInt32(37005, b);
                     break;
-                case ProtocolCode.AckGetTabDataList:
+                case ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
                     ProtoWriter.WriteInt32(37006, b);
                     break;
-                case ProtocolCode.AckGetTabRedDotInfo:
+                case ProtocolCode.COMMON_PROP_NOT_EXIST:
                     ProtoWriter.WriteInt32(37007, b);
                     break;
-                case ProtocolCode.AckPostTabRedDotInfo:
+                case ProtocolCode.COMMON_FUNA_NOT_EXIST:
                     ProtoWriter.WriteInt32(37008, b);
                     break;
-                case ProtocolCode.AckGetActivityInfo:
+                case ProtocolCode.COMMON_COIN_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(37009, b);
                     break;
-                case ProtocolCode.AckGetBigType:
+                case ProtocolCode.COMMON_DAO_FAIL:
                     ProtoWriter.WriteInt32(37010, b);
                     break;
-                case ProtocolCode.AckGetSmallType:
+                case ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
                     ProtoWriter.WriteInt32(37011, b);
                     break;
-                case ProtocolCode.AckGetTrainList:
+                case ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
                     ProtoWriter.WriteInt32(37012, b);
                     break;
-                case ProtocolCode.AckQueryTabDataList:
+                case ProtocolCode.COMMON_ADD_ISLAND_FLY:
                     ProtoWriter.WriteInt32(37013, b);
                     break;
-                case ProtocolCode.AckClickThumb:
+                case ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
                     ProtoWriter.WriteInt32(37014, b);
                     break;
-                case ProtocolCode.AckGetWxAppId:
+                case ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
                     ProtoWriter.WriteInt32(37015, b);
                     break;
-                case ProtocolCode.AckGetGrowingIO:
+                case ProtocolCode.COMMON_PARSEERROR_ERROR:
                     ProtoWriter.WriteInt32(37016, b);
                     break;
-                case ProtocolCode.AckGetWxAppFunctionCapability:
+                case ProtocolCode.COMMON_UNVALID_FUNCTION:
                     ProtoWriter.WriteInt32(37017, b);
                     break;
-                case ProtocolCode.AckGetWechatAppletConst:
+                case ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
                     ProtoWriter.WriteInt32(37018, b);
                     break;
-                case ProtocolCode.AckGetTabDataDetail:
+                case ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
                     ProtoWriter.WriteInt32(37019, b);
                     break;
-                case ProtocolCode.AckGetTabDataReal:
+                case ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
                     ProtoWriter.WriteInt32(37020, b);
                     break;
-                case ProtocolCode.AckGetLastConversationGateway:
+                case ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
                     ProtoWriter.WriteInt32(37021, b);
                     break;
-                case ProtocolCode.AckGetHxBubbleList:
+                case ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
                     ProtoWriter.WriteInt32(37022, b);
                     break;
-                case ProtocolCode.AckGetTeacherConversation:
+                case ProtocolCode.COMMON_ORDERFULL_ERROR:
                     ProtoWriter.WriteInt32(37023, b);
                     break;
-                case ProtocolCode.AckGetTabDataRealList:
+                case ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
                     ProtoWriter.WriteInt32(37024, b);
                     break;
-                case ProtocolCode.AckGetMyUniversityDetail:
+                case ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
                     ProtoWriter.WriteInt32(37025, b);
                     break;
-                case ProtocolCode.AckGetMarketTab:
+                case ProtocolCode.COMMON_NOTGETSTAR_ERROR:
                     ProtoWriter.WriteInt32(37026, b);
                     break;
-                case ProtocolCode.AckBannerReport:
+                case ProtocolCode.COMMON_LACKOFMAP_ERROR:
                     ProtoWriter.WriteInt32(37027, b);
                     break;
-                case ProtocolCode.AckGetMarketTabDetail:
+                case ProtocolCode.COMMON_EMPTYCHECKINFO:
                     ProtoWriter.WriteInt32(37028, b);
                     break;
-                case ProtocolCode.AckGetAppFunctionCapability:
+                case ProtocolCode.COMMON_TESTFILEGENERERROR:
                     ProtoWriter.WriteInt32(37029, b);
                     break;
-                case ProtocolCode.Ack_GetMyUnlockData_S2C:
+                case ProtocolCode.COMMON_RECORDED_ERROR:
                     ProtoWriter.WriteInt32(37030, b);
                     break;
-                case ProtocolCode.Ack_UserInfo_S2C:
+                case ProtocolCode.COMMON_VIDEOAIR_ERROR:
                     ProtoWriter.WriteInt32(37031, b);
                     break;
-                case ProtocolCode.Ack_UpdateUnlockData_S2C:
+                case ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
                     ProtoWriter.WriteInt32(37032, b);
                     break;
-                case ProtocolCode.Ack_HotLessonARChannelList_S2C:
+                case ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
                     ProtoWriter.WriteInt32(37033, b);
                     break;
-                case ProtocolCode.Ack_MusicCourseList_S2C:
+                case ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
                     ProtoWriter.WriteInt32(37034, b);
                     break;
-                case ProtocolCode.Ack_AICourseList:
+                case ProtocolCode.COMMON_UNKNOWN:
                     ProtoWriter.WriteInt32(37035, b);
                     break;
-                case ProtocolCode.AckUpdateGradeMessage_S2C:
+                case ProtocolCode.COMMON_VIDEOIDERROR:
                     ProtoWriter.WriteInt32(37036, b);
                     break;
-                case ProtocolCode.AckRedBottleRain_S2C:
+                case ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
                     ProtoWriter.WriteInt32(37037, b);
                     break;
-                case ProtocolCode.AckRedBottleRainStatus_S2C:
+                case ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
                     ProtoWriter.WriteInt32(37038, b);
                     break;
-                case ProtocolCode.AckRedBottleRainReceiveAward_S2C:
+                case ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
                     ProtoWriter.WriteInt32(37039, b);
                     break;
                 // After 37039 the run jumps to 37100 for these two members, then moves on to
                 // 38000.
-                case ProtocolCode.RedBottleRainPageResult_S2C:
+                case ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
                     ProtoWriter.WriteInt32(37100, b);
                     break;
-                case ProtocolCode.RedBottleRainGameResult_S2C:
+                case ProtocolCode.COMMON_FASHION_HAVE_DONE:
                     ProtoWriter.WriteInt32(37101, b);
                     break;
-                case ProtocolCode.AckGetCart_S2C:
+                case ProtocolCode.FRIENDS_NOT_FOUND:
                     ProtoWriter.WriteInt32(38000, b);
                     break;
-                case ProtocolCode.AckInCart_S2C:
+                case ProtocolCode.USER_OTHER_FRIENDS:
                     ProtoWriter.WriteInt32(38001, b);
                     break;
-                case ProtocolCode.AckOutCart_S2C:
+                case ProtocolCode.FRIENDS_NEW_USER:
                     ProtoWriter.WriteInt32(38002, b);
                     break;
-                case ProtocolCode.AckOrderCalc_S2C:
+                case ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
                     ProtoWriter.WriteInt32(38003, b);
                     break;
-                case ProtocolCode.AckRemark_S2C:
+                case ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
                     ProtoWriter.WriteInt32(38004, b);
                     break;
-                case ProtocolCode.AckGetSku_S2C:
+                case ProtocolCode.RECEIVE_GIFT_MESSAGE:
                     ProtoWriter.WriteInt32(38005, b);
                     break;
-                case ProtocolCode.AckGetOrderList_S2C:
+                case ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
                     ProtoWriter.WriteInt32(38006, b);
                     break;
-                case ProtocolCode.AckOrderList_S2C:
+                case ProtocolCode.JJ_GIVE_ISLAND_FAIL:
                     ProtoWriter.WriteInt32(38007, b);
                     break;
-                case ProtocolCode.AckPayWay_S2C:
+                case ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
                     ProtoWriter.WriteInt32(38008, b);
                     break;
-                case ProtocolCode.Ack_PaymentPoolAddOrder_S2C:
+                case ProtocolCode.FRIENDS_ERROR_38009:
                     ProtoWriter.WriteInt32(38009, b);
                     break;
-                case ProtocolCode.Ack_AddressList_S2C:
+                case ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
                     ProtoWriter.WriteInt32(38100, b);
                     break;
-                case ProtocolCode.Ack_SetDefaultAddress_S2C:
+                case ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
                     ProtoWriter.WriteInt32(38101, b);
                     break;
-                case ProtocolCode.Ack_GetAddress_S2C:
+                case ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
                     ProtoWriter.WriteInt32(38102, b);
                     break;
-                case ProtocolCode.Ack_UpdateAddress_S2C:
+                case ProtocolCode.JJ_HAVE_NO_BOX:
                     ProtoWriter.WriteInt32(38103, b);
                     break;
-                case ProtocolCode.Ack_DeleteAddress_S2C:
+                case ProtocolCode.JJ_SAVE_FAIL:
                     ProtoWriter.WriteInt32(38104, b);
                     break;
-                case ProtocolCode.Ack_AddStuInfor_S2C:
+                case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
                     ProtoWriter.WriteInt32(38105, b);
                     break;
-                case ProtocolCode.Ack_UpdateStuInfor_S2C:
+                case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
                     ProtoWriter.WriteInt32(38106, b);
                     break;
-                case ProtocolCode.Ack_AddAddress_S2C:
+                case ProtocolCode.JJ_REMAININGTIME_ERROR:
                     ProtoWriter.WriteInt32(38107, b);
                     break;
-                case ProtocolCode.AckGetMemberSupplementations:
+                case ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
                     ProtoWriter.WriteInt32(39000, b);
                     break;
-                case ProtocolCode.AckGetCourseListForSupp:
+                case ProtocolCode.ST_TIMEOVER_ERROR:
                     ProtoWriter.WriteInt32(39001, b);
                     break;
-                case ProtocolCode.AckGetSupplementCourseReport:
+                case ProtocolCode.DATA_CASH_NO_RIGHT:
                     ProtoWriter.WriteInt32(39002, b);
                     break;
-                case ProtocolCode.AckGetCourseRefundQuestion:
+                case ProtocolCode.CASH_DATA_RRROR:
                     ProtoWriter.WriteInt32(39003, b);
                     break;
-                case ProtocolCode.AckGetCourseRefundContent:
+                case ProtocolCode.DATA_NOTSTRING:
                     ProtoWriter.WriteInt32(39004, b);
                     break;
-                case ProtocolCode.AckGetSupplementGoldReportDetail:
+                case ProtocolCode.NOT_JSON_STR:
                     ProtoWriter.WriteInt32(39005, b);
                     break;
-                case ProtocolCode.AckGetBuSiginEchoInfoList:
+                case ProtocolCode.LEGALDATA_ERROR:
                     ProtoWriter.WriteInt32(39006, b);
                     break;
-                case ProtocolCode.AckGetBuSiginEchoInfo:
+                case ProtocolCode.NOT_FAMILY:
                     ProtoWriter.WriteInt32(39007, b);
                     break;
-                case ProtocolCode.AckGetCDKeyCategory:
+                case ProtocolCode.LEFT_OVER_TIME:
                     ProtoWriter.WriteInt32(39008, b);
                     break;
-                case ProtocolCode.AckGetCDKey:
+                case ProtocolCode.NOT_SCORETYPE:
                     ProtoWriter.WriteInt32(39009, b);
                     break;
-                case ProtocolCode.AckAddCDKeyDrawNumbers:
+                case ProtocolCode.MAP_ILLIGAL:
                     ProtoWriter.WriteInt32(39100, b);
                     break;
-                case ProtocolCode.AckACeshSignInEchoScreenInfo:
+                case ProtocolCode.MAP_EXCHANGED:
                     ProtoWriter.WriteInt32(39101, b);
                     break;
-                case ProtocolCode.AckSurePickPrize:
+                case ProtocolCode.CAN_NOT_EXCHANGED:
                     ProtoWriter.WriteInt32(39102, b);
                     break;
-                case ProtocolCode.AckGetSupplementGoldAndNotice:
+                case ProtocolCode.CHANGE_IN_UNSUCCESS:
                     ProtoWriter.WriteInt32(39103, b);
                     break;
-                case ProtocolCode.AckGetSignScreenGoldDrawInfo:
+                case ProtocolCode.CHANGE_OUT_UNSUCCESS:
                     ProtoWriter.WriteInt32(39104, b);
                     break;
-                case ProtocolCode.AckDoSignScreenGoldDrawInfo:
+                case ProtocolCode.NOT_CHANGE_TYPE:
                     ProtoWriter.WriteInt32(39105, b);
                     break;
-                case ProtocolCode.AckGetSignScreenGoldDrawResult:
+                case ProtocolCode.NOT_HAS_SCORE:
                     ProtoWriter.WriteInt32(39106, b);
                     break;
-                case ProtocolCode.AckEchoDrawRankList:
+                case ProtocolCode.PHOTO_ILLIGAL:
                     ProtoWriter.WriteInt32(39107, b);
                     break;
-                case ProtocolCode.AckGetLotusLampInfo:
+                case ProtocolCode.NO_MONEY_FOR_PRIZE:
                     ProtoWriter.WriteInt32(39200, b);
                     break;
-                case ProtocolCode.AckPickInfoSubmit:
+                case ProtocolCode.NOT_UPMAXVERSION:
                     ProtoWriter.WriteInt32(39201, b);
                     break;
-                case ProtocolCode.AckGetIwantNotice:
+                case ProtocolCode.NOT_GET_STAR:
                     ProtoWriter.WriteInt32(39202, b);
                     break;
-                case ProtocolCode.AckGetSetting:
+                case ProtocolCode.REQUEST_ERROR:
                     ProtoWriter.WriteInt32(39203, b);
                     break;
-                case ProtocolCode.Ack_GetSupplementCourseData:
+                case ProtocolCode.GET_CLIENT_ERROR:
                     ProtoWriter.WriteInt32(39300, b);
                     break;
-                case ProtocolCode.Ack_AddSupplementPickTime:
+                case ProtocolCode.NOT_EXETED_USERDATA:
                     ProtoWriter.WriteInt32(39301, b);
                     break;
-                case ProtocolCode.Ack_DelSupplementPickTime:
+                case ProtocolCode.BACKOBJ_ERROR:
                     ProtoWriter.WriteInt32(39302, b);
                     break;
-                case ProtocolCode.Ack_GetSupplementCourseVideoUrl:
+                case ProtocolCode.GIVE_USERSUCCESS:
                     ProtoWriter.WriteInt32(39303, b);
                     break;
-                case ProtocolCode.Ack_GetIwantCourse:
+                case ProtocolCode.LOST_USER_ERROR:
                     ProtoWriter.WriteInt32(39304, b);
                     break;
-                case ProtocolCode.Ack_AddIwantCourse:
+                case ProtocolCode.SAVE_USER_ERROR:
                     ProtoWriter.WriteInt32(39305, b);
                     break;
-                case ProtocolCode.Ack_GetCourseRedpacketNotice:
+                case ProtocolCode.VERSION_NOTEXETED:
                     ProtoWriter.WriteInt32(39306, b);
                     break;
-                case ProtocolCode.Ack_CourseRedpacketInfo:
+                case ProtocolCode.VERSION_RATIO:
                     ProtoWriter.WriteInt32(39307, b);
                     break;
-                case ProtocolCode.AckNumberGetUnionChannelInfo:
+                case ProtocolCode.CLIENTSIN_HAS:
                     ProtoWriter.WriteInt32(39400, b);
                     break;
-                case ProtocolCode.AckNumberGetUnionSchoolInfo:
+                case ProtocolCode.CLIENTSIN_UPDATE_ERROR:
                     ProtoWriter.WriteInt32(39401, b);
                     break;
-                case ProtocolCode.AckNumberGetUnionQrCode:
+                case ProtocolCode.CLIENTSIN_ERROR:
                     ProtoWriter.WriteInt32(39402, b);
                     break;
-                case ProtocolCode.AckNumberSetUnionSchoolInfo:
+                case ProtocolCode.CLIENTSIN_SAVE_ERROR:
                     ProtoWriter.WriteInt32(39403, b);
                     break;
-                case ProtocolCode.AckNumberUnionSchoolApply:
+                case ProtocolCode.CLIENTSIN_TIME_ERROR:
                     ProtoWriter.WriteInt32(39404, b);
                     break;
-                case ProtocolCode.AckNumberGetUnionSchoolApplyInfo:
+                case ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
                     ProtoWriter.WriteInt32(39405, b);
                     break;
-                case ProtocolCode.AckGetSystemHeadList:
+                case ProtocolCode.WIPE_NOT_ERROR:
                     ProtoWriter.WriteInt32(40001, b);
                     break;
-                case ProtocolCode.AckGetPickList:
+                case ProtocolCode.TODAY_TICKET_FULL:
                     ProtoWriter.WriteInt32(40100, b);
                     break;
-                case ProtocolCode.AckPickSubmit:
+                case ProtocolCode.ARGUMENT_NULL_LUCKY:
                     ProtoWriter.WriteInt32(40101, b);
                     break;
-                case ProtocolCode.AckGetPickImg:
+                case ProtocolCode.DRAW_ERROR:
                     ProtoWriter.WriteInt32(40102, b);
                     break;
-                case ProtocolCode.AckUpdatePickImg:
+                case ProtocolCode.TICKET_NOTPURCHASE:
                     ProtoWriter.WriteInt32(40103, b);
                     break;
-                case ProtocolCode.AckPickFeedbackDone:
+                case ProtocolCode.INFOENTER_ERROR:
                     ProtoWriter.WriteInt32(40104, b);
                     break;
-                case ProtocolCode.AckPickInfoSave:
+                case ProtocolCode.OVER_TICKET_LIMIT:
                     ProtoWriter.WriteInt32(40105, b);
                     break;
-                case ProtocolCode.AckGetAddressByUserId:
+                case ProtocolCode.LUCKY_WHELL_20190117:
                     ProtoWriter.WriteInt32(40200, b);
                     break;
-                case ProtocolCode.AckPickNoticeSubmit:
+                case ProtocolCode.REDUNDAN_PRIZE_ERROR:
                     ProtoWriter.WriteInt32(40201, b);
                     break;
-                case ProtocolCode.AckGetOldLearning:
+                case ProtocolCode.NOT_VERSION_INFOENTER:
                     ProtoWriter.WriteInt32(40300, b);
                     break;
-                case ProtocolCode.AckGetBeginTime:
+                case ProtocolCode.REWARD_ERRO:
                     ProtoWriter.WriteInt32(40301, b);
                     break;
-                case ProtocolCode.AckAddCourse:
+                case ProtocolCode.GET_NATIVE_BTN_ERROR:
                     ProtoWriter.WriteInt32(40400, b);
                     break;
-                case ProtocolCode.AckGetOldUserInfo:
+                case ProtocolCode.PRIZE_GET_DTN_ERROR:
                     ProtoWriter.WriteInt32(40401, b);
                     break;
-                case ProtocolCode.AckGetCoachList:
+                case ProtocolCode.DRAW_PRIZE_ERROR:
                     ProtoWriter.WriteInt32(40402, b);
                     break;
-                case ProtocolCode.AckAddCourseConsultant:
+                case ProtocolCode.SAVE_PRIZE_ERROR:
                     ProtoWriter.WriteInt32(40403, b);
                     break;
-                case ProtocolCode.AckGetOldGoldTotal:
+                case ProtocolCode.DEDUCTION_TICKET_ERROR:
                     ProtoWriter.WriteInt32(40500, b);
                     break;
-                case ProtocolCode.AckGetOldCourseList:
+                case ProtocolCode.READ_DATA_ERROR:
                     ProtoWriter.WriteInt32(40501, b);
                     break;
-                case ProtocolCode.AckUploadHomework:
+                case ProtocolCode.GET_MAP_ERROR:
                     ProtoWriter.WriteInt32(40502, b);
                     break;
-                case ProtocolCode.AckDeleteHomework:
+                case ProtocolCode.LOSE_PB_ERROR:
                     ProtoWriter.WriteInt32(40503, b);
                     break;
-                case ProtocolCode.AckGetOldCoin:
+                case ProtocolCode.UPDATE_DATA_ERROR:
                     ProtoWriter.WriteInt32(40504, b);
                     break;
-                case ProtocolCode.AckGetCourseOwner:
+                case ProtocolCode.PAY_FEREQ_ERROR:
                     ProtoWriter.WriteInt32(40505, b);
                     break;
-                case ProtocolCode.AckGetCoupon_C2S:
+                case ProtocolCode.TICKETTYPE_ERROR:
                     ProtoWriter.WriteInt32(40506, b);
                     break;
-                case ProtocolCode.AckSetOldState_C2S:
+                case ProtocolCode.ACTIVITY_REART_ERROR:
                     ProtoWriter.WriteInt32(40507, b);
                     break;
-                case ProtocolCode.AckGetRealPrice_C2S:
+                case ProtocolCode.COMMON_SAVE_ERROR:
                     ProtoWriter.WriteInt32(40508, b);
                     break;
-                case ProtocolCode.AckFortuneBagPayStatus:
+                case ProtocolCode.ONTRIAL_ERROR:
                     ProtoWriter.WriteInt32(40509, b);
                     break;
-                case ProtocolCode.AckGetNumberCustomMatch:
+                case ProtocolCode.ACTIVITYTYPE_ERROR:
                     ProtoWriter.WriteInt32(40510, b);
                     break;
-                case ProtocolCode.AckGetNumberCustomStrokeOrderMatch:
+                case ProtocolCode.SAVA_TYPE_ERROR:
                     ProtoWriter.WriteInt32(40511, b);
                     break;
-                case ProtocolCode.AckGetAbilityTestCourseList_C2S:
+                case ProtocolCode.ARR_LEN_ERROR:
                     ProtoWriter.WriteInt32(40610, b);
                     break;
-                case ProtocolCode.AckStudentTestCourseSchedule_C2S:
+                case ProtocolCode.CURRENT_DATA_ERROR:
                     ProtoWriter.WriteInt32(40611, b);
                     break;
-                case ProtocolCode.AckGetOldInfoCusServer_C2S:
+                case ProtocolCode.RECEIVE_ERROR:
                     ProtoWriter.WriteInt32(40612, b);
                     break;
-                case ProtocolCode.AckSendPictureCusService_C2S:
+                case ProtocolCode.HAS_AWARD_ERROR:
                     ProtoWriter.WriteInt32(40613, b);
                     break;
-                case ProtocolCode.AckServiceBacklogInfo_C2S:
+                case ProtocolCode.SAVE_RECEIVED_ERROR:
                     ProtoWriter.WriteInt32(40614, b);
                     break;
-                case ProtocolCode.AckSendMessageList_C2S:
+                case ProtocolCode.COUNTER_TYPE_ERROR:
                     ProtoWriter.WriteInt32(40615, b);
                     break;
-                case ProtocolCode.AckRechargeInfo_C2S:
+                case ProtocolCode.PROGRESS_ARR_ERROR:
                     ProtoWriter.WriteInt32(40616, b);
                     break;
-                case ProtocolCode.AckFollowUpRecord_C2S:
+                case ProtocolCode.BARRIER_ERROR:
                     ProtoWriter.WriteInt32(40617, b);
                     break;
-                case ProtocolCode.AckGoldRedRequest_S2C:
+                case ProtocolCode.OVER_DAY_ERROR:
                     ProtoWriter.WriteInt32(40700, b);
                     break;
-                case ProtocolCode.AckNotForget:
+                case ProtocolCode.UPDATE_NATIVEBTN_ERROR:
                     ProtoWriter.WriteInt32(40701, b);
                     break;
-                case ProtocolCode.AckBsGateWayGetConfigData_S2C:
+                case ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
                     ProtoWriter.WriteInt32(40800, b);
                     break;
-                case ProtocolCode.AckBsGateWayGetConfigSetting_S2C:
+                case ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
                     ProtoWriter.WriteInt32(40801, b);
                     break;
-                case ProtocolCode.Ack_YueKaHomepage_S2C:
+                case ProtocolCode.AWARDENTRY_ERROR:
                     ProtoWriter.WriteInt32(40900, b);
                     break;
-                case ProtocolCode.Ack_GetYueKaConfigMsg_S2C:
+                case ProtocolCode.RECEIVED_ERROR:
                     ProtoWriter.WriteInt32(40901, b);
                     break;
-                case ProtocolCode.Ack_Yue_Ka_Rights_S2C:
+                case ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
                     ProtoWriter.WriteInt32(41000, b);
                     break;
-                case ProtocolCode.Ack_SumShareInfo_S2C:
+                case ProtocolCode.SING_COUNTINUTYKEY_ERROR:
                     ProtoWriter.WriteInt32(41001, b);
                     break;
-                case ProtocolCode.Ack_YueKaRules_S2C:
+                case ProtocolCode.PB_DECODE_ERROR:
                     ProtoWriter.WriteInt32(41002, b);
                     break;
-                case ProtocolCode.Ack_YueKaCommodity_S2C:
+                case ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
                     ProtoWriter.WriteInt32(41003, b);
                     break;
-                case ProtocolCode.Ack_YueKaRenewalStatus_S2C:
+                case ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
                     ProtoWriter.WriteInt32(41004, b);
                     break;
-                case ProtocolCode.Ack_YueKaVipCard_S2C:
+                case ProtocolCode.SIGN_LAST_WEEKERRO:
                     ProtoWriter.WriteInt32(41005, b);
                     break;
-                case ProtocolCode.Ack_YueKaActivityCourse_S2C:
+                case ProtocolCode.GIFT_CODE_NO_VER_ERROR:
                     ProtoWriter.WriteInt32(41006, b);
                     break;
-                case ProtocolCode.Ack_YueKaTaskRecord_S2C:
+                case ProtocolCode.COULATI_SAVE_ERROR:
                     ProtoWriter.WriteInt32(41007, b);
                     break;
-                case ProtocolCode.Ack_YueKaTask_S2C:
+                case ProtocolCode.SAVE_ACTIVITY_ERROR:
                     ProtoWriter.WriteInt32(41008, b);
                     break;
-                case ProtocolCode.Ack_YueKaCourseCount_S2C:
+                case ProtocolCode.NOT_COULATI_ERROR:
                     ProtoWriter.WriteInt32(41009, b);
                     break;
-                case ProtocolCode.Ack_YueKaTodayCourse_S2C:
+                case ProtocolCode.NO_SING_WEEK_ERR:
                     ProtoWriter.WriteInt32(41010, b);
                     break;
-                case ProtocolCode.Ack_YueKaReceiveOrConsume_S2C:
+                case ProtocolCode.DOOR_TERM_ERROR:
                     ProtoWriter.WriteInt32(41011, b);
                     break;
-                case ProtocolCode.Ack_YueKaCourse_S2C:
+                case ProtocolCode.EXPERIENCE_DAY_SEVEN:
                     ProtoWriter.WriteInt32(41012, b);
                     break;
-                case ProtocolCode.Ack_YueKaVipOrder_S2C:
+                case ProtocolCode.WEEK_ERROR:
                     ProtoWriter.WriteInt32(41013, b);
                     break;
                 // 50001 to 50015 is the highest block in the table. Its largest value, 50015, is 3
                 // * 16384 + 6 * 128 + 95, which gives varint bytes DF 86 03 and a field of 08 DF
                 // 86 03. Every value in the table is non-negative and well within Int32 range, so
                 // WriteInt32 never takes its ten-byte path for negative numbers here.
-                case ProtocolCode.AckCreateCustomCourse:
+                case ProtocolCode.SEARCH_BOARD_ERROR:
                     ProtoWriter.WriteInt32(50001, b);
                     break;
-                case ProtocolCode.AckMyCustomCourse:
+                case ProtocolCode.SEARCH_MAP_ERROR:
                     ProtoWriter.WriteInt32(50002, b);
                     break;
-                case ProtocolCode.AckReceiveCustomCourse:
+                case ProtocolCode.SEARCH_PROP_ERROR:
                     ProtoWriter.WriteInt32(50003, b);
                     break;
-                case ProtocolCode.AckCalculateCustomCoursePrice:
+                case ProtocolCode.SEARCH_CACHE_ERROR:
                     ProtoWriter.WriteInt32(50004, b);
                     break;
-                case ProtocolCode.AckCloseCustomCourse:
+                case ProtocolCode.SEARCH_SAVE_ERROR:
                     ProtoWriter.WriteInt32(50005, b);
                     break;
-                case ProtocolCode.AckMyCustomCourseList:
+                case ProtocolCode.SEARCH_SERVER_ERROR:
                     ProtoWriter.WriteInt32(50006, b);
                     break;
-                case ProtocolCode.AckConfigCustomCoursePrice:
+                case ProtocolCode.SEARCH_RECEIVE_ERROR:
                     ProtoWriter.WriteInt32(50007, b);
                     break;
-                case ProtocolCode.AckAddMoudule:
+                case ProtocolCode.SEARCH_BUYITEM_ERROR:
                     ProtoWriter.WriteInt32(50008, b);
                     break;
-                case ProtocolCode.AckEditCustomMoudule:
+                case ProtocolCode.SEARCH_GIFT_ERROR:
                     ProtoWriter.WriteInt32(50009, b);
                     break;
-                case ProtocolCode.AckGetReadCommunicationRecord:
+                case ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
                     ProtoWriter.WriteInt32(50010, b);
                     break;
-                case ProtocolCode.AckSetReadCommunicationRecord:
+                case ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
                     ProtoWriter.WriteInt32(50011, b);
                     break;
-                case ProtocolCode.AckAddiWantService:
+                case ProtocolCode.SEARCH_ORDER_NULL:
                     ProtoWriter.WriteInt32(50012, b);
                     break;
-                case ProtocolCode.AckCustomKnowledgePoints:
+                case ProtocolCode.HAVE_SIGNED:
                     ProtoWriter.WriteInt32(50013, b);
                     break;
-                case ProtocolCode.AckCustomServePackage:
+                case ProtocolCode.HAVE_NOTCURTYPE:
                     ProtoWriter.WriteInt32(50014, b);
                     break;
-                case ProtocolCode.AckCreateCourseByLive:
+                case ProtocolCode.SEARCH_OTHER_ERROR:
                     ProtoWriter.WriteInt32(50015, b);
                     break;
                 // Any value without a case throws here instead of writing a number the peer could
@@ -1612,7 +1612,7 @@ public sealed partial class BSSerializer : TypeModel
         }
         // A null sid omits field 2 entirely. An empty string is not null, so it is still written,
         // as header 0x12 followed by length 0. The writer keeps null and empty distinct on the
-        // wire. Worked case: code AckGetSid_S2C with sid "ab" serializes to 08 F5 4E 12 02 61 62.
+        // wire. Worked case: code COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER with sid "ab" serializes to 08 F5 4E 12 02 61 62.
         string sid = a.sid;
         if(sid != null)
         {

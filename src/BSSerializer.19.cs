@@ -21,7 +21,7 @@ public sealed partial class BSSerializer: ProtoBuf.Meta.TypeModel {
             switch (num) {
                 // Field 1 carries the request code as a varint. For example, the bytes 08 92 4E
                 // are header 0x08 (field 1, varint) followed by 0x92 0x4E. That decodes to 0x12 +
-                // 0x4E * 128 = 18 + 9984 = 10002, which maps to GetSID.
+                // 0x4E * 128 = 18 + 9984 = 10002, which maps to COMMON_PLATFORM_EXCEPTION_ORDEREMPTY.
                 case 1:
                     // The caller may pass an existing instance. In that case the fields read here
                     // are merged into it, and any field absent from the reply keeps its current
@@ -46,1038 +46,1038 @@ public sealed partial class BSSerializer: ProtoBuf.Meta.TypeModel {
                         // values matter. The same number must never appear twice, because C#
                         // rejects duplicate case labels at compile time.
                         case 0:
-                            instance.code = global::BS.ProtocolCode.None; break;
+                            instance.code = global::BS.ProtocolCode.STATUS_OK; break;
                         case 1:
-                            instance.code = global::BS.ProtocolCode.ServiceReady; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_EXCEPTION; break;
                         case 2:
-                            instance.code = global::BS.ProtocolCode.ClientReady; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_DUPLICATED; break;
                         case 3:
-                            instance.code = global::BS.ProtocolCode.MessageAck; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN; break;
                         case 10:
-                            instance.code = global::BS.ProtocolCode.TraceCode; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET; break;
                         case 11:
-                            instance.code = global::BS.ProtocolCode.Log; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_ARGUMENT_INVALID; break;
                         // This 10101 block comes before the 10001 block. Since case order has no
                         // effect on matching, new labels can go anywhere, as long as the number is
                         // not already used.
                         case 10101:
-                            instance.code = global::BS.ProtocolCode.LoginServiceSetPlayerState; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER; break;
                         case 10102:
-                            instance.code = global::BS.ProtocolCode.LoginServiceSetPlayerState_ck; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED; break;
                         case 10103:
-                            instance.code = global::BS.ProtocolCode.ClearValue; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST; break;
                         case 10104:
-                            instance.code = global::BS.ProtocolCode.GetServerInfo; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER; break;
                         case 10105:
-                            instance.code = global::BS.ProtocolCode.RegisterServer; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL; break;
                         case 10106:
-                            instance.code = global::BS.ProtocolCode.BindUserVerifyCode; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER; break;
                         // The 10001–10046 block runs without gaps. A reply carrying 10047 is
                         // rejected until a case for it is added here.
                         case 10001:
-                            instance.code = global::BS.ProtocolCode.Ping; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED; break;
                         case 10002:
-                            instance.code = global::BS.ProtocolCode.GetSID; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY; break;
                         case 10003:
-                            instance.code = global::BS.ProtocolCode.RegisterAccount; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER; break;
                         case 10004:
-                            instance.code = global::BS.ProtocolCode.Login; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM; break;
                         case 10005:
-                            instance.code = global::BS.ProtocolCode.AccountUserRelate; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER; break;
                         case 10006:
-                            instance.code = global::BS.ProtocolCode.GetOnline; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM; break;
                         case 10007:
-                            instance.code = global::BS.ProtocolCode.GetBulletinContents; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL; break;
                         case 10008:
-                            instance.code = global::BS.ProtocolCode.ClearOnline; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES; break;
                         case 10009:
-                            instance.code = global::BS.ProtocolCode.WebPing; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE; break;
                         case 10010:
-                            instance.code = global::BS.ProtocolCode.ChangePwd; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED; break;
                         case 10011:
-                            instance.code = global::BS.ProtocolCode.GetLoginCount; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE; break;
                         case 10012:
-                            instance.code = global::BS.ProtocolCode.ReloadStaticData; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL; break;
                         case 10013:
-                            instance.code = global::BS.ProtocolCode.WebClearlogReload; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER; break;
                         case 10014:
-                            instance.code = global::BS.ProtocolCode.GetPlatBindIDByUID; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS; break;
                         case 10015:
-                            instance.code = global::BS.ProtocolCode.QueryCrossServerList; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM; break;
                         case 10016:
-                            instance.code = global::BS.ProtocolCode.QueryPlayerListInfo; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016; break;
                         case 10017:
-                            instance.code = global::BS.ProtocolCode.QueryPlayerListInfoByPlat; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017; break;
                         case 10018:
-                            instance.code = global::BS.ProtocolCode.GetUserAgentWebShareIDs; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018; break;
                         case 10019:
-                            instance.code = global::BS.ProtocolCode.SetUserAgentWebShareIDs; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019; break;
                         case 10020:
-                            instance.code = global::BS.ProtocolCode.GetPropertyRecords; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020; break;
                         case 10021:
-                            instance.code = global::BS.ProtocolCode.PlatformChargeVerify; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021; break;
                         case 10022:
-                            instance.code = global::BS.ProtocolCode.RealNameAuthCallBack; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022; break;
                         case 10023:
-                            instance.code = global::BS.ProtocolCode.SendSms; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023; break;
                         case 10024:
-                            instance.code = global::BS.ProtocolCode.BindUserCheckVer; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024; break;
                         case 10025:
-                            instance.code = global::BS.ProtocolCode.SwitchUserCheckVer; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025; break;
                         case 10026:
-                            instance.code = global::BS.ProtocolCode.RegisterAccountCheckSMS; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026; break;
                         case 10027:
-                            instance.code = global::BS.ProtocolCode.ChangePwdCheckSMS; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027; break;
                         case 10028:
-                            instance.code = global::BS.ProtocolCode.ForgetPwdCheckSMS; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028; break;
                         case 10029:
-                            instance.code = global::BS.ProtocolCode.CheckStateCheck; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029; break;
                         case 10030:
-                            instance.code = global::BS.ProtocolCode.BindUserCheckSMS; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030; break;
                         case 10031:
-                            instance.code = global::BS.ProtocolCode.SwitchUserCheckSMS; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031; break;
                         case 10032:
-                            instance.code = global::BS.ProtocolCode.SendBindUserSms; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032; break;
                         case 10033:
-                            instance.code = global::BS.ProtocolCode.SendSwitchUserSms; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033; break;
                         case 10034:
-                            instance.code = global::BS.ProtocolCode.SendBindSms; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034; break;
                         case 10035:
-                            instance.code = global::BS.ProtocolCode.NewUserCredited; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035; break;
                         case 10036:
-                            instance.code = global::BS.ProtocolCode.WebGetWelfare2SdkUrl; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036; break;
                         case 10037:
-                            instance.code = global::BS.ProtocolCode.ConsumeMatrixItem; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037; break;
                         case 10038:
-                            instance.code = global::BS.ProtocolCode.LoginServiceSetPlayerStatus; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038; break;
                         case 10039:
-                            instance.code = global::BS.ProtocolCode.LoginServiceGetPlayerStatusList; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039; break;
                         case 10040:
-                            instance.code = global::BS.ProtocolCode.RoleBackGetVerifyCode; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040; break;
                         case 10041:
-                            instance.code = global::BS.ProtocolCode.RoleBackVerifyCode; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041; break;
                         case 10042:
-                            instance.code = global::BS.ProtocolCode.GetWxNickURL; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042; break;
                         case 10043:
-                            instance.code = global::BS.ProtocolCode.WebGetFaq2SdkUrl; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043; break;
                         case 10044:
-                            instance.code = global::BS.ProtocolCode.StopMessageConsume; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044; break;
                         case 10045:
-                            instance.code = global::BS.ProtocolCode.Web_GetUserAgentWebShareIDs; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045; break;
                         case 10046:
-                            instance.code = global::BS.ProtocolCode.Web_FixUserAgentWebShareIDs; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046; break;
                         // From here the codes are grouped in blocks of numbers, such as 20001,
                         // 20101, 20201 and 20521. The numbers in between have no case and throw.
                         case 20001:
-                            instance.code = global::BS.ProtocolCode.TransferBind; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID; break;
                         case 20002:
-                            instance.code = global::BS.ProtocolCode.QueryPlatServers; break;
+                            instance.code = global::BS.ProtocolCode.MAP_NOT_EXIST; break;
                         case 20003:
-                            instance.code = global::BS.ProtocolCode.RegPlatServer; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY; break;
                         case 20004:
-                            instance.code = global::BS.ProtocolCode.ReloadCfg; break;
+                            instance.code = global::BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH; break;
                         case 20005:
-                            instance.code = global::BS.ProtocolCode.UpdateOuterPNSvr; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE; break;
                         case 20006:
-                            instance.code = global::BS.ProtocolCode.QueryPlatCfg; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST; break;
                         case 20007:
-                            instance.code = global::BS.ProtocolCode.UpdatePlatCfg; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS; break;
                         case 20008:
-                            instance.code = global::BS.ProtocolCode.QueryCSMgrCfg; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY; break;
                         case 20009:
-                            instance.code = global::BS.ProtocolCode.UpdateLastWorldCoefficient; break;
+                            instance.code = global::BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH; break;
                         case 20010:
-                            instance.code = global::BS.ProtocolCode.EnableAA; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND; break;
                         case 20011:
-                            instance.code = global::BS.ProtocolCode.QueryUserInfo; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD; break;
                         case 20012:
-                            instance.code = global::BS.ProtocolCode.QueryWelfareCfg; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_NOT_REAL_ISLAND; break;
                         case 20101:
-                            instance.code = global::BS.ProtocolCode.AddCrossServerInfo; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_ERROR_20101; break;
                         case 20102:
-                            instance.code = global::BS.ProtocolCode.DelCrossServerInfo; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_ERROR_20102; break;
                         case 20103:
-                            instance.code = global::BS.ProtocolCode.ModifyCrossServerInfo; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_ERROR_20103; break;
                         case 20104:
-                            instance.code = global::BS.ProtocolCode.QueryCrossServers; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_ERROR_20104; break;
                         case 20105:
-                            instance.code = global::BS.ProtocolCode.AddCrossServerMatchPairName; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_ERROR_20105; break;
                         case 20106:
-                            instance.code = global::BS.ProtocolCode.UpdateCrossServerMatchPairName; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_ERROR_20106; break;
                         case 20107:
-                            instance.code = global::BS.ProtocolCode.DelCrossServerMatchPairName; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_ERROR_20107; break;
                         case 20108:
-                            instance.code = global::BS.ProtocolCode.SetShareServers; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_ERROR_20108; break;
                         case 20109:
-                            instance.code = global::BS.ProtocolCode.GetShareServers; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_ERROR_20109; break;
                         case 20110:
-                            instance.code = global::BS.ProtocolCode.ModifyCrossServerPair; break;
+                            instance.code = global::BS.ProtocolCode.SHOP_ERROR_20110; break;
                         // 20013 and 20014 follow the 20101 block and are not next to 20012.
                         // Matching does not depend on where a label sits.
                         case 20013:
-                            instance.code = global::BS.ProtocolCode.EnableCheat; break;
+                            instance.code = global::BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH; break;
                         case 20014:
-                            instance.code = global::BS.ProtocolCode.GetElementList; break;
+                            instance.code = global::BS.ProtocolCode.USER_PROP_NOT_ENOUGH; break;
                         case 20201:
-                            instance.code = global::BS.ProtocolCode.AddOssWW; break;
+                            instance.code = global::BS.ProtocolCode.USER_PROP_ERROR_20201; break;
                         case 20202:
-                            instance.code = global::BS.ProtocolCode.SetOssWW; break;
+                            instance.code = global::BS.ProtocolCode.USER_PROP_ERROR_20202; break;
                         case 20203:
-                            instance.code = global::BS.ProtocolCode.RefreshOssWW; break;
+                            instance.code = global::BS.ProtocolCode.USER_PROP_ERROR_20203; break;
                         case 20204:
-                            instance.code = global::BS.ProtocolCode.QueryOssWWList; break;
+                            instance.code = global::BS.ProtocolCode.USER_PROP_ERROR_20204; break;
                         case 20015:
-                            instance.code = global::BS.ProtocolCode.PayNotify; break;
+                            instance.code = global::BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH; break;
                         case 20016:
-                            instance.code = global::BS.ProtocolCode.SetCrossCenter; break;
+                            instance.code = global::BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK; break;
                         case 20017:
-                            instance.code = global::BS.ProtocolCode.GetCrossCenter; break;
+                            instance.code = global::BS.ProtocolCode.MAP_NOT_FINISHED; break;
                         case 20018:
-                            instance.code = global::BS.ProtocolCode.PushUserToCrossCenter; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20018; break;
                         case 20019:
-                            instance.code = global::BS.ProtocolCode.GetUserFromCrossCenter; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20019; break;
                         case 20020:
-                            instance.code = global::BS.ProtocolCode.DelUserFromCrossCenter; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20020; break;
                         case 20021:
-                            instance.code = global::BS.ProtocolCode.GetFreeServers; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20021; break;
                         case 20022:
-                            instance.code = global::BS.ProtocolCode.SetGslbDispatcher; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20022; break;
                         case 20023:
-                            instance.code = global::BS.ProtocolCode.GetGslbDispatcher; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20023; break;
                         case 20024:
-                            instance.code = global::BS.ProtocolCode.QueryPlatAccountInfo; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20024; break;
                         case 20025:
-                            instance.code = global::BS.ProtocolCode.SearchCrossUser; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20025; break;
                         case 20026:
-                            instance.code = global::BS.ProtocolCode.AddManualCfg; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20026; break;
                         case 20027:
-                            instance.code = global::BS.ProtocolCode.DelManualCfg; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20027; break;
                         case 20028:
-                            instance.code = global::BS.ProtocolCode.GetManualCfg; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20028; break;
                         case 20029:
-                            instance.code = global::BS.ProtocolCode.AddFacegameServer; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20029; break;
                         case 20030:
-                            instance.code = global::BS.ProtocolCode.SetFacegameServer; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20030; break;
                         case 20031:
-                            instance.code = global::BS.ProtocolCode.DelFacegameServer; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20031; break;
                         case 20032:
-                            instance.code = global::BS.ProtocolCode.GetFacegameServerList; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20032; break;
                         case 20033:
-                            instance.code = global::BS.ProtocolCode.GetFacegameServerStatusSummary; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20033; break;
                         case 20034:
-                            instance.code = global::BS.ProtocolCode.SetServerContextNotes; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20034; break;
                         case 20035:
-                            instance.code = global::BS.ProtocolCode.GetServerContextNotes; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20035; break;
                         case 20036:
-                            instance.code = global::BS.ProtocolCode.AddFacegameCluster; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20036; break;
                         case 20037:
-                            instance.code = global::BS.ProtocolCode.RefreshFacegameCluster; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20037; break;
                         case 20038:
-                            instance.code = global::BS.ProtocolCode.GetFacegameCluster; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20038; break;
                         case 20039:
-                            instance.code = global::BS.ProtocolCode.DelFacegameCluster; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20039; break;
                         case 20040:
-                            instance.code = global::BS.ProtocolCode.GetFacegameClusterList; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20040; break;
                         case 20041:
-                            instance.code = global::BS.ProtocolCode.GetFacegameClusterStatusSummary; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20041; break;
                         case 20042:
-                            instance.code = global::BS.ProtocolCode.GetFacegameClusterOnlineAssignments; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20042; break;
                         case 20043:
-                            instance.code = global::BS.ProtocolCode.GetFacegameClusterDispatchControl; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20043; break;
                         case 20044:
-                            instance.code = global::BS.ProtocolCode.SetFacegameClusterDispatchControl; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20044; break;
                         case 20045:
-                            instance.code = global::BS.ProtocolCode.GetFacegameServerAssignments; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20045; break;
                         case 20046:
-                            instance.code = global::BS.ProtocolCode.SwitchPlatServerLimitAccess; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20046; break;
                         case 20047:
-                            instance.code = global::BS.ProtocolCode.RefreshFacegameServer; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20047; break;
                         case 20048:
-                            instance.code = global::BS.ProtocolCode.RefreshServerList; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ERROR_20048; break;
                         case 20521:
-                            instance.code = global::BS.ProtocolCode.AddCrossGroup; break;
+                            instance.code = global::BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH; break;
                         case 20522:
-                            instance.code = global::BS.ProtocolCode.UpdateCrossGroup; break;
+                            instance.code = global::BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE; break;
                         case 20523:
-                            instance.code = global::BS.ProtocolCode.GetCrossGroup; break;
+                            instance.code = global::BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK; break;
                         case 20524:
-                            instance.code = global::BS.ProtocolCode.DelALLCrossGroup; break;
+                            instance.code = global::BS.ProtocolCode.BUILDING; break;
                         case 20525:
-                            instance.code = global::BS.ProtocolCode.SetCrossDefaultGroup; break;
+                            instance.code = global::BS.ProtocolCode.BUILDING_ERROR_20525; break;
                         case 20526:
-                            instance.code = global::BS.ProtocolCode.GetCrossList; break;
+                            instance.code = global::BS.ProtocolCode.BUILDING_ERROR_20526; break;
                         case 20601:
-                            instance.code = global::BS.ProtocolCode.CreateRoom; break;
+                            instance.code = global::BS.ProtocolCode.DONAE_PROP_GET_FAIL; break;
                         case 20602:
-                            instance.code = global::BS.ProtocolCode.UpdateRoomState; break;
+                            instance.code = global::BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO; break;
                         case 20603:
-                            instance.code = global::BS.ProtocolCode.ShareFriend; break;
+                            instance.code = global::BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG; break;
                         case 20604:
-                            instance.code = global::BS.ProtocolCode.GetShareFriendList; break;
+                            instance.code = global::BS.ProtocolCode.DONAE_TASK_EXPIRED; break;
                         case 20605:
-                            instance.code = global::BS.ProtocolCode.ReqJoinLeagueNotify; break;
+                            instance.code = global::BS.ProtocolCode.MAP_INVALID_FOR_MAP; break;
                         case 20606:
-                            instance.code = global::BS.ProtocolCode.ReqApplyScoreNotify; break;
+                            instance.code = global::BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST; break;
                         case 20607:
-                            instance.code = global::BS.ProtocolCode.GetLeagueInfo; break;
+                            instance.code = global::BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL; break;
                         case 20608:
-                            instance.code = global::BS.ProtocolCode.GetExchangeProp; break;
+                            instance.code = global::BS.ProtocolCode.DONAE_PROP_RECORD_FAIL; break;
                         case 20609:
-                            instance.code = global::BS.ProtocolCode.ExchangeProp; break;
+                            instance.code = global::BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR; break;
                         case 20610:
-                            instance.code = global::BS.ProtocolCode.SetRoomState; break;
+                            instance.code = global::BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE; break;
                         case 20701:
-                            instance.code = global::BS.ProtocolCode.SOSLog; break;
+                            instance.code = global::BS.ProtocolCode.ALREADY_CONSTRUCTION; break;
                         case 20702:
-                            instance.code = global::BS.ProtocolCode.SOSChat; break;
+                            instance.code = global::BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD; break;
                         case 20703:
-                            instance.code = global::BS.ProtocolCode.SOSGM; break;
+                            instance.code = global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND; break;
                         case 20704:
-                            instance.code = global::BS.ProtocolCode.SOSAnsQst; break;
+                            instance.code = global::BS.ProtocolCode.MAP_LCOKED; break;
                         case 20705:
-                            instance.code = global::BS.ProtocolCode.GetPhoto; break;
+                            instance.code = global::BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST; break;
                         case 20706:
-                            instance.code = global::BS.ProtocolCode.SetContract; break;
+                            instance.code = global::BS.ProtocolCode.TASKINDEX_ERROR; break;
                         case 20707:
-                            instance.code = global::BS.ProtocolCode.GetContract; break;
+                            instance.code = global::BS.ProtocolCode.NA_BOARD_CONDITION_ERROR; break;
                         case 20708:
-                            instance.code = global::BS.ProtocolCode.GetAreaInfo; break;
+                            instance.code = global::BS.ProtocolCode.NA_UPDATE_BOARD_FAIL; break;
                         case 20709:
-                            instance.code = global::BS.ProtocolCode.UpdateAreaInfo; break;
+                            instance.code = global::BS.ProtocolCode.NA_SUPER_LIMIT_FUNA; break;
                         case 20710:
-                            instance.code = global::BS.ProtocolCode.GetSiteGameServers; break;
+                            instance.code = global::BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER; break;
                         case 20711:
-                            instance.code = global::BS.ProtocolCode.AddSiteGameServer; break;
+                            instance.code = global::BS.ProtocolCode.BOARD_ID_ALREADY_EXIST; break;
                         case 20712:
-                            instance.code = global::BS.ProtocolCode.SetSiteGameServer; break;
+                            instance.code = global::BS.ProtocolCode.NA_INVALID_FOR_FUNA; break;
                         case 20713:
-                            instance.code = global::BS.ProtocolCode.DelSiteGameServer; break;
+                            instance.code = global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP; break;
                         case 20714:
-                            instance.code = global::BS.ProtocolCode.AddUserCreditInfo; break;
+                            instance.code = global::BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA; break;
                         case 20715:
-                            instance.code = global::BS.ProtocolCode.GetUserCreditInfo; break;
+                            instance.code = global::BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD; break;
                         case 20716:
-                            instance.code = global::BS.ProtocolCode.AppealUserCreditInfo; break;
+                            instance.code = global::BS.ProtocolCode.SHOVEL_IS_UNLOAD; break;
                         case 20717:
-                            instance.code = global::BS.ProtocolCode.GetSiteOnlineStatList; break;
+                            instance.code = global::BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL; break;
                         case 20718:
-                            instance.code = global::BS.ProtocolCode.RefreshSiteGameServer; break;
+                            instance.code = global::BS.ProtocolCode.NA_MANY_FUNA_WORK; break;
                         case 20719:
-                            instance.code = global::BS.ProtocolCode.RefreshSiteOssWW; break;
+                            instance.code = global::BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE; break;
                         case 20720:
-                            instance.code = global::BS.ProtocolCode.GetSiteServerContextNotes; break;
+                            instance.code = global::BS.ProtocolCode.NA_UPDATE_BROAD_FAIL; break;
                         case 20721:
-                            instance.code = global::BS.ProtocolCode.SetSiteServerContextNotes; break;
+                            instance.code = global::BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL; break;
                         case 20722:
-                            instance.code = global::BS.ProtocolCode.RefreshSiteConfi; break;
+                            instance.code = global::BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH; break;
                         case 20723:
-                            instance.code = global::BS.ProtocolCode.GetSiteConfi; break;
+                            instance.code = global::BS.ProtocolCode.NA_CLICK_SUPERVISION; break;
                         case 20724:
-                            instance.code = global::BS.ProtocolCode.GetServerTime; break;
+                            instance.code = global::BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH; break;
                         case 20725:
-                            instance.code = global::BS.ProtocolCode.PushClientLog; break;
+                            instance.code = global::BS.ProtocolCode.NA_MAPSHOVELININVALID; break;
                         case 20726:
-                            instance.code = global::BS.ProtocolCode.LogClientOpt; break;
+                            instance.code = global::BS.ProtocolCode.NA_CONSTRUCTION_FAILED; break;
                         case 20727:
-                            instance.code = global::BS.ProtocolCode.LogClientWebErrorRate; break;
+                            instance.code = global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE; break;
                         case 20728:
-                            instance.code = global::BS.ProtocolCode.RefreshSiteBean; break;
+                            instance.code = global::BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ; break;
                         case 20729:
-                            instance.code = global::BS.ProtocolCode.GetSiteBean; break;
+                            instance.code = global::BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ; break;
                         case 20730:
-                            instance.code = global::BS.ProtocolCode.SOSAnsQstCfg; break;
+                            instance.code = global::BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST; break;
                         case 20731:
-                            instance.code = global::BS.ProtocolCode.SetExchangeProp; break;
+                            instance.code = global::BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE; break;
                         case 20732:
-                            instance.code = global::BS.ProtocolCode.GetContractServerInfo; break;
+                            instance.code = global::BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND; break;
                         case 20733:
-                            instance.code = global::BS.ProtocolCode.UpdateFaginfo; break;
+                            instance.code = global::BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL; break;
                         case 20734:
-                            instance.code = global::BS.ProtocolCode.GetFaginfo; break;
+                            instance.code = global::BS.ProtocolCode.NA_MAX_ISLAND_COUNT; break;
                         case 20735:
-                            instance.code = global::BS.ProtocolCode.Mobile_Log_SDK_Push; break;
+                            instance.code = global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND; break;
                         case 20736:
-                            instance.code = global::BS.ProtocolCode.Mobile_Log_SDK_Pull; break;
+                            instance.code = global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND; break;
                         case 20737:
-                            instance.code = global::BS.ProtocolCode.AddLoginSwitch; break;
+                            instance.code = global::BS.ProtocolCode.NA_MAP_ERROR; break;
                         case 20738:
-                            instance.code = global::BS.ProtocolCode.GetLoginSwitch; break;
+                            instance.code = global::BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME; break;
                         case 20801:
-                            instance.code = global::BS.ProtocolCode.GetWBConfig; break;
+                            instance.code = global::BS.ProtocolCode.COLDDOWN_DIG_FAIL; break;
                         case 20802:
-                            instance.code = global::BS.ProtocolCode.UpdateWBCfg; break;
+                            instance.code = global::BS.ProtocolCode.BUILDING_DAMAGED; break;
                         case 20803:
-                            instance.code = global::BS.ProtocolCode.UpdateWBUIDCondition; break;
+                            instance.code = global::BS.ProtocolCode.NA_MAP_DAMAGED; break;
                         case 20804:
-                            instance.code = global::BS.ProtocolCode.RemoveWBCfg; break;
+                            instance.code = global::BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA; break;
                         case 20805:
-                            instance.code = global::BS.ProtocolCode.AddWBExceptionCase; break;
+                            instance.code = global::BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE; break;
                         case 20806:
-                            instance.code = global::BS.ProtocolCode.RemoveWBExceptionCase; break;
+                            instance.code = global::BS.ProtocolCode.NA_SETMETA_ERROR; break;
                         case 20807:
-                            instance.code = global::BS.ProtocolCode.GetWBExceptionCase; break;
+                            instance.code = global::BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING; break;
                         case 20808:
-                            instance.code = global::BS.ProtocolCode.GetWBExceptionEvent; break;
+                            instance.code = global::BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR; break;
                         case 20809:
-                            instance.code = global::BS.ProtocolCode.ModifyWBGlobalConfig; break;
+                            instance.code = global::BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25; break;
                         case 20810:
-                            instance.code = global::BS.ProtocolCode.ClearWBRedisKeys; break;
+                            instance.code = global::BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START; break;
                         case 20811:
-                            instance.code = global::BS.ProtocolCode.UpdateWBNameCondition; break;
+                            instance.code = global::BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION; break;
                         case 20812:
-                            instance.code = global::BS.ProtocolCode.RefreshWBCfg; break;
+                            instance.code = global::BS.ProtocolCode.CONSTRUCTION_BAD_INPUT; break;
                         case 20813:
-                            instance.code = global::BS.ProtocolCode.GetMemWBExceptionCase; break;
+                            instance.code = global::BS.ProtocolCode.QQZone_NOT_UNLOCK; break;
                         case 20814:
-                            instance.code = global::BS.ProtocolCode.QueryWBConfigList; break;
+                            instance.code = global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR; break;
                         case 20815:
-                            instance.code = global::BS.ProtocolCode.GMCommand; break;
+                            instance.code = global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR; break;
                         // 30000 appears among the 20xxx cases. It still matches only the value
                         // 30000.
                         case 30000:
-                            instance.code = global::BS.ProtocolCode.CommonCoreInit; break;
+                            instance.code = global::BS.ProtocolCode.TASK_REWARD_RRROR; break;
                         // The 20901–20924 block sits after 30000. Lookup is unaffected by this
                         // placement.
                         case 20901:
-                            instance.code = global::BS.ProtocolCode.RegNewPlat; break;
+                            instance.code = global::BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD; break;
                         case 20902:
-                            instance.code = global::BS.ProtocolCode.DelConfig; break;
+                            instance.code = global::BS.ProtocolCode.NA_INVALID_FOR_OVERTIME; break;
                         case 20903:
-                            instance.code = global::BS.ProtocolCode.SetConfig; break;
+                            instance.code = global::BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP; break;
                         case 20904:
-                            instance.code = global::BS.ProtocolCode.GetConfig; break;
+                            instance.code = global::BS.ProtocolCode.NA_INVALID_WITH_REQDATE; break;
                         case 20905:
-                            instance.code = global::BS.ProtocolCode.UpdateConfigGitRev; break;
+                            instance.code = global::BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH; break;
                         case 20906:
-                            instance.code = global::BS.ProtocolCode.BackUpConfig; break;
+                            instance.code = global::BS.ProtocolCode.NA_INVALID_WITH_JSONERROR; break;
                         case 20907:
-                            instance.code = global::BS.ProtocolCode.GetLogicNameList; break;
+                            instance.code = global::BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL; break;
                         case 20908:
-                            instance.code = global::BS.ProtocolCode.OMAddConfig; break;
+                            instance.code = global::BS.ProtocolCode.TASK_FINISHED_ERROR; break;
                         case 20909:
-                            instance.code = global::BS.ProtocolCode.OMSetConfig; break;
+                            instance.code = global::BS.ProtocolCode.NA_LEAD_GIFT_REPEAT; break;
                         case 20910:
-                            instance.code = global::BS.ProtocolCode.SetCoreInit; break;
+                            instance.code = global::BS.ProtocolCode.NA_BOARD_COUNT_ERROR; break;
                         case 20911:
-                            instance.code = global::BS.ProtocolCode.OMChangeConfigState; break;
+                            instance.code = global::BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR; break;
                         case 20912:
-                            instance.code = global::BS.ProtocolCode.RefreshOM; break;
+                            instance.code = global::BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR; break;
                         case 20913:
-                            instance.code = global::BS.ProtocolCode.UpdateRedisKeysTTL; break;
+                            instance.code = global::BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL; break;
                         case 20914:
-                            instance.code = global::BS.ProtocolCode.GMQueryConfigLock; break;
+                            instance.code = global::BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST; break;
                         case 20915:
-                            instance.code = global::BS.ProtocolCode.GetLogicInfo; break;
+                            instance.code = global::BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR; break;
                         case 20916:
-                            instance.code = global::BS.ProtocolCode.GetAreaCodeList; break;
+                            instance.code = global::BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL; break;
                         case 20917:
-                            instance.code = global::BS.ProtocolCode.QueryKingSoftInfo; break;
+                            instance.code = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE; break;
                         case 20918:
-                            instance.code = global::BS.ProtocolCode.GetGTestPingTime; break;
+                            instance.code = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD; break;
                         case 20919:
-                            instance.code = global::BS.ProtocolCode.QueryUserLocations; break;
+                            instance.code = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE; break;
                         case 20920:
-                            instance.code = global::BS.ProtocolCode.ClearKeywordData; break;
+                            instance.code = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL; break;
                         case 20921:
-                            instance.code = global::BS.ProtocolCode.GetCacheConfigID; break;
+                            instance.code = global::BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST; break;
                         case 20922:
-                            instance.code = global::BS.ProtocolCode.GMQueryByRetainKeyword; break;
+                            instance.code = global::BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP; break;
                         case 20923:
-                            instance.code = global::BS.ProtocolCode.ReloadClientCoefIDCache; break;
+                            instance.code = global::BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND; break;
                         case 20924:
-                            instance.code = global::BS.ProtocolCode.UpdateCoreInitKey; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_SAVE_ERROR; break;
                         case 21001:
-                            instance.code = global::BS.ProtocolCode.AddExchangeActivity; break;
+                            instance.code = global::BS.ProtocolCode.NA_SHOP_0_STARS_INVALID; break;
                         case 21002:
-                            instance.code = global::BS.ProtocolCode.UpdateExchangeActivity; break;
+                            instance.code = global::BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS; break;
                         case 21003:
-                            instance.code = global::BS.ProtocolCode.GetExchangeActivity; break;
+                            instance.code = global::BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP; break;
                         case 21004:
-                            instance.code = global::BS.ProtocolCode.DelExchangeActivity; break;
+                            instance.code = global::BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL; break;
                         case 21005:
-                            instance.code = global::BS.ProtocolCode.AddExchangeActivityLog; break;
+                            instance.code = global::BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK; break;
                         case 21006:
-                            instance.code = global::BS.ProtocolCode.GetExchangeActivityLog; break;
+                            instance.code = global::BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL; break;
                         case 30001:
-                            instance.code = global::BS.ProtocolCode.PlatImportData; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_ERROR; break;
                         case 30002:
-                            instance.code = global::BS.ProtocolCode.PlatImportDataList; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_SHARE_ERROR; break;
                         case 30003:
-                            instance.code = global::BS.ProtocolCode.PlatImportDataUpdate; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_INFO_ERROR; break;
                         case 30004:
-                            instance.code = global::BS.ProtocolCode.PlatDeleteData; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_OPENDATE_ERROR; break;
                         case 30005:
-                            instance.code = global::BS.ProtocolCode.PlatModifyData; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_DOMAINREQ_ERROR; break;
                         case 30006:
-                            instance.code = global::BS.ProtocolCode.PlatModifyIndex; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_UPDATE_ERROR; break;
                         case 30007:
-                            instance.code = global::BS.ProtocolCode.PlatDeleteIndex; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_SELECT_FAIL; break;
                         case 30008:
-                            instance.code = global::BS.ProtocolCode.PlatGetDataByIndex; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_INSERT_FAIL; break;
                         case 30009:
-                            instance.code = global::BS.ProtocolCode.PlatGetAllIndex; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL; break;
                         case 30010:
-                            instance.code = global::BS.ProtocolCode.PlatExecComand; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_RE_SHARE_ERROR; break;
                         case 30011:
-                            instance.code = global::BS.ProtocolCode.PlatGetRowsCount; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_RE_GIFT_ERROR; break;
                         case 30012:
-                            instance.code = global::BS.ProtocolCode.PlatGetSomeDataByIndex; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR; break;
                         case 30013:
-                            instance.code = global::BS.ProtocolCode.PlatTransformDB; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR; break;
                         case 30014:
-                            instance.code = global::BS.ProtocolCode.PlatInsertOrUpdateData; break;
+                            instance.code = global::BS.ProtocolCode.SETTING_RE_HOT_ERROR; break;
                         case 31001:
-                            instance.code = global::BS.ProtocolCode.AddMiniclick; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_OPEN_ERROR; break;
                         case 31002:
-                            instance.code = global::BS.ProtocolCode.AddLoginRecord; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR; break;
                         case 31003:
-                            instance.code = global::BS.ProtocolCode.AddLoginFailedRecord; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ADD_SHART_ERROR; break;
                         case 31004:
-                            instance.code = global::BS.ProtocolCode.AddComplainInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_GET_SHART_ERROR; break;
                         case 31005:
-                            instance.code = global::BS.ProtocolCode.UpdateComplainInfoStatus; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_DEL_SHART_ERROR; break;
                         case 31006:
-                            instance.code = global::BS.ProtocolCode.UpdateComplainInfoStatusByOmID; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR; break;
                         case 31007:
-                            instance.code = global::BS.ProtocolCode.GetComplainInfoByUID; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_GET_GIFT_ERROR; break;
                         case 31008:
-                            instance.code = global::BS.ProtocolCode.GetComplainInfoByUIDAndOmID; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR; break;
                         case 31009:
-                            instance.code = global::BS.ProtocolCode.GetComplainInfoByOmID; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR; break;
                         case 31010:
-                            instance.code = global::BS.ProtocolCode.QueryLoginRecord; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR; break;
                         case 31011:
-                            instance.code = global::BS.ProtocolCode.QueryComplainInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR; break;
                         case 31012:
-                            instance.code = global::BS.ProtocolCode.QueryComplainReoffendList; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR; break;
                         case 31013:
-                            instance.code = global::BS.ProtocolCode.QueryComplainReoffendList_Lagency; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR; break;
                         case 31014:
-                            instance.code = global::BS.ProtocolCode.AddCheatRecord; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR; break;
                         case 31015:
-                            instance.code = global::BS.ProtocolCode.QueryCheatRecord; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR; break;
                         case 31016:
-                            instance.code = global::BS.ProtocolCode.AddROMDataRecord; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR; break;
                         case 31017:
-                            instance.code = global::BS.ProtocolCode.QueryROMDataRecord; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR; break;
                         case 31018:
-                            instance.code = global::BS.ProtocolCode.AddCustomInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_YOUTUBE_INVALID; break;
                         case 31019:
-                            instance.code = global::BS.ProtocolCode.AddCustomRepliedInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID; break;
                         case 31020:
-                            instance.code = global::BS.ProtocolCode.AddCustomEvalute; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS; break;
                         case 31021:
-                            instance.code = global::BS.ProtocolCode.UpdateCustomStatus; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR; break;
                         case 31022:
-                            instance.code = global::BS.ProtocolCode.GetCustomInfByUID; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR; break;
                         case 31023:
-                            instance.code = global::BS.ProtocolCode.QueryCustomInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_YOUTUBE_ISSET; break;
                         case 31024:
-                            instance.code = global::BS.ProtocolCode.ResetComplainAppealStatus; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP; break;
                         case 32001:
-                            instance.code = global::BS.ProtocolCode.AddQstInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED; break;
                         case 32002:
-                            instance.code = global::BS.ProtocolCode.DelQstInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN; break;
                         case 32003:
-                            instance.code = global::BS.ProtocolCode.UpdateReadAndWriteQstInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY; break;
                         case 32004:
-                            instance.code = global::BS.ProtocolCode.AddQstTypeInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR; break;
                         case 32005:
-                            instance.code = global::BS.ProtocolCode.DelQstTypeInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED; break;
                         case 32006:
-                            instance.code = global::BS.ProtocolCode.UpdateQstTypeInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL; break;
                         case 32007:
-                            instance.code = global::BS.ProtocolCode.SOSPushMsg; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR; break;
                         case 32008:
-                            instance.code = global::BS.ProtocolCode.GetReadAndWriteQstInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED; break;
                         case 32009:
-                            instance.code = global::BS.ProtocolCode.GetReadAndWriteQstInfoByQstID; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN; break;
                         case 32010:
-                            instance.code = global::BS.ProtocolCode.GetQstTypeInfoByQstTypeID; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR; break;
                         case 33001:
-                            instance.code = global::BS.ProtocolCode.AddInnerMail; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED; break;
                         case 33002:
-                            instance.code = global::BS.ProtocolCode.AddOuterMail; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY; break;
                         case 33003:
-                            instance.code = global::BS.ProtocolCode.UpdateMailStatus; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY; break;
                         case 33004:
-                            instance.code = global::BS.ProtocolCode.DelMailInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD; break;
                         case 33005:
-                            instance.code = global::BS.ProtocolCode.AddMailContent; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY; break;
                         case 33006:
-                            instance.code = global::BS.ProtocolCode.DelMailContent; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY; break;
                         case 33007:
-                            instance.code = global::BS.ProtocolCode.GetMailInfo; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY; break;
                         case 33008:
-                            instance.code = global::BS.ProtocolCode.GetMailContent; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR; break;
                         case 33009:
-                            instance.code = global::BS.ProtocolCode.GetMailList; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR; break;
                         case 33010:
-                            instance.code = global::BS.ProtocolCode.AddMonitorMail; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR; break;
                         case 33011:
-                            instance.code = global::BS.ProtocolCode.UpdateMonitorMailStatus; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR; break;
                         case 33012:
-                            instance.code = global::BS.ProtocolCode.DelMonitorMail; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED; break;
                         case 33013:
-                            instance.code = global::BS.ProtocolCode.GetMonitorMail; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE; break;
                         case 33014:
-                            instance.code = global::BS.ProtocolCode.GetMonitorMailList; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK; break;
                         case 33015:
-                            instance.code = global::BS.ProtocolCode.SetFilterSendMailUI; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR; break;
                         case 33016:
-                            instance.code = global::BS.ProtocolCode.GetFilterSendMail; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED; break;
                         case 33017:
-                            instance.code = global::BS.ProtocolCode.QueryAutoAppealInfoList; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL; break;
                         case 33018:
-                            instance.code = global::BS.ProtocolCode.UpdateAutoAppealResult; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR; break;
                         case 33019:
-                            instance.code = global::BS.ProtocolCode.QueryAutoAppealResultList; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR; break;
                         case 33020:
-                            instance.code = global::BS.ProtocolCode.GetAutoAppealResultDetail; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED; break;
                         case 34001:
-                            instance.code = global::BS.ProtocolCode.AddProperty; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW; break;
                         case 34002:
-                            instance.code = global::BS.ProtocolCode.UpdateProperty; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL; break;
                         case 34003:
-                            instance.code = global::BS.ProtocolCode.DelProperty; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL; break;
                         case 34004:
-                            instance.code = global::BS.ProtocolCode.GetProperty; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL; break;
                         case 34005:
-                            instance.code = global::BS.ProtocolCode.GetWalletLog; break;
+                            instance.code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL; break;
                         case 34006:
-                            instance.code = global::BS.ProtocolCode.AddProps; break;
+                            instance.code = global::BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR; break;
                         case 34007:
-                            instance.code = global::BS.ProtocolCode.GetSimpleInfo; break;
+                            instance.code = global::BS.ProtocolCode.STAR_PARASE_ERROR; break;
                         case 34008:
-                            instance.code = global::BS.ProtocolCode.GetBeanlog; break;
+                            instance.code = global::BS.ProtocolCode.STAR_GIFT_TYPE_ERROR; break;
                         case 34009:
-                            instance.code = global::BS.ProtocolCode.AddUserlens; break;
+                            instance.code = global::BS.ProtocolCode.STAR_GIFT_ERROR; break;
                         case 34010:
-                            instance.code = global::BS.ProtocolCode.GetUserlensItem; break;
+                            instance.code = global::BS.ProtocolCode.STAR_PROGRESS_ERROR; break;
                         case 34011:
-                            instance.code = global::BS.ProtocolCode.SetBeanCalc; break;
+                            instance.code = global::BS.ProtocolCode.STAR_GIFT_GETTED; break;
                         case 34012:
-                            instance.code = global::BS.ProtocolCode.GetBeanCalc; break;
+                            instance.code = global::BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR; break;
                         case 34013:
-                            instance.code = global::BS.ProtocolCode.SetUserBeanCalc; break;
+                            instance.code = global::BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR; break;
                         case 34014:
-                            instance.code = global::BS.ProtocolCode.GetUserBeanCalc; break;
+                            instance.code = global::BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK; break;
                         case 34015:
-                            instance.code = global::BS.ProtocolCode.GetRedCacheList; break;
+                            instance.code = global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR; break;
                         case 34016:
-                            instance.code = global::BS.ProtocolCode.GetBlueCacheList; break;
+                            instance.code = global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR; break;
                         case 34017:
-                            instance.code = global::BS.ProtocolCode.SetBeanLock; break;
+                            instance.code = global::BS.ProtocolCode.STAR_NOT_ENOUGH; break;
                         // The case for 34018 is followed by 34021. Wire values 34019 and 34020
                         // have no case and go to the default branch.
                         case 34018:
-                            instance.code = global::BS.ProtocolCode.GeBeanLock; break;
+                            instance.code = global::BS.ProtocolCode.STAR_NOT_INGAME; break;
                         case 34021:
-                            instance.code = global::BS.ProtocolCode.GetRedUserList; break;
+                            instance.code = global::BS.ProtocolCode.STAR_ALL_ERROR; break;
                         case 34022:
-                            instance.code = global::BS.ProtocolCode.GetBlueUserList; break;
+                            instance.code = global::BS.ProtocolCode.STAR_JSON_ERROR; break;
                         case 34023:
-                            instance.code = global::BS.ProtocolCode.DeleteBlueExtraBean; break;
+                            instance.code = global::BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR; break;
                         case 34024:
-                            instance.code = global::BS.ProtocolCode.GetExchangeRate; break;
+                            instance.code = global::BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR; break;
                         // 34025 and 34026 have no case. A reply carrying either one is rejected
                         // with an enum exception.
                         case 34027:
-                            instance.code = global::BS.ProtocolCode.SetBeanRechargeCfg; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR; break;
                         case 34028:
-                            instance.code = global::BS.ProtocolCode.GetBeanRechargeBill; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR; break;
                         case 34029:
-                            instance.code = global::BS.ProtocolCode.GetBeanRechargeBillDetail; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR; break;
                         case 34030:
-                            instance.code = global::BS.ProtocolCode.GetBeanRechargeCfg; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARM_GOT_GIFT; break;
                         case 34031:
-                            instance.code = global::BS.ProtocolCode.FuzzyQueryVipBeanRecharge; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARM_ALL_PRE; break;
                         case 34032:
-                            instance.code = global::BS.ProtocolCode.FuzzyQueryInviteRecharge; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARM_ALL_ERROR; break;
                         case 34033:
-                            instance.code = global::BS.ProtocolCode.GetInviteRechargeDetail; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARMTERM_ERROR; break;
                         case 34034:
-                            instance.code = global::BS.ProtocolCode.GetInviteRecharge; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARM_RETURN_99; break;
                         case 34035:
-                            instance.code = global::BS.ProtocolCode.GetPropAlarmLog; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARM_NOT_EXIST; break;
                         case 34036:
-                            instance.code = global::BS.ProtocolCode.GetAccountClassAlarmLog; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARM_FORMATERR; break;
                         case 34037:
-                            instance.code = global::BS.ProtocolCode.SetBeanUserBeanCalc; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARM_UNKNOWN; break;
                         case 34038:
-                            instance.code = global::BS.ProtocolCode.GetBeanUserBeanCalc; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR; break;
                         case 34039:
-                            instance.code = global::BS.ProtocolCode.UpdateBalance; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR; break;
                         case 34040:
-                            instance.code = global::BS.ProtocolCode.AddBalance; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CHARM_ERROR_34040; break;
                         case 35000:
-                            instance.code = global::BS.ProtocolCode.AddDisplayModel; break;
+                            instance.code = global::BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR; break;
                         case 35001:
-                            instance.code = global::BS.ProtocolCode.UpdateDisplayModel; break;
+                            instance.code = global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR; break;
                         case 35002:
-                            instance.code = global::BS.ProtocolCode.GetDisplayModel; break;
+                            instance.code = global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR; break;
                         case 35003:
-                            instance.code = global::BS.ProtocolCode.AddUserModel; break;
+                            instance.code = global::BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR; break;
                         case 35004:
-                            instance.code = global::BS.ProtocolCode.RefreshUserModel; break;
+                            instance.code = global::BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR; break;
                         case 35005:
-                            instance.code = global::BS.ProtocolCode.GetUserModel; break;
+                            instance.code = global::BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR; break;
                         case 35006:
-                            instance.code = global::BS.ProtocolCode.DelDisplayModel; break;
+                            instance.code = global::BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR; break;
                         case 35007:
-                            instance.code = global::BS.ProtocolCode.DelUserModel; break;
+                            instance.code = global::BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR; break;
                         case 36000:
-                            instance.code = global::BS.ProtocolCode.BindDivision; break;
+                            instance.code = global::BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE; break;
                         case 36001:
-                            instance.code = global::BS.ProtocolCode.QueryDivision; break;
+                            instance.code = global::BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL; break;
                         case 36002:
-                            instance.code = global::BS.ProtocolCode.UpdateDivision; break;
+                            instance.code = global::BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE; break;
                         case 36003:
-                            instance.code = global::BS.ProtocolCode.GetDivisionList; break;
+                            instance.code = global::BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST; break;
                         case 36004:
-                            instance.code = global::BS.ProtocolCode.AddDivisionMatchAccount; break;
+                            instance.code = global::BS.ProtocolCode.FB_UPDATASTAR_TOOBIG; break;
                         case 36005:
-                            instance.code = global::BS.ProtocolCode.DelDivisionMatchAccount; break;
+                            instance.code = global::BS.ProtocolCode.NA_TASK_ERROR_NODE; break;
                         case 36006:
-                            instance.code = global::BS.ProtocolCode.GetDivisionMatchAccountList; break;
+                            instance.code = global::BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS; break;
                         case 36007:
-                            instance.code = global::BS.ProtocolCode.GetDivisionLog; break;
+                            instance.code = global::BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP; break;
                         case 37000:
-                            instance.code = global::BS.ProtocolCode.AddIDVerify; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_ENTERING_ERROR; break;
                         case 37001:
-                            instance.code = global::BS.ProtocolCode.AuditIDVerify; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_NOT_FOUND_UUID; break;
                         case 37002:
-                            instance.code = global::BS.ProtocolCode.AddCertification; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_USER_NOT_FOUND; break;
                         case 37003:
-                            instance.code = global::BS.ProtocolCode.UpdateCertification; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED; break;
                         case 37004:
-                            instance.code = global::BS.ProtocolCode.SetSkippedURSProVer; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_JEDIS_FAIL; break;
                         case 37005:
-                            instance.code = global::BS.ProtocolCode.GetRealNameAuthCount; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_DATA_SAVE_ERROR; break;
                         case 37006:
-                            instance.code = global::BS.ProtocolCode.QueryRealNameAuthInfo; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP; break;
                         case 37007:
-                            instance.code = global::BS.ProtocolCode.GetIDVerifyInfo; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PROP_NOT_EXIST; break;
                         case 37008:
-                            instance.code = global::BS.ProtocolCode.GetIDVerifyInfoByPlatOrder; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_FUNA_NOT_EXIST; break;
                         case 37009:
-                            instance.code = global::BS.ProtocolCode.GetIDCardDetail; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH; break;
                         case 37010:
-                            instance.code = global::BS.ProtocolCode.GetIDVerifyRsltDetail; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_DAO_FAIL; break;
                         case 37011:
-                            instance.code = global::BS.ProtocolCode.SetSkippedURSProVerByPlatOrder; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION; break;
                         case 37012:
-                            instance.code = global::BS.ProtocolCode.GetSkippedURSProVer; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE; break;
                         case 37013:
-                            instance.code = global::BS.ProtocolCode.UpdateIDCard; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_ADD_ISLAND_FLY; break;
                         case 37014:
-                            instance.code = global::BS.ProtocolCode.GetHisIDVerifyInfo; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION; break;
                         case 37015:
-                            instance.code = global::BS.ProtocolCode.AddBFCard; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE; break;
                         case 37016:
-                            instance.code = global::BS.ProtocolCode.UpdateBFCard; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_PARSEERROR_ERROR; break;
                         case 37017:
-                            instance.code = global::BS.ProtocolCode.SetURSResultEffect; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_UNVALID_FUNCTION; break;
                         case 37018:
-                            instance.code = global::BS.ProtocolCode.SetURSResultEffectOrder; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW; break;
                         case 37019:
-                            instance.code = global::BS.ProtocolCode.GetBFCard; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR; break;
                         case 37020:
-                            instance.code = global::BS.ProtocolCode.GetHisIDCard; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE; break;
                         case 37021:
-                            instance.code = global::BS.ProtocolCode.GetIDCardPicInfo; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND; break;
                         case 37022:
-                            instance.code = global::BS.ProtocolCode.SetURSResultEffectPlatOrder; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL; break;
                         case 37023:
-                            instance.code = global::BS.ProtocolCode.SetURSResultEffectUID; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_ORDERFULL_ERROR; break;
                         case 37024:
-                            instance.code = global::BS.ProtocolCode.UpdateIdVerifStat; break;
+                            instance.code = global::BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR; break;
                         case 37025:
-                            instance.code = global::BS.ProtocolCode.UpdateIdVerifJumpStat; break;
+                            instance.code = global::BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR; break;
                         case 37026:
-                            instance.code = global::BS.ProtocolCode.DelIDVerify; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR; break;
                         case 37027:
-                            instance.code = global::BS.ProtocolCode.GetIDInfo; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_LACKOFMAP_ERROR; break;
                         case 37028:
-                            instance.code = global::BS.ProtocolCode.GetURSResAuthInfo; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_EMPTYCHECKINFO; break;
                         case 37029:
-                            instance.code = global::BS.ProtocolCode.UpdateURSAuthStatus; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_TESTFILEGENERERROR; break;
                         case 37030:
-                            instance.code = global::BS.ProtocolCode.UpdateURSResNatsMsg; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_RECORDED_ERROR; break;
                         case 37031:
-                            instance.code = global::BS.ProtocolCode.GetURSResNatsMsg; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_VIDEOAIR_ERROR; break;
                         case 37032:
-                            instance.code = global::BS.ProtocolCode.AddIDVerifyWay; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR; break;
                         case 37033:
-                            instance.code = global::BS.ProtocolCode.ModifyIDVerifyWay; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR; break;
                         case 37034:
-                            instance.code = global::BS.ProtocolCode.OperateIDVerifyWay; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR; break;
                         case 37035:
-                            instance.code = global::BS.ProtocolCode.TransferIDVerifyWayPriority; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_UNKNOWN; break;
                         case 37036:
-                            instance.code = global::BS.ProtocolCode.QryIDVerifyWay; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_VIDEOIDERROR; break;
                         case 37037:
-                            instance.code = global::BS.ProtocolCode.CommitRealUserInfo; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND; break;
                         case 37038:
-                            instance.code = global::BS.ProtocolCode.QueryRealUserInfo; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET; break;
                         case 37039:
-                            instance.code = global::BS.ProtocolCode.SetRealUserInfo; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA; break;
                         case 37100:
-                            instance.code = global::BS.ProtocolCode.SetOpenAuthToken; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR; break;
                         case 37101:
-                            instance.code = global::BS.ProtocolCode.RefreshOpenAuthToken; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_FASHION_HAVE_DONE; break;
                         case 38000:
-                            instance.code = global::BS.ProtocolCode.AccAddChannelAccount; break;
+                            instance.code = global::BS.ProtocolCode.FRIENDS_NOT_FOUND; break;
                         case 38001:
-                            instance.code = global::BS.ProtocolCode.AccDelChannelAccount; break;
+                            instance.code = global::BS.ProtocolCode.USER_OTHER_FRIENDS; break;
                         case 38002:
-                            instance.code = global::BS.ProtocolCode.AccModifyPassword; break;
+                            instance.code = global::BS.ProtocolCode.FRIENDS_NEW_USER; break;
                         case 38003:
-                            instance.code = global::BS.ProtocolCode.AccBindUser; break;
+                            instance.code = global::BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS; break;
                         case 38004:
-                            instance.code = global::BS.ProtocolCode.AccGetChannelAccount; break;
+                            instance.code = global::BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE; break;
                         case 38005:
-                            instance.code = global::BS.ProtocolCode.AccGetAccountPlayerList; break;
+                            instance.code = global::BS.ProtocolCode.RECEIVE_GIFT_MESSAGE; break;
                         case 38006:
-                            instance.code = global::BS.ProtocolCode.AccGetBulletinContent; break;
+                            instance.code = global::BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE; break;
                         case 38007:
-                            instance.code = global::BS.ProtocolCode.AccAccountLogin; break;
+                            instance.code = global::BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL; break;
                         case 38008:
-                            instance.code = global::BS.ProtocolCode.AccWeChatLogin; break;
+                            instance.code = global::BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO; break;
                         case 38009:
-                            instance.code = global::BS.ProtocolCode.AccCreditVerify; break;
+                            instance.code = global::BS.ProtocolCode.FRIENDS_ERROR_38009; break;
                         case 38100:
-                            instance.code = global::BS.ProtocolCode.NGServerRegister; break;
+                            instance.code = global::BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA; break;
                         case 38101:
-                            instance.code = global::BS.ProtocolCode.OneLoginConvert; break;
+                            instance.code = global::BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR; break;
                         case 38102:
-                            instance.code = global::BS.ProtocolCode.KingSoftOauth; break;
+                            instance.code = global::BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI; break;
                         case 38103:
-                            instance.code = global::BS.ProtocolCode.NGCheckState; break;
+                            instance.code = global::BS.ProtocolCode.JJ_HAVE_NO_BOX; break;
                         case 38104:
-                            instance.code = global::BS.ProtocolCode.NGSendByCaptcha; break;
+                            instance.code = global::BS.ProtocolCode.JJ_SAVE_FAIL; break;
                         case 38105:
-                            instance.code = global::BS.ProtocolCode.NGBindAccount; break;
+                            instance.code = global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST; break;
                         case 38106:
-                            instance.code = global::BS.ProtocolCode.NGChargeApply; break;
+                            instance.code = global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU; break;
                         case 38107:
-                            instance.code = global::BS.ProtocolCode.NGRefreshToken; break;
+                            instance.code = global::BS.ProtocolCode.JJ_REMAININGTIME_ERROR; break;
                         case 39000:
-                            instance.code = global::BS.ProtocolCode.CommonReadUrl; break;
+                            instance.code = global::BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART; break;
                         case 39001:
-                            instance.code = global::BS.ProtocolCode.CommonWriteUrl; break;
+                            instance.code = global::BS.ProtocolCode.ST_TIMEOVER_ERROR; break;
                         case 39002:
-                            instance.code = global::BS.ProtocolCode.GetNewsList; break;
+                            instance.code = global::BS.ProtocolCode.DATA_CASH_NO_RIGHT; break;
                         case 39003:
-                            instance.code = global::BS.ProtocolCode.ApplyReplyType; break;
+                            instance.code = global::BS.ProtocolCode.CASH_DATA_RRROR; break;
                         case 39004:
-                            instance.code = global::BS.ProtocolCode.GetFeedback; break;
+                            instance.code = global::BS.ProtocolCode.DATA_NOTSTRING; break;
                         case 39005:
-                            instance.code = global::BS.ProtocolCode.GetFeedbackList; break;
+                            instance.code = global::BS.ProtocolCode.NOT_JSON_STR; break;
                         case 39006:
-                            instance.code = global::BS.ProtocolCode.ModifyAlarmStatus; break;
+                            instance.code = global::BS.ProtocolCode.LEGALDATA_ERROR; break;
                         case 39007:
-                            instance.code = global::BS.ProtocolCode.GetAlarmStatusList; break;
+                            instance.code = global::BS.ProtocolCode.NOT_FAMILY; break;
                         case 39008:
-                            instance.code = global::BS.ProtocolCode.AddFAQ; break;
+                            instance.code = global::BS.ProtocolCode.LEFT_OVER_TIME; break;
                         case 39009:
-                            instance.code = global::BS.ProtocolCode.GetFAQList; break;
+                            instance.code = global::BS.ProtocolCode.NOT_SCORETYPE; break;
                         case 39100:
-                            instance.code = global::BS.ProtocolCode.AddActiveGameRule; break;
+                            instance.code = global::BS.ProtocolCode.MAP_ILLIGAL; break;
                         case 39101:
-                            instance.code = global::BS.ProtocolCode.UpdateActiveGame; break;
+                            instance.code = global::BS.ProtocolCode.MAP_EXCHANGED; break;
                         case 39102:
-                            instance.code = global::BS.ProtocolCode.AddGameRule; break;
+                            instance.code = global::BS.ProtocolCode.CAN_NOT_EXCHANGED; break;
                         case 39103:
-                            instance.code = global::BS.ProtocolCode.UpdateGameRule; break;
+                            instance.code = global::BS.ProtocolCode.CHANGE_IN_UNSUCCESS; break;
                         case 39104:
-                            instance.code = global::BS.ProtocolCode.GetActiveGameList; break;
+                            instance.code = global::BS.ProtocolCode.CHANGE_OUT_UNSUCCESS; break;
                         case 39105:
-                            instance.code = global::BS.ProtocolCode.GetGameRule; break;
+                            instance.code = global::BS.ProtocolCode.NOT_CHANGE_TYPE; break;
                         case 39106:
-                            instance.code = global::BS.ProtocolCode.DelGameRule; break;
+                            instance.code = global::BS.ProtocolCode.NOT_HAS_SCORE; break;
                         case 39107:
-                            instance.code = global::BS.ProtocolCode.DelActiveGame; break;
+                            instance.code = global::BS.ProtocolCode.PHOTO_ILLIGAL; break;
                         case 39200:
-                            instance.code = global::BS.ProtocolCode.AddMatchInfo; break;
+                            instance.code = global::BS.ProtocolCode.NO_MONEY_FOR_PRIZE; break;
                         case 39201:
-                            instance.code = global::BS.ProtocolCode.UpdateMatchInfo; break;
+                            instance.code = global::BS.ProtocolCode.NOT_UPMAXVERSION; break;
                         case 39202:
-                            instance.code = global::BS.ProtocolCode.GetMatchList; break;
+                            instance.code = global::BS.ProtocolCode.NOT_GET_STAR; break;
                         case 39203:
-                            instance.code = global::BS.ProtocolCode.GetMatchGroup; break;
+                            instance.code = global::BS.ProtocolCode.REQUEST_ERROR; break;
                         case 39300:
-                            instance.code = global::BS.ProtocolCode.AddLoginNoticeMsg; break;
+                            instance.code = global::BS.ProtocolCode.GET_CLIENT_ERROR; break;
                         case 39301:
-                            instance.code = global::BS.ProtocolCode.DelLoginNoticeMsg; break;
+                            instance.code = global::BS.ProtocolCode.NOT_EXETED_USERDATA; break;
                         case 39302:
-                            instance.code = global::BS.ProtocolCode.SetOneLoginNoticeMsg; break;
+                            instance.code = global::BS.ProtocolCode.BACKOBJ_ERROR; break;
                         case 39303:
-                            instance.code = global::BS.ProtocolCode.GetLoginNoticeMsgList; break;
+                            instance.code = global::BS.ProtocolCode.GIVE_USERSUCCESS; break;
                         case 39304:
-                            instance.code = global::BS.ProtocolCode.GetOneLoginPopupNoticeMsg; break;
+                            instance.code = global::BS.ProtocolCode.LOST_USER_ERROR; break;
                         case 39305:
-                            instance.code = global::BS.ProtocolCode.GetOneLoginBroadcastNoticeMsg; break;
+                            instance.code = global::BS.ProtocolCode.SAVE_USER_ERROR; break;
                         case 39306:
-                            instance.code = global::BS.ProtocolCode.GetMultiLoginPopupNoticeMsg; break;
+                            instance.code = global::BS.ProtocolCode.VERSION_NOTEXETED; break;
                         case 39307:
-                            instance.code = global::BS.ProtocolCode.GetMultiLoginBroadcastNoticeMsg; break;
+                            instance.code = global::BS.ProtocolCode.VERSION_RATIO; break;
                         case 39400:
-                            instance.code = global::BS.ProtocolCode.AddMsgToCenter; break;
+                            instance.code = global::BS.ProtocolCode.CLIENTSIN_HAS; break;
                         case 39401:
-                            instance.code = global::BS.ProtocolCode.GetMsgOutlineList; break;
+                            instance.code = global::BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR; break;
                         case 39402:
-                            instance.code = global::BS.ProtocolCode.GetMsgContent; break;
+                            instance.code = global::BS.ProtocolCode.CLIENTSIN_ERROR; break;
                         case 39403:
-                            instance.code = global::BS.ProtocolCode.UpdateMsgCfg; break;
+                            instance.code = global::BS.ProtocolCode.CLIENTSIN_SAVE_ERROR; break;
                         case 39404:
-                            instance.code = global::BS.ProtocolCode.CustomerSendMessageToCenter; break;
+                            instance.code = global::BS.ProtocolCode.CLIENTSIN_TIME_ERROR; break;
                         case 39405:
-                            instance.code = global::BS.ProtocolCode.GetMsgConfig; break;
+                            instance.code = global::BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP; break;
                         case 40001:
-                            instance.code = global::BS.ProtocolCode.ClientError; break;
+                            instance.code = global::BS.ProtocolCode.WIPE_NOT_ERROR; break;
                         case 40100:
-                            instance.code = global::BS.ProtocolCode.AddGameSvr; break;
+                            instance.code = global::BS.ProtocolCode.TODAY_TICKET_FULL; break;
                         case 40101:
-                            instance.code = global::BS.ProtocolCode.SetGameSvr; break;
+                            instance.code = global::BS.ProtocolCode.ARGUMENT_NULL_LUCKY; break;
                         case 40102:
-                            instance.code = global::BS.ProtocolCode.GetAllGameSvrDistrictList; break;
+                            instance.code = global::BS.ProtocolCode.DRAW_ERROR; break;
                         case 40103:
-                            instance.code = global::BS.ProtocolCode.GetGameSvrState; break;
+                            instance.code = global::BS.ProtocolCode.TICKET_NOTPURCHASE; break;
                         case 40104:
-                            instance.code = global::BS.ProtocolCode.SetGameSvrSubTest; break;
+                            instance.code = global::BS.ProtocolCode.INFOENTER_ERROR; break;
                         case 40105:
-                            instance.code = global::BS.ProtocolCode.SetGameSvrProp; break;
+                            instance.code = global::BS.ProtocolCode.OVER_TICKET_LIMIT; break;
                         case 40200:
-                            instance.code = global::BS.ProtocolCode.GetConfigVer; break;
+                            instance.code = global::BS.ProtocolCode.LUCKY_WHELL_20190117; break;
                         case 40201:
-                            instance.code = global::BS.ProtocolCode.PushConfig; break;
+                            instance.code = global::BS.ProtocolCode.REDUNDAN_PRIZE_ERROR; break;
                         case 40300:
-                            instance.code = global::BS.ProtocolCode.GetCrossNum; break;
+                            instance.code = global::BS.ProtocolCode.NOT_VERSION_INFOENTER; break;
                         case 40301:
-                            instance.code = global::BS.ProtocolCode.SetCrossNumByRedis; break;
+                            instance.code = global::BS.ProtocolCode.REWARD_ERRO; break;
                         case 40400:
-                            instance.code = global::BS.ProtocolCode.GetWebIP; break;
+                            instance.code = global::BS.ProtocolCode.GET_NATIVE_BTN_ERROR; break;
                         case 40401:
-                            instance.code = global::BS.ProtocolCode.AddWebIP; break;
+                            instance.code = global::BS.ProtocolCode.PRIZE_GET_DTN_ERROR; break;
                         case 40402:
-                            instance.code = global::BS.ProtocolCode.DelWebIP; break;
+                            instance.code = global::BS.ProtocolCode.DRAW_PRIZE_ERROR; break;
                         case 40403:
-                            instance.code = global::BS.ProtocolCode.ModifyWebIP; break;
+                            instance.code = global::BS.ProtocolCode.SAVE_PRIZE_ERROR; break;
                         case 40500:
-                            instance.code = global::BS.ProtocolCode.PublishOuterMail; break;
+                            instance.code = global::BS.ProtocolCode.DEDUCTION_TICKET_ERROR; break;
                         case 40501:
-                            instance.code = global::BS.ProtocolCode.PublishInnerMail; break;
+                            instance.code = global::BS.ProtocolCode.READ_DATA_ERROR; break;
                         case 40502:
-                            instance.code = global::BS.ProtocolCode.PublishCompensationMail; break;
+                            instance.code = global::BS.ProtocolCode.GET_MAP_ERROR; break;
                         case 40503:
-                            instance.code = global::BS.ProtocolCode.CrossNotice; break;
+                            instance.code = global::BS.ProtocolCode.LOSE_PB_ERROR; break;
                         case 40504:
-                            instance.code = global::BS.ProtocolCode.GMSvrStopStart; break;
+                            instance.code = global::BS.ProtocolCode.UPDATE_DATA_ERROR; break;
                         case 40505:
-                            instance.code = global::BS.ProtocolCode.PublishMonitorMail; break;
+                            instance.code = global::BS.ProtocolCode.PAY_FEREQ_ERROR; break;
                         // 40510 and 40511 come before 40506–40509. Every number from 40500 to
                         // 40511 has exactly one case.
                         case 40510:
-                            instance.code = global::BS.ProtocolCode.LogicPushGenericMessage; break;
+                            instance.code = global::BS.ProtocolCode.ACTIVITYTYPE_ERROR; break;
                         case 40511:
-                            instance.code = global::BS.ProtocolCode.RefreshMessageCenter; break;
+                            instance.code = global::BS.ProtocolCode.SAVA_TYPE_ERROR; break;
                         case 40506:
-                            instance.code = global::BS.ProtocolCode.PublishProperty; break;
+                            instance.code = global::BS.ProtocolCode.TICKETTYPE_ERROR; break;
                         case 40507:
-                            instance.code = global::BS.ProtocolCode.GetGameSvrByAccountQuery; break;
+                            instance.code = global::BS.ProtocolCode.ACTIVITY_REART_ERROR; break;
                         case 40508:
-                            instance.code = global::BS.ProtocolCode.GetGameSvrByAccount; break;
+                            instance.code = global::BS.ProtocolCode.COMMON_SAVE_ERROR; break;
                         case 40509:
-                            instance.code = global::BS.ProtocolCode.GetSuggestGameSvr; break;
+                            instance.code = global::BS.ProtocolCode.ONTRIAL_ERROR; break;
                         case 40610:
-                            instance.code = global::BS.ProtocolCode.OpsPushUserMail; break;
+                            instance.code = global::BS.ProtocolCode.ARR_LEN_ERROR; break;
                         case 40611:
-                            instance.code = global::BS.ProtocolCode.AddAttrChange; break;
+                            instance.code = global::BS.ProtocolCode.CURRENT_DATA_ERROR; break;
                         case 40612:
-                            instance.code = global::BS.ProtocolCode.AddRecheckCitySetGame; break;
+                            instance.code = global::BS.ProtocolCode.RECEIVE_ERROR; break;
                         case 40613:
-                            instance.code = global::BS.ProtocolCode.DelRecheckCitySetGame; break;
+                            instance.code = global::BS.ProtocolCode.HAS_AWARD_ERROR; break;
                         case 40614:
-                            instance.code = global::BS.ProtocolCode.AddExtraItemGrantApp; break;
+                            instance.code = global::BS.ProtocolCode.SAVE_RECEIVED_ERROR; break;
                         case 40615:
-                            instance.code = global::BS.ProtocolCode.QueryExtraItemGrantApp; break;
+                            instance.code = global::BS.ProtocolCode.COUNTER_TYPE_ERROR; break;
                         case 40616:
-                            instance.code = global::BS.ProtocolCode.OpsBlankUserShare; break;
+                            instance.code = global::BS.ProtocolCode.PROGRESS_ARR_ERROR; break;
                         case 40617:
-                            instance.code = global::BS.ProtocolCode.QueryAttrChange; break;
+                            instance.code = global::BS.ProtocolCode.BARRIER_ERROR; break;
                         case 40700:
-                            instance.code = global::BS.ProtocolCode.QueryReCheckList; break;
+                            instance.code = global::BS.ProtocolCode.OVER_DAY_ERROR; break;
                         case 40701:
-                            instance.code = global::BS.ProtocolCode.ResetRecheckCityResult; break;
+                            instance.code = global::BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR; break;
                         case 40800:
-                            instance.code = global::BS.ProtocolCode.TaskConsumeStat; break;
+                            instance.code = global::BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR; break;
                         case 40801:
-                            instance.code = global::BS.ProtocolCode.QueryTaskConsumeStat; break;
+                            instance.code = global::BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR; break;
                         case 40900:
-                            instance.code = global::BS.ProtocolCode.PubC2cInfo; break;
+                            instance.code = global::BS.ProtocolCode.AWARDENTRY_ERROR; break;
                         case 40901:
-                            instance.code = global::BS.ProtocolCode.GetC2cInfo; break;
+                            instance.code = global::BS.ProtocolCode.RECEIVED_ERROR; break;
                         case 41000:
-                            instance.code = global::BS.ProtocolCode.RelateOppoAccount; break;
+                            instance.code = global::BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR; break;
                         case 41001:
-                            instance.code = global::BS.ProtocolCode.UnRelateOppoAccount; break;
+                            instance.code = global::BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR; break;
                         case 41002:
-                            instance.code = global::BS.ProtocolCode.GetOppoAccount; break;
+                            instance.code = global::BS.ProtocolCode.PB_DECODE_ERROR; break;
                         case 41003:
-                            instance.code = global::BS.ProtocolCode.UpdateOppoAccount; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR; break;
                         case 41004:
-                            instance.code = global::BS.ProtocolCode.AddOppoToken; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR; break;
                         case 41005:
-                            instance.code = global::BS.ProtocolCode.GetOppoToken; break;
+                            instance.code = global::BS.ProtocolCode.SIGN_LAST_WEEKERRO; break;
                         case 41006:
-                            instance.code = global::BS.ProtocolCode.RelateQhAccount; break;
+                            instance.code = global::BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR; break;
                         case 41007:
-                            instance.code = global::BS.ProtocolCode.UnRelateQhAccount; break;
+                            instance.code = global::BS.ProtocolCode.COULATI_SAVE_ERROR; break;
                         case 41008:
-                            instance.code = global::BS.ProtocolCode.GetQhAccount; break;
+                            instance.code = global::BS.ProtocolCode.SAVE_ACTIVITY_ERROR; break;
                         case 41009:
-                            instance.code = global::BS.ProtocolCode.UpdateQhAccount; break;
+                            instance.code = global::BS.ProtocolCode.NOT_COULATI_ERROR; break;
                         case 41010:
-                            instance.code = global::BS.ProtocolCode.AddQhToken; break;
+                            instance.code = global::BS.ProtocolCode.NO_SING_WEEK_ERR; break;
                         case 41011:
-                            instance.code = global::BS.ProtocolCode.GetQhToken; break;
+                            instance.code = global::BS.ProtocolCode.DOOR_TERM_ERROR; break;
                         case 41012:
-                            instance.code = global::BS.ProtocolCode.UpdateOppoToken; break;
+                            instance.code = global::BS.ProtocolCode.EXPERIENCE_DAY_SEVEN; break;
                         case 41013:
-                            instance.code = global::BS.ProtocolCode.UpdateQhToken; break;
+                            instance.code = global::BS.ProtocolCode.WEEK_ERROR; break;
                         // The 50001–50015 block holds the highest numbers mapped. Any larger
                         // value, including the rest of the int32 range, is rejected.
                         case 50001:
-                            instance.code = global::BS.ProtocolCode.GetRedPointMask; break;
+                            instance.code = global::BS.ProtocolCode.SEARCH_BOARD_ERROR; break;
                         case 50002:
-                            instance.code = global::BS.ProtocolCode.UpdateRedPointMask; break;
+                            instance.code = global::BS.ProtocolCode.SEARCH_MAP_ERROR; break;
                         case 50003:
-                            instance.code = global::BS.ProtocolCode.SetRedPointMaskPerBit; break;
+                            instance.code = global::BS.ProtocolCode.SEARCH_PROP_ERROR; break;
                         case 50004:
-                            instance.code = global::BS.ProtocolCode.CleanRedPointMaskPerBit; break;
+                            instance.code = global::BS.ProtocolCode.SEARCH_CACHE_ERROR; break;
                         case 50005:
-                            instance.code = global::BS.ProtocolCode.GetPushIDSet; break;
+                            instance.code = global::BS.ProtocolCode.SEARCH_SAVE_ERROR; break;
                         case 50006:
-                            instance.code = global::BS.ProtocolCode.UpdatePushIDSet; break;
+                            instance.code = global::BS.ProtocolCode.SEARCH_SERVER_ERROR; break;
                         case 50007:
-                            instance.code = global::BS.ProtocolCode.SetPushIDSetPerBit; break;
+                            instance.code = global::BS.ProtocolCode.SEARCH_RECEIVE_ERROR; break;
                         case 50008:
-                            instance.code = global::BS.ProtocolCode.CleanPushIDSetPerBit; break;
+                            instance.code = global::BS.ProtocolCode.SEARCH_BUYITEM_ERROR; break;
                         case 50009:
-                            instance.code = global::BS.ProtocolCode.GetScratchHitRecord; break;
+                            instance.code = global::BS.ProtocolCode.SEARCH_GIFT_ERROR; break;
                         case 50010:
-                            instance.code = global::BS.ProtocolCode.UpdateScratchHitRecord; break;
+                            instance.code = global::BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR; break;
                         case 50011:
-                            instance.code = global::BS.ProtocolCode.GetUserMailContent; break;
+                            instance.code = global::BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR; break;
                         case 50012:
-                            instance.code = global::BS.ProtocolCode.GetCrossInfo; break;
+                            instance.code = global::BS.ProtocolCode.SEARCH_ORDER_NULL; break;
                         case 50013:
-                            instance.code = global::BS.ProtocolCode.UpdateCrossInfo; break;
+                            instance.code = global::BS.ProtocolCode.HAVE_SIGNED; break;
                         case 50014:
-                            instance.code = global::BS.ProtocolCode.UploadSoftUpdateLog; break;
+                            instance.code = global::BS.ProtocolCode.HAVE_NOTCURTYPE; break;
                         case 50015:
-                            instance.code = global::BS.ProtocolCode.ReportTXPostResult; break;
+                            instance.code = global::BS.ProtocolCode.SEARCH_OTHER_ERROR; break;
                         // The default branch catches every number not listed above. This includes
                         // negative values, which arrive as ten-byte varints.
                         default:

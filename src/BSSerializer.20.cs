@@ -6,7 +6,7 @@ using System;
 /// Reads BS.AckGetUserProfile from the protobuf wire format, field by field, until the reader
 /// reports no more field headers.
 /// </summary>
-public sealed class BSSerializer : TypeModel
+public sealed partial class BSSerializer : TypeModel
 {
     /// <summary>
     /// A null value is allowed; the object is created lazily on the first field, or at the end if
@@ -109,5 +109,47 @@ public sealed class BSSerializer : TypeModel
             ProtoReader.NoteObject(value, source);
         }
         return value;
+    }
+
+    private static void Write(BS.AckGetUserProfile value, ProtoWriter dest)
+    {
+        if (value.GetType() != typeof(BS.AckGetUserProfile))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckGetUserProfile), value.GetType());
+        }
+        BS.ProtocolCode code = value.code;
+        if (code != BS.ProtocolCode.STATUS_OK)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+            if (Enum.IsDefined(typeof(BS.ProtocolCode), code))
+            {
+                ProtoWriter.WriteInt32((int)code, dest);
+            }
+            else
+            {
+                ProtoWriter.ThrowEnumException(dest, code);
+            }
+        }
+        if (value.heroCode != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(value.heroCode, dest);
+        }
+        if (value.leagueGrade != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(value.leagueGrade, dest);
+        }
+        if (value.leaguePoint != 0)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(value.leaguePoint, dest);
+        }
+        if (value.arenaRank != 0)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(value.arenaRank, dest);
+        }
+        ProtoWriter.AppendExtensionData(value, dest);
     }
 }

@@ -30,7 +30,7 @@ public sealed partial class BSSerializer : TypeModel
         if (val != (ProtocolCode)10044)
         {
             // field 1, type Varint
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The same variable goes to the default branch, so that branch receives the exact
             // value that matched no case.
             ProtocolCode tmpEnumVal = val;       // local copy
@@ -1593,7 +1593,7 @@ public sealed partial class BSSerializer : TypeModel
         // The tag byte 10 comes from field number 2 shifted left three bits, with wire type 0 for
         // varint. Known fields are written in ascending number, field 1 before field 2, so the
         // same object always produces the same bytes.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(isExist, writer);
         // Written after the known fields. The cast requires AckIsConnectedPid to implement
         // IExtensible. Fields the object kept from an earlier read without knowing them are

@@ -4,7 +4,7 @@ using ProtoBuf.Meta;
 public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
 {
     // Inclusive ranges of the protocol code values that may be written to the wire.
-    private static readonly int[] ProtocolCodeRanges = new int[]
+    private static readonly int[] AckLeaveCodeRanges = new int[]
     {
         0, 3,
         10, 11,
@@ -51,13 +51,13 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
         50001, 50015,
     };
 
-    private static bool IsKnownProtocolCode(int value)
+    private static bool IsKnownAckLeaveCode(int value)
     {
         // Entries are read as low/high pairs, so the array must keep an even length; 38005 matches
         // the pair 38000–38009.
-        for (int i = 0; i < ProtocolCodeRanges.Length; i += 2)
+        for (int i = 0; i < AckLeaveCodeRanges.Length; i += 2)
         {
-            if (value >= ProtocolCodeRanges[i] && value <= ProtocolCodeRanges[i + 1])
+            if (value >= AckLeaveCodeRanges[i] && value <= AckLeaveCodeRanges[i + 1])
                 return true;
         }
         return false;
@@ -75,7 +75,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
         if ((int)code != 37101)
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            if (IsKnownProtocolCode((int)code))
+            if (IsKnownAckLeaveCode((int)code))
                 ProtoWriter.WriteInt32((int)code, dest);
             else
                 ProtoWriter.ThrowEnumException(dest, (object)code);

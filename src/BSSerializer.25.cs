@@ -23,7 +23,7 @@ if ((int) a.code != 41013)
 {
 // The header goes into the buffer before the switch checks the value. An unknown code therefore
 // throws with field 1 half-written, and the output of this call cannot be sent as a valid message.
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 // Each case writes the code back unchanged. The switch exists to reject values outside the known
 // set, so a code added to the enum needs its own case here, or every reply carrying it throws. The
 // cases are not in numeric order (10101–10106 come before 10001, 30000 sits among the 208xx and
@@ -1606,7 +1606,7 @@ List<int>.Enumerator enumerator = a.levels.GetEnumerator();
 while (enumerator.MoveNext())
 {
 int current = enumerator.Current;
-ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
 ProtoWriter.WriteInt32(current, b);
 }
 }
@@ -1632,7 +1632,7 @@ List<bool>.Enumerator enumerator = a.unlock.GetEnumerator();
 while (enumerator.MoveNext())
 {
 bool current = enumerator.Current;
-ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
 ProtoWriter.WriteBoolean(current, b);
 }
 }

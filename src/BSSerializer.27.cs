@@ -6,7 +6,7 @@ using ProtoBuf.Meta;
 /// The field numbers, wire types and enum-to-number mapping below are the wire contract with the
 /// reader. Change them only together with the decoding side.
 /// </summary>
-public sealed class BSSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one BS.AckLogIn to dest as protobuf fields in ascending field-number order: 1, 2, 3,
@@ -24,13 +24,13 @@ public sealed class BSSerializer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckLogIn), obj.GetType());
 		}
-		// The code is read once into a local, so the AckLogIn guard and the switch test the same
+		// The code is read once into a local, so the COMMON_PLATFORM_EXCEPTION_INVALIDITEM guard and the switch test the same
 		// value.
 		BS.ProtocolCode value = obj.code;
-		// When the code is AckLogIn, field 1 is left out of the stream entirely, so a reader that
-		// finds no field 1 must fall back to AckLogIn for the value to round-trip. Every other
-		// code gets a header and a value, including NotEnoughCoin, whose wire number is 0.
-		if(value != BS.ProtocolCode.AckLogIn)
+		// When the code is COMMON_PLATFORM_EXCEPTION_INVALIDITEM, field 1 is left out of the stream entirely, so a reader that
+		// finds no field 1 must fall back to COMMON_PLATFORM_EXCEPTION_INVALIDITEM for the value to round-trip. Every other
+		// code gets a header and a value, including STATUS_OK, whose wire number is 0.
+		if(value != BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM)
 		{
 			// The header goes out before the switch picks the value. If the default branch throws,
 			// dest already holds a field-1 header with no value after it, so that partial output
@@ -44,1529 +44,1529 @@ public sealed class BSSerializer : ProtoBuf.Meta.TypeModel
 			// fails at runtime, in the default branch.
 			switch(value)
 			{
-			case BS.ProtocolCode.NotEnoughCoin:
-				// Wire value 0 is still written, as 0x08 0x00. Only the AckLogIn code produces no
+			case BS.ProtocolCode.STATUS_OK:
+				// Wire value 0 is still written, as 0x08 0x00. Only the COMMON_PLATFORM_EXCEPTION_INVALIDITEM code produces no
 				// bytes for field 1.
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case BS.ProtocolCode.LookingForPayer:
+			case BS.ProtocolCode.COMMON_EXCEPTION:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case BS.ProtocolCode.InvalidSid:
+			case BS.ProtocolCode.COMMON_DUPLICATED:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case BS.ProtocolCode.PelvavelOccupied:
+			case BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case BS.ProtocolCode.ReqLogIn:
+			case BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET:
 				ProtoBuf.ProtoWriter.WriteInt32(10, dest);
 				break;
-			case BS.ProtocolCode.NtfLogIn:
+			case BS.ProtocolCode.COMMON_ARGUMENT_INVALID:
 				ProtoBuf.ProtoWriter.WriteInt32(11, dest);
 				break;
-			case BS.ProtocolCode.ReqLinkPelvavelToFacebook:
+			case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
 				ProtoBuf.ProtoWriter.WriteInt32(10101, dest);
 				break;
-			case BS.ProtocolCode.AckLinkPelvavelToFacebook:
+			case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
 				// Wire numbers above 127 take more than one varint byte. 10102 = 78 × 128 + 118,
 				// so it is written as 0xF6 0x4E after the tag 0x08. Every number up to 16383 fits
 				// in two bytes.
 				ProtoBuf.ProtoWriter.WriteInt32(10102, dest);
 				break;
-			case BS.ProtocolCode.ReqLinkPelvavelToGoogle:
+			case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
 				ProtoBuf.ProtoWriter.WriteInt32(10103, dest);
 				break;
-			case BS.ProtocolCode.AckLinkPelvavelToGoogle:
+			case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
 				ProtoBuf.ProtoWriter.WriteInt32(10104, dest);
 				break;
-			case BS.ProtocolCode.ReqLinkPelvavelToApple:
+			case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(10105, dest);
 				break;
-			case BS.ProtocolCode.AckLinkPelvavelToApple:
+			case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
 				ProtoBuf.ProtoWriter.WriteInt32(10106, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeHelpers:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
 				ProtoBuf.ProtoWriter.WriteInt32(10001, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeHelpers:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
 				ProtoBuf.ProtoWriter.WriteInt32(10002, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeHelpers:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
 				ProtoBuf.ProtoWriter.WriteInt32(10003, dest);
 				break;
-			case BS.ProtocolCode.AckLogIn:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
 				ProtoBuf.ProtoWriter.WriteInt32(10004, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizePrayers:
+			case BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
 				ProtoBuf.ProtoWriter.WriteInt32(10005, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizePrayers:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
 				ProtoBuf.ProtoWriter.WriteInt32(10006, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeInventory:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(10007, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeInventory:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
 				ProtoBuf.ProtoWriter.WriteInt32(10008, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeInventory:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
 				ProtoBuf.ProtoWriter.WriteInt32(10009, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeSendGiftCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
 				ProtoBuf.ProtoWriter.WriteInt32(10010, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeSendGiftCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
 				ProtoBuf.ProtoWriter.WriteInt32(10011, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeSendGiftCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
 				ProtoBuf.ProtoWriter.WriteInt32(10012, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeSoldPrayCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
 				ProtoBuf.ProtoWriter.WriteInt32(10013, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeSoldPrayCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
 				ProtoBuf.ProtoWriter.WriteInt32(10014, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeSoldPrayCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
 				ProtoBuf.ProtoWriter.WriteInt32(10015, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeNextPrayCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
 				ProtoBuf.ProtoWriter.WriteInt32(10016, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeNextPrayCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
 				ProtoBuf.ProtoWriter.WriteInt32(10017, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeNextPrayCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
 				ProtoBuf.ProtoWriter.WriteInt32(10018, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeExpAndLevel:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
 				ProtoBuf.ProtoWriter.WriteInt32(10019, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeExpAndLevel:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
 				ProtoBuf.ProtoWriter.WriteInt32(10020, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeExpAndLevel:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
 				ProtoBuf.ProtoWriter.WriteInt32(10021, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeAttendance:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
 				ProtoBuf.ProtoWriter.WriteInt32(10022, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeAttendance:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
 				ProtoBuf.ProtoWriter.WriteInt32(10023, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeAttendance:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
 				ProtoBuf.ProtoWriter.WriteInt32(10024, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeLandmark:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
 				ProtoBuf.ProtoWriter.WriteInt32(10025, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeLandmark:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
 				ProtoBuf.ProtoWriter.WriteInt32(10026, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeLandmark:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
 				ProtoBuf.ProtoWriter.WriteInt32(10027, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeMail:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
 				ProtoBuf.ProtoWriter.WriteInt32(10028, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeMail:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
 				ProtoBuf.ProtoWriter.WriteInt32(10029, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeMail:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
 				ProtoBuf.ProtoWriter.WriteInt32(10030, dest);
 				break;
-			case BS.ProtocolCode.ReqReadMail:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
 				ProtoBuf.ProtoWriter.WriteInt32(10031, dest);
 				break;
-			case BS.ProtocolCode.AckReadMail:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
 				ProtoBuf.ProtoWriter.WriteInt32(10032, dest);
 				break;
-			case BS.ProtocolCode.NtfReadMail:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
 				ProtoBuf.ProtoWriter.WriteInt32(10033, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeDailyMissionPerformCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
 				ProtoBuf.ProtoWriter.WriteInt32(10034, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeDailyMissionPerformCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
 				ProtoBuf.ProtoWriter.WriteInt32(10035, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeDailyMissionPerformCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
 				ProtoBuf.ProtoWriter.WriteInt32(10036, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeRandomMissionPerformCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
 				ProtoBuf.ProtoWriter.WriteInt32(10037, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeRandomMissionPerformCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
 				ProtoBuf.ProtoWriter.WriteInt32(10038, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeRandomMissionPerformCount:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
 				ProtoBuf.ProtoWriter.WriteInt32(10039, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeRetentionDay:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
 				ProtoBuf.ProtoWriter.WriteInt32(10040, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeRetentionDay:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
 				ProtoBuf.ProtoWriter.WriteInt32(10041, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeRetentionDay:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
 				ProtoBuf.ProtoWriter.WriteInt32(10042, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeAdvertising:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
 				ProtoBuf.ProtoWriter.WriteInt32(10043, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeAdvertising:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
 				ProtoBuf.ProtoWriter.WriteInt32(10044, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeAdvertising:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
 				ProtoBuf.ProtoWriter.WriteInt32(10045, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeGuagePointPreview:
+			case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
 				ProtoBuf.ProtoWriter.WriteInt32(10046, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeGuagePointPreview:
+			case BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID:
 				// From 16384 up a wire number needs three bytes: 20001 = 1 × 16384 + 28 × 128 +
 				// 33, written as 0xA1 0x9C 0x01.
 				ProtoBuf.ProtoWriter.WriteInt32(20001, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeGuagePointPreview:
+			case BS.ProtocolCode.MAP_NOT_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32(20002, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeLandmarkRanking:
+			case BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
 				ProtoBuf.ProtoWriter.WriteInt32(20003, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeLandmarkRanking:
+			case BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
 				ProtoBuf.ProtoWriter.WriteInt32(20004, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeLandmarkRanking:
+			case BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
 				ProtoBuf.ProtoWriter.WriteInt32(20005, dest);
 				break;
-			case BS.ProtocolCode.ReqSynchronizeGuagePointRanking:
+			case BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32(20006, dest);
 				break;
-			case BS.ProtocolCode.AckSynchronizeGuagePointRanking:
+			case BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
 				ProtoBuf.ProtoWriter.WriteInt32(20007, dest);
 				break;
-			case BS.ProtocolCode.NtfSynchronizeGuagePointRanking:
+			case BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY:
 				ProtoBuf.ProtoWriter.WriteInt32(20008, dest);
 				break;
-			case BS.ProtocolCode.ReqNotice:
+			case BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
 				ProtoBuf.ProtoWriter.WriteInt32(20009, dest);
 				break;
-			case BS.ProtocolCode.AckNotice:
+			case BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
 				ProtoBuf.ProtoWriter.WriteInt32(20010, dest);
 				break;
-			case BS.ProtocolCode.NtfNotice:
+			case BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD:
 				ProtoBuf.ProtoWriter.WriteInt32(20011, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateLandmarkOrder:
+			case BS.ProtocolCode.SHOP_NOT_REAL_ISLAND:
 				ProtoBuf.ProtoWriter.WriteInt32(20012, dest);
 				break;
-			case BS.ProtocolCode.ReqLandmarkInfo:
+			case BS.ProtocolCode.SHOP_ERROR_20101:
 				ProtoBuf.ProtoWriter.WriteInt32(20101, dest);
 				break;
-			case BS.ProtocolCode.AckLandmarkInfo:
+			case BS.ProtocolCode.SHOP_ERROR_20102:
 				ProtoBuf.ProtoWriter.WriteInt32(20102, dest);
 				break;
-			case BS.ProtocolCode.NtfLandmarkInfo:
+			case BS.ProtocolCode.SHOP_ERROR_20103:
 				ProtoBuf.ProtoWriter.WriteInt32(20103, dest);
 				break;
-			case BS.ProtocolCode.ReqLandmarkDetail:
+			case BS.ProtocolCode.SHOP_ERROR_20104:
 				ProtoBuf.ProtoWriter.WriteInt32(20104, dest);
 				break;
-			case BS.ProtocolCode.AckLandmarkDetail:
+			case BS.ProtocolCode.SHOP_ERROR_20105:
 				ProtoBuf.ProtoWriter.WriteInt32(20105, dest);
 				break;
-			case BS.ProtocolCode.NtfLandmarkDetail:
+			case BS.ProtocolCode.SHOP_ERROR_20106:
 				ProtoBuf.ProtoWriter.WriteInt32(20106, dest);
 				break;
-			case BS.ProtocolCode.ReqLandmarkVisit:
+			case BS.ProtocolCode.SHOP_ERROR_20107:
 				ProtoBuf.ProtoWriter.WriteInt32(20107, dest);
 				break;
-			case BS.ProtocolCode.AckLandmarkVisit:
+			case BS.ProtocolCode.SHOP_ERROR_20108:
 				ProtoBuf.ProtoWriter.WriteInt32(20108, dest);
 				break;
-			case BS.ProtocolCode.NtfLandmarkVisit:
+			case BS.ProtocolCode.SHOP_ERROR_20109:
 				ProtoBuf.ProtoWriter.WriteInt32(20109, dest);
 				break;
-			case BS.ProtocolCode.ReqLandmarkShare:
+			case BS.ProtocolCode.SHOP_ERROR_20110:
 				ProtoBuf.ProtoWriter.WriteInt32(20110, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateLandmarkOrder:
+			case BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
 				ProtoBuf.ProtoWriter.WriteInt32(20013, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateLandmarkOrder:
+			case BS.ProtocolCode.USER_PROP_NOT_ENOUGH:
 				ProtoBuf.ProtoWriter.WriteInt32(20014, dest);
 				break;
-			case BS.ProtocolCode.ReqProfile:
+			case BS.ProtocolCode.USER_PROP_ERROR_20201:
 				ProtoBuf.ProtoWriter.WriteInt32(20201, dest);
 				break;
-			case BS.ProtocolCode.AckProfile:
+			case BS.ProtocolCode.USER_PROP_ERROR_20202:
 				ProtoBuf.ProtoWriter.WriteInt32(20202, dest);
 				break;
-			case BS.ProtocolCode.NtfProfile:
+			case BS.ProtocolCode.USER_PROP_ERROR_20203:
 				ProtoBuf.ProtoWriter.WriteInt32(20203, dest);
 				break;
-			case BS.ProtocolCode.ReqProfileDetail:
+			case BS.ProtocolCode.USER_PROP_ERROR_20204:
 				ProtoBuf.ProtoWriter.WriteInt32(20204, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateNickname:
+			case BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
 				ProtoBuf.ProtoWriter.WriteInt32(20015, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateNickname:
+			case BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
 				ProtoBuf.ProtoWriter.WriteInt32(20016, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateNickname:
+			case BS.ProtocolCode.MAP_NOT_FINISHED:
 				ProtoBuf.ProtoWriter.WriteInt32(20017, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateIcon:
+			case BS.ProtocolCode.MAP_ERROR_20018:
 				ProtoBuf.ProtoWriter.WriteInt32(20018, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateIcon:
+			case BS.ProtocolCode.MAP_ERROR_20019:
 				ProtoBuf.ProtoWriter.WriteInt32(20019, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateIcon:
+			case BS.ProtocolCode.MAP_ERROR_20020:
 				ProtoBuf.ProtoWriter.WriteInt32(20020, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateFrame:
+			case BS.ProtocolCode.MAP_ERROR_20021:
 				ProtoBuf.ProtoWriter.WriteInt32(20021, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateFrame:
+			case BS.ProtocolCode.MAP_ERROR_20022:
 				ProtoBuf.ProtoWriter.WriteInt32(20022, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateFrame:
+			case BS.ProtocolCode.MAP_ERROR_20023:
 				ProtoBuf.ProtoWriter.WriteInt32(20023, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateGender:
+			case BS.ProtocolCode.MAP_ERROR_20024:
 				ProtoBuf.ProtoWriter.WriteInt32(20024, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateGender:
+			case BS.ProtocolCode.MAP_ERROR_20025:
 				ProtoBuf.ProtoWriter.WriteInt32(20025, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateGender:
+			case BS.ProtocolCode.MAP_ERROR_20026:
 				ProtoBuf.ProtoWriter.WriteInt32(20026, dest);
 				break;
-			case BS.ProtocolCode.ReqReloadDailyMission:
+			case BS.ProtocolCode.MAP_ERROR_20027:
 				ProtoBuf.ProtoWriter.WriteInt32(20027, dest);
 				break;
-			case BS.ProtocolCode.AckReloadDailyMission:
+			case BS.ProtocolCode.MAP_ERROR_20028:
 				ProtoBuf.ProtoWriter.WriteInt32(20028, dest);
 				break;
-			case BS.ProtocolCode.NtfReloadDailyMission:
+			case BS.ProtocolCode.MAP_ERROR_20029:
 				ProtoBuf.ProtoWriter.WriteInt32(20029, dest);
 				break;
-			case BS.ProtocolCode.ReqReloadRandomMission:
+			case BS.ProtocolCode.MAP_ERROR_20030:
 				ProtoBuf.ProtoWriter.WriteInt32(20030, dest);
 				break;
-			case BS.ProtocolCode.AckReloadRandomMission:
+			case BS.ProtocolCode.MAP_ERROR_20031:
 				ProtoBuf.ProtoWriter.WriteInt32(20031, dest);
 				break;
-			case BS.ProtocolCode.NtfReloadRandomMission:
+			case BS.ProtocolCode.MAP_ERROR_20032:
 				ProtoBuf.ProtoWriter.WriteInt32(20032, dest);
 				break;
-			case BS.ProtocolCode.ReqReloadMailInfomation:
+			case BS.ProtocolCode.MAP_ERROR_20033:
 				ProtoBuf.ProtoWriter.WriteInt32(20033, dest);
 				break;
-			case BS.ProtocolCode.AckReloadMailInfomation:
+			case BS.ProtocolCode.MAP_ERROR_20034:
 				ProtoBuf.ProtoWriter.WriteInt32(20034, dest);
 				break;
-			case BS.ProtocolCode.NtfReloadMailInfomation:
+			case BS.ProtocolCode.MAP_ERROR_20035:
 				ProtoBuf.ProtoWriter.WriteInt32(20035, dest);
 				break;
-			case BS.ProtocolCode.ReqReloadNotReadMailInfomation:
+			case BS.ProtocolCode.MAP_ERROR_20036:
 				ProtoBuf.ProtoWriter.WriteInt32(20036, dest);
 				break;
-			case BS.ProtocolCode.AckReloadNotReadMailInfomation:
+			case BS.ProtocolCode.MAP_ERROR_20037:
 				ProtoBuf.ProtoWriter.WriteInt32(20037, dest);
 				break;
-			case BS.ProtocolCode.NtfReloadNotReadMailInfomation:
+			case BS.ProtocolCode.MAP_ERROR_20038:
 				ProtoBuf.ProtoWriter.WriteInt32(20038, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateLanguage:
+			case BS.ProtocolCode.MAP_ERROR_20039:
 				ProtoBuf.ProtoWriter.WriteInt32(20039, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateLanguage:
+			case BS.ProtocolCode.MAP_ERROR_20040:
 				ProtoBuf.ProtoWriter.WriteInt32(20040, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateLanguage:
+			case BS.ProtocolCode.MAP_ERROR_20041:
 				ProtoBuf.ProtoWriter.WriteInt32(20041, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateActiveOpen:
+			case BS.ProtocolCode.MAP_ERROR_20042:
 				ProtoBuf.ProtoWriter.WriteInt32(20042, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateActiveOpen:
+			case BS.ProtocolCode.MAP_ERROR_20043:
 				ProtoBuf.ProtoWriter.WriteInt32(20043, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateActiveOpen:
+			case BS.ProtocolCode.MAP_ERROR_20044:
 				ProtoBuf.ProtoWriter.WriteInt32(20044, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateActiveLetter:
+			case BS.ProtocolCode.MAP_ERROR_20045:
 				ProtoBuf.ProtoWriter.WriteInt32(20045, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateActiveLetter:
+			case BS.ProtocolCode.MAP_ERROR_20046:
 				ProtoBuf.ProtoWriter.WriteInt32(20046, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateActiveLetter:
+			case BS.ProtocolCode.MAP_ERROR_20047:
 				ProtoBuf.ProtoWriter.WriteInt32(20047, dest);
 				break;
-			case BS.ProtocolCode.ReqRelogin:
+			case BS.ProtocolCode.MAP_ERROR_20048:
 				ProtoBuf.ProtoWriter.WriteInt32(20048, dest);
 				break;
-			case BS.ProtocolCode.AckRelogin:
+			case BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
 				ProtoBuf.ProtoWriter.WriteInt32(20521, dest);
 				break;
-			case BS.ProtocolCode.NtfRelogin:
+			case BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE:
 				ProtoBuf.ProtoWriter.WriteInt32(20522, dest);
 				break;
-			case BS.ProtocolCode.ReqLogout:
+			case BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
 				ProtoBuf.ProtoWriter.WriteInt32(20523, dest);
 				break;
-			case BS.ProtocolCode.AckLogout:
+			case BS.ProtocolCode.BUILDING:
 				ProtoBuf.ProtoWriter.WriteInt32(20524, dest);
 				break;
-			case BS.ProtocolCode.NtfLogout:
+			case BS.ProtocolCode.BUILDING_ERROR_20525:
 				ProtoBuf.ProtoWriter.WriteInt32(20525, dest);
 				break;
-			case BS.ProtocolCode.ReqStatePushNoticeOption:
+			case BS.ProtocolCode.BUILDING_ERROR_20526:
 				ProtoBuf.ProtoWriter.WriteInt32(20526, dest);
 				break;
-			case BS.ProtocolCode.AckStatePushNoticeOption:
+			case BS.ProtocolCode.DONAE_PROP_GET_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(20601, dest);
 				break;
-			case BS.ProtocolCode.NtfStatePushNoticeOption:
+			case BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
 				ProtoBuf.ProtoWriter.WriteInt32(20602, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdatePushNoticeOption:
+			case BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
 				ProtoBuf.ProtoWriter.WriteInt32(20603, dest);
 				break;
-			case BS.ProtocolCode.AckUpdatePushNoticeOption:
+			case BS.ProtocolCode.DONAE_TASK_EXPIRED:
 				ProtoBuf.ProtoWriter.WriteInt32(20604, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdatePushNoticeOption:
+			case BS.ProtocolCode.MAP_INVALID_FOR_MAP:
 				ProtoBuf.ProtoWriter.WriteInt32(20605, dest);
 				break;
-			case BS.ProtocolCode.ReqPushToken:
+			case BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
 				ProtoBuf.ProtoWriter.WriteInt32(20606, dest);
 				break;
-			case BS.ProtocolCode.AckPushToken:
+			case BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(20607, dest);
 				break;
-			case BS.ProtocolCode.NtfPushToken:
+			case BS.ProtocolCode.DONAE_PROP_RECORD_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(20608, dest);
 				break;
-			case BS.ProtocolCode.ReqUploadDeviceState:
+			case BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20609, dest);
 				break;
-			case BS.ProtocolCode.AckUploadDeviceState:
+			case BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
 				ProtoBuf.ProtoWriter.WriteInt32(20610, dest);
 				break;
-			case BS.ProtocolCode.NtfUploadDeviceState:
+			case BS.ProtocolCode.ALREADY_CONSTRUCTION:
 				ProtoBuf.ProtoWriter.WriteInt32(20701, dest);
 				break;
-			case BS.ProtocolCode.ReqStateTimeZoneOffset:
+			case BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
 				ProtoBuf.ProtoWriter.WriteInt32(20702, dest);
 				break;
-			case BS.ProtocolCode.AckStateTimeZoneOffset:
+			case BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
 				ProtoBuf.ProtoWriter.WriteInt32(20703, dest);
 				break;
-			case BS.ProtocolCode.NtfStateTimeZoneOffset:
+			case BS.ProtocolCode.MAP_LCOKED:
 				ProtoBuf.ProtoWriter.WriteInt32(20704, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateTimeZoneOffset:
+			case BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
 				ProtoBuf.ProtoWriter.WriteInt32(20705, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateTimeZoneOffset:
+			case BS.ProtocolCode.TASKINDEX_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20706, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateTimeZoneOffset:
+			case BS.ProtocolCode.NA_BOARD_CONDITION_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20707, dest);
 				break;
-			case BS.ProtocolCode.ReqReviewRequest:
+			case BS.ProtocolCode.NA_UPDATE_BOARD_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(20708, dest);
 				break;
-			case BS.ProtocolCode.AckReviewRequest:
+			case BS.ProtocolCode.NA_SUPER_LIMIT_FUNA:
 				ProtoBuf.ProtoWriter.WriteInt32(20709, dest);
 				break;
-			case BS.ProtocolCode.NtfReviewRequest:
+			case BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
 				ProtoBuf.ProtoWriter.WriteInt32(20710, dest);
 				break;
-			case BS.ProtocolCode.ReqReviewFinish:
+			case BS.ProtocolCode.BOARD_ID_ALREADY_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32(20711, dest);
 				break;
-			case BS.ProtocolCode.AckReviewFinish:
+			case BS.ProtocolCode.NA_INVALID_FOR_FUNA:
 				ProtoBuf.ProtoWriter.WriteInt32(20712, dest);
 				break;
-			case BS.ProtocolCode.NtfReviewFinish:
+			case BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
 				ProtoBuf.ProtoWriter.WriteInt32(20713, dest);
 				break;
-			case BS.ProtocolCode.ReqForcedMigration:
+			case BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA:
 				ProtoBuf.ProtoWriter.WriteInt32(20714, dest);
 				break;
-			case BS.ProtocolCode.AckForcedMigration:
+			case BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD:
 				ProtoBuf.ProtoWriter.WriteInt32(20715, dest);
 				break;
-			case BS.ProtocolCode.NtfForcedMigration:
+			case BS.ProtocolCode.SHOVEL_IS_UNLOAD:
 				ProtoBuf.ProtoWriter.WriteInt32(20716, dest);
 				break;
-			case BS.ProtocolCode.ReqConsumeMigrationToken:
+			case BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(20717, dest);
 				break;
-			case BS.ProtocolCode.AckConsumeMigrationToken:
+			case BS.ProtocolCode.NA_MANY_FUNA_WORK:
 				ProtoBuf.ProtoWriter.WriteInt32(20718, dest);
 				break;
-			case BS.ProtocolCode.NtfConsumeMigrationToken:
+			case BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
 				ProtoBuf.ProtoWriter.WriteInt32(20719, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateVersion:
+			case BS.ProtocolCode.NA_UPDATE_BROAD_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(20720, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateVersion:
+			case BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(20721, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateVersion:
+			case BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
 				ProtoBuf.ProtoWriter.WriteInt32(20722, dest);
 				break;
-			case BS.ProtocolCode.ReqConfirmResourceLog:
+			case BS.ProtocolCode.NA_CLICK_SUPERVISION:
 				ProtoBuf.ProtoWriter.WriteInt32(20723, dest);
 				break;
-			case BS.ProtocolCode.AckConfirmResourceLog:
+			case BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
 				ProtoBuf.ProtoWriter.WriteInt32(20724, dest);
 				break;
-			case BS.ProtocolCode.NtfConfirmResourceLog:
+			case BS.ProtocolCode.NA_MAPSHOVELININVALID:
 				ProtoBuf.ProtoWriter.WriteInt32(20725, dest);
 				break;
-			case BS.ProtocolCode.ReqUnlockLandmarkWithFriendPray:
+			case BS.ProtocolCode.NA_CONSTRUCTION_FAILED:
 				ProtoBuf.ProtoWriter.WriteInt32(20726, dest);
 				break;
-			case BS.ProtocolCode.AckUnlockLandmarkWithFriendPray:
+			case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
 				ProtoBuf.ProtoWriter.WriteInt32(20727, dest);
 				break;
-			case BS.ProtocolCode.NtfUnlockLandmarkWithFriendPray:
+			case BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
 				ProtoBuf.ProtoWriter.WriteInt32(20728, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateAuth:
+			case BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
 				ProtoBuf.ProtoWriter.WriteInt32(20729, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateAuth:
+			case BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32(20730, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateAuth:
+			case BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
 				ProtoBuf.ProtoWriter.WriteInt32(20731, dest);
 				break;
-			case BS.ProtocolCode.ReqStateConnectCodes:
+			case BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND:
 				ProtoBuf.ProtoWriter.WriteInt32(20732, dest);
 				break;
-			case BS.ProtocolCode.AckStateConnectCodes:
+			case BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
 				ProtoBuf.ProtoWriter.WriteInt32(20733, dest);
 				break;
-			case BS.ProtocolCode.NtfStateConnectCodes:
+			case BS.ProtocolCode.NA_MAX_ISLAND_COUNT:
 				ProtoBuf.ProtoWriter.WriteInt32(20734, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateConnectCode:
+			case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
 				ProtoBuf.ProtoWriter.WriteInt32(20735, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateConnectCode:
+			case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
 				ProtoBuf.ProtoWriter.WriteInt32(20736, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateConnectCode:
+			case BS.ProtocolCode.NA_MAP_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20737, dest);
 				break;
-			case BS.ProtocolCode.ReqClearConnectCode:
+			case BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
 				ProtoBuf.ProtoWriter.WriteInt32(20738, dest);
 				break;
-			case BS.ProtocolCode.AckClearConnectCode:
+			case BS.ProtocolCode.COLDDOWN_DIG_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(20801, dest);
 				break;
-			case BS.ProtocolCode.NtfClearConnectCode:
+			case BS.ProtocolCode.BUILDING_DAMAGED:
 				ProtoBuf.ProtoWriter.WriteInt32(20802, dest);
 				break;
-			case BS.ProtocolCode.ReqCheckMigrationLogined:
+			case BS.ProtocolCode.NA_MAP_DAMAGED:
 				ProtoBuf.ProtoWriter.WriteInt32(20803, dest);
 				break;
-			case BS.ProtocolCode.AckCheckMigrationLogined:
+			case BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
 				ProtoBuf.ProtoWriter.WriteInt32(20804, dest);
 				break;
-			case BS.ProtocolCode.NtfCheckMigrationLogined:
+			case BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
 				ProtoBuf.ProtoWriter.WriteInt32(20805, dest);
 				break;
-			case BS.ProtocolCode.ReqCheckStandbyIsExist:
+			case BS.ProtocolCode.NA_SETMETA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20806, dest);
 				break;
-			case BS.ProtocolCode.AckCheckStandbyIsExist:
+			case BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
 				ProtoBuf.ProtoWriter.WriteInt32(20807, dest);
 				break;
-			case BS.ProtocolCode.NtfCheckStandbyIsExist:
+			case BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20808, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateCidMigrationOption:
+			case BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
 				ProtoBuf.ProtoWriter.WriteInt32(20809, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateCidMigrationOption:
+			case BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START:
 				ProtoBuf.ProtoWriter.WriteInt32(20810, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateCidMigrationOption:
+			case BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
 				ProtoBuf.ProtoWriter.WriteInt32(20811, dest);
 				break;
-			case BS.ProtocolCode.ReqStateCidList:
+			case BS.ProtocolCode.CONSTRUCTION_BAD_INPUT:
 				ProtoBuf.ProtoWriter.WriteInt32(20812, dest);
 				break;
-			case BS.ProtocolCode.AckStateCidList:
+			case BS.ProtocolCode.QQZone_NOT_UNLOCK:
 				ProtoBuf.ProtoWriter.WriteInt32(20813, dest);
 				break;
-			case BS.ProtocolCode.NtfStateCidList:
+			case BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20814, dest);
 				break;
-			case BS.ProtocolCode.ReqClearCidList:
+			case BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20815, dest);
 				break;
-			case BS.ProtocolCode.AckClearCidList:
+			case BS.ProtocolCode.TASK_REWARD_RRROR:
 				ProtoBuf.ProtoWriter.WriteInt32(30000, dest);
 				break;
-			case BS.ProtocolCode.NtfClearCidList:
+			case BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
 				ProtoBuf.ProtoWriter.WriteInt32(20901, dest);
 				break;
-			case BS.ProtocolCode.ReqCheckExistMigrationCid:
+			case BS.ProtocolCode.NA_INVALID_FOR_OVERTIME:
 				ProtoBuf.ProtoWriter.WriteInt32(20902, dest);
 				break;
-			case BS.ProtocolCode.AckCheckExistMigrationCid:
+			case BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP:
 				ProtoBuf.ProtoWriter.WriteInt32(20903, dest);
 				break;
-			case BS.ProtocolCode.NtfCheckExistMigrationCid:
+			case BS.ProtocolCode.NA_INVALID_WITH_REQDATE:
 				ProtoBuf.ProtoWriter.WriteInt32(20904, dest);
 				break;
-			case BS.ProtocolCode.ReqRequestYetToPay:
+			case BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
 				ProtoBuf.ProtoWriter.WriteInt32(20905, dest);
 				break;
-			case BS.ProtocolCode.AckRequestYetToPay:
+			case BS.ProtocolCode.NA_INVALID_WITH_JSONERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20906, dest);
 				break;
-			case BS.ProtocolCode.NtfRequestYetToPay:
+			case BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
 				ProtoBuf.ProtoWriter.WriteInt32(20907, dest);
 				break;
-			case BS.ProtocolCode.ReqCheckMigrationMailbox:
+			case BS.ProtocolCode.TASK_FINISHED_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20908, dest);
 				break;
-			case BS.ProtocolCode.AckCheckMigrationMailbox:
+			case BS.ProtocolCode.NA_LEAD_GIFT_REPEAT:
 				ProtoBuf.ProtoWriter.WriteInt32(20909, dest);
 				break;
-			case BS.ProtocolCode.NtfCheckMigrationMailbox:
+			case BS.ProtocolCode.NA_BOARD_COUNT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20910, dest);
 				break;
-			case BS.ProtocolCode.ReqUploadMigrationMessage:
+			case BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20911, dest);
 				break;
-			case BS.ProtocolCode.AckUploadMigrationMessage:
+			case BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20912, dest);
 				break;
-			case BS.ProtocolCode.NtfUploadMigrationMessage:
+			case BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(20913, dest);
 				break;
-			case BS.ProtocolCode.ReqStateMigrationCidList:
+			case BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32(20914, dest);
 				break;
-			case BS.ProtocolCode.AckStateMigrationCidList:
+			case BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20915, dest);
 				break;
-			case BS.ProtocolCode.NtfStateMigrationCidList:
+			case BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(20916, dest);
 				break;
-			case BS.ProtocolCode.ReqMakeQrcode:
+			case BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
 				ProtoBuf.ProtoWriter.WriteInt32(20917, dest);
 				break;
-			case BS.ProtocolCode.AckMakeQrcode:
+			case BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
 				ProtoBuf.ProtoWriter.WriteInt32(20918, dest);
 				break;
-			case BS.ProtocolCode.NtfMakeQrcode:
+			case BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
 				ProtoBuf.ProtoWriter.WriteInt32(20919, dest);
 				break;
-			case BS.ProtocolCode.ReqTerminateByQrCode:
+			case BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(20920, dest);
 				break;
-			case BS.ProtocolCode.AckTerminateByQrCode:
+			case BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
 				ProtoBuf.ProtoWriter.WriteInt32(20921, dest);
 				break;
-			case BS.ProtocolCode.NtfTerminateByQrCode:
+			case BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
 				ProtoBuf.ProtoWriter.WriteInt32(20922, dest);
 				break;
-			case BS.ProtocolCode.ReqLookUpQrCode:
+			case BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND:
 				ProtoBuf.ProtoWriter.WriteInt32(20923, dest);
 				break;
-			case BS.ProtocolCode.AckLookUpQrCode:
+			case BS.ProtocolCode.GIFT_SAVE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(20924, dest);
 				break;
-			case BS.ProtocolCode.NtfLookUpQrCode:
+			case BS.ProtocolCode.NA_SHOP_0_STARS_INVALID:
 				ProtoBuf.ProtoWriter.WriteInt32(21001, dest);
 				break;
-			case BS.ProtocolCode.ReqScanQrCode:
+			case BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
 				ProtoBuf.ProtoWriter.WriteInt32(21002, dest);
 				break;
-			case BS.ProtocolCode.AckScanQrCode:
+			case BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
 				ProtoBuf.ProtoWriter.WriteInt32(21003, dest);
 				break;
-			case BS.ProtocolCode.NtfScanQrCode:
+			case BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
 				ProtoBuf.ProtoWriter.WriteInt32(21004, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateFirstInstallInformation:
+			case BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
 				ProtoBuf.ProtoWriter.WriteInt32(21005, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateFirstInstallInformation:
+			case BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
 				ProtoBuf.ProtoWriter.WriteInt32(21006, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateFirstInstallInformation:
+			case BS.ProtocolCode.SETTING_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(30001, dest);
 				break;
-			case BS.ProtocolCode.ReqHelper:
+			case BS.ProtocolCode.SETTING_SHARE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(30002, dest);
 				break;
-			case BS.ProtocolCode.AckHelper:
+			case BS.ProtocolCode.SETTING_INFO_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(30003, dest);
 				break;
-			case BS.ProtocolCode.NtfHelper:
+			case BS.ProtocolCode.SETTING_OPENDATE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(30004, dest);
 				break;
-			case BS.ProtocolCode.ReqPray:
+			case BS.ProtocolCode.SETTING_DOMAINREQ_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(30005, dest);
 				break;
-			case BS.ProtocolCode.AckPray:
+			case BS.ProtocolCode.SETTING_UPDATE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(30006, dest);
 				break;
-			case BS.ProtocolCode.NtfPray:
+			case BS.ProtocolCode.SETTING_SELECT_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(30007, dest);
 				break;
-			case BS.ProtocolCode.ReqSendGift:
+			case BS.ProtocolCode.SETTING_INSERT_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(30008, dest);
 				break;
-			case BS.ProtocolCode.AckSendGift:
+			case BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(30009, dest);
 				break;
-			case BS.ProtocolCode.NtfSendGift:
+			case BS.ProtocolCode.SETTING_RE_SHARE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(30010, dest);
 				break;
-			case BS.ProtocolCode.ReqBuyGuagePointFromMana:
+			case BS.ProtocolCode.SETTING_RE_GIFT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(30011, dest);
 				break;
-			case BS.ProtocolCode.AckBuyGuagePointFromMana:
+			case BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(30012, dest);
 				break;
-			case BS.ProtocolCode.NtfBuyGuagePointFromMana:
+			case BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(30013, dest);
 				break;
-			case BS.ProtocolCode.ReqUnlockLandmark:
+			case BS.ProtocolCode.SETTING_RE_HOT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(30014, dest);
 				break;
-			case BS.ProtocolCode.AckUnlockLandmark:
+			case BS.ProtocolCode.AUDIT_OPEN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31001, dest);
 				break;
-			case BS.ProtocolCode.NtfUnlockLandmark:
+			case BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31002, dest);
 				break;
-			case BS.ProtocolCode.ReqRandomPrayTargetTryCount:
+			case BS.ProtocolCode.AUDIT_ADD_SHART_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31003, dest);
 				break;
-			case BS.ProtocolCode.AckRandomPrayTargetTryCount:
+			case BS.ProtocolCode.AUDIT_GET_SHART_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31004, dest);
 				break;
-			case BS.ProtocolCode.NtfRandomPrayTargetTryCount:
+			case BS.ProtocolCode.AUDIT_DEL_SHART_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31005, dest);
 				break;
-			case BS.ProtocolCode.ReqRandomPrayTarget:
+			case BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31006, dest);
 				break;
-			case BS.ProtocolCode.AckRandomPrayTarget:
+			case BS.ProtocolCode.AUDIT_GET_GIFT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31007, dest);
 				break;
-			case BS.ProtocolCode.NtfRandomPrayTarget:
+			case BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31008, dest);
 				break;
-			case BS.ProtocolCode.ReqAttendance:
+			case BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31009, dest);
 				break;
-			case BS.ProtocolCode.AckAttendance:
+			case BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31010, dest);
 				break;
-			case BS.ProtocolCode.NtfAttendance:
+			case BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31011, dest);
 				break;
-			case BS.ProtocolCode.ReqSpinSlot:
+			case BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31012, dest);
 				break;
-			case BS.ProtocolCode.AckSpinSlot:
+			case BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31013, dest);
 				break;
-			case BS.ProtocolCode.NtfSpinSlot:
+			case BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31014, dest);
 				break;
-			case BS.ProtocolCode.ReqSpinPlazaEvent:
+			case BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31015, dest);
 				break;
-			case BS.ProtocolCode.AckSpinPlazaEvent:
+			case BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31016, dest);
 				break;
-			case BS.ProtocolCode.NtfSpinPlazaEvent:
+			case BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31017, dest);
 				break;
-			case BS.ProtocolCode.ReqRemoveLandmark:
+			case BS.ProtocolCode.AUDIT_YOUTUBE_INVALID:
 				ProtoBuf.ProtoWriter.WriteInt32(31018, dest);
 				break;
-			case BS.ProtocolCode.AckRemoveLandmark:
+			case BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
 				ProtoBuf.ProtoWriter.WriteInt32(31019, dest);
 				break;
-			case BS.ProtocolCode.NtfRemoveLandmark:
+			case BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
 				ProtoBuf.ProtoWriter.WriteInt32(31020, dest);
 				break;
-			case BS.ProtocolCode.ReqOpenMail:
+			case BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31021, dest);
 				break;
-			case BS.ProtocolCode.AckOpenMail:
+			case BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(31022, dest);
 				break;
-			case BS.ProtocolCode.NtfOpenMail:
+			case BS.ProtocolCode.AUDIT_YOUTUBE_ISSET:
 				ProtoBuf.ProtoWriter.WriteInt32(31023, dest);
 				break;
-			case BS.ProtocolCode.ReqReceiveMailAtt:
+			case BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP:
 				ProtoBuf.ProtoWriter.WriteInt32(31024, dest);
 				break;
-			case BS.ProtocolCode.AckReceiveMailAtt:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
 				ProtoBuf.ProtoWriter.WriteInt32(32001, dest);
 				break;
-			case BS.ProtocolCode.NtfReceiveMailAtt:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
 				ProtoBuf.ProtoWriter.WriteInt32(32002, dest);
 				break;
-			case BS.ProtocolCode.ReqDeleteRead:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
 				ProtoBuf.ProtoWriter.WriteInt32(32003, dest);
 				break;
-			case BS.ProtocolCode.AckDeleteRead:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(32004, dest);
 				break;
-			case BS.ProtocolCode.NtfDeleteRead:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
 				ProtoBuf.ProtoWriter.WriteInt32(32005, dest);
 				break;
-			case BS.ProtocolCode.ReqReceiveAttAll:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
 				ProtoBuf.ProtoWriter.WriteInt32(32006, dest);
 				break;
-			case BS.ProtocolCode.AckReceiveAttAll:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(32007, dest);
 				break;
-			case BS.ProtocolCode.NtfReceiveAttAll:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
 				ProtoBuf.ProtoWriter.WriteInt32(32008, dest);
 				break;
-			case BS.ProtocolCode.ReqSettleDailyMission:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
 				ProtoBuf.ProtoWriter.WriteInt32(32009, dest);
 				break;
-			case BS.ProtocolCode.AckSettleDailyMission:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(32010, dest);
 				break;
-			case BS.ProtocolCode.NtfSettleDailyMission:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
 				ProtoBuf.ProtoWriter.WriteInt32(33001, dest);
 				break;
-			case BS.ProtocolCode.ReqSettleRandomMission:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
 				ProtoBuf.ProtoWriter.WriteInt32(33002, dest);
 				break;
-			case BS.ProtocolCode.AckSettleRandomMission:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
 				ProtoBuf.ProtoWriter.WriteInt32(33003, dest);
 				break;
-			case BS.ProtocolCode.NtfSettleRandomMission:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
 				ProtoBuf.ProtoWriter.WriteInt32(33004, dest);
 				break;
-			case BS.ProtocolCode.ReqChargeEmptyBattery:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
 				ProtoBuf.ProtoWriter.WriteInt32(33005, dest);
 				break;
-			case BS.ProtocolCode.AckChargeEmptyBattery:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
 				ProtoBuf.ProtoWriter.WriteInt32(33006, dest);
 				break;
-			case BS.ProtocolCode.NtfChargeEmptyBattery:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
 				ProtoBuf.ProtoWriter.WriteInt32(33007, dest);
 				break;
-			case BS.ProtocolCode.ReqBuyProduct:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(33008, dest);
 				break;
-			case BS.ProtocolCode.AckBuyProduct:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(33009, dest);
 				break;
-			case BS.ProtocolCode.NtfBuyProduct:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(33010, dest);
 				break;
-			case BS.ProtocolCode.ReqInstallMultipleAdvertising:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(33011, dest);
 				break;
-			case BS.ProtocolCode.AckInstallMultipleAdvertising:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
 				ProtoBuf.ProtoWriter.WriteInt32(33012, dest);
 				break;
-			case BS.ProtocolCode.NtfInstallMultipleAdvertising:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
 				ProtoBuf.ProtoWriter.WriteInt32(33013, dest);
 				break;
-			case BS.ProtocolCode.ReqUninstallAdvertising:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
 				ProtoBuf.ProtoWriter.WriteInt32(33014, dest);
 				break;
-			case BS.ProtocolCode.AckUninstallAdvertising:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(33015, dest);
 				break;
-			case BS.ProtocolCode.NtfUninstallAdvertising:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
 				ProtoBuf.ProtoWriter.WriteInt32(33016, dest);
 				break;
-			case BS.ProtocolCode.ReqSelectiveClick:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
 				ProtoBuf.ProtoWriter.WriteInt32(33017, dest);
 				break;
-			case BS.ProtocolCode.AckSelectiveClick:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(33018, dest);
 				break;
-			case BS.ProtocolCode.NtfSelectiveClick:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(33019, dest);
 				break;
-			case BS.ProtocolCode.ReqDrawRandomRewardBox:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
 				ProtoBuf.ProtoWriter.WriteInt32(33020, dest);
 				break;
-			case BS.ProtocolCode.AckDrawRandomRewardBox:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
 				ProtoBuf.ProtoWriter.WriteInt32(34001, dest);
 				break;
-			case BS.ProtocolCode.NtfDrawRandomRewardBox:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(34002, dest);
 				break;
-			case BS.ProtocolCode.ReqBuyInGameItem:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(34003, dest);
 				break;
-			case BS.ProtocolCode.AckBuyInGameItem:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(34004, dest);
 				break;
-			case BS.ProtocolCode.NtfBuyInGameItem:
+			case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(34005, dest);
 				break;
-			case BS.ProtocolCode.ReqBuyExClublog:
+			case BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34006, dest);
 				break;
-			case BS.ProtocolCode.AckBuyExClublog:
+			case BS.ProtocolCode.STAR_PARASE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34007, dest);
 				break;
-			case BS.ProtocolCode.NtfBuyExClublog:
+			case BS.ProtocolCode.STAR_GIFT_TYPE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34008, dest);
 				break;
-			case BS.ProtocolCode.ReqSpinRetentionDate:
+			case BS.ProtocolCode.STAR_GIFT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34009, dest);
 				break;
-			case BS.ProtocolCode.AckSpinRetentionDate:
+			case BS.ProtocolCode.STAR_PROGRESS_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34010, dest);
 				break;
-			case BS.ProtocolCode.NtfSpinRetentionDate:
+			case BS.ProtocolCode.STAR_GIFT_GETTED:
 				ProtoBuf.ProtoWriter.WriteInt32(34011, dest);
 				break;
-			case BS.ProtocolCode.ReqIapPurchaseLog:
+			case BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34012, dest);
 				break;
-			case BS.ProtocolCode.AckIapPurchaseLog:
+			case BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34013, dest);
 				break;
-			case BS.ProtocolCode.NtfIapPurchaseLog:
+			case BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
 				ProtoBuf.ProtoWriter.WriteInt32(34014, dest);
 				break;
-			case BS.ProtocolCode.ReqAdPurchaseLog:
+			case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34015, dest);
 				break;
-			case BS.ProtocolCode.AckAdPurchaseLog:
+			case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34016, dest);
 				break;
-			case BS.ProtocolCode.NtfAdPurchaseLog:
+			case BS.ProtocolCode.STAR_NOT_ENOUGH:
 				ProtoBuf.ProtoWriter.WriteInt32(34017, dest);
 				break;
-			case BS.ProtocolCode.ReqRetryIapPurchase:
+			case BS.ProtocolCode.STAR_NOT_INGAME:
 				ProtoBuf.ProtoWriter.WriteInt32(34018, dest);
 				break;
-			case BS.ProtocolCode.AckRetryIapPurchase:
+			case BS.ProtocolCode.STAR_ALL_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34021, dest);
 				break;
-			case BS.ProtocolCode.NtfRetryIapPurchase:
+			case BS.ProtocolCode.STAR_JSON_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34022, dest);
 				break;
-			case BS.ProtocolCode.ReqEarnedItem:
+			case BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34023, dest);
 				break;
-			case BS.ProtocolCode.AckEarnedItem:
+			case BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34024, dest);
 				break;
-			case BS.ProtocolCode.NtfEarnedItem:
+			case BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34027, dest);
 				break;
-			case BS.ProtocolCode.ReqFacebookFriend:
+			case BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34028, dest);
 				break;
-			case BS.ProtocolCode.AckFacebookFriend:
+			case BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34029, dest);
 				break;
-			case BS.ProtocolCode.NtfFacebookFriend:
+			case BS.ProtocolCode.GIFT_CHARM_GOT_GIFT:
 				ProtoBuf.ProtoWriter.WriteInt32(34030, dest);
 				break;
-			case BS.ProtocolCode.ReqGoogleFriend:
+			case BS.ProtocolCode.GIFT_CHARM_ALL_PRE:
 				ProtoBuf.ProtoWriter.WriteInt32(34031, dest);
 				break;
-			case BS.ProtocolCode.AckGoogleFriend:
+			case BS.ProtocolCode.GIFT_CHARM_ALL_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34032, dest);
 				break;
-			case BS.ProtocolCode.NtfGoogleFriend:
+			case BS.ProtocolCode.GIFT_CHARMTERM_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34033, dest);
 				break;
-			case BS.ProtocolCode.ReqConnectCode:
+			case BS.ProtocolCode.GIFT_CHARM_RETURN_99:
 				ProtoBuf.ProtoWriter.WriteInt32(34034, dest);
 				break;
-			case BS.ProtocolCode.AckConnectCode:
+			case BS.ProtocolCode.GIFT_CHARM_NOT_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32(34035, dest);
 				break;
-			case BS.ProtocolCode.NtfConnectCode:
+			case BS.ProtocolCode.GIFT_CHARM_FORMATERR:
 				ProtoBuf.ProtoWriter.WriteInt32(34036, dest);
 				break;
-			case BS.ProtocolCode.ReqSearchFriendByConnectCode:
+			case BS.ProtocolCode.GIFT_CHARM_UNKNOWN:
 				ProtoBuf.ProtoWriter.WriteInt32(34037, dest);
 				break;
-			case BS.ProtocolCode.AckSearchFriendByConnectCode:
+			case BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34038, dest);
 				break;
-			case BS.ProtocolCode.NtfSearchFriendByConnectCode:
+			case BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(34039, dest);
 				break;
-			case BS.ProtocolCode.ReqStealAble35000:
+			case BS.ProtocolCode.GIFT_CHARM_ERROR_34040:
 				ProtoBuf.ProtoWriter.WriteInt32(34040, dest);
 				break;
-			case BS.ProtocolCode.AckStealAble35000:
+			case BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(35000, dest);
 				break;
-			case BS.ProtocolCode.NtfStealAble35000:
+			case BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(35001, dest);
 				break;
-			case BS.ProtocolCode.ReqStealFacebook:
+			case BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(35002, dest);
 				break;
-			case BS.ProtocolCode.AckStealFacebook:
+			case BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(35003, dest);
 				break;
-			case BS.ProtocolCode.NtfStealFacebook:
+			case BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(35004, dest);
 				break;
-			case BS.ProtocolCode.ReqStealLine:
+			case BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(35005, dest);
 				break;
-			case BS.ProtocolCode.AckStealLine:
+			case BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(35006, dest);
 				break;
-			case BS.ProtocolCode.NtfStealLine:
+			case BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(35007, dest);
 				break;
-			case BS.ProtocolCode.ReqStealGoogle:
+			case BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
 				ProtoBuf.ProtoWriter.WriteInt32(36000, dest);
 				break;
-			case BS.ProtocolCode.AckStealGoogle:
+			case BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL:
 				ProtoBuf.ProtoWriter.WriteInt32(36001, dest);
 				break;
-			case BS.ProtocolCode.NtfStealGoogle:
+			case BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
 				ProtoBuf.ProtoWriter.WriteInt32(36002, dest);
 				break;
-			case BS.ProtocolCode.ReqListOfToday110:
+			case BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32(36003, dest);
 				break;
-			case BS.ProtocolCode.AckListOfToday110:
+			case BS.ProtocolCode.FB_UPDATASTAR_TOOBIG:
 				ProtoBuf.ProtoWriter.WriteInt32(36004, dest);
 				break;
-			case BS.ProtocolCode.NtfListOfToday110:
+			case BS.ProtocolCode.NA_TASK_ERROR_NODE:
 				ProtoBuf.ProtoWriter.WriteInt32(36005, dest);
 				break;
-			case BS.ProtocolCode.ReqLocalPushSetting:
+			case BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
 				ProtoBuf.ProtoWriter.WriteInt32(36006, dest);
 				break;
-			case BS.ProtocolCode.AckLocalPushSetting:
+			case BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
 				ProtoBuf.ProtoWriter.WriteInt32(36007, dest);
 				break;
-			case BS.ProtocolCode.NtfLocalPushSetting:
+			case BS.ProtocolCode.COMMON_ENTERING_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37000, dest);
 				break;
-			case BS.ProtocolCode.ReqLoadLocalPushSetting:
+			case BS.ProtocolCode.COMMON_NOT_FOUND_UUID:
 				ProtoBuf.ProtoWriter.WriteInt32(37001, dest);
 				break;
-			case BS.ProtocolCode.AckLoadLocalPushSetting:
+			case BS.ProtocolCode.COMMON_USER_NOT_FOUND:
 				ProtoBuf.ProtoWriter.WriteInt32(37002, dest);
 				break;
-			case BS.ProtocolCode.NtfLoadLocalPushSetting:
+			case BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
 				ProtoBuf.ProtoWriter.WriteInt32(37003, dest);
 				break;
-			case BS.ProtocolCode.ReqEarnedItemList:
+			case BS.ProtocolCode.COMMON_JEDIS_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(37004, dest);
 				break;
-			case BS.ProtocolCode.AckEarnedItemList:
+			case BS.ProtocolCode.COMMON_DATA_SAVE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37005, dest);
 				break;
-			case BS.ProtocolCode.NtfEarnedItemList:
+			case BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
 				ProtoBuf.ProtoWriter.WriteInt32(37006, dest);
 				break;
-			case BS.ProtocolCode.ReqFacebookFriendCount:
+			case BS.ProtocolCode.COMMON_PROP_NOT_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32(37007, dest);
 				break;
-			case BS.ProtocolCode.AckFacebookFriendCount:
+			case BS.ProtocolCode.COMMON_FUNA_NOT_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32(37008, dest);
 				break;
-			case BS.ProtocolCode.NtfFacebookFriendCount:
+			case BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH:
 				ProtoBuf.ProtoWriter.WriteInt32(37009, dest);
 				break;
-			case BS.ProtocolCode.ReqGoogleFriendCount:
+			case BS.ProtocolCode.COMMON_DAO_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(37010, dest);
 				break;
-			case BS.ProtocolCode.AckGoogleFriendCount:
+			case BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
 				ProtoBuf.ProtoWriter.WriteInt32(37011, dest);
 				break;
-			case BS.ProtocolCode.NtfGoogleFriendCount:
+			case BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
 				ProtoBuf.ProtoWriter.WriteInt32(37012, dest);
 				break;
-			case BS.ProtocolCode.ReqAdGroupSetting:
+			case BS.ProtocolCode.COMMON_ADD_ISLAND_FLY:
 				ProtoBuf.ProtoWriter.WriteInt32(37013, dest);
 				break;
-			case BS.ProtocolCode.AckAdGroupSetting:
+			case BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
 				ProtoBuf.ProtoWriter.WriteInt32(37014, dest);
 				break;
-			case BS.ProtocolCode.NtfAdGroupSetting:
+			case BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
 				ProtoBuf.ProtoWriter.WriteInt32(37015, dest);
 				break;
-			case BS.ProtocolCode.ReqRewardInfo:
+			case BS.ProtocolCode.COMMON_PARSEERROR_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37016, dest);
 				break;
-			case BS.ProtocolCode.AckRewardInfo:
+			case BS.ProtocolCode.COMMON_UNVALID_FUNCTION:
 				ProtoBuf.ProtoWriter.WriteInt32(37017, dest);
 				break;
-			case BS.ProtocolCode.NtfRewardInfo:
+			case BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
 				ProtoBuf.ProtoWriter.WriteInt32(37018, dest);
 				break;
-			case BS.ProtocolCode.ReqUseInventory:
+			case BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37019, dest);
 				break;
-			case BS.ProtocolCode.AckUseInventory:
+			case BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
 				ProtoBuf.ProtoWriter.WriteInt32(37020, dest);
 				break;
-			case BS.ProtocolCode.NtfUseInventory:
+			case BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
 				ProtoBuf.ProtoWriter.WriteInt32(37021, dest);
 				break;
-			case BS.ProtocolCode.ReqActionLog:
+			case BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(37022, dest);
 				break;
-			case BS.ProtocolCode.AckActionLog:
+			case BS.ProtocolCode.COMMON_ORDERFULL_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37023, dest);
 				break;
-			case BS.ProtocolCode.NtfActionLog:
+			case BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37024, dest);
 				break;
-			case BS.ProtocolCode.ReqRetryVideoAdPurchase:
+			case BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37025, dest);
 				break;
-			case BS.ProtocolCode.AckRetryVideoAdPurchase:
+			case BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37026, dest);
 				break;
-			case BS.ProtocolCode.NtfRetryVideoAdPurchase:
+			case BS.ProtocolCode.COMMON_LACKOFMAP_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37027, dest);
 				break;
-			case BS.ProtocolCode.ReqAdVideoItemList:
+			case BS.ProtocolCode.COMMON_EMPTYCHECKINFO:
 				ProtoBuf.ProtoWriter.WriteInt32(37028, dest);
 				break;
-			case BS.ProtocolCode.AckAdVideoItemList:
+			case BS.ProtocolCode.COMMON_TESTFILEGENERERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37029, dest);
 				break;
-			case BS.ProtocolCode.NtfAdVideoItemList:
+			case BS.ProtocolCode.COMMON_RECORDED_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37030, dest);
 				break;
-			case BS.ProtocolCode.ReqFreeReviewChance30:
+			case BS.ProtocolCode.COMMON_VIDEOAIR_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37031, dest);
 				break;
-			case BS.ProtocolCode.AckFreeReviewChance30:
+			case BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37032, dest);
 				break;
-			case BS.ProtocolCode.NtfFreeReviewChance30:
+			case BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37033, dest);
 				break;
-			case BS.ProtocolCode.ReqActiveQuest:
+			case BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37034, dest);
 				break;
-			case BS.ProtocolCode.AckActiveQuest:
+			case BS.ProtocolCode.COMMON_UNKNOWN:
 				ProtoBuf.ProtoWriter.WriteInt32(37035, dest);
 				break;
-			case BS.ProtocolCode.NtfActiveQuest:
+			case BS.ProtocolCode.COMMON_VIDEOIDERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37036, dest);
 				break;
-			case BS.ProtocolCode.ReqQuestRepeatStart:
+			case BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
 				ProtoBuf.ProtoWriter.WriteInt32(37037, dest);
 				break;
-			case BS.ProtocolCode.AckQuestRepeatStart:
+			case BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
 				ProtoBuf.ProtoWriter.WriteInt32(37038, dest);
 				break;
-			case BS.ProtocolCode.NtfQuestRepeatStart:
+			case BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
 				ProtoBuf.ProtoWriter.WriteInt32(37039, dest);
 				break;
-			case BS.ProtocolCode.ReqUpdateQuestType:
+			case BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(37100, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateQuestType:
+			case BS.ProtocolCode.COMMON_FASHION_HAVE_DONE:
 				ProtoBuf.ProtoWriter.WriteInt32(37101, dest);
 				break;
-			case BS.ProtocolCode.NtfUpdateQuestType:
+			case BS.ProtocolCode.FRIENDS_NOT_FOUND:
 				ProtoBuf.ProtoWriter.WriteInt32(38000, dest);
 				break;
-			case BS.ProtocolCode.ReqGoogleFriends:
+			case BS.ProtocolCode.USER_OTHER_FRIENDS:
 				ProtoBuf.ProtoWriter.WriteInt32(38001, dest);
 				break;
-			case BS.ProtocolCode.AckGoogleFriends:
+			case BS.ProtocolCode.FRIENDS_NEW_USER:
 				ProtoBuf.ProtoWriter.WriteInt32(38002, dest);
 				break;
-			case BS.ProtocolCode.NtfGoogleFriends:
+			case BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
 				ProtoBuf.ProtoWriter.WriteInt32(38003, dest);
 				break;
-			case BS.ProtocolCode.ReqGooglePull:
+			case BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
 				ProtoBuf.ProtoWriter.WriteInt32(38004, dest);
 				break;
-			case BS.ProtocolCode.AckGooglePull:
+			case BS.ProtocolCode.RECEIVE_GIFT_MESSAGE:
 				ProtoBuf.ProtoWriter.WriteInt32(38005, dest);
 				break;
-			case BS.ProtocolCode.NtfGooglePull:
+			case BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
 				ProtoBuf.ProtoWriter.WriteInt32(38006, dest);
 				break;
-			case BS.ProtocolCode.ReqGacha:
+			case BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(38007, dest);
 				break;
-			case BS.ProtocolCode.AckGacha:
+			case BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
 				ProtoBuf.ProtoWriter.WriteInt32(38008, dest);
 				break;
-			case BS.ProtocolCode.NtfGacha:
+			case BS.ProtocolCode.FRIENDS_ERROR_38009:
 				ProtoBuf.ProtoWriter.WriteInt32(38009, dest);
 				break;
-			case BS.ProtocolCode.ReqGachaDraw:
+			case BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
 				ProtoBuf.ProtoWriter.WriteInt32(38100, dest);
 				break;
-			case BS.ProtocolCode.AckGachaDraw:
+			case BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(38101, dest);
 				break;
-			case BS.ProtocolCode.NtfGachaDraw:
+			case BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
 				ProtoBuf.ProtoWriter.WriteInt32(38102, dest);
 				break;
-			case BS.ProtocolCode.ReqGachaUpdateList:
+			case BS.ProtocolCode.JJ_HAVE_NO_BOX:
 				ProtoBuf.ProtoWriter.WriteInt32(38103, dest);
 				break;
-			case BS.ProtocolCode.AckGachaUpdateList:
+			case BS.ProtocolCode.JJ_SAVE_FAIL:
 				ProtoBuf.ProtoWriter.WriteInt32(38104, dest);
 				break;
-			case BS.ProtocolCode.NtfGachaUpdateList:
+			case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
 				ProtoBuf.ProtoWriter.WriteInt32(38105, dest);
 				break;
-			case BS.ProtocolCode.ReqGachaLog:
+			case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
 				ProtoBuf.ProtoWriter.WriteInt32(38106, dest);
 				break;
-			case BS.ProtocolCode.AckGachaLog:
+			case BS.ProtocolCode.JJ_REMAININGTIME_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(38107, dest);
 				break;
-			case BS.ProtocolCode.NtfGachaLog:
+			case BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
 				ProtoBuf.ProtoWriter.WriteInt32(39000, dest);
 				break;
-			case BS.ProtocolCode.ReqGacha80:
+			case BS.ProtocolCode.ST_TIMEOVER_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39001, dest);
 				break;
-			case BS.ProtocolCode.AckGacha80:
+			case BS.ProtocolCode.DATA_CASH_NO_RIGHT:
 				ProtoBuf.ProtoWriter.WriteInt32(39002, dest);
 				break;
-			case BS.ProtocolCode.NtfGacha80:
+			case BS.ProtocolCode.CASH_DATA_RRROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39003, dest);
 				break;
-			case BS.ProtocolCode.ReqGacha80Draw:
+			case BS.ProtocolCode.DATA_NOTSTRING:
 				ProtoBuf.ProtoWriter.WriteInt32(39004, dest);
 				break;
-			case BS.ProtocolCode.AckGacha80Draw:
+			case BS.ProtocolCode.NOT_JSON_STR:
 				ProtoBuf.ProtoWriter.WriteInt32(39005, dest);
 				break;
-			case BS.ProtocolCode.NtfGacha80Draw:
+			case BS.ProtocolCode.LEGALDATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39006, dest);
 				break;
-			case BS.ProtocolCode.ReqGacha80UpdateList:
+			case BS.ProtocolCode.NOT_FAMILY:
 				ProtoBuf.ProtoWriter.WriteInt32(39007, dest);
 				break;
-			case BS.ProtocolCode.AckGacha80UpdateList:
+			case BS.ProtocolCode.LEFT_OVER_TIME:
 				ProtoBuf.ProtoWriter.WriteInt32(39008, dest);
 				break;
-			case BS.ProtocolCode.NtfGacha80UpdateList:
+			case BS.ProtocolCode.NOT_SCORETYPE:
 				ProtoBuf.ProtoWriter.WriteInt32(39009, dest);
 				break;
-			case BS.ProtocolCode.ReqGacha80Log:
+			case BS.ProtocolCode.MAP_ILLIGAL:
 				ProtoBuf.ProtoWriter.WriteInt32(39100, dest);
 				break;
-			case BS.ProtocolCode.AckGacha80Log:
+			case BS.ProtocolCode.MAP_EXCHANGED:
 				ProtoBuf.ProtoWriter.WriteInt32(39101, dest);
 				break;
-			case BS.ProtocolCode.NtfGacha80Log:
+			case BS.ProtocolCode.CAN_NOT_EXCHANGED:
 				ProtoBuf.ProtoWriter.WriteInt32(39102, dest);
 				break;
-			case BS.ProtocolCode.ReqGachaChoice:
+			case BS.ProtocolCode.CHANGE_IN_UNSUCCESS:
 				ProtoBuf.ProtoWriter.WriteInt32(39103, dest);
 				break;
-			case BS.ProtocolCode.AckGachaChoice:
+			case BS.ProtocolCode.CHANGE_OUT_UNSUCCESS:
 				ProtoBuf.ProtoWriter.WriteInt32(39104, dest);
 				break;
-			case BS.ProtocolCode.NtfGachaChoice:
+			case BS.ProtocolCode.NOT_CHANGE_TYPE:
 				ProtoBuf.ProtoWriter.WriteInt32(39105, dest);
 				break;
-			case BS.ProtocolCode.ReqGachaChoiceExtract:
+			case BS.ProtocolCode.NOT_HAS_SCORE:
 				ProtoBuf.ProtoWriter.WriteInt32(39106, dest);
 				break;
-			case BS.ProtocolCode.AckGachaChoiceExtract:
+			case BS.ProtocolCode.PHOTO_ILLIGAL:
 				ProtoBuf.ProtoWriter.WriteInt32(39107, dest);
 				break;
-			case BS.ProtocolCode.NtfGachaChoiceExtract:
+			case BS.ProtocolCode.NO_MONEY_FOR_PRIZE:
 				ProtoBuf.ProtoWriter.WriteInt32(39200, dest);
 				break;
-			case BS.ProtocolCode.ReqGachablyLog:
+			case BS.ProtocolCode.NOT_UPMAXVERSION:
 				ProtoBuf.ProtoWriter.WriteInt32(39201, dest);
 				break;
-			case BS.ProtocolCode.AckGachablyLog:
+			case BS.ProtocolCode.NOT_GET_STAR:
 				ProtoBuf.ProtoWriter.WriteInt32(39202, dest);
 				break;
-			case BS.ProtocolCode.NtfGachablyLog:
+			case BS.ProtocolCode.REQUEST_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39203, dest);
 				break;
-			case BS.ProtocolCode.ReqGacha2017:
+			case BS.ProtocolCode.GET_CLIENT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39300, dest);
 				break;
-			case BS.ProtocolCode.AckGacha2017:
+			case BS.ProtocolCode.NOT_EXETED_USERDATA:
 				ProtoBuf.ProtoWriter.WriteInt32(39301, dest);
 				break;
-			case BS.ProtocolCode.NtfGacha2017:
+			case BS.ProtocolCode.BACKOBJ_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39302, dest);
 				break;
-			case BS.ProtocolCode.ReqGacha2017Draw:
+			case BS.ProtocolCode.GIVE_USERSUCCESS:
 				ProtoBuf.ProtoWriter.WriteInt32(39303, dest);
 				break;
-			case BS.ProtocolCode.AckGacha2017Draw:
+			case BS.ProtocolCode.LOST_USER_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39304, dest);
 				break;
-			case BS.ProtocolCode.NtfGacha2017Draw:
+			case BS.ProtocolCode.SAVE_USER_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39305, dest);
 				break;
-			case BS.ProtocolCode.ReqGacha2017UpdateList:
+			case BS.ProtocolCode.VERSION_NOTEXETED:
 				ProtoBuf.ProtoWriter.WriteInt32(39306, dest);
 				break;
-			case BS.ProtocolCode.AckGacha2017UpdateList:
+			case BS.ProtocolCode.VERSION_RATIO:
 				ProtoBuf.ProtoWriter.WriteInt32(39307, dest);
 				break;
-			case BS.ProtocolCode.NtfGacha2017UpdateList:
+			case BS.ProtocolCode.CLIENTSIN_HAS:
 				ProtoBuf.ProtoWriter.WriteInt32(39400, dest);
 				break;
-			case BS.ProtocolCode.ReqGacha2017Log:
+			case BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39401, dest);
 				break;
-			case BS.ProtocolCode.AckGacha2017Log:
+			case BS.ProtocolCode.CLIENTSIN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39402, dest);
 				break;
-			case BS.ProtocolCode.NtfGacha2017Log:
+			case BS.ProtocolCode.CLIENTSIN_SAVE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39403, dest);
 				break;
-			case BS.ProtocolCode.ReqDonation:
+			case BS.ProtocolCode.CLIENTSIN_TIME_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(39404, dest);
 				break;
-			case BS.ProtocolCode.AckDonation:
+			case BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
 				ProtoBuf.ProtoWriter.WriteInt32(39405, dest);
 				break;
-			case BS.ProtocolCode.NtfDonation:
+			case BS.ProtocolCode.WIPE_NOT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40001, dest);
 				break;
-			case BS.ProtocolCode.AckNonvalidJsonException:
+			case BS.ProtocolCode.TODAY_TICKET_FULL:
 				ProtoBuf.ProtoWriter.WriteInt32(40100, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidAppIdException:
+			case BS.ProtocolCode.ARGUMENT_NULL_LUCKY:
 				ProtoBuf.ProtoWriter.WriteInt32(40101, dest);
 				break;
-			case BS.ProtocolCode.AckDuplicatedCoreIdException:
+			case BS.ProtocolCode.DRAW_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40102, dest);
 				break;
-			case BS.ProtocolCode.AckDuplicatedCipherException:
+			case BS.ProtocolCode.TICKET_NOTPURCHASE:
 				ProtoBuf.ProtoWriter.WriteInt32(40103, dest);
 				break;
-			case BS.ProtocolCode.AckCreateDeviceUserIdException:
+			case BS.ProtocolCode.INFOENTER_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40104, dest);
 				break;
-			case BS.ProtocolCode.AckLastsavedtsException:
+			case BS.ProtocolCode.OVER_TICKET_LIMIT:
 				ProtoBuf.ProtoWriter.WriteInt32(40105, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidCidException:
+			case BS.ProtocolCode.LUCKY_WHELL_20190117:
 				ProtoBuf.ProtoWriter.WriteInt32(40200, dest);
 				break;
-			case BS.ProtocolCode.AckUpdateForceException:
+			case BS.ProtocolCode.REDUNDAN_PRIZE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40201, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidSessionException:
+			case BS.ProtocolCode.NOT_VERSION_INFOENTER:
 				ProtoBuf.ProtoWriter.WriteInt32(40300, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidSidEccpException:
+			case BS.ProtocolCode.REWARD_ERRO:
 				ProtoBuf.ProtoWriter.WriteInt32(40301, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidFbTokenException:
+			case BS.ProtocolCode.GET_NATIVE_BTN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40400, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidGpTokenException:
+			case BS.ProtocolCode.PRIZE_GET_DTN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40401, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidAbToken:
+			case BS.ProtocolCode.DRAW_PRIZE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40402, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidLetter:
+			case BS.ProtocolCode.SAVE_PRIZE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40403, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidMethodException:
+			case BS.ProtocolCode.DEDUCTION_TICKET_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40500, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidCountryException:
+			case BS.ProtocolCode.READ_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40501, dest);
 				break;
-			case BS.ProtocolCode.AckReservedCidException:
+			case BS.ProtocolCode.GET_MAP_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40502, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidProtocolException:
+			case BS.ProtocolCode.LOSE_PB_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40503, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidClientVersionException:
+			case BS.ProtocolCode.UPDATE_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40504, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidClientOsException:
+			case BS.ProtocolCode.PAY_FEREQ_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40505, dest);
 				break;
-			case BS.ProtocolCode.AckFacebookLinkedException:
+			case BS.ProtocolCode.ACTIVITYTYPE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40510, dest);
 				break;
-			case BS.ProtocolCode.AckGoogleLinkedException:
+			case BS.ProtocolCode.SAVA_TYPE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40511, dest);
 				break;
-			case BS.ProtocolCode.AckFacebookTokenNullException:
+			case BS.ProtocolCode.TICKETTYPE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40506, dest);
 				break;
-			case BS.ProtocolCode.AckFacebookUserNullException:
+			case BS.ProtocolCode.ACTIVITY_REART_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40507, dest);
 				break;
-			case BS.ProtocolCode.AckGoogleTokenNullException:
+			case BS.ProtocolCode.COMMON_SAVE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40508, dest);
 				break;
-			case BS.ProtocolCode.AckGoogleUserNullException:
+			case BS.ProtocolCode.ONTRIAL_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40509, dest);
 				break;
-			case BS.ProtocolCode.AckFacebookFriendTokenException:
+			case BS.ProtocolCode.ARR_LEN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40610, dest);
 				break;
-			case BS.ProtocolCode.AckFacebookFriendUserNullException:
+			case BS.ProtocolCode.CURRENT_DATA_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40611, dest);
 				break;
-			case BS.ProtocolCode.AckFacebookFriendPermissionException:
+			case BS.ProtocolCode.RECEIVE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40612, dest);
 				break;
-			case BS.ProtocolCode.AckFacebookFriendRetryException:
+			case BS.ProtocolCode.HAS_AWARD_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40613, dest);
 				break;
-			case BS.ProtocolCode.AckFacebookFriendUnknownException:
+			case BS.ProtocolCode.SAVE_RECEIVED_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40614, dest);
 				break;
-			case BS.ProtocolCode.AckGoogleFriendTokenException:
+			case BS.ProtocolCode.COUNTER_TYPE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40615, dest);
 				break;
-			case BS.ProtocolCode.AckGoogleFriendUserNullException:
+			case BS.ProtocolCode.PROGRESS_ARR_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40616, dest);
 				break;
-			case BS.ProtocolCode.AckGoogleFriendPermissionException:
+			case BS.ProtocolCode.BARRIER_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40617, dest);
 				break;
-			case BS.ProtocolCode.AckDummyException:
+			case BS.ProtocolCode.OVER_DAY_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40700, dest);
 				break;
-			case BS.ProtocolCode.AckDummyException2:
+			case BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40701, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidParameterException:
+			case BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40800, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidParameterException2:
+			case BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40801, dest);
 				break;
-			case BS.ProtocolCode.AckDbException:
+			case BS.ProtocolCode.AWARDENTRY_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40900, dest);
 				break;
-			case BS.ProtocolCode.AckDbException2:
+			case BS.ProtocolCode.RECEIVED_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(40901, dest);
 				break;
-			case BS.ProtocolCode.AckRuntimeException:
+			case BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(41000, dest);
 				break;
-			case BS.ProtocolCode.AckIdNotEqualException:
+			case BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(41001, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidUserStatusException:
+			case BS.ProtocolCode.PB_DECODE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(41002, dest);
 				break;
-			case BS.ProtocolCode.AckEccpOccupyCidException:
+			case BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(41003, dest);
 				break;
-			case BS.ProtocolCode.AckAlreadyLoginedCidException:
+			case BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(41004, dest);
 				break;
-			case BS.ProtocolCode.AckEccpGetNoCidException:
+			case BS.ProtocolCode.SIGN_LAST_WEEKERRO:
 				ProtoBuf.ProtoWriter.WriteInt32(41005, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidCidStatusException:
+			case BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(41006, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidCidConnectCodeForLoginException:
+			case BS.ProtocolCode.COULATI_SAVE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(41007, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidCidConnectForMigrationException:
+			case BS.ProtocolCode.SAVE_ACTIVITY_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(41008, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidCidMigrationStatusException:
+			case BS.ProtocolCode.NOT_COULATI_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(41009, dest);
 				break;
-			case BS.ProtocolCode.AckInvalidMigrationStatusException:
+			case BS.ProtocolCode.NO_SING_WEEK_ERR:
 				ProtoBuf.ProtoWriter.WriteInt32(41010, dest);
 				break;
-			case BS.ProtocolCode.AckMigrationRequestFacebookLinkedException:
+			case BS.ProtocolCode.DOOR_TERM_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(41011, dest);
 				break;
-			case BS.ProtocolCode.AckMigrationFacebookLinkedException:
+			case BS.ProtocolCode.EXPERIENCE_DAY_SEVEN:
 				ProtoBuf.ProtoWriter.WriteInt32(41012, dest);
 				break;
-			case BS.ProtocolCode.AckMigrationRequestGoogleLinkedException:
+			case BS.ProtocolCode.WEEK_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(41013, dest);
 				break;
-			case BS.ProtocolCode.AckMigrationGoogleLinkedException:
+			case BS.ProtocolCode.SEARCH_BOARD_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(50001, dest);
 				break;
-			case BS.ProtocolCode.AckFreemiumException:
+			case BS.ProtocolCode.SEARCH_MAP_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(50002, dest);
 				break;
-			case BS.ProtocolCode.AckFreemiumSynchronizeException:
+			case BS.ProtocolCode.SEARCH_PROP_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(50003, dest);
 				break;
-			case BS.ProtocolCode.AckPrayDegreeNotEnoughException:
+			case BS.ProtocolCode.SEARCH_CACHE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(50004, dest);
 				break;
-			case BS.ProtocolCode.AckPrayFreeTimeIsNotOver:
+			case BS.ProtocolCode.SEARCH_SAVE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(50005, dest);
 				break;
-			case BS.ProtocolCode.AckPrayCoinNotEnoughException:
+			case BS.ProtocolCode.SEARCH_SERVER_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(50006, dest);
 				break;
-			case BS.ProtocolCode.AckPrayCidIsNotExistException:
+			case BS.ProtocolCode.SEARCH_RECEIVE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(50007, dest);
 				break;
-			case BS.ProtocolCode.AckGiftCountNotEnoughException:
+			case BS.ProtocolCode.SEARCH_BUYITEM_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(50008, dest);
 				break;
-			case BS.ProtocolCode.AckInsufficientStockException:
+			case BS.ProtocolCode.SEARCH_GIFT_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(50009, dest);
 				break;
-			case BS.ProtocolCode.AckCoinNotEnoughException:
+			case BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(50010, dest);
 				break;
-			case BS.ProtocolCode.AckManaNotEnoughException:
+			case BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(50011, dest);
 				break;
-			case BS.ProtocolCode.AckRubyNotEnoughException:
+			case BS.ProtocolCode.SEARCH_ORDER_NULL:
 				ProtoBuf.ProtoWriter.WriteInt32(50012, dest);
 				break;
-			case BS.ProtocolCode.AckBatteryNotEmptyException:
+			case BS.ProtocolCode.HAVE_SIGNED:
 				ProtoBuf.ProtoWriter.WriteInt32(50013, dest);
 				break;
-			case BS.ProtocolCode.AckBatteryNotEnoughException:
+			case BS.ProtocolCode.HAVE_NOTCURTYPE:
 				ProtoBuf.ProtoWriter.WriteInt32(50014, dest);
 				break;
-			case BS.ProtocolCode.AckPrayCountNotEnoughException:
+			case BS.ProtocolCode.SEARCH_OTHER_ERROR:
 				ProtoBuf.ProtoWriter.WriteInt32(50015, dest);
 				break;
 			default:

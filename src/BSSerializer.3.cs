@@ -50,1536 +50,1536 @@ public sealed partial class BSSerializer : TypeModel
                         // A new low code needs its own case here, or messages carrying it will be
                         // rejected.
                         case 0:
-                            Header = ProtocolCode.SC_Login;
+                            Header = ProtocolCode.STATUS_OK;
                             break;
                         case 1:
-                            Header = ProtocolCode.SC_PlayerPrintInfo;
+                            Header = ProtocolCode.COMMON_EXCEPTION;
                             break;
                         case 2:
-                            Header = ProtocolCode.SC_LoginOther;
+                            Header = ProtocolCode.COMMON_DUPLICATED;
                             break;
                         case 3:
-                            Header = ProtocolCode.SC_PlayerUpgradeVersion;
+                            Header = ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN;
                             break;
                         case 10:
-                            Header = ProtocolCode.SC_AuthLogin;
+                            Header = ProtocolCode.COMMON_ARGUMENT_NOT_SET;
                             break;
                         case 11:
-                            Header = ProtocolCode.SC_AuthLoginOther;
+                            Header = ProtocolCode.COMMON_ARGUMENT_INVALID;
                             break;
                         // The 10101 to 10106 block sits before 10001 to 10046 in the source. The
                         // values do not overlap, so either block can grow without reordering the
                         // other.
                         case 10101:
-                            Header = ProtocolCode.SC_AuthPcLogin;
+                            Header = ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER;
                             break;
                         case 10102:
-                            Header = ProtocolCode.SC_AuthPcLoginOk;
+                            Header = ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED;
                             break;
                         case 10103:
-                            Header = ProtocolCode.SC_AuthPcTest;
+                            Header = ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST;
                             break;
                         case 10104:
-                            Header = ProtocolCode.SC_AuthTest;
+                            Header = ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER;
                             break;
                         case 10105:
-                            Header = ProtocolCode.SC_AuthPcSave;
+                            Header = ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL;
                             break;
                         case 10106:
-                            Header = ProtocolCode.SC_AuthPcCancel;
+                            Header = ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER;
                             break;
                         case 10001:
-                            Header = ProtocolCode.SC_Welcome;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED;
                             break;
                         case 10002:
-                            Header = ProtocolCode.SC_CreateAccount;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY;
                             break;
                         case 10003:
-                            Header = ProtocolCode.SC_CreateAccountOk;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER;
                             break;
                         case 10004:
-                            Header = ProtocolCode.SC_CreateRole;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM;
                             break;
                         case 10005:
-                            Header = ProtocolCode.SC_ChoseServer;
+                            Header = ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER;
                             break;
                         case 10006:
-                            Header = ProtocolCode.SC_CreateRoleOK;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM;
                             break;
                         case 10007:
-                            Header = ProtocolCode.SC_RenameRole;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL;
                             break;
                         case 10008:
-                            Header = ProtocolCode.SC_RenameRoleOK;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES;
                             break;
                         case 10009:
-                            Header = ProtocolCode.SC_DeleteRole;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE;
                             break;
                         case 10010:
-                            Header = ProtocolCode.SC_DeleteRoleOK;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED;
                             break;
                         case 10011:
-                            Header = ProtocolCode.SC_RecoveryRole;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE;
                             break;
                         case 10012:
-                            Header = ProtocolCode.SC_RecoveryRoleOK;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL;
                             break;
                         case 10013:
-                            Header = ProtocolCode.SC_PlayerLoginOK;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER;
                             break;
                         case 10014:
-                            Header = ProtocolCode.SC_Logout;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS;
                             break;
                         case 10015:
-                            Header = ProtocolCode.SC_KickPlayer;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM;
                             break;
                         case 10016:
-                            Header = ProtocolCode.SC_AddCoin_OK;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016;
                             break;
                         case 10017:
-                            Header = ProtocolCode.SC_AdditionalPassword_OK;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017;
                             break;
                         case 10018:
-                            Header = ProtocolCode.SC_ServerConfig;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018;
                             break;
                         case 10019:
-                            Header = ProtocolCode.SC_SystemTimeReq;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019;
                             break;
                         case 10020:
-                            Header = ProtocolCode.SC_SystemTimeUp;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020;
                             break;
                         case 10021:
-                            Header = ProtocolCode.SC_TimeSync2;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021;
                             break;
                         case 10022:
-                            Header = ProtocolCode.SC_WelcomAddPlayer;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022;
                             break;
                         case 10023:
-                            Header = ProtocolCode.SC_HeartBeat;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023;
                             break;
                         case 10024:
-                            Header = ProtocolCode.SC_PlayerQueryVersionResult;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024;
                             break;
                         case 10025:
-                            Header = ProtocolCode.SC_GateDelayJitter;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025;
                             break;
                         case 10026:
-                            Header = ProtocolCode.SC_TimeSync;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026;
                             break;
                         case 10027:
-                            Header = ProtocolCode.SC_AppTcpSpeedupConfig;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027;
                             break;
                         case 10028:
-                            Header = ProtocolCode.SC_LoginNoRole;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028;
                             break;
                         case 10029:
-                            Header = ProtocolCode.SC_GameClientGpu;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029;
                             break;
                         case 10030:
-                            Header = ProtocolCode.SC_GSComm_SS_Event_Relay;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030;
                             break;
                         case 10031:
-                            Header = ProtocolCode.SC_AddCoin_Back;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031;
                             break;
                         case 10032:
-                            Header = ProtocolCode.SC_GateDelayJitterEx3;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032;
                             break;
                         case 10033:
-                            Header = ProtocolCode.SC_ReportToClient;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033;
                             break;
                         case 10034:
-                            Header = ProtocolCode.SC_IsShortcutFlag;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034;
                             break;
                         case 10035:
-                            Header = ProtocolCode.SC_NilidaAuthRequest;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035;
                             break;
                         case 10036:
-                            Header = ProtocolCode.SC_GetNilidaAuthState;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036;
                             break;
                         case 10037:
-                            Header = ProtocolCode.SC_N_NilidaAuthResetTime;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037;
                             break;
                         case 10038:
-                            Header = ProtocolCode.SC_NilidaFocusFlag;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038;
                             break;
                         case 10039:
-                            Header = ProtocolCode.SC_SendRealMobileKey;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039;
                             break;
                         case 10040:
-                            Header = ProtocolCode.SC_GSComm_SS_Ack;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040;
                             break;
                         case 10041:
-                            Header = ProtocolCode.SC_GSComm_SS_GBytes_Event;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041;
                             break;
                         case 10042:
-                            Header = ProtocolCode.SC_ReportGPUInfo;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042;
                             break;
                         case 10043:
-                            Header = ProtocolCode.SC_KeepAliveReq;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043;
                             break;
                         case 10044:
-                            Header = ProtocolCode.SC_Log;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044;
                             break;
                         case 10045:
-                            Header = ProtocolCode.SC_MobileLoginCode;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
                             break;
                         case 10046:
-                            Header = ProtocolCode.SC_PlayerMigrageReq;
+                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046;
                             break;
                         case 20001:
-                            Header = ProtocolCode.CS_AccountLogin;
+                            Header = ProtocolCode.SHOP_NOT_REAL_EQUIPID;
                             break;
                         case 20002:
-                            Header = ProtocolCode.CS_NewAccount;
+                            Header = ProtocolCode.MAP_NOT_EXIST;
                             break;
                         case 20003:
-                            Header = ProtocolCode.CS_CreateAccount;
+                            Header = ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY;
                             break;
                         case 20004:
-                            Header = ProtocolCode.CS_CreateRole;
+                            Header = ProtocolCode.MAP_LEVEL_NOT_ENOUGH;
                             break;
                         case 20005:
-                            Header = ProtocolCode.CS_ChooseServer;
+                            Header = ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE;
                             break;
                         case 20006:
-                            Header = ProtocolCode.CS_SelectRole;
+                            Header = ProtocolCode.SHOP_ISLAND_NOT_EXIST;
                             break;
                         case 20007:
-                            Header = ProtocolCode.CS_RenameRole;
+                            Header = ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS;
                             break;
                         case 20008:
-                            Header = ProtocolCode.CS_DeleteRole;
+                            Header = ProtocolCode.SHOP_PROP_NOT_VALIDITY;
                             break;
                         case 20009:
-                            Header = ProtocolCode.CS_RecoveryRole;
+                            Header = ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH;
                             break;
                         case 20010:
-                            Header = ProtocolCode.CS_AddCoin;
+                            Header = ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND;
                             break;
                         case 20011:
-                            Header = ProtocolCode.CS_Logout;
+                            Header = ProtocolCode.SHOP_NOT_LOCKED_BOARD;
                             break;
                         case 20012:
-                            Header = ProtocolCode.CS_RequestTimeSync;
+                            Header = ProtocolCode.SHOP_NOT_REAL_ISLAND;
                             break;
                         case 20101:
-                            Header = ProtocolCode.CS_AuthPcLogin;
+                            Header = ProtocolCode.SHOP_ERROR_20101;
                             break;
                         case 20102:
-                            Header = ProtocolCode.CS_AuthPcTest;
+                            Header = ProtocolCode.SHOP_ERROR_20102;
                             break;
                         case 20103:
-                            Header = ProtocolCode.CS_AuthPcSet;
+                            Header = ProtocolCode.SHOP_ERROR_20103;
                             break;
                         case 20104:
-                            Header = ProtocolCode.CS_AuthPcGet;
+                            Header = ProtocolCode.SHOP_ERROR_20104;
                             break;
                         case 20105:
-                            Header = ProtocolCode.CS_AuthPcLogin2;
+                            Header = ProtocolCode.SHOP_ERROR_20105;
                             break;
                         case 20106:
-                            Header = ProtocolCode.CS_AuthLogin;
+                            Header = ProtocolCode.SHOP_ERROR_20106;
                             break;
                         case 20107:
-                            Header = ProtocolCode.CS_AuthLogout;
+                            Header = ProtocolCode.SHOP_ERROR_20107;
                             break;
                         case 20108:
-                            Header = ProtocolCode.CS_AuthReId;
+                            Header = ProtocolCode.SHOP_ERROR_20108;
                             break;
                         case 20109:
-                            Header = ProtocolCode.CS_AuthRelogin;
+                            Header = ProtocolCode.SHOP_ERROR_20109;
                             break;
                         case 20110:
-                            Header = ProtocolCode.CS_LoginByMigrateTicket;
+                            Header = ProtocolCode.SHOP_ERROR_20110;
                             break;
                         // 20013 and 20014 appear after the 201xx block even though they belong to
                         // the 200xx run. Search by value, not by position, when adding or checking
                         // a code.
                         case 20013:
-                            Header = ProtocolCode.CS_StartCalcGpu;
+                            Header = ProtocolCode.USE_SHOVEL_NOT_ENOUGH;
                             break;
                         case 20014:
-                            Header = ProtocolCode.CS_DeviceInfo;
+                            Header = ProtocolCode.USER_PROP_NOT_ENOUGH;
                             break;
                         case 20201:
-                            Header = ProtocolCode.CS_PlayerLogin;
+                            Header = ProtocolCode.USER_PROP_ERROR_20201;
                             break;
                         case 20202:
-                            Header = ProtocolCode.CS_PlayerLogout;
+                            Header = ProtocolCode.USER_PROP_ERROR_20202;
                             break;
                         case 20203:
-                            Header = ProtocolCode.CS_HeartBeat;
+                            Header = ProtocolCode.USER_PROP_ERROR_20203;
                             break;
                         case 20204:
-                            Header = ProtocolCode.CS_DelayJitterReport;
+                            Header = ProtocolCode.USER_PROP_ERROR_20204;
                             break;
                         // 20015 onward continues the 200xx run after the 202xx block. 20001
                         // through 20048 are all mapped, but not in one place.
                         case 20015:
-                            Header = ProtocolCode.CS_PlayerQueryVersion;
+                            Header = ProtocolCode.NA_BASE_USERSTARNOTENOUGH;
                             break;
                         case 20016:
-                            Header = ProtocolCode.CS_PlayerPrintInfo;
+                            Header = ProtocolCode.MAP_EXITS_UNFINISHED_TASK;
                             break;
                         case 20017:
-                            Header = ProtocolCode.CS_AdditionalPassword;
+                            Header = ProtocolCode.MAP_NOT_FINISHED;
                             break;
                         case 20018:
-                            Header = ProtocolCode.CS_ClientLog;
+                            Header = ProtocolCode.MAP_ERROR_20018;
                             break;
                         case 20019:
-                            Header = ProtocolCode.CS_ClientLogRet;
+                            Header = ProtocolCode.MAP_ERROR_20019;
                             break;
                         case 20020:
-                            Header = ProtocolCode.CS_ClientEvent;
+                            Header = ProtocolCode.MAP_ERROR_20020;
                             break;
                         case 20021:
-                            Header = ProtocolCode.CS_UploadLogFileReq;
+                            Header = ProtocolCode.MAP_ERROR_20021;
                             break;
                         case 20022:
-                            Header = ProtocolCode.CS_UploadLogFileRait;
+                            Header = ProtocolCode.MAP_ERROR_20022;
                             break;
                         case 20023:
-                            Header = ProtocolCode.CS_LoadingInfo;
+                            Header = ProtocolCode.MAP_ERROR_20023;
                             break;
                         case 20024:
-                            Header = ProtocolCode.CS_UploadLogFileReqV2;
+                            Header = ProtocolCode.MAP_ERROR_20024;
                             break;
                         case 20025:
-                            Header = ProtocolCode.CS_UploadLogFileReqV2Ext;
+                            Header = ProtocolCode.MAP_ERROR_20025;
                             break;
                         case 20026:
-                            Header = ProtocolCode.CS_BatchClientLog;
+                            Header = ProtocolCode.MAP_ERROR_20026;
                             break;
                         case 20027:
-                            Header = ProtocolCode.CS_ClientLogV2;
+                            Header = ProtocolCode.MAP_ERROR_20027;
                             break;
                         case 20028:
-                            Header = ProtocolCode.CS_RotateScreenMethond;
+                            Header = ProtocolCode.MAP_ERROR_20028;
                             break;
                         case 20029:
-                            Header = ProtocolCode.CS_ShortcutFlag;
+                            Header = ProtocolCode.MAP_ERROR_20029;
                             break;
                         case 20030:
-                            Header = ProtocolCode.CS_NilidaAuthStart;
+                            Header = ProtocolCode.MAP_ERROR_20030;
                             break;
                         case 20031:
-                            Header = ProtocolCode.CS_AppStatus;
+                            Header = ProtocolCode.MAP_ERROR_20031;
                             break;
                         case 20032:
-                            Header = ProtocolCode.CS_NetworkAnalyse;
+                            Header = ProtocolCode.MAP_ERROR_20032;
                             break;
                         case 20033:
-                            Header = ProtocolCode.CS_NetworkFlow;
+                            Header = ProtocolCode.MAP_ERROR_20033;
                             break;
                         case 20034:
-                            Header = ProtocolCode.CS_ReqSpeedInfo;
+                            Header = ProtocolCode.MAP_ERROR_20034;
                             break;
                         case 20035:
-                            Header = ProtocolCode.CS_AppStart;
+                            Header = ProtocolCode.MAP_ERROR_20035;
                             break;
                         case 20036:
-                            Header = ProtocolCode.CS_FinalLoginRequest;
+                            Header = ProtocolCode.MAP_ERROR_20036;
                             break;
                         case 20037:
-                            Header = ProtocolCode.CS_LoginRequest;
+                            Header = ProtocolCode.MAP_ERROR_20037;
                             break;
                         case 20038:
-                            Header = ProtocolCode.CS_InputStatus;
+                            Header = ProtocolCode.MAP_ERROR_20038;
                             break;
                         case 20039:
-                            Header = ProtocolCode.CS_InputEventBegin;
+                            Header = ProtocolCode.MAP_ERROR_20039;
                             break;
                         case 20040:
-                            Header = ProtocolCode.CS_InputEventInfo;
+                            Header = ProtocolCode.MAP_ERROR_20040;
                             break;
                         case 20041:
-                            Header = ProtocolCode.CS_InputEventEnd;
+                            Header = ProtocolCode.MAP_ERROR_20041;
                             break;
                         case 20042:
-                            Header = ProtocolCode.CS_InputStatusV2;
+                            Header = ProtocolCode.MAP_ERROR_20042;
                             break;
                         case 20043:
-                            Header = ProtocolCode.CS_InputEventBeginV2;
+                            Header = ProtocolCode.MAP_ERROR_20043;
                             break;
                         case 20044:
-                            Header = ProtocolCode.CS_InputEventInfoV2;
+                            Header = ProtocolCode.MAP_ERROR_20044;
                             break;
                         case 20045:
-                            Header = ProtocolCode.CS_InputEventEndV2;
+                            Header = ProtocolCode.MAP_ERROR_20045;
                             break;
                         case 20046:
-                            Header = ProtocolCode.CS_GameClientFlag;
+                            Header = ProtocolCode.MAP_ERROR_20046;
                             break;
                         case 20047:
-                            Header = ProtocolCode.CS_PlayerInputExStart;
+                            Header = ProtocolCode.MAP_ERROR_20047;
                             break;
                         case 20048:
-                            Header = ProtocolCode.CS_PlayerMigrageAgree;
+                            Header = ProtocolCode.MAP_ERROR_20048;
                             break;
                         case 20521:
-                            Header = ProtocolCode.CS_GMTPersonalBan;
+                            Header = ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH;
                             break;
                         case 20522:
-                            Header = ProtocolCode.CS_GMTPersonalUnban;
+                            Header = ProtocolCode.BUILDING_INVALID_TASK_TYPE;
                             break;
                         case 20523:
-                            Header = ProtocolCode.CS_GMTPersonalMute;
+                            Header = ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK;
                             break;
                         case 20524:
-                            Header = ProtocolCode.CS_GMTPersonalUnmute;
+                            Header = ProtocolCode.BUILDING;
                             break;
                         case 20525:
-                            Header = ProtocolCode.CS_GMTPersonalMuteBatch;
+                            Header = ProtocolCode.BUILDING_ERROR_20525;
                             break;
                         case 20526:
-                            Header = ProtocolCode.CS_GMTPersonalMuteOffline;
+                            Header = ProtocolCode.BUILDING_ERROR_20526;
                             break;
                         case 20601:
-                            Header = ProtocolCode.CS_DLCRemoteCall;
+                            Header = ProtocolCode.DONAE_PROP_GET_FAIL;
                             break;
                         case 20602:
-                            Header = ProtocolCode.CS_DLCRequestHasDLC;
+                            Header = ProtocolCode.DONAE_EMPTY_UDIDUSERINFO;
                             break;
                         case 20603:
-                            Header = ProtocolCode.CS_DLCLogReport;
+                            Header = ProtocolCode.DONAE_GIFTLIST_INFO_WRONG;
                             break;
                         case 20604:
-                            Header = ProtocolCode.CS_AppStartV2;
+                            Header = ProtocolCode.DONAE_TASK_EXPIRED;
                             break;
                         case 20605:
-                            Header = ProtocolCode.CS_AppEndV2;
+                            Header = ProtocolCode.MAP_INVALID_FOR_MAP;
                             break;
                         case 20606:
-                            Header = ProtocolCode.CS_ModuleDownloadStart;
+                            Header = ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST;
                             break;
                         case 20607:
-                            Header = ProtocolCode.CS_ModuleDownloadEnd;
+                            Header = ProtocolCode.DONAE_PROP_RECEIVE_FAIL;
                             break;
                         case 20608:
-                            Header = ProtocolCode.CS_ModuleDownloadCancel;
+                            Header = ProtocolCode.DONAE_PROP_RECORD_FAIL;
                             break;
                         case 20609:
-                            Header = ProtocolCode.CS_QueryModuleStatus;
+                            Header = ProtocolCode.DONAE_OTHER_DONATE_ERROR;
                             break;
                         case 20610:
-                            Header = ProtocolCode.CS_DLCUnLockDLC;
+                            Header = ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE;
                             break;
                         case 20701:
-                            Header = ProtocolCode.CS_WebView_RemoteCall;
+                            Header = ProtocolCode.ALREADY_CONSTRUCTION;
                             break;
                         case 20702:
-                            Header = ProtocolCode.CS_WebView_Open;
+                            Header = ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD;
                             break;
                         case 20703:
-                            Header = ProtocolCode.CS_WebView_Result;
+                            Header = ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND;
                             break;
                         case 20704:
-                            Header = ProtocolCode.CS_WebView_Click;
+                            Header = ProtocolCode.MAP_LCOKED;
                             break;
                         case 20705:
-                            Header = ProtocolCode.CS_WebView_Close;
+                            Header = ProtocolCode.NA_FUNA_WRONG_BOARDLIST;
                             break;
                         case 20706:
-                            Header = ProtocolCode.CS_WebView_ExitPanel;
+                            Header = ProtocolCode.TASKINDEX_ERROR;
                             break;
                         case 20707:
-                            Header = ProtocolCode.CS_WebView_ButtonMessage;
+                            Header = ProtocolCode.NA_BOARD_CONDITION_ERROR;
                             break;
                         case 20708:
-                            Header = ProtocolCode.CS_WebView_RedirectNotify;
+                            Header = ProtocolCode.NA_UPDATE_BOARD_FAIL;
                             break;
                         case 20709:
-                            Header = ProtocolCode.CS_WebView_Log;
+                            Header = ProtocolCode.NA_SUPER_LIMIT_FUNA;
                             break;
                         case 20710:
-                            Header = ProtocolCode.CS_WebView_DynamicReport;
+                            Header = ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER;
                             break;
                         case 20711:
-                            Header = ProtocolCode.CS_WebView_DynamicExit;
+                            Header = ProtocolCode.BOARD_ID_ALREADY_EXIST;
                             break;
                         case 20712:
-                            Header = ProtocolCode.CS_WebView_External;
+                            Header = ProtocolCode.NA_INVALID_FOR_FUNA;
                             break;
                         case 20713:
-                            Header = ProtocolCode.CS_WebView_ExitToPanel;
+                            Header = ProtocolCode.USER_ALREADY_HAVE_THE_MAP;
                             break;
                         case 20714:
-                            Header = ProtocolCode.CS_WebView_ChooseFilter;
+                            Header = ProtocolCode.BOARD_NOT_A_VALID_FUNA;
                             break;
                         case 20715:
-                            Header = ProtocolCode.CS_WebView_DynamicApp;
+                            Header = ProtocolCode.NO_NEED_TO_SPEED_BUILD;
                             break;
                         case 20716:
-                            Header = ProtocolCode.CS_WebView_DynamicEvent;
+                            Header = ProtocolCode.SHOVEL_IS_UNLOAD;
                             break;
                         case 20717:
-                            Header = ProtocolCode.CS_WebView_H5Auth;
+                            Header = ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL;
                             break;
                         case 20718:
-                            Header = ProtocolCode.CS_WebView_H5PayMessage;
+                            Header = ProtocolCode.NA_MANY_FUNA_WORK;
                             break;
                         case 20719:
-                            Header = ProtocolCode.CS_WebView_H5PayClick;
+                            Header = ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE;
                             break;
                         case 20720:
-                            Header = ProtocolCode.CS_WebView_H5ReqPayCfg;
+                            Header = ProtocolCode.NA_UPDATE_BROAD_FAIL;
                             break;
                         case 20721:
-                            Header = ProtocolCode.CS_WebView_UrlAuth;
+                            Header = ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL;
                             break;
                         case 20722:
-                            Header = ProtocolCode.CS_WebView_KeepAlive;
+                            Header = ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH;
                             break;
                         case 20723:
-                            Header = ProtocolCode.CS_WebView_DynamicJSReady;
+                            Header = ProtocolCode.NA_CLICK_SUPERVISION;
                             break;
                         case 20724:
-                            Header = ProtocolCode.CS_WebView_HideFinsh;
+                            Header = ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH;
                             break;
                         case 20725:
-                            Header = ProtocolCode.CS_WebView_CloseReason;
+                            Header = ProtocolCode.NA_MAPSHOVELININVALID;
                             break;
                         case 20726:
-                            Header = ProtocolCode.CS_WebView_SetOrToggle;
+                            Header = ProtocolCode.NA_CONSTRUCTION_FAILED;
                             break;
                         case 20727:
-                            Header = ProtocolCode.CS_WebView_GetRechargeCfg;
+                            Header = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE;
                             break;
                         case 20728:
-                            Header = ProtocolCode.CS_WebView_Recharge;
+                            Header = ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ;
                             break;
                         case 20729:
-                            Header = ProtocolCode.CS_WebView_Authority;
+                            Header = ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ;
                             break;
                         case 20730:
-                            Header = ProtocolCode.CS_WebView_AuthorityResult;
+                            Header = ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST;
                             break;
                         case 20731:
-                            Header = ProtocolCode.CS_WebView_AuthorityGetInfo;
+                            Header = ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE;
                             break;
                         case 20732:
-                            Header = ProtocolCode.CS_WebView_AuthoritySetInfo;
+                            Header = ProtocolCode.NA_CANT_UNLOCK_ISLAND;
                             break;
                         case 20733:
-                            Header = ProtocolCode.CS_WebView_WelfareTestToken;
+                            Header = ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL;
                             break;
                         case 20734:
-                            Header = ProtocolCode.CS_WebView_ClientSelectServerResult;
+                            Header = ProtocolCode.NA_MAX_ISLAND_COUNT;
                             break;
                         case 20735:
-                            Header = ProtocolCode.CS_WebView_ClientBindPhoneNum;
+                            Header = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND;
                             break;
                         case 20736:
-                            Header = ProtocolCode.CS_WebView_OpenInNewWebView;
+                            Header = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND;
                             break;
                         case 20737:
-                            Header = ProtocolCode.CS_WebView_ExitFromH5;
+                            Header = ProtocolCode.NA_MAP_ERROR;
                             break;
                         case 20738:
-                            Header = ProtocolCode.CS_WebView_RollEvent;
+                            Header = ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME;
                             break;
                         case 20801:
-                            Header = ProtocolCode.CS_WB_SetOneToken;
+                            Header = ProtocolCode.COLDDOWN_DIG_FAIL;
                             break;
                         case 20802:
-                            Header = ProtocolCode.CS_WB_GetOneToken;
+                            Header = ProtocolCode.BUILDING_DAMAGED;
                             break;
                         case 20803:
-                            Header = ProtocolCode.CS_WB_GetAccessToken;
+                            Header = ProtocolCode.NA_MAP_DAMAGED;
                             break;
                         case 20804:
-                            Header = ProtocolCode.CS_WB_Login;
+                            Header = ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA;
                             break;
                         case 20805:
-                            Header = ProtocolCode.CS_WB_PayCallBack;
+                            Header = ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE;
                             break;
                         case 20806:
-                            Header = ProtocolCode.CS_WB_Recharge;
+                            Header = ProtocolCode.NA_SETMETA_ERROR;
                             break;
                         case 20807:
-                            Header = ProtocolCode.CS_WB_GetRechargeCfgByType;
+                            Header = ProtocolCode.CONSTRUCTION_MAPMETA_MISSING;
                             break;
                         case 20808:
-                            Header = ProtocolCode.CS_WB_GetCustomerRoleList;
+                            Header = ProtocolCode.CONSTRUCTION_PROCESS_ERROR;
                             break;
                         case 20809:
-                            Header = ProtocolCode.CS_WB_GetCaptchaCode;
+                            Header = ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25;
                             break;
                         case 20810:
-                            Header = ProtocolCode.CS_WB_CheckCaptchaCode;
+                            Header = ProtocolCode.CONSTRUCTION_COLDDOWN_START;
                             break;
                         case 20811:
-                            Header = ProtocolCode.CS_WB_GetBonus;
+                            Header = ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION;
                             break;
                         case 20812:
-                            Header = ProtocolCode.CS_WB_GetRoleInfo;
+                            Header = ProtocolCode.CONSTRUCTION_BAD_INPUT;
                             break;
                         case 20813:
-                            Header = ProtocolCode.CS_WB_BindMobile;
+                            Header = ProtocolCode.QQZone_NOT_UNLOCK;
                             break;
                         case 20814:
-                            Header = ProtocolCode.CS_WB_GetFreeAuth;
+                            Header = ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;
                             break;
                         case 20815:
-                            Header = ProtocolCode.CS_WB_GetFreeAuthState;
+                            Header = ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
                             break;
                         // 30000 is placed among the 209xx codes rather than with 30001 and up. It
                         // is still handled because the switch does not depend on case order.
                         case 30000:
-                            Header = ProtocolCode.GS_Relogin;
+                            Header = ProtocolCode.TASK_REWARD_RRROR;
                             break;
                         case 20901:
-                            Header = ProtocolCode.CS_YYB_CheckToken;
+                            Header = ProtocolCode.ALREADY_RECEIVED_TASK_REWARD;
                             break;
                         case 20902:
-                            Header = ProtocolCode.CS_YYB_GetTip;
+                            Header = ProtocolCode.NA_INVALID_FOR_OVERTIME;
                             break;
                         case 20903:
-                            Header = ProtocolCode.CS_YYB_GetBalance;
+                            Header = ProtocolCode.NA_INVALID_WITH_WRONGMAP;
                             break;
                         case 20904:
-                            Header = ProtocolCode.CS_YYB_PayCash;
+                            Header = ProtocolCode.NA_INVALID_WITH_REQDATE;
                             break;
                         case 20905:
-                            Header = ProtocolCode.CS_YYB_PayGoods;
+                            Header = ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH;
                             break;
                         case 20906:
-                            Header = ProtocolCode.CS_YYB_GetUserInfo;
+                            Header = ProtocolCode.NA_INVALID_WITH_JSONERROR;
                             break;
                         case 20907:
-                            Header = ProtocolCode.CS_YYB_GetTencentUrl;
+                            Header = ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL;
                             break;
                         case 20908:
-                            Header = ProtocolCode.CS_YYB_GetTGP;
+                            Header = ProtocolCode.TASK_FINISHED_ERROR;
                             break;
                         case 20909:
-                            Header = ProtocolCode.CS_YYB_NotifyMsTx;
+                            Header = ProtocolCode.NA_LEAD_GIFT_REPEAT;
                             break;
                         case 20910:
-                            Header = ProtocolCode.CS_YYB_NotifyMsOrg;
+                            Header = ProtocolCode.NA_BOARD_COUNT_ERROR;
                             break;
                         case 20911:
-                            Header = ProtocolCode.CS_YYB_CheckDlf;
+                            Header = ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR;
                             break;
                         case 20912:
-                            Header = ProtocolCode.CS_YYB_ReqWechatLogin;
+                            Header = ProtocolCode.NA_TASK_GIFTSTAR_ERROR;
                             break;
                         case 20913:
-                            Header = ProtocolCode.CS_YYB_PayForWechat;
+                            Header = ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL;
                             break;
                         case 20914:
-                            Header = ProtocolCode.CS_YYB_GetDirectUrl;
+                            Header = ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST;
                             break;
                         case 20915:
-                            Header = ProtocolCode.CS_YYB_PayCashForWechat;
+                            Header = ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR;
                             break;
                         case 20916:
-                            Header = ProtocolCode.CS_YYB_QueryYellowDiamond;
+                            Header = ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL;
                             break;
                         case 20917:
-                            Header = ProtocolCode.CS_YYB_GetPayBroadcast;
+                            Header = ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE;
                             break;
                         case 20918:
-                            Header = ProtocolCode.CS_YYB_ReportActiveUser;
+                            Header = ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD;
                             break;
                         case 20919:
-                            Header = ProtocolCode.CS_YYB_GetAPIInfo;
+                            Header = ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE;
                             break;
                         case 20920:
-                            Header = ProtocolCode.CS_YYB_QueryGold;
+                            Header = ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL;
                             break;
                         case 20921:
-                            Header = ProtocolCode.CS_YYB_PayGold;
+                            Header = ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST;
                             break;
                         case 20922:
-                            Header = ProtocolCode.CS_YYB_GetBattleInfo;
+                            Header = ProtocolCode.NA_TASK_PUSH_NEEDKEPP;
                             break;
                         case 20923:
-                            Header = ProtocolCode.CS_YYB_GetBattleGuest;
+                            Header = ProtocolCode.NA_TASK_PUSH_NOTFOUND;
                             break;
                         case 20924:
-                            Header = ProtocolCode.CS_YYB_Query7qYellowDiamond;
+                            Header = ProtocolCode.GIFT_SAVE_ERROR;
                             break;
                         case 21001:
-                            Header = ProtocolCode.CS_AROperationCode;
+                            Header = ProtocolCode.NA_SHOP_0_STARS_INVALID;
                             break;
                         case 21002:
-                            Header = ProtocolCode.CS_AddCoinForAppstore;
+                            Header = ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS;
                             break;
                         case 21003:
-                            Header = ProtocolCode.CS_AROperationAddCoinCfg;
+                            Header = ProtocolCode.NA_SHOP_NO_THIS_EQUIP;
                             break;
                         case 21004:
-                            Header = ProtocolCode.CS_ARAddCoinTransactionCall;
+                            Header = ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL;
                             break;
                         case 21005:
-                            Header = ProtocolCode.CS_AREventActionConfig;
+                            Header = ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;
                             break;
                         case 21006:
-                            Header = ProtocolCode.CS_ARAddCoinInfoReq;
+                            Header = ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;
                             break;
                         case 30001:
-                            Header = ProtocolCode.GS_KickRole;
+                            Header = ProtocolCode.SETTING_ERROR;
                             break;
                         case 30002:
-                            Header = ProtocolCode.GS_PlayerWindowInfo;
+                            Header = ProtocolCode.SETTING_SHARE_ERROR;
                             break;
                         case 30003:
-                            Header = ProtocolCode.GS_LoginInitMail;
+                            Header = ProtocolCode.SETTING_INFO_ERROR;
                             break;
                         case 30004:
-                            Header = ProtocolCode.GS_NoticeClientAddr;
+                            Header = ProtocolCode.SETTING_OPENDATE_ERROR;
                             break;
                         case 30005:
-                            Header = ProtocolCode.GS_MmoJump;
+                            Header = ProtocolCode.SETTING_DOMAINREQ_ERROR;
                             break;
                         case 30006:
-                            Header = ProtocolCode.GS_RollRarelySkin;
+                            Header = ProtocolCode.SETTING_UPDATE_ERROR;
                             break;
                         case 30007:
-                            Header = ProtocolCode.GS_UpdatePlayerColor;
+                            Header = ProtocolCode.SETTING_SELECT_FAIL;
                             break;
                         case 30008:
-                            Header = ProtocolCode.GS_BagFull;
+                            Header = ProtocolCode.SETTING_INSERT_FAIL;
                             break;
                         case 30009:
-                            Header = ProtocolCode.GS_DecomposeSingleItem;
+                            Header = ProtocolCode.SETTING_CANGE_STATUSE_FAIL;
                             break;
                         case 30010:
-                            Header = ProtocolCode.GS_QueryRealmList;
+                            Header = ProtocolCode.SETTING_RE_SHARE_ERROR;
                             break;
                         case 30011:
-                            Header = ProtocolCode.GS_RsTransmit;
+                            Header = ProtocolCode.SETTING_RE_GIFT_ERROR;
                             break;
                         case 30012:
-                            Header = ProtocolCode.GS_WaitingInformation;
+                            Header = ProtocolCode.SETTING_RE_YOUTUBE_ERROR;
                             break;
                         case 30013:
-                            Header = ProtocolCode.GS_ResetClientAddress;
+                            Header = ProtocolCode.SETTING_RE_FIRSTPAY_ERROR;
                             break;
                         case 30014:
-                            Header = ProtocolCode.GS_KickPlayingRole;
+                            Header = ProtocolCode.SETTING_RE_HOT_ERROR;
                             break;
                         case 31001:
-                            Header = ProtocolCode.GT_SetFriendGroup;
+                            Header = ProtocolCode.AUDIT_OPEN_ERROR;
                             break;
                         case 31002:
-                            Header = ProtocolCode.GT_PlayerSetHotKeyInfo;
+                            Header = ProtocolCode.AUDIT_SHUTDOWN_ERROR;
                             break;
                         case 31003:
-                            Header = ProtocolCode.GT_CapLimitSetGoods;
+                            Header = ProtocolCode.AUDIT_ADD_SHART_ERROR;
                             break;
                         case 31004:
-                            Header = ProtocolCode.GT_SendGameSettingInfo;
+                            Header = ProtocolCode.AUDIT_GET_SHART_ERROR;
                             break;
                         case 31005:
-                            Header = ProtocolCode.GT_MessageBoxRsp;
+                            Header = ProtocolCode.AUDIT_DEL_SHART_ERROR;
                             break;
                         case 31006:
-                            Header = ProtocolCode.GT_SendGoodsFastBuy;
+                            Header = ProtocolCode.AUDIT_ADD_GIFT_ERROR;
                             break;
                         case 31007:
-                            Header = ProtocolCode.GT_JingLingShouHu;
+                            Header = ProtocolCode.AUDIT_GET_GIFT_ERROR;
                             break;
                         case 31008:
-                            Header = ProtocolCode.GT_SetPlayerStatus;
+                            Header = ProtocolCode.AUDIT_UPDATE_GIFT_ERROR;
                             break;
                         case 31009:
-                            Header = ProtocolCode.GT_SetBattleMode;
+                            Header = ProtocolCode.AUDIT_DEL_GIFT_ERROR;
                             break;
                         case 31010:
-                            Header = ProtocolCode.GT_Accounterly;
+                            Header = ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR;
                             break;
                         case 31011:
-                            Header = ProtocolCode.GT_YunWeiActivityGift;
+                            Header = ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR;
                             break;
                         case 31012:
-                            Header = ProtocolCode.GT_SetOperatingActivityHearLeft;
+                            Header = ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR;
                             break;
                         case 31013:
-                            Header = ProtocolCode.GT_QueryOperatingActivityGiftFlag;
+                            Header = ProtocolCode.AUDIT_UPDATE_FIRST_ERROR;
                             break;
                         case 31014:
-                            Header = ProtocolCode.GT_GetTempBagList;
+                            Header = ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR;
                             break;
                         case 31015:
-                            Header = ProtocolCode.GT_PickTempBagAll;
+                            Header = ProtocolCode.AUDIT_SHRAT_INDEX_ERROR;
                             break;
                         case 31016:
-                            Header = ProtocolCode.GT_JingLingShouHu1;
+                            Header = ProtocolCode.AUDIT_GIFT_INDEX_ERROR;
                             break;
                         case 31017:
-                            Header = ProtocolCode.GT_TempItemsTips;
+                            Header = ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR;
                             break;
                         case 31018:
-                            Header = ProtocolCode.GT_QueryGoldMiningHearInfo;
+                            Header = ProtocolCode.AUDIT_YOUTUBE_INVALID;
                             break;
                         case 31019:
-                            Header = ProtocolCode.GT_GetGoldMiningEarningsInfo;
+                            Header = ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID;
                             break;
                         case 31020:
-                            Header = ProtocolCode.GT_EmotePackSingleBuy;
+                            Header = ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS;
                             break;
                         case 31021:
-                            Header = ProtocolCode.GT_OpenSanDingActivityRsp;
+                            Header = ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR;
                             break;
                         case 31022:
-                            Header = ProtocolCode.GT_QueryOperatingActivityInfo;
+                            Header = ProtocolCode.AUDIT_GET_YOUTUBE_ERROR;
                             break;
                         case 31023:
-                            Header = ProtocolCode.GT_GetAccounterlyData;
+                            Header = ProtocolCode.AUDIT_YOUTUBE_ISSET;
                             break;
                         case 31024:
-                            Header = ProtocolCode.GT_SetYunWeiActivityHeartInput;
+                            Header = ProtocolCode.AUDIT_DAMAGED2_0_STOP;
                             break;
                         case 32001:
-                            Header = ProtocolCode.GH_BroadcastSysString;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED;
                             break;
                         case 32002:
-                            Header = ProtocolCode.GH_BroadcastSysStringByID;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN;
                             break;
                         case 32003:
-                            Header = ProtocolCode.GH_BroadcastSysStringByReason;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY;
                             break;
                         case 32004:
-                            Header = ProtocolCode.GH_BoardcastMarquee;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR;
                             break;
                         case 32005:
-                            Header = ProtocolCode.GH_QueryGphBuyGoodsInfo;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED;
                             break;
                         case 32006:
-                            Header = ProtocolCode.GH_CSComponentRollEvent;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL;
                             break;
                         case 32007:
-                            Header = ProtocolCode.GH_GetMetaverseList;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR;
                             break;
                         case 32008:
-                            Header = ProtocolCode.GH_OperationUniversalParam;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED;
                             break;
                         case 32009:
-                            Header = ProtocolCode.GH_QueryPersonalQuizInfo;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN;
                             break;
                         case 32010:
-                            Header = ProtocolCode.GH_OnPersonGoldAutoShangShiYEvent;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR;
                             break;
                         case 33001:
-                            Header = ProtocolCode.HA_PlayerQuit;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED;
                             break;
                         case 33002:
-                            Header = ProtocolCode.HA_PlayerLogOf;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY;
                             break;
                         case 33003:
-                            Header = ProtocolCode.HA_PingpongRoomStart;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY;
                             break;
                         case 33004:
-                            Header = ProtocolCode.HA_PingpongRoomSettlement;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD;
                             break;
                         case 33005:
-                            Header = ProtocolCode.HA_PingpongRoomEnd;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY;
                             break;
                         case 33006:
-                            Header = ProtocolCode.HA_PingpongRoomAward;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY;
                             break;
                         case 33007:
-                            Header = ProtocolCode.HA_QueryOperatingActivityGift;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY;
                             break;
                         case 33008:
-                            Header = ProtocolCode.HA_RollRareEmote;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR;
                             break;
                         case 33009:
-                            Header = ProtocolCode.HA_GetServerEnableFP;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR;
                             break;
                         case 33010:
-                            Header = ProtocolCode.HA_ResetEmotionPerYear;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR;
                             break;
                         case 33011:
-                            Header = ProtocolCode.HA_OnTransferGame;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR;
                             break;
                         case 33012:
-                            Header = ProtocolCode.HA_GoldMiningActivityOptRet;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED;
                             break;
                         case 33013:
-                            Header = ProtocolCode.HA_ZykUploadRes;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE;
                             break;
                         case 33014:
-                            Header = ProtocolCode.HA_WareHouseShop;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK;
                             break;
                         case 33015:
-                            Header = ProtocolCode.HA_MidNoonRoleLimitCheck;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR;
                             break;
                         case 33016:
-                            Header = ProtocolCode.HA_MidNoonRoomEnd;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED;
                             break;
                         case 33017:
-                            Header = ProtocolCode.HA_RoomRewardInfo;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL;
                             break;
                         case 33018:
-                            Header = ProtocolCode.HA_WolfCoinChanged;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR;
                             break;
                         case 33019:
-                            Header = ProtocolCode.HA_MakeOrder;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR;
                             break;
                         case 33020:
-                            Header = ProtocolCode.HA_PaySuc;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED;
                             break;
                         case 34001:
-                            Header = ProtocolCode.HX_PlayerList;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW;
                             break;
                         case 34002:
-                            Header = ProtocolCode.HX_SetPlayerStatus;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL;
                             break;
                         case 34003:
-                            Header = ProtocolCode.HX_QueryRealmList;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL;
                             break;
                         case 34004:
-                            Header = ProtocolCode.HX_PlayerWindowInfo;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL;
                             break;
                         case 34005:
-                            Header = ProtocolCode.HX_MMOJump;
+                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL;
                             break;
                         case 34006:
-                            Header = ProtocolCode.HX_SceneListHeartReq;
+                            Header = ProtocolCode.STAR_UNDEFIND_RECORD_ERROR;
                             break;
                         case 34007:
-                            Header = ProtocolCode.HX_InitHekeNumReq;
+                            Header = ProtocolCode.STAR_PARASE_ERROR;
                             break;
                         case 34008:
-                            Header = ProtocolCode.HX_ResetHekeNum;
+                            Header = ProtocolCode.STAR_GIFT_TYPE_ERROR;
                             break;
                         case 34009:
-                            Header = ProtocolCode.HX_CollectGem;
+                            Header = ProtocolCode.STAR_GIFT_ERROR;
                             break;
                         case 34010:
-                            Header = ProtocolCode.HX_SetHeiheStatus;
+                            Header = ProtocolCode.STAR_PROGRESS_ERROR;
                             break;
                         case 34011:
-                            Header = ProtocolCode.HX_RoomWaitReqExt;
+                            Header = ProtocolCode.STAR_GIFT_GETTED;
                             break;
                         case 34012:
-                            Header = ProtocolCode.HX_RoomWaitReq;
+                            Header = ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR;
                             break;
                         case 34013:
-                            Header = ProtocolCode.HX_CongratulateReq;
+                            Header = ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR;
                             break;
                         case 34014:
-                            Header = ProtocolCode.HX_TempBagOp;
+                            Header = ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK;
                             break;
                         case 34015:
-                            Header = ProtocolCode.HX_GetTempBagList;
+                            Header = ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR;
                             break;
                         case 34016:
-                            Header = ProtocolCode.HX_GetTempBagItem;
+                            Header = ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR;
                             break;
                         case 34017:
-                            Header = ProtocolCode.HX_JingLingShouHu;
+                            Header = ProtocolCode.STAR_NOT_ENOUGH;
                             break;
                         case 34018:
-                            Header = ProtocolCode.HX_TeminerItemTips;
+                            Header = ProtocolCode.STAR_NOT_INGAME;
                             break;
                         // 34019, 34020, 34025 and 34026 have no case. A message carrying one of
                         // them fails in the default branch.
                         case 34021:
-                            Header = ProtocolCode.HX_RollRareEmoteTest;
+                            Header = ProtocolCode.STAR_ALL_ERROR;
                             break;
                         case 34022:
-                            Header = ProtocolCode.HX_ResetEmotionPerYear;
+                            Header = ProtocolCode.STAR_JSON_ERROR;
                             break;
                         case 34023:
-                            Header = ProtocolCode.HX_YunweiActivityGift;
+                            Header = ProtocolCode.STAR_SAVE_commonFairy_ERROR;
                             break;
                         case 34024:
-                            Header = ProtocolCode.HX_FireWork;
+                            Header = ProtocolCode.STAR_SAVE_COLLECT_ERROR;
                             break;
                         case 34027:
-                            Header = ProtocolCode.HP_EnterRoom;
+                            Header = ProtocolCode.GIFT_CHARM_TYPE_ERROR;
                             break;
                         case 34028:
-                            Header = ProtocolCode.HX_VoteConfig;
+                            Header = ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR;
                             break;
                         case 34029:
-                            Header = ProtocolCode.HX_GAME_RESULT;
+                            Header = ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR;
                             break;
                         case 34030:
-                            Header = ProtocolCode.HX_GameSettlement;
+                            Header = ProtocolCode.GIFT_CHARM_GOT_GIFT;
                             break;
                         case 34031:
-                            Header = ProtocolCode.HX_GiveEnergyPoint;
+                            Header = ProtocolCode.GIFT_CHARM_ALL_PRE;
                             break;
                         case 34032:
-                            Header = ProtocolCode.HX_CommitEnergyPoint;
+                            Header = ProtocolCode.GIFT_CHARM_ALL_ERROR;
                             break;
                         case 34033:
-                            Header = ProtocolCode.HX_ExchangeReq;
+                            Header = ProtocolCode.GIFT_CHARMTERM_ERROR;
                             break;
                         case 34034:
-                            Header = ProtocolCode.HX_RoomWaitInfo;
+                            Header = ProtocolCode.GIFT_CHARM_RETURN_99;
                             break;
                         case 34035:
-                            Header = ProtocolCode.HX_SyncRoomPlayerCount;
+                            Header = ProtocolCode.GIFT_CHARM_NOT_EXIST;
                             break;
                         case 34036:
-                            Header = ProtocolCode.HX_MingShiTangPaiHangBangReq;
+                            Header = ProtocolCode.GIFT_CHARM_FORMATERR;
                             break;
                         case 34037:
-                            Header = ProtocolCode.HX_OpenSanDingActivityReq;
+                            Header = ProtocolCode.GIFT_CHARM_UNKNOWN;
                             break;
                         case 34038:
-                            Header = ProtocolCode.HX_SetOperatingActivityHearLeft;
+                            Header = ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR;
                             break;
                         case 34039:
-                            Header = ProtocolCode.HX_GetMailReward;
+                            Header = ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR;
                             break;
                         case 34040:
-                            Header = ProtocolCode.HX_WariningHekeBtnLock;
+                            Header = ProtocolCode.GIFT_CHARM_ERROR_34040;
                             break;
                         case 35000:
-                            Header = ProtocolCode.RA_HelloPvP;
+                            Header = ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR;
                             break;
                         case 35001:
-                            Header = ProtocolCode.RA_ClientRetransEnd;
+                            Header = ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR;
                             break;
                         case 35002:
-                            Header = ProtocolCode.RA_ClientRetransErrEnd;
+                            Header = ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR;
                             break;
                         case 35003:
-                            Header = ProtocolCode.RA_ClientCloseReceiver;
+                            Header = ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR;
                             break;
                         case 35004:
-                            Header = ProtocolCode.RA_ReqJoinRoom;
+                            Header = ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR;
                             break;
                         case 35005:
-                            Header = ProtocolCode.RA_ReqJoinShortLink;
+                            Header = ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR;
                             break;
                         case 35006:
-                            Header = ProtocolCode.RA_ShortLink_Login;
+                            Header = ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR;
                             break;
                         case 35007:
-                            Header = ProtocolCode.RA_BWTGameEncodeManageReq;
+                            Header = ProtocolCode.FACEBOOK_USERINFO_SAVEERROR;
                             break;
                         case 36000:
-                            Header = ProtocolCode.RP_CreateRoom;
+                            Header = ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE;
                             break;
                         case 36001:
-                            Header = ProtocolCode.RP_CSGetRoomLst;
+                            Header = ProtocolCode.NA_NOT_USED_TO_SHOVEL;
                             break;
                         case 36002:
-                            Header = ProtocolCode.RP_CSJoinRoom;
+                            Header = ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE;
                             break;
                         case 36003:
-                            Header = ProtocolCode.RP_CSJoinPassRoom;
+                            Header = ProtocolCode.NA_ISLAND_IS_NOT_EXIST;
                             break;
                         case 36004:
-                            Header = ProtocolCode.RP_CSQuitRoom;
+                            Header = ProtocolCode.FB_UPDATASTAR_TOOBIG;
                             break;
                         case 36005:
-                            Header = ProtocolCode.RP_CSRoomPlayerInfo;
+                            Header = ProtocolCode.NA_TASK_ERROR_NODE;
                             break;
                         case 36006:
-                            Header = ProtocolCode.RP_CSPublicRoom;
+                            Header = ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS;
                             break;
                         case 36007:
-                            Header = ProtocolCode.RP_CSPrivateRoom;
+                            Header = ProtocolCode.NA_INVALID_FOR_CLEAN_MAP;
                             break;
                         case 37000:
-                            Header = ProtocolCode.PostOffice_GetMailReq;
+                            Header = ProtocolCode.COMMON_ENTERING_ERROR;
                             break;
                         case 37001:
-                            Header = ProtocolCode.PostOffice_GetMailLstReq;
+                            Header = ProtocolCode.COMMON_NOT_FOUND_UUID;
                             break;
                         case 37002:
-                            Header = ProtocolCode.PostOffice_DropMailReq;
+                            Header = ProtocolCode.COMMON_USER_NOT_FOUND;
                             break;
                         case 37003:
-                            Header = ProtocolCode.PostOffice_DropMailLstReq;
+                            Header = ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED;
                             break;
                         case 37004:
-                            Header = ProtocolCode.PostOffice_ItemPickReq;
+                            Header = ProtocolCode.COMMON_JEDIS_FAIL;
                             break;
                         case 37005:
-                            Header = ProtocolCode.PostOffice_ItemRecvReq;
+                            Header = ProtocolCode.COMMON_DATA_SAVE_ERROR;
                             break;
                         case 37006:
-                            Header = ProtocolCode.PostOffice_NewMailCountQueryReq;
+                            Header = ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP;
                             break;
                         case 37007:
-                            Header = ProtocolCode.PostOffice_MailReadReq;
+                            Header = ProtocolCode.COMMON_PROP_NOT_EXIST;
                             break;
                         case 37008:
-                            Header = ProtocolCode.PostOffice_MailRewardGetReq;
+                            Header = ProtocolCode.COMMON_FUNA_NOT_EXIST;
                             break;
                         case 37009:
-                            Header = ProtocolCode.PS_PosWriteMail;
+                            Header = ProtocolCode.COMMON_COIN_NOT_ENOUGH;
                             break;
                         case 37010:
-                            Header = ProtocolCode.PS_PosGetMailCount;
+                            Header = ProtocolCode.COMMON_DAO_FAIL;
                             break;
                         case 37011:
-                            Header = ProtocolCode.PS_PosDeleteMail;
+                            Header = ProtocolCode.COMMON_NA_CONNECTEXCEPTION;
                             break;
                         case 37012:
-                            Header = ProtocolCode.PS_PosReadMail;
+                            Header = ProtocolCode.COMMON_VIDEO_HAVE_UPDATE;
                             break;
                         case 37013:
-                            Header = ProtocolCode.PS_PosWriteMailBatch;
+                            Header = ProtocolCode.COMMON_ADD_ISLAND_FLY;
                             break;
                         case 37014:
-                            Header = ProtocolCode.PS_PosReadMailPage;
+                            Header = ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION;
                             break;
                         case 37015:
-                            Header = ProtocolCode.PS_PosDeleteMailBatch;
+                            Header = ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE;
                             break;
                         case 37016:
-                            Header = ProtocolCode.PS_ItemWriteItem;
+                            Header = ProtocolCode.COMMON_PARSEERROR_ERROR;
                             break;
                         case 37017:
-                            Header = ProtocolCode.PS_ItemPickItem;
+                            Header = ProtocolCode.COMMON_UNVALID_FUNCTION;
                             break;
                         case 37018:
-                            Header = ProtocolCode.PS_ItemRecvItem;
+                            Header = ProtocolCode.COMMON_VIDEOSHARE_NOTNOW;
                             break;
                         case 37019:
-                            Header = ProtocolCode.PS_ItemGetItemLst;
+                            Header = ProtocolCode.COMMON_VIDEOKEY_DATAERROR;
                             break;
                         case 37020:
-                            Header = ProtocolCode.PS_ItemUpdateReq;
+                            Header = ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE;
                             break;
                         case 37021:
-                            Header = ProtocolCode.PS_ItemCntUpdateReq;
+                            Header = ProtocolCode.COMMON_VIDEOKEY_NOISLAND;
                             break;
                         case 37022:
-                            Header = ProtocolCode.PS_ItemDelItemReq;
+                            Header = ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL;
                             break;
                         case 37023:
-                            Header = ProtocolCode.PS_DAL_ItemPickItem;
+                            Header = ProtocolCode.COMMON_ORDERFULL_ERROR;
                             break;
                         case 37024:
-                            Header = ProtocolCode.PS_ItemWriteList;
+                            Header = ProtocolCode.COMMONGIFT_CHARMONCE_ERROR;
                             break;
                         case 37025:
-                            Header = ProtocolCode.PS_ItemGetItemListByType;
+                            Header = ProtocolCode.COMMONGIFT_CHARMEND_ERROR;
                             break;
                         case 37026:
-                            Header = ProtocolCode.PS_ItemOpenSentinelBox;
+                            Header = ProtocolCode.COMMON_NOTGETSTAR_ERROR;
                             break;
                         case 37027:
-                            Header = ProtocolCode.PS_ItemOpenSentinelBoxNoReply;
+                            Header = ProtocolCode.COMMON_LACKOFMAP_ERROR;
                             break;
                         case 37028:
-                            Header = ProtocolCode.PS_ItemWriteItemEx;
+                            Header = ProtocolCode.COMMON_EMPTYCHECKINFO;
                             break;
                         case 37029:
-                            Header = ProtocolCode.PS_ItemRecvItemEx;
+                            Header = ProtocolCode.COMMON_TESTFILEGENERERROR;
                             break;
                         case 37030:
-                            Header = ProtocolCode.PS_ItemUpdateEx;
+                            Header = ProtocolCode.COMMON_RECORDED_ERROR;
                             break;
                         case 37031:
-                            Header = ProtocolCode.PS_ItemRemoveTimeLimitItem;
+                            Header = ProtocolCode.COMMON_VIDEOAIR_ERROR;
                             break;
                         case 37032:
-                            Header = ProtocolCode.PS_ItemDelete;
+                            Header = ProtocolCode.COMMON_NOTFOUND_DATE_ERROR;
                             break;
                         case 37033:
-                            Header = ProtocolCode.PS_ItemDelRows;
+                            Header = ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR;
                             break;
                         case 37034:
-                            Header = ProtocolCode.PS_ItemWriteItemByName;
+                            Header = ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR;
                             break;
                         case 37035:
-                            Header = ProtocolCode.PS_ItemWriteListEx;
+                            Header = ProtocolCode.COMMON_UNKNOWN;
                             break;
                         case 37036:
-                            Header = ProtocolCode.PS_ItemDelItemByName;
+                            Header = ProtocolCode.COMMON_VIDEOIDERROR;
                             break;
                         case 37037:
-                            Header = ProtocolCode.PS_ItemDesItem;
+                            Header = ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND;
                             break;
                         case 37038:
-                            Header = ProtocolCode.PS_ItemList;
+                            Header = ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET;
                             break;
                         case 37039:
-                            Header = ProtocolCode.PS_ItemLogic;
+                            Header = ProtocolCode.COMMON_ERROR_NO_SHARE_DATA;
                             break;
                         case 37100:
-                            Header = ProtocolCode.P2PS_Ext_UploadFileReq;
+                            Header = ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR;
                             break;
                         case 37101:
-                            Header = ProtocolCode.P2PS_Ext_DownloadNotifyReq;
+                            Header = ProtocolCode.COMMON_FASHION_HAVE_DONE;
                             break;
                         case 38000:
-                            Header = ProtocolCode.PNS_AddPlayerInfo;
+                            Header = ProtocolCode.FRIENDS_NOT_FOUND;
                             break;
                         case 38001:
-                            Header = ProtocolCode.PNS_SendMessageToPlayer;
+                            Header = ProtocolCode.USER_OTHER_FRIENDS;
                             break;
                         case 38002:
-                            Header = ProtocolCode.PNS_OnlinePlayerReq;
+                            Header = ProtocolCode.FRIENDS_NEW_USER;
                             break;
                         case 38003:
-                            Header = ProtocolCode.PNS_ChangeClientConfig;
+                            Header = ProtocolCode.TRASFERRING_DID_NOT_SUCCESS;
                             break;
                         case 38004:
-                            Header = ProtocolCode.PNS_Dcp_AddRoomInfo;
+                            Header = ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE;
                             break;
                         case 38005:
-                            Header = ProtocolCode.PNS_Dcp_JoinRoom;
+                            Header = ProtocolCode.RECEIVE_GIFT_MESSAGE;
                             break;
                         case 38006:
-                            Header = ProtocolCode.PNS_Dcp_LeaveRoom;
+                            Header = ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE;
                             break;
                         case 38007:
-                            Header = ProtocolCode.PNS_Dcp_GetRoomInfo;
+                            Header = ProtocolCode.JJ_GIVE_ISLAND_FAIL;
                             break;
                         case 38008:
-                            Header = ProtocolCode.PNS_Dcp_DelRoomInfo;
+                            Header = ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO;
                             break;
                         case 38009:
-                            Header = ProtocolCode.PNS_AntiAddictionInfo;
+                            Header = ProtocolCode.FRIENDS_ERROR_38009;
                             break;
                         case 38100:
-                            Header = ProtocolCode.P2PS_RequestInitInfo;
+                            Header = ProtocolCode.NA_SKIP_MORE_THAN_FUNA;
                             break;
                         case 38101:
-                            Header = ProtocolCode.P2PS_AddPlayerInfo;
+                            Header = ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR;
                             break;
                         case 38102:
-                            Header = ProtocolCode.P2PS_ChangeClientConfig;
+                            Header = ProtocolCode.JJ_NOT_A_DOUBLE_ARRI;
                             break;
                         case 38103:
-                            Header = ProtocolCode.P2PS_SendMailToPlayer;
+                            Header = ProtocolCode.JJ_HAVE_NO_BOX;
                             break;
                         case 38104:
-                            Header = ProtocolCode.P2PS_SendRequestPlayerInfo;
+                            Header = ProtocolCode.JJ_SAVE_FAIL;
                             break;
                         case 38105:
-                            Header = ProtocolCode.P2PS_SendPlayerInfo;
+                            Header = ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST;
                             break;
                         case 38106:
-                            Header = ProtocolCode.P2PS_RockGrass;
+                            Header = ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU;
                             break;
                         case 38107:
-                            Header = ProtocolCode.P2PS_DirectHurt;
+                            Header = ProtocolCode.JJ_REMAININGTIME_ERROR;
                             break;
                         case 39000:
-                            Header = ProtocolCode.SCC_SetUserInfo;
+                            Header = ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART;
                             break;
                         case 39001:
-                            Header = ProtocolCode.SCC_AddCoin;
+                            Header = ProtocolCode.ST_TIMEOVER_ERROR;
                             break;
                         case 39002:
-                            Header = ProtocolCode.SCC_VipLevelUpdate;
+                            Header = ProtocolCode.DATA_CASH_NO_RIGHT;
                             break;
                         case 39003:
-                            Header = ProtocolCode.SCC_BalanceInput;
+                            Header = ProtocolCode.CASH_DATA_RRROR;
                             break;
                         case 39004:
-                            Header = ProtocolCode.SCC_GetBalance;
+                            Header = ProtocolCode.DATA_NOTSTRING;
                             break;
                         case 39005:
-                            Header = ProtocolCode.SCC_GetAvailableBalance;
+                            Header = ProtocolCode.NOT_JSON_STR;
                             break;
                         case 39006:
-                            Header = ProtocolCode.SCC_ScalereBalance;
+                            Header = ProtocolCode.LEGALDATA_ERROR;
                             break;
                         case 39007:
-                            Header = ProtocolCode.SCC_BalanceTransferOut;
+                            Header = ProtocolCode.NOT_FAMILY;
                             break;
                         case 39008:
-                            Header = ProtocolCode.SCC_BalanceTransferIn;
+                            Header = ProtocolCode.LEFT_OVER_TIME;
                             break;
                         case 39009:
-                            Header = ProtocolCode.SCC_BalanceTransfer;
+                            Header = ProtocolCode.NOT_SCORETYPE;
                             break;
                         case 39100:
-                            Header = ProtocolCode.CSC_AddCoin;
+                            Header = ProtocolCode.MAP_ILLIGAL;
                             break;
                         case 39101:
-                            Header = ProtocolCode.CSC_GetBalance;
+                            Header = ProtocolCode.MAP_EXCHANGED;
                             break;
                         case 39102:
-                            Header = ProtocolCode.CSC_ScalereBalance;
+                            Header = ProtocolCode.CAN_NOT_EXCHANGED;
                             break;
                         case 39103:
-                            Header = ProtocolCode.CSC_BalanceTransferOut;
+                            Header = ProtocolCode.CHANGE_IN_UNSUCCESS;
                             break;
                         case 39104:
-                            Header = ProtocolCode.CSC_BalanceTransferIn;
+                            Header = ProtocolCode.CHANGE_OUT_UNSUCCESS;
                             break;
                         case 39105:
-                            Header = ProtocolCode.CSC_BalanceTransferCancel;
+                            Header = ProtocolCode.NOT_CHANGE_TYPE;
                             break;
                         case 39106:
-                            Header = ProtocolCode.CSC_GetTransferUrl;
+                            Header = ProtocolCode.NOT_HAS_SCORE;
                             break;
                         case 39107:
-                            Header = ProtocolCode.CSC_Recharge;
+                            Header = ProtocolCode.PHOTO_ILLIGAL;
                             break;
                         case 39200:
-                            Header = ProtocolCode.WEBPAY_GetInfoReq;
+                            Header = ProtocolCode.NO_MONEY_FOR_PRIZE;
                             break;
                         case 39201:
-                            Header = ProtocolCode.WEBPAY_AddCoinReq;
+                            Header = ProtocolCode.NOT_UPMAXVERSION;
                             break;
                         case 39202:
-                            Header = ProtocolCode.WEBPAY_TransferReq;
+                            Header = ProtocolCode.NOT_GET_STAR;
                             break;
                         case 39203:
-                            Header = ProtocolCode.WEBPAY_H5RechargeReq;
+                            Header = ProtocolCode.REQUEST_ERROR;
                             break;
                         case 39300:
-                            Header = ProtocolCode.SP_PayForDiamonds;
+                            Header = ProtocolCode.GET_CLIENT_ERROR;
                             break;
                         case 39301:
-                            Header = ProtocolCode.SP_GetAddCoinCfgDiamonds;
+                            Header = ProtocolCode.NOT_EXETED_USERDATA;
                             break;
                         case 39302:
-                            Header = ProtocolCode.SP_AddCoinForDiamonds;
+                            Header = ProtocolCode.BACKOBJ_ERROR;
                             break;
                         case 39303:
-                            Header = ProtocolCode.SP_GetDiamondBanlance;
+                            Header = ProtocolCode.GIVE_USERSUCCESS;
                             break;
                         case 39304:
-                            Header = ProtocolCode.SP_PayForTempBag;
+                            Header = ProtocolCode.LOST_USER_ERROR;
                             break;
                         case 39305:
-                            Header = ProtocolCode.SP_GetShangShiyuReq;
+                            Header = ProtocolCode.SAVE_USER_ERROR;
                             break;
                         case 39306:
-                            Header = ProtocolCode.SP_DuihuanShangShiyu;
+                            Header = ProtocolCode.VERSION_NOTEXETED;
                             break;
                         case 39307:
-                            Header = ProtocolCode.SP_GetBufferDiamondBanlance;
+                            Header = ProtocolCode.VERSION_RATIO;
                             break;
                         case 39400:
-                            Header = ProtocolCode.CC_TxYbInfoSet;
+                            Header = ProtocolCode.CLIENTSIN_HAS;
                             break;
                         case 39401:
-                            Header = ProtocolCode.CC_GetTxYbInfoSet;
+                            Header = ProtocolCode.CLIENTSIN_UPDATE_ERROR;
                             break;
                         case 39402:
-                            Header = ProtocolCode.CC_TxMallPageConfigSetReq;
+                            Header = ProtocolCode.CLIENTSIN_ERROR;
                             break;
                         case 39403:
-                            Header = ProtocolCode.CC_TxMallItemConfigSetReq;
+                            Header = ProtocolCode.CLIENTSIN_SAVE_ERROR;
                             break;
                         case 39404:
-                            Header = ProtocolCode.CC_TxPayForDiamondReq;
+                            Header = ProtocolCode.CLIENTSIN_TIME_ERROR;
                             break;
                         case 39405:
-                            Header = ProtocolCode.CC_TxGetARActivityTokenTestReq;
+                            Header = ProtocolCode.CLIENTSIN_NOT_THIS_PROP;
                             break;
                         case 40001:
-                            Header = ProtocolCode.LS_GetRoleListResp;
+                            Header = ProtocolCode.WIPE_NOT_ERROR;
                             break;
                         case 40100:
-                            Header = ProtocolCode.PS2LS_WriteLogReq;
+                            Header = ProtocolCode.TODAY_TICKET_FULL;
                             break;
                         case 40101:
-                            Header = ProtocolCode.PS2LS_QueryLogReq;
+                            Header = ProtocolCode.ARGUMENT_NULL_LUCKY;
                             break;
                         case 40102:
-                            Header = ProtocolCode.PS2LS_PsLogItemDel;
+                            Header = ProtocolCode.DRAW_ERROR;
                             break;
                         case 40103:
-                            Header = ProtocolCode.PS2LS_ItemLogAdd;
+                            Header = ProtocolCode.TICKET_NOTPURCHASE;
                             break;
                         case 40104:
-                            Header = ProtocolCode.PS2LS_ItemLogQueryReq;
+                            Header = ProtocolCode.INFOENTER_ERROR;
                             break;
                         case 40105:
-                            Header = ProtocolCode.PS2LS_LogFunnel;
+                            Header = ProtocolCode.OVER_TICKET_LIMIT;
                             break;
                         case 40200:
-                            Header = ProtocolCode.MAC_LogToMac;
+                            Header = ProtocolCode.LUCKY_WHELL_20190117;
                             break;
                         case 40201:
-                            Header = ProtocolCode.MAC_FaceExtractTracking;
+                            Header = ProtocolCode.REDUNDAN_PRIZE_ERROR;
                             break;
                         case 40300:
-                            Header = ProtocolCode.PS2MA_RefreshMarqueeInfo;
+                            Header = ProtocolCode.NOT_VERSION_INFOENTER;
                             break;
                         case 40301:
-                            Header = ProtocolCode.MA2PS_HeartNoticePlayerCnt;
+                            Header = ProtocolCode.REWARD_ERRO;
                             break;
                         case 40400:
-                            Header = ProtocolCode.WEBA_RebateReportReq;
+                            Header = ProtocolCode.GET_NATIVE_BTN_ERROR;
                             break;
                         case 40401:
-                            Header = ProtocolCode.WEBA_RebateWithdrawalReq;
+                            Header = ProtocolCode.PRIZE_GET_DTN_ERROR;
                             break;
                         case 40402:
-                            Header = ProtocolCode.WEBA_RebateWithdrawalCancelReq;
+                            Header = ProtocolCode.DRAW_PRIZE_ERROR;
                             break;
                         case 40403:
-                            Header = ProtocolCode.WEBA_RebateInfoReq;
+                            Header = ProtocolCode.SAVE_PRIZE_ERROR;
                             break;
                         case 40500:
-                            Header = ProtocolCode.MSGE_ReportStatistics;
+                            Header = ProtocolCode.DEDUCTION_TICKET_ERROR;
                             break;
                         case 40501:
-                            Header = ProtocolCode.MSGE_ReportWebDataStatistics;
+                            Header = ProtocolCode.READ_DATA_ERROR;
                             break;
                         case 40502:
-                            Header = ProtocolCode.MSGE_ReportCashDataStatistics;
+                            Header = ProtocolCode.GET_MAP_ERROR;
                             break;
                         case 40503:
-                            Header = ProtocolCode.MSGE_PostNoticeToWxGroup;
+                            Header = ProtocolCode.LOSE_PB_ERROR;
                             break;
                         case 40504:
-                            Header = ProtocolCode.MSGE_GetWebPayTaskInfo;
+                            Header = ProtocolCode.UPDATE_DATA_ERROR;
                             break;
                         case 40505:
-                            Header = ProtocolCode.MSGE_ReportPassKeyStatistics;
+                            Header = ProtocolCode.PAY_FEREQ_ERROR;
                             break;
                         // 40510 and 40511 come before 40506 to 40509 here. Every value from 40500
                         // to 40511 is covered once.
                         case 40510:
-                            Header = ProtocolCode.MSGE_ReportStatisticsEx;
+                            Header = ProtocolCode.ACTIVITYTYPE_ERROR;
                             break;
                         case 40511:
-                            Header = ProtocolCode.MSGE_ReportPassKeyStatisticsEx;
+                            Header = ProtocolCode.SAVA_TYPE_ERROR;
                             break;
                         case 40506:
-                            Header = ProtocolCode.MSGE_ReportHttp2Count;
+                            Header = ProtocolCode.TICKETTYPE_ERROR;
                             break;
                         case 40507:
-                            Header = ProtocolCode.MSGE_ReportCloudGameStatistics;
+                            Header = ProtocolCode.ACTIVITY_REART_ERROR;
                             break;
                         case 40508:
-                            Header = ProtocolCode.MSGE_ReportOpera;
+                            Header = ProtocolCode.COMMON_SAVE_ERROR;
                             break;
                         case 40509:
-                            Header = ProtocolCode.MSGE_ReportAccountInfo;
+                            Header = ProtocolCode.ONTRIAL_ERROR;
                             break;
                         case 40610:
-                            Header = ProtocolCode.MSG_H5OperaReq;
+                            Header = ProtocolCode.ARR_LEN_ERROR;
                             break;
                         case 40611:
-                            Header = ProtocolCode.MSG_H5OperaAdd;
+                            Header = ProtocolCode.CURRENT_DATA_ERROR;
                             break;
                         case 40612:
-                            Header = ProtocolCode.MSGE_H5OperaActCreateReq;
+                            Header = ProtocolCode.RECEIVE_ERROR;
                             break;
                         case 40613:
-                            Header = ProtocolCode.MSGE_H5OperaActUpdatePageNameReq;
+                            Header = ProtocolCode.HAS_AWARD_ERROR;
                             break;
                         case 40614:
-                            Header = ProtocolCode.MSGE_H5OperaActUpdateHtmlContentReq;
+                            Header = ProtocolCode.SAVE_RECEIVED_ERROR;
                             break;
                         case 40615:
-                            Header = ProtocolCode.MSGE_H5OperaActQueryListReq;
+                            Header = ProtocolCode.COUNTER_TYPE_ERROR;
                             break;
                         case 40616:
-                            Header = ProtocolCode.MSGE_H5OperaEventUpdateReq;
+                            Header = ProtocolCode.PROGRESS_ARR_ERROR;
                             break;
                         case 40617:
-                            Header = ProtocolCode.MSGE_H5OperaEventQueryReq;
+                            Header = ProtocolCode.BARRIER_ERROR;
                             break;
                         case 40700:
-                            Header = ProtocolCode.MSGE_ReportRemindEvent;
+                            Header = ProtocolCode.OVER_DAY_ERROR;
                             break;
                         case 40701:
-                            Header = ProtocolCode.MSGE_RemindWindStage;
+                            Header = ProtocolCode.UPDATE_NATIVEBTN_ERROR;
                             break;
                         case 40800:
-                            Header = ProtocolCode.MSGE_RemindTimerTask;
+                            Header = ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR;
                             break;
                         case 40801:
-                            Header = ProtocolCode.MSGE_SetRemindFlags;
+                            Header = ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR;
                             break;
                         case 40900:
-                            Header = ProtocolCode.MSGE_UpdateMaterialInfo;
+                            Header = ProtocolCode.AWARDENTRY_ERROR;
                             break;
                         case 40901:
-                            Header = ProtocolCode.MSGE_ReportPassKeyCloudGameStatistics;
+                            Header = ProtocolCode.RECEIVED_ERROR;
                             break;
                         case 41000:
-                            Header = ProtocolCode.MSGE_SendDeviceLocation;
+                            Header = ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
                             break;
                         case 41001:
-                            Header = ProtocolCode.MSGE_FaceScan;
+                            Header = ProtocolCode.SING_COUNTINUTYKEY_ERROR;
                             break;
                         case 41002:
-                            Header = ProtocolCode.MSGE_FaceVerify;
+                            Header = ProtocolCode.PB_DECODE_ERROR;
                             break;
                         case 41003:
-                            Header = ProtocolCode.MSGE_UpdateFaceData;
+                            Header = ProtocolCode.GIFT_KEY_NO_SIGN_ERROR;
                             break;
                         case 41004:
-                            Header = ProtocolCode.MSGE_GetPicTask;
+                            Header = ProtocolCode.GIFT_KEY_NO_TYPE_ERROR;
                             break;
                         case 41005:
-                            Header = ProtocolCode.MSGE_UpdatePicStatus;
+                            Header = ProtocolCode.SIGN_LAST_WEEKERRO;
                             break;
                         case 41006:
-                            Header = ProtocolCode.MSGE_FaceScanCv;
+                            Header = ProtocolCode.GIFT_CODE_NO_VER_ERROR;
                             break;
                         case 41007:
-                            Header = ProtocolCode.MSGE_BehaviorMonitorReqExEx;
+                            Header = ProtocolCode.COULATI_SAVE_ERROR;
                             break;
                         case 41008:
-                            Header = ProtocolCode.MSGE_SessionContrlReq;
+                            Header = ProtocolCode.SAVE_ACTIVITY_ERROR;
                             break;
                         case 41009:
-                            Header = ProtocolCode.MSGE_SessionContrlRecord;
+                            Header = ProtocolCode.NOT_COULATI_ERROR;
                             break;
                         case 41010:
-                            Header = ProtocolCode.MSGE_SessionContrlDistribute;
+                            Header = ProtocolCode.NO_SING_WEEK_ERR;
                             break;
                         case 41011:
-                            Header = ProtocolCode.MSGE_LLMResultReport;
+                            Header = ProtocolCode.DOOR_TERM_ERROR;
                             break;
                         case 41012:
-                            Header = ProtocolCode.MSGE_ReportBattlePass;
+                            Header = ProtocolCode.EXPERIENCE_DAY_SEVEN;
                             break;
                         case 41013:
-                            Header = ProtocolCode.MSGE_QueryBattlePass;
+                            Header = ProtocolCode.WEEK_ERROR;
                             break;
                         case 50001:
-                            Header = ProtocolCode.CN_LoginManager;
+                            Header = ProtocolCode.SEARCH_BOARD_ERROR;
                             break;
                         case 50002:
-                            Header = ProtocolCode.NC_LoginOtherManager;
+                            Header = ProtocolCode.SEARCH_MAP_ERROR;
                             break;
                         case 50003:
-                            Header = ProtocolCode.CN_ManagerReqServerList;
+                            Header = ProtocolCode.SEARCH_PROP_ERROR;
                             break;
                         case 50004:
-                            Header = ProtocolCode.NC_ManagerRevServerList;
+                            Header = ProtocolCode.SEARCH_CACHE_ERROR;
                             break;
                         case 50005:
-                            Header = ProtocolCode.CN_ManagerReqSceneList;
+                            Header = ProtocolCode.SEARCH_SAVE_ERROR;
                             break;
                         case 50006:
-                            Header = ProtocolCode.NC_ManagerRevSceneList;
+                            Header = ProtocolCode.SEARCH_SERVER_ERROR;
                             break;
                         case 50007:
-                            Header = ProtocolCode.CN_ManagerBroadcastMsg;
+                            Header = ProtocolCode.SEARCH_RECEIVE_ERROR;
                             break;
                         case 50008:
-                            Header = ProtocolCode.CN_ManagerRebootServer;
+                            Header = ProtocolCode.SEARCH_BUYITEM_ERROR;
                             break;
                         case 50009:
-                            Header = ProtocolCode.CN_ManagerCleanRoomData;
+                            Header = ProtocolCode.SEARCH_GIFT_ERROR;
                             break;
                         case 50010:
-                            Header = ProtocolCode.CN_ManagerReloadResource;
+                            Header = ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
                             break;
                         case 50011:
-                            Header = ProtocolCode.CN_ManagerRealConnNum;
+                            Header = ProtocolCode.SEARCH_GIFT_EMAIL_ERROR;
                             break;
                         case 50012:
-                            Header = ProtocolCode.CN_ManagerOpenServer;
+                            Header = ProtocolCode.SEARCH_ORDER_NULL;
                             break;
                         case 50013:
-                            Header = ProtocolCode.CN_ManagerServerSpeed;
+                            Header = ProtocolCode.HAVE_SIGNED;
                             break;
                         case 50014:
-                            Header = ProtocolCode.CN_ManagerKickPlayer;
+                            Header = ProtocolCode.HAVE_NOTCURTYPE;
                             break;
                         case 50015:
-                            Header = ProtocolCode.CN_ManagerShutdown;
+                            Header = ProtocolCode.SEARCH_OTHER_ERROR;
                             break;
                         // Any number not listed above, for example 9, 34019 or 60000, lands here.
                         // The whole read is aborted instead of storing an unknown code.

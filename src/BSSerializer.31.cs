@@ -1,4 +1,4 @@
-using MELVANIA;
+using BS;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
@@ -25,12 +25,12 @@ public sealed partial class BSSerializer : TypeModel
         // The value is read once into a local so the default check and the switch both see the
         // same value.
         ProtocolCode code = a.code;
-        // The code field is left out of the stream when it equals HEART_RANDOM_PROFILE_COLLECTION,
+        // The code field is left out of the stream when it equals ST_TIMEOVER_ERROR,
         // so that member works as this field's default. A reader that finds no field 1 falls back
         // to its own default. That default must be the same member, or an acknowledgement carrying
         // this code reads back as a different code. Every other field below is written even at its
         // zero value, so field 1 is the only field whose presence depends on the content.
-        if (code != ProtocolCode.HEART_RANDOM_PROFILE_COLLECTION)
+        if (code != ProtocolCode.ST_TIMEOVER_ERROR)
         {
             // Field 1 header: (1 << 3) | 0 = 0x08. It is written before the value is checked
             // against the table below. An unlisted code therefore throws with the header already
@@ -39,7 +39,7 @@ public sealed partial class BSSerializer : TypeModel
             // Maps each member to a fixed wire number by name. What reaches the stream is the
             // literal in each case, not the member's underlying value. A new member needs its own
             // case here, or it falls into the default and throws. Example:
-            // NEWBIE_COUPON_FLOAT_DIR_L1 is written as 10101, giving the bytes 08 F5 4E. Here
+            // COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER is written as 10101, giving the bytes 08 F5 4E. Here
             // 10101 = 78 * 128 + 117, the low group 0x75 with the continuation bit set becomes
             // 0xF5, and then 78 = 0x4E.
             switch (code)
@@ -66,1517 +66,1517 @@ public sealed partial class BSSerializer : TypeModel
                     break;
                 // Named members start here. The wire numbers jump from 11 to 10101, and the 10001
                 // to 10046 run comes after this 1010x block.
-                case ProtocolCode.NEWBIE_COUPON_FLOAT_DIR_L1:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
                     ProtoWriter.WriteInt32(10101, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_FLOAT_DIR_L2:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
                     ProtoWriter.WriteInt32(10102, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_FLOAT_DIR_L3:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
                     ProtoWriter.WriteInt32(10103, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_FLOAT_DIR_TAP_L3:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
                     ProtoWriter.WriteInt32(10104, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_FLOAT_DIR_FINISH_L3:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
                     ProtoWriter.WriteInt32(10105, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_PROGRESS_UPDATE:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
                     ProtoWriter.WriteInt32(10106, b);
                     break;
-                case ProtocolCode.EXPERIENCE_RESTART:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
                     ProtoWriter.WriteInt32(10001, b);
                     break;
-                case ProtocolCode.EXPERIENCE_FINISH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
                     ProtoWriter.WriteInt32(10002, b);
                     break;
-                case ProtocolCode.SEARCH_DIR_INFORM_ME:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
                     ProtoWriter.WriteInt32(10003, b);
                     break;
-                case ProtocolCode.SEARCH_DIR_TAP:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
                     ProtoWriter.WriteInt32(10004, b);
                     break;
-                case ProtocolCode.SEARCH_DIR_FIND:
+                case ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
                     ProtoWriter.WriteInt32(10005, b);
                     break;
-                case ProtocolCode.SEARCH_DIR_FINISH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
                     ProtoWriter.WriteInt32(10006, b);
                     break;
-                case ProtocolCode.SEARCH_COUPON_TERMS:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
                     ProtoWriter.WriteInt32(10007, b);
                     break;
-                case ProtocolCode.SEARCH_COUPON_PROCEED:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
                     ProtoWriter.WriteInt32(10008, b);
                     break;
-                case ProtocolCode.SEARCH_COUPON_TAKE:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
                     ProtoWriter.WriteInt32(10009, b);
                     break;
-                case ProtocolCode.SEARCH_COUPON_CONFIRM:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
                     ProtoWriter.WriteInt32(10010, b);
                     break;
-                case ProtocolCode.SEARCH_COUPON_CANCEL:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
                     ProtoWriter.WriteInt32(10011, b);
                     break;
-                case ProtocolCode.SEARCH_COUPON_ASK_PUSH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
                     ProtoWriter.WriteInt32(10012, b);
                     break;
-                case ProtocolCode.SEARCH_COUPON_ALLOW_PUSH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
                     ProtoWriter.WriteInt32(10013, b);
                     break;
-                case ProtocolCode.SEARCH_COUPON_FINISH_FINISH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
                     ProtoWriter.WriteInt32(10014, b);
                     break;
-                case ProtocolCode.DIR_COUPON_TERMS:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
                     ProtoWriter.WriteInt32(10015, b);
                     break;
-                case ProtocolCode.DIR_COUPON_PROCESS:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
                     ProtoWriter.WriteInt32(10016, b);
                     break;
-                case ProtocolCode.DIR_COUPON_TAKE:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
                     ProtoWriter.WriteInt32(10017, b);
                     break;
-                case ProtocolCode.DIR_COUPON_CONFIRM:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
                     ProtoWriter.WriteInt32(10018, b);
                     break;
-                case ProtocolCode.DIR_COUPON_CANCEL:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
                     ProtoWriter.WriteInt32(10019, b);
                     break;
-                case ProtocolCode.DIR_COUPON_ASK_PUSH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
                     ProtoWriter.WriteInt32(10020, b);
                     break;
-                case ProtocolCode.DIR_COUPON_ALLOW_PUSH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
                     ProtoWriter.WriteInt32(10021, b);
                     break;
-                case ProtocolCode.DIR_COUPON_FINISH_FINISH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
                     ProtoWriter.WriteInt32(10022, b);
                     break;
-                case ProtocolCode.REDEEM_RECOIL:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
                     ProtoWriter.WriteInt32(10023, b);
                     break;
-                case ProtocolCode.REDEEM_COUPON:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
                     ProtoWriter.WriteInt32(10024, b);
                     break;
-                case ProtocolCode.REDEEM_INFINITY:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
                     ProtoWriter.WriteInt32(10025, b);
                     break;
-                case ProtocolCode.REDEEM_FINISH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
                     ProtoWriter.WriteInt32(10026, b);
                     break;
-                case ProtocolCode.CAMPAIGN_ALLOWPUSH_COUPON_TERMS:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
                     ProtoWriter.WriteInt32(10027, b);
                     break;
-                case ProtocolCode.CAMPAIGN_ALLOWPUSH_COUPON_PROCESS:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
                     ProtoWriter.WriteInt32(10028, b);
                     break;
-                case ProtocolCode.CAMPAIGN_ALLOWPUSH_COUPON_CONFIRM:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
                     ProtoWriter.WriteInt32(10029, b);
                     break;
-                case ProtocolCode.CAMPAIGN_ALLOWPUSH_COUPON_TAKE:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
                     ProtoWriter.WriteInt32(10030, b);
                     break;
-                case ProtocolCode.CAMPAIGN_ALLOWPUSH_COUPON_CANCEL:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
                     ProtoWriter.WriteInt32(10031, b);
                     break;
-                case ProtocolCode.CAMPAIGN_ALLOWPUSH_COUPON_ASK_PUSH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
                     ProtoWriter.WriteInt32(10032, b);
                     break;
-                case ProtocolCode.CAMPAIGN_ALLOWPUSH_COUPON_ALLOW_PUSH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
                     ProtoWriter.WriteInt32(10033, b);
                     break;
-                case ProtocolCode.CAMPAIGN_ALLOWPUSH_COUPON_FINISH_FINISH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
                     ProtoWriter.WriteInt32(10034, b);
                     break;
-                case ProtocolCode.CAMPAIGN_NOTALLOWPUSH_COUPON_TERMS:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
                     ProtoWriter.WriteInt32(10035, b);
                     break;
-                case ProtocolCode.CAMPAIGN_NOTALLOWPUSH_COUPON_PROCESS:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
                     ProtoWriter.WriteInt32(10036, b);
                     break;
-                case ProtocolCode.CAMPAIGN_NOTALLOWPUSH_COUPON_TAKE:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
                     ProtoWriter.WriteInt32(10037, b);
                     break;
-                case ProtocolCode.CAMPAIGN_NOTALLOWPUSH_COUPON_CONFIRM:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
                     ProtoWriter.WriteInt32(10038, b);
                     break;
-                case ProtocolCode.CAMPAIGN_NOTALLOWPUSH_COUPON_CANCEL:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
                     ProtoWriter.WriteInt32(10039, b);
                     break;
-                case ProtocolCode.CAMPAIGN_NOTALLOWPUSH_COUPON_ASK_PUSH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
                     ProtoWriter.WriteInt32(10040, b);
                     break;
-                case ProtocolCode.CAMPAIGN_NOTALLOWPUSH_COUPON_ALLOW_PUSH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
                     ProtoWriter.WriteInt32(10041, b);
                     break;
-                case ProtocolCode.CAMPAIGN_NOTALLOWPUSH_COUPON_FINISH_FINISH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
                     ProtoWriter.WriteInt32(10042, b);
                     break;
-                case ProtocolCode.REDEEM_ALLOWPUSH_COUPON:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
                     ProtoWriter.WriteInt32(10043, b);
                     break;
-                case ProtocolCode.REDEEM_ALLOWPUSH_INFINITY:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
                     ProtoWriter.WriteInt32(10044, b);
                     break;
-                case ProtocolCode.REDEEM_ALLOWPUSH_FINISH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
                     ProtoWriter.WriteInt32(10045, b);
                     break;
-                case ProtocolCode.REDEEM_NOTALLOWPUSH:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
                     ProtoWriter.WriteInt32(10046, b);
                     break;
                 // Case order has no effect on output, because the switch matches by value. The
                 // numbers are grouped by range, not sorted, and several groups below break the
                 // sequence.
-                case ProtocolCode.POPULATION:
+                case ProtocolCode.SHOP_NOT_REAL_EQUIPID:
                     ProtoWriter.WriteInt32(20001, b);
                     break;
-                case ProtocolCode.VALID_DATE_POPULATION:
+                case ProtocolCode.MAP_NOT_EXIST:
                     ProtoWriter.WriteInt32(20002, b);
                     break;
-                case ProtocolCode.REFUND_BID_POPULATION:
+                case ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
                     ProtoWriter.WriteInt32(20003, b);
                     break;
-                case ProtocolCode.RESULT_TIME_POPULATION:
+                case ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20004, b);
                     break;
-                case ProtocolCode.FIRE_TIME_POPULATION:
+                case ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
                     ProtoWriter.WriteInt32(20005, b);
                     break;
-                case ProtocolCode.PREOPEN_TIME_POPULATION:
+                case ProtocolCode.SHOP_ISLAND_NOT_EXIST:
                     ProtoWriter.WriteInt32(20006, b);
                     break;
-                case ProtocolCode.ATAST_BOOL_POPULATION:
+                case ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
                     ProtoWriter.WriteInt32(20007, b);
                     break;
-                case ProtocolCode.WILLSTAST_BOOL_POPULATION:
+                case ProtocolCode.SHOP_PROP_NOT_VALIDITY:
                     ProtoWriter.WriteInt32(20008, b);
                     break;
-                case ProtocolCode.IS_COMPLETED_POPULATION:
+                case ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20009, b);
                     break;
-                case ProtocolCode.SLOTNUM_BUYTICKET_POPULATION:
+                case ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
                     ProtoWriter.WriteInt32(20010, b);
                     break;
-                case ProtocolCode.OPTIONAL_BOOL_POPULATION:
+                case ProtocolCode.SHOP_NOT_LOCKED_BOARD:
                     ProtoWriter.WriteInt32(20011, b);
                     break;
-                case ProtocolCode.UNREAD_BOOL_POPULATION:
+                case ProtocolCode.SHOP_NOT_REAL_ISLAND:
                     ProtoWriter.WriteInt32(20012, b);
                     break;
-                case ProtocolCode.UNREAD_REPLY_FOLLOWSTORY_POPULATION:
+                case ProtocolCode.SHOP_ERROR_20101:
                     ProtoWriter.WriteInt32(20101, b);
                     break;
-                case ProtocolCode.UNREAD_REPLY_CROWNSTORY_POPULATION:
+                case ProtocolCode.SHOP_ERROR_20102:
                     ProtoWriter.WriteInt32(20102, b);
                     break;
-                case ProtocolCode.UNREAD_EMOTION_FOLLOWSTORY_POPULATION:
+                case ProtocolCode.SHOP_ERROR_20103:
                     ProtoWriter.WriteInt32(20103, b);
                     break;
-                case ProtocolCode.UNREAD_EMOTION_CROWNSTORY_POPULATION:
+                case ProtocolCode.SHOP_ERROR_20104:
                     ProtoWriter.WriteInt32(20104, b);
                     break;
-                case ProtocolCode.LESS_THAN_AVAILABLE_POPULATION:
+                case ProtocolCode.SHOP_ERROR_20105:
                     ProtoWriter.WriteInt32(20105, b);
                     break;
-                case ProtocolCode.EMOTICON_DIR_POPULATION:
+                case ProtocolCode.SHOP_ERROR_20106:
                     ProtoWriter.WriteInt32(20106, b);
                     break;
-                case ProtocolCode.GOOD_DIR_POPULATION:
+                case ProtocolCode.SHOP_ERROR_20107:
                     ProtoWriter.WriteInt32(20107, b);
                     break;
-                case ProtocolCode.UNREAD_EMOTION_DIR_POPULATION:
+                case ProtocolCode.SHOP_ERROR_20108:
                     ProtoWriter.WriteInt32(20108, b);
                     break;
-                case ProtocolCode.GREETING_DIR_POPULATION:
+                case ProtocolCode.SHOP_ERROR_20109:
                     ProtoWriter.WriteInt32(20109, b);
                     break;
-                case ProtocolCode.UNREAD_GOOD_DIR_POPULATION:
+                case ProtocolCode.SHOP_ERROR_20110:
                     ProtoWriter.WriteInt32(20110, b);
                     break;
                 // These continue the 20001 to 20012 run after the 201xx block above. Nothing
                 // requires the cases to be sorted.
-                case ProtocolCode.PRIZE_TAG_POPULATION:
+                case ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20013, b);
                     break;
-                case ProtocolCode.STORY_TAG_POPULATION:
+                case ProtocolCode.USER_PROP_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20014, b);
                     break;
-                case ProtocolCode.VIP_DETAIL_POPULATION:
+                case ProtocolCode.USER_PROP_ERROR_20201:
                     ProtoWriter.WriteInt32(20201, b);
                     break;
-                case ProtocolCode.VIP_GRADE_POPULATION:
+                case ProtocolCode.USER_PROP_ERROR_20202:
                     ProtoWriter.WriteInt32(20202, b);
                     break;
-                case ProtocolCode.VIP_JOIN_POPULATION:
+                case ProtocolCode.USER_PROP_ERROR_20203:
                     ProtoWriter.WriteInt32(20203, b);
                     break;
-                case ProtocolCode.VIP_REMIND_POPULATION:
+                case ProtocolCode.USER_PROP_ERROR_20204:
                     ProtoWriter.WriteInt32(20204, b);
                     break;
-                case ProtocolCode.REPLAY_VIDEO_URL_POPULATION:
+                case ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
                     ProtoWriter.WriteInt32(20015, b);
                     break;
-                case ProtocolCode.PROCESSING_IMAGE_POPULATION:
+                case ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
                     ProtoWriter.WriteInt32(20016, b);
                     break;
-                case ProtocolCode.TIME_PLUS_POPULATION:
+                case ProtocolCode.MAP_NOT_FINISHED:
                     ProtoWriter.WriteInt32(20017, b);
                     break;
-                case ProtocolCode.VOTE_BTN_F_POPULATION:
+                case ProtocolCode.MAP_ERROR_20018:
                     ProtoWriter.WriteInt32(20018, b);
                     break;
-                case ProtocolCode.VS_STORY_INFO_POPULATION:
+                case ProtocolCode.MAP_ERROR_20019:
                     ProtoWriter.WriteInt32(20019, b);
                     break;
-                case ProtocolCode.VS_MENU_BTN_F_POPULATION:
+                case ProtocolCode.MAP_ERROR_20020:
                     ProtoWriter.WriteInt32(20020, b);
                     break;
-                case ProtocolCode.VS_FACE_ONLY_F_POPULATION:
+                case ProtocolCode.MAP_ERROR_20021:
                     ProtoWriter.WriteInt32(20021, b);
                     break;
-                case ProtocolCode.ANOTHER_VIP_GRADE_POPULATION:
+                case ProtocolCode.MAP_ERROR_20022:
                     ProtoWriter.WriteInt32(20022, b);
                     break;
-                case ProtocolCode.ANOTHER_BID_COUNT_POPULATION:
+                case ProtocolCode.MAP_ERROR_20023:
                     ProtoWriter.WriteInt32(20023, b);
                     break;
-                case ProtocolCode.ANOTHER_INAPP_COUNT_POPULATION:
+                case ProtocolCode.MAP_ERROR_20024:
                     ProtoWriter.WriteInt32(20024, b);
                     break;
-                case ProtocolCode.ANOTHER_HONER_POINT_POPULATION:
+                case ProtocolCode.MAP_ERROR_20025:
                     ProtoWriter.WriteInt32(20025, b);
                     break;
-                case ProtocolCode.ANOTHER_UNLIMITED_COUNT_POPULATION:
+                case ProtocolCode.MAP_ERROR_20026:
                     ProtoWriter.WriteInt32(20026, b);
                     break;
-                case ProtocolCode.ANOTHER_POINT_POPULATION:
+                case ProtocolCode.MAP_ERROR_20027:
                     ProtoWriter.WriteInt32(20027, b);
                     break;
-                case ProtocolCode.EVENT_ITEM_POPULATION:
+                case ProtocolCode.MAP_ERROR_20028:
                     ProtoWriter.WriteInt32(20028, b);
                     break;
-                case ProtocolCode.EVENT_CANCELED_POPULATION:
+                case ProtocolCode.MAP_ERROR_20029:
                     ProtoWriter.WriteInt32(20029, b);
                     break;
-                case ProtocolCode.EQUIP_ARTIFACT_POPULATION:
+                case ProtocolCode.MAP_ERROR_20030:
                     ProtoWriter.WriteInt32(20030, b);
                     break;
-                case ProtocolCode.SLOT_NUM_POPULATION:
+                case ProtocolCode.MAP_ERROR_20031:
                     ProtoWriter.WriteInt32(20031, b);
                     break;
-                case ProtocolCode.USABLE_ETC_POPULATION:
+                case ProtocolCode.MAP_ERROR_20032:
                     ProtoWriter.WriteInt32(20032, b);
                     break;
-                case ProtocolCode.CUP_NAME_POPULATION:
+                case ProtocolCode.MAP_ERROR_20033:
                     ProtoWriter.WriteInt32(20033, b);
                     break;
-                case ProtocolCode.FORTUNE_POINT_POPULATION:
+                case ProtocolCode.MAP_ERROR_20034:
                     ProtoWriter.WriteInt32(20034, b);
                     break;
-                case ProtocolCode.FREE_COUPON_COUNT_POPULATION:
+                case ProtocolCode.MAP_ERROR_20035:
                     ProtoWriter.WriteInt32(20035, b);
                     break;
-                case ProtocolCode.TRIB_POINT_POPULATION:
+                case ProtocolCode.MAP_ERROR_20036:
                     ProtoWriter.WriteInt32(20036, b);
                     break;
-                case ProtocolCode.RIV_POINT_POPULATION:
+                case ProtocolCode.MAP_ERROR_20037:
                     ProtoWriter.WriteInt32(20037, b);
                     break;
-                case ProtocolCode.CLASS_UPGRADE_POPULATION:
+                case ProtocolCode.MAP_ERROR_20038:
                     ProtoWriter.WriteInt32(20038, b);
                     break;
-                case ProtocolCode.HAS_NAME_POPULATION:
+                case ProtocolCode.MAP_ERROR_20039:
                     ProtoWriter.WriteInt32(20039, b);
                     break;
-                case ProtocolCode.HAS_CODE_POPULATION:
+                case ProtocolCode.MAP_ERROR_20040:
                     ProtoWriter.WriteInt32(20040, b);
                     break;
-                case ProtocolCode.OTHER_POPULATION:
+                case ProtocolCode.MAP_ERROR_20041:
                     ProtoWriter.WriteInt32(20041, b);
                     break;
-                case ProtocolCode.EXIST_COUPON_POPULATION:
+                case ProtocolCode.MAP_ERROR_20042:
                     ProtoWriter.WriteInt32(20042, b);
                     break;
-                case ProtocolCode.HAS_COUPON_POPULATION:
+                case ProtocolCode.MAP_ERROR_20043:
                     ProtoWriter.WriteInt32(20043, b);
                     break;
-                case ProtocolCode.REDEEM_ALLOWPUSH_POPULATION:
+                case ProtocolCode.MAP_ERROR_20044:
                     ProtoWriter.WriteInt32(20044, b);
                     break;
-                case ProtocolCode.STORY_BID_POPULATION:
+                case ProtocolCode.MAP_ERROR_20045:
                     ProtoWriter.WriteInt32(20045, b);
                     break;
-                case ProtocolCode.CANCLE_BY_BLACK_POPULATION:
+                case ProtocolCode.MAP_ERROR_20046:
                     ProtoWriter.WriteInt32(20046, b);
                     break;
-                case ProtocolCode.UNREAD_MESSAGE_POPULATION:
+                case ProtocolCode.MAP_ERROR_20047:
                     ProtoWriter.WriteInt32(20047, b);
                     break;
-                case ProtocolCode.FUTURE_VOTE_POPULATION:
+                case ProtocolCode.MAP_ERROR_20048:
                     ProtoWriter.WriteInt32(20048, b);
                     break;
-                case ProtocolCode.UNVOTED_COUPON_POPULATION:
+                case ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20521, b);
                     break;
-                case ProtocolCode.REGION_POPULATION:
+                case ProtocolCode.BUILDING_INVALID_TASK_TYPE:
                     ProtoWriter.WriteInt32(20522, b);
                     break;
-                case ProtocolCode.BID_NAME_POPULATION:
+                case ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
                     ProtoWriter.WriteInt32(20523, b);
                     break;
-                case ProtocolCode.FOLLOW_POPULATION:
+                case ProtocolCode.BUILDING:
                     ProtoWriter.WriteInt32(20524, b);
                     break;
-                case ProtocolCode.HAS_FOLLOWER_POPULATION:
+                case ProtocolCode.BUILDING_ERROR_20525:
                     ProtoWriter.WriteInt32(20525, b);
                     break;
-                case ProtocolCode.NOT_YOU_POPULATION:
+                case ProtocolCode.BUILDING_ERROR_20526:
                     ProtoWriter.WriteInt32(20526, b);
                     break;
-                case ProtocolCode.BUY_COUNT_POPULATION:
+                case ProtocolCode.DONAE_PROP_GET_FAIL:
                     ProtoWriter.WriteInt32(20601, b);
                     break;
-                case ProtocolCode.BUY_MONEY_POPULATION:
+                case ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
                     ProtoWriter.WriteInt32(20602, b);
                     break;
-                case ProtocolCode.LEVEL_STATS_POPULATION:
+                case ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
                     ProtoWriter.WriteInt32(20603, b);
                     break;
-                case ProtocolCode.GENDER_POPULATION:
+                case ProtocolCode.DONAE_TASK_EXPIRED:
                     ProtoWriter.WriteInt32(20604, b);
                     break;
-                case ProtocolCode.AGE_POPULATION:
+                case ProtocolCode.MAP_INVALID_FOR_MAP:
                     ProtoWriter.WriteInt32(20605, b);
                     break;
-                case ProtocolCode.DOWNLOAD_ROUTE_POPULATION:
+                case ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
                     ProtoWriter.WriteInt32(20606, b);
                     break;
-                case ProtocolCode.CRIME_COUNT_POPULATION:
+                case ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
                     ProtoWriter.WriteInt32(20607, b);
                     break;
-                case ProtocolCode.BAN_END_TIME_POPULATION:
+                case ProtocolCode.DONAE_PROP_RECORD_FAIL:
                     ProtoWriter.WriteInt32(20608, b);
                     break;
-                case ProtocolCode.STATUS_POPULATION:
+                case ProtocolCode.DONAE_OTHER_DONATE_ERROR:
                     ProtoWriter.WriteInt32(20609, b);
                     break;
-                case ProtocolCode.MALICIOUS_COMMENT_COUNT_POPULATION:
+                case ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
                     ProtoWriter.WriteInt32(20610, b);
                     break;
-                case ProtocolCode.VSE_SUCCESS_COUNT_POPULATION:
+                case ProtocolCode.ALREADY_CONSTRUCTION:
                     ProtoWriter.WriteInt32(20701, b);
                     break;
-                case ProtocolCode.VSE_CUSTOM_COUNT_POPULATION:
+                case ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
                     ProtoWriter.WriteInt32(20702, b);
                     break;
-                case ProtocolCode.VSE_CUSTOM_MONEY_POPULATION:
+                case ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
                     ProtoWriter.WriteInt32(20703, b);
                     break;
-                case ProtocolCode.VSE_SUCCESS_MONEY_POPULATION:
+                case ProtocolCode.MAP_LCOKED:
                     ProtoWriter.WriteInt32(20704, b);
                     break;
-                case ProtocolCode.VSE_BID_MICRO_STORY_MEAN_POPULATION:
+                case ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
                     ProtoWriter.WriteInt32(20705, b);
                     break;
-                case ProtocolCode.GIFT_AMOUNT_POPULATION:
+                case ProtocolCode.TASKINDEX_ERROR:
                     ProtoWriter.WriteInt32(20706, b);
                     break;
-                case ProtocolCode.LIMIT_BEST_FACE_CNT_POPULATION:
+                case ProtocolCode.NA_BOARD_CONDITION_ERROR:
                     ProtoWriter.WriteInt32(20707, b);
                     break;
-                case ProtocolCode.KAKAO_USER_IDX_POPULATION:
+                case ProtocolCode.NA_UPDATE_BOARD_FAIL:
                     ProtoWriter.WriteInt32(20708, b);
                     break;
-                case ProtocolCode.NAME_POPULATION:
+                case ProtocolCode.NA_SUPER_LIMIT_FUNA:
                     ProtoWriter.WriteInt32(20709, b);
                     break;
-                case ProtocolCode.READER_COUNT_POPULATION:
+                case ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
                     ProtoWriter.WriteInt32(20710, b);
                     break;
-                case ProtocolCode.FOLLOWER_COUNT_POPULATION:
+                case ProtocolCode.BOARD_ID_ALREADY_EXIST:
                     ProtoWriter.WriteInt32(20711, b);
                     break;
-                case ProtocolCode.WRITE_STORY_COUNT_POPULATION:
+                case ProtocolCode.NA_INVALID_FOR_FUNA:
                     ProtoWriter.WriteInt32(20712, b);
                     break;
-                case ProtocolCode.WRITE_TALK_COUNT_POPULATION:
+                case ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
                     ProtoWriter.WriteInt32(20713, b);
                     break;
-                case ProtocolCode.LIKED_STORY_COUNT_POPULATION:
+                case ProtocolCode.BOARD_NOT_A_VALID_FUNA:
                     ProtoWriter.WriteInt32(20714, b);
                     break;
-                case ProtocolCode.LIKED_TALK_COUNT_POPULATION:
+                case ProtocolCode.NO_NEED_TO_SPEED_BUILD:
                     ProtoWriter.WriteInt32(20715, b);
                     break;
-                case ProtocolCode.CHANCE_COUNT_POPULATION:
+                case ProtocolCode.SHOVEL_IS_UNLOAD:
                     ProtoWriter.WriteInt32(20716, b);
                     break;
-                case ProtocolCode.NEW_BID_COUNT_POPULATION:
+                case ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
                     ProtoWriter.WriteInt32(20717, b);
                     break;
-                case ProtocolCode.NEW_FOLLOW_COUNT_POPULATION:
+                case ProtocolCode.NA_MANY_FUNA_WORK:
                     ProtoWriter.WriteInt32(20718, b);
                     break;
-                case ProtocolCode.NEW_GIFT_COUNT_POPULATION:
+                case ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
                     ProtoWriter.WriteInt32(20719, b);
                     break;
-                case ProtocolCode.NEW_LIKED_COUNT_POPULATION:
+                case ProtocolCode.NA_UPDATE_BROAD_FAIL:
                     ProtoWriter.WriteInt32(20720, b);
                     break;
-                case ProtocolCode.NEW_PUSH_COUNT_POPULATION:
+                case ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
                     ProtoWriter.WriteInt32(20721, b);
                     break;
-                case ProtocolCode.LAST_VIP_DATE_POPULATION:
+                case ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
                     ProtoWriter.WriteInt32(20722, b);
                     break;
-                case ProtocolCode.ALARM_MIC_STORY_POPULATION:
+                case ProtocolCode.NA_CLICK_SUPERVISION:
                     ProtoWriter.WriteInt32(20723, b);
                     break;
-                case ProtocolCode.ALARM_COM_MIC_STORY_POPULATION:
+                case ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20724, b);
                     break;
-                case ProtocolCode.ALARM_NOTI_POPULATION:
+                case ProtocolCode.NA_MAPSHOVELININVALID:
                     ProtoWriter.WriteInt32(20725, b);
                     break;
-                case ProtocolCode.ALARM_EVENT_POPULATION:
+                case ProtocolCode.NA_CONSTRUCTION_FAILED:
                     ProtoWriter.WriteInt32(20726, b);
                     break;
-                case ProtocolCode.ALARM_MARKTING_POPULATION:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
                     ProtoWriter.WriteInt32(20727, b);
                     break;
-                case ProtocolCode.ALARM_GIFT_POPULATION:
+                case ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
                     ProtoWriter.WriteInt32(20728, b);
                     break;
-                case ProtocolCode.ALARM_FEED_POPULATION:
+                case ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
                     ProtoWriter.WriteInt32(20729, b);
                     break;
-                case ProtocolCode.ALARM_MOVI_POPULATION:
+                case ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
                     ProtoWriter.WriteInt32(20730, b);
                     break;
-                case ProtocolCode.ALARM_PICS_POPULATION:
+                case ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
                     ProtoWriter.WriteInt32(20731, b);
                     break;
-                case ProtocolCode.UPLOAD_STORY_IMAGE_POPULATION:
+                case ProtocolCode.NA_CANT_UNLOCK_ISLAND:
                     ProtoWriter.WriteInt32(20732, b);
                     break;
-                case ProtocolCode.AVAILABLE_REPLAY_POPULATION:
+                case ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
                     ProtoWriter.WriteInt32(20733, b);
                     break;
-                case ProtocolCode.UPLOAD_STORY_VIDEO_POPULATION:
+                case ProtocolCode.NA_MAX_ISLAND_COUNT:
                     ProtoWriter.WriteInt32(20734, b);
                     break;
-                case ProtocolCode.ALREADY_PURCH_POPULATION:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
                     ProtoWriter.WriteInt32(20735, b);
                     break;
-                case ProtocolCode.NOTIFY_TOPIC_POPULATION:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
                     ProtoWriter.WriteInt32(20736, b);
                     break;
-                case ProtocolCode.LAST_LOGIN_AT_POPULATION:
+                case ProtocolCode.NA_MAP_ERROR:
                     ProtoWriter.WriteInt32(20737, b);
                     break;
-                case ProtocolCode.SEARCH_DIR_SCENE_POPULATION:
+                case ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
                     ProtoWriter.WriteInt32(20738, b);
                     break;
-                case ProtocolCode.DIR_COUPON_TYPE_POPULATION:
+                case ProtocolCode.COLDDOWN_DIG_FAIL:
                     ProtoWriter.WriteInt32(20801, b);
                     break;
-                case ProtocolCode.DIR_COUPON_BID_POPULATION:
+                case ProtocolCode.BUILDING_DAMAGED:
                     ProtoWriter.WriteInt32(20802, b);
                     break;
-                case ProtocolCode.DIR_COUPON_FDIR_POPULATION:
+                case ProtocolCode.NA_MAP_DAMAGED:
                     ProtoWriter.WriteInt32(20803, b);
                     break;
-                case ProtocolCode.DIR_COUPON_REEP_POPULATION:
+                case ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
                     ProtoWriter.WriteInt32(20804, b);
                     break;
-                case ProtocolCode.DIR_COUPON_AUTO_POPULATION:
+                case ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
                     ProtoWriter.WriteInt32(20805, b);
                     break;
-                case ProtocolCode.DIR_COUPON_ALARM_POPULATION:
+                case ProtocolCode.NA_SETMETA_ERROR:
                     ProtoWriter.WriteInt32(20806, b);
                     break;
-                case ProtocolCode.DIR_COUPON_FOLLOW_POPULATION:
+                case ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
                     ProtoWriter.WriteInt32(20807, b);
                     break;
-                case ProtocolCode.DIR_COUPON_EXCLUDE_C_POPULATION:
+                case ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
                     ProtoWriter.WriteInt32(20808, b);
                     break;
-                case ProtocolCode.DIR_COUPON_TIME_POPULATION:
+                case ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
                     ProtoWriter.WriteInt32(20809, b);
                     break;
-                case ProtocolCode.DIR_COUPON_DATE_POPULATION:
+                case ProtocolCode.CONSTRUCTION_COLDDOWN_START:
                     ProtoWriter.WriteInt32(20810, b);
                     break;
-                case ProtocolCode.DIR_COUPON_TERM_POPULATION:
+                case ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
                     ProtoWriter.WriteInt32(20811, b);
                     break;
-                case ProtocolCode.SEARCH_COUPON_TYPE_POPULATION:
+                case ProtocolCode.CONSTRUCTION_BAD_INPUT:
                     ProtoWriter.WriteInt32(20812, b);
                     break;
-                case ProtocolCode.SEARCH_COUPON_BID_POPULATION:
+                case ProtocolCode.QQZone_NOT_UNLOCK:
                     ProtoWriter.WriteInt32(20813, b);
                     break;
-                case ProtocolCode.SEARCH_COUPON_SLOT_POPULATION:
+                case ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
                     ProtoWriter.WriteInt32(20814, b);
                     break;
-                case ProtocolCode.SEARCH_COUPON_TIME_POPULATION:
+                case ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
                     ProtoWriter.WriteInt32(20815, b);
                     break;
                 // 30000 sits between the 208xx and 209xx groups but is written like any other
                 // value. Each literal must stay unique across the table, because two members
                 // sharing one wire number cannot be told apart when read.
-                case ProtocolCode.BIND_POPULATION:
+                case ProtocolCode.TASK_REWARD_RRROR:
                     ProtoWriter.WriteInt32(30000, b);
                     break;
-                case ProtocolCode.OPTION_LOVE_DEFERRED:
+                case ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
                     ProtoWriter.WriteInt32(20901, b);
                     break;
-                case ProtocolCode.OPTION_HATE_DEFERRED:
+                case ProtocolCode.NA_INVALID_FOR_OVERTIME:
                     ProtoWriter.WriteInt32(20902, b);
                     break;
-                case ProtocolCode.OPTION_LIGHT_DEFERRED:
+                case ProtocolCode.NA_INVALID_WITH_WRONGMAP:
                     ProtoWriter.WriteInt32(20903, b);
                     break;
-                case ProtocolCode.OPTION_HOT_DEFERRED:
+                case ProtocolCode.NA_INVALID_WITH_REQDATE:
                     ProtoWriter.WriteInt32(20904, b);
                     break;
-                case ProtocolCode.OPTION_CHEAP_DEFERRED:
+                case ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
                     ProtoWriter.WriteInt32(20905, b);
                     break;
-                case ProtocolCode.OPTION_INTEREST_DEFERRED:
+                case ProtocolCode.NA_INVALID_WITH_JSONERROR:
                     ProtoWriter.WriteInt32(20906, b);
                     break;
-                case ProtocolCode.OPTION_NEWS_DEFERRED:
+                case ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
                     ProtoWriter.WriteInt32(20907, b);
                     break;
-                case ProtocolCode.OPTION_ECS_DEFERRED:
+                case ProtocolCode.TASK_FINISHED_ERROR:
                     ProtoWriter.WriteInt32(20908, b);
                     break;
-                case ProtocolCode.OPTION_MOM_DEFERRED:
+                case ProtocolCode.NA_LEAD_GIFT_REPEAT:
                     ProtoWriter.WriteInt32(20909, b);
                     break;
-                case ProtocolCode.OPTION_MARKET_DEFERRED:
+                case ProtocolCode.NA_BOARD_COUNT_ERROR:
                     ProtoWriter.WriteInt32(20910, b);
                     break;
-                case ProtocolCode.OPTION_MUSIC_DEFERRED:
+                case ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
                     ProtoWriter.WriteInt32(20911, b);
                     break;
-                case ProtocolCode.OPTION_GAME_DEFERRED:
+                case ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
                     ProtoWriter.WriteInt32(20912, b);
                     break;
-                case ProtocolCode.OPTION_COMMUNITY_DEFERRED:
+                case ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
                     ProtoWriter.WriteInt32(20913, b);
                     break;
-                case ProtocolCode.OPTION_EXIT_DEFERRED:
+                case ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
                     ProtoWriter.WriteInt32(20914, b);
                     break;
-                case ProtocolCode.OPTION_BOOKID_DEFERRED:
+                case ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
                     ProtoWriter.WriteInt32(20915, b);
                     break;
-                case ProtocolCode.OPTION_FOUND_DEFERRED:
+                case ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
                     ProtoWriter.WriteInt32(20916, b);
                     break;
-                case ProtocolCode.OPTION_COMEDY_DEFERRED:
+                case ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
                     ProtoWriter.WriteInt32(20917, b);
                     break;
-                case ProtocolCode.OPTION_OTHERS_DEFERRED:
+                case ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
                     ProtoWriter.WriteInt32(20918, b);
                     break;
-                case ProtocolCode.OPTION_HORROR_DEFERRED:
+                case ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
                     ProtoWriter.WriteInt32(20919, b);
                     break;
-                case ProtocolCode.OPTION_ANIMATION_DEFERRED:
+                case ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
                     ProtoWriter.WriteInt32(20920, b);
                     break;
-                case ProtocolCode.OPTION_ROMANCE_DEFERRED:
+                case ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
                     ProtoWriter.WriteInt32(20921, b);
                     break;
-                case ProtocolCode.OPTION_FANTASY_DEFERRED:
+                case ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
                     ProtoWriter.WriteInt32(20922, b);
                     break;
-                case ProtocolCode.OPTION_COUPON_DEFERRED:
+                case ProtocolCode.NA_TASK_PUSH_NOTFOUND:
                     ProtoWriter.WriteInt32(20923, b);
                     break;
-                case ProtocolCode.OPTION_DRAMA_DEFERRED:
+                case ProtocolCode.GIFT_SAVE_ERROR:
                     ProtoWriter.WriteInt32(20924, b);
                     break;
-                case ProtocolCode.OPTION_UNREAD_DR_POPULATION:
+                case ProtocolCode.NA_SHOP_0_STARS_INVALID:
                     ProtoWriter.WriteInt32(21001, b);
                     break;
-                case ProtocolCode.OPTION_UNREAD_RC_POPULATION:
+                case ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
                     ProtoWriter.WriteInt32(21002, b);
                     break;
-                case ProtocolCode.OPTION_UNREAD_FL_POPULATION:
+                case ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
                     ProtoWriter.WriteInt32(21003, b);
                     break;
-                case ProtocolCode.OPTION_FAVORED_POPULATION:
+                case ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
                     ProtoWriter.WriteInt32(21004, b);
                     break;
-                case ProtocolCode.OPTION_FRIEND_POPULATION:
+                case ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
                     ProtoWriter.WriteInt32(21005, b);
                     break;
-                case ProtocolCode.OPTION_USECOUPON_POPULATION:
+                case ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
                     ProtoWriter.WriteInt32(21006, b);
                     break;
-                case ProtocolCode.FRIEND:
+                case ProtocolCode.SETTING_ERROR:
                     ProtoWriter.WriteInt32(30001, b);
                     break;
-                case ProtocolCode.FAVORED:
+                case ProtocolCode.SETTING_SHARE_ERROR:
                     ProtoWriter.WriteInt32(30002, b);
                     break;
-                case ProtocolCode.IDOLO:
+                case ProtocolCode.SETTING_INFO_ERROR:
                     ProtoWriter.WriteInt32(30003, b);
                     break;
-                case ProtocolCode.FORTUNE:
+                case ProtocolCode.SETTING_OPENDATE_ERROR:
                     ProtoWriter.WriteInt32(30004, b);
                     break;
-                case ProtocolCode.CALE:
+                case ProtocolCode.SETTING_DOMAINREQ_ERROR:
                     ProtoWriter.WriteInt32(30005, b);
                     break;
-                case ProtocolCode.MYSTERY_BOX_CUSTOM:
+                case ProtocolCode.SETTING_UPDATE_ERROR:
                     ProtoWriter.WriteInt32(30006, b);
                     break;
-                case ProtocolCode.MYSTERY_BOX_RANDOM:
+                case ProtocolCode.SETTING_SELECT_FAIL:
                     ProtoWriter.WriteInt32(30007, b);
                     break;
-                case ProtocolCode.OPERATING_EVENT:
+                case ProtocolCode.SETTING_INSERT_FAIL:
                     ProtoWriter.WriteInt32(30008, b);
                     break;
-                case ProtocolCode.VS_MENU_BTN_IMG:
+                case ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
                     ProtoWriter.WriteInt32(30009, b);
                     break;
-                case ProtocolCode.SIFT:
+                case ProtocolCode.SETTING_RE_SHARE_ERROR:
                     ProtoWriter.WriteInt32(30010, b);
                     break;
-                case ProtocolCode.ALL:
+                case ProtocolCode.SETTING_RE_GIFT_ERROR:
                     ProtoWriter.WriteInt32(30011, b);
                     break;
-                case ProtocolCode.CLEAR_NOTIFY_MESSAGE:
+                case ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32(30012, b);
                     break;
-                case ProtocolCode.PURCHARSE_CASH:
+                case ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(30013, b);
                     break;
-                case ProtocolCode.PURCHARSE_VIP:
+                case ProtocolCode.SETTING_RE_HOT_ERROR:
                     ProtoWriter.WriteInt32(30014, b);
                     break;
-                case ProtocolCode.CAMPAIGN_ALLOWPUSH_COUPON_REMIND_POPULATION:
+                case ProtocolCode.AUDIT_OPEN_ERROR:
                     ProtoWriter.WriteInt32(31001, b);
                     break;
-                case ProtocolCode.CAMPAIGN_ALLOWPUSH_COUPON_ALARM_POPULATION:
+                case ProtocolCode.AUDIT_SHUTDOWN_ERROR:
                     ProtoWriter.WriteInt32(31002, b);
                     break;
-                case ProtocolCode.CAMPAIGN_ALLOWPUSH_COUPON_TIME_POPULATION:
+                case ProtocolCode.AUDIT_ADD_SHART_ERROR:
                     ProtoWriter.WriteInt32(31003, b);
                     break;
-                case ProtocolCode.CAMPAIGN_ALLOWPUSH_COUPON_DATE_POPULATION:
+                case ProtocolCode.AUDIT_GET_SHART_ERROR:
                     ProtoWriter.WriteInt32(31004, b);
                     break;
-                case ProtocolCode.CAMPAIGN_ALLOWPUSH_COUPON_TERM_POPULATION:
+                case ProtocolCode.AUDIT_DEL_SHART_ERROR:
                     ProtoWriter.WriteInt32(31005, b);
                     break;
-                case ProtocolCode.CAMPAIGN_NOTALLOWPUSH_COUPON_REMIND_POPULATION:
+                case ProtocolCode.AUDIT_ADD_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31006, b);
                     break;
-                case ProtocolCode.CAMPAIGN_NOTALLOWPUSH_COUPON_TIME_POPULATION:
+                case ProtocolCode.AUDIT_GET_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31007, b);
                     break;
-                case ProtocolCode.CAMPAIGN_NOTALLOWPUSH_COUPON_DATE_POPULATION:
+                case ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31008, b);
                     break;
-                case ProtocolCode.CAMPAIGN_NOTALLOWPUSH_COUPON_TERM_POPULATION:
+                case ProtocolCode.AUDIT_DEL_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31009, b);
                     break;
-                case ProtocolCode.EXPERIENCE_COUPON_REMIND_POPULATION:
+                case ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(31010, b);
                     break;
-                case ProtocolCode.EXPERIENCE_COUPON_ALARM_POPULATION:
+                case ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
                     ProtoWriter.WriteInt32(31011, b);
                     break;
-                case ProtocolCode.EXPERIENCE_COUPON_TIME_POPULATION:
+                case ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(31012, b);
                     break;
-                case ProtocolCode.EXPERIENCE_COUPON_DATE_POPULATION:
+                case ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
                     ProtoWriter.WriteInt32(31013, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_EXPIRED_AT_POPULATION:
+                case ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(31014, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_USED_AT_POPULATION:
+                case ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
                     ProtoWriter.WriteInt32(31015, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_DEACTIVATED_AT_POPULATION:
+                case ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
                     ProtoWriter.WriteInt32(31016, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_ASK_PUSH_POPULATION:
+                case ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
                     ProtoWriter.WriteInt32(31017, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_PUSH_NOTIFICATION_POPULATION:
+                case ProtocolCode.AUDIT_YOUTUBE_INVALID:
                     ProtoWriter.WriteInt32(31018, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_SEARCH_DIR_POPULATION:
+                case ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
                     ProtoWriter.WriteInt32(31019, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_FLOAT_DIR_POPULATION:
+                case ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
                     ProtoWriter.WriteInt32(31020, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_DAILY_DIR_POPULATION:
+                case ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32(31021, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_PREFER_FB_POPULATION:
+                case ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32(31022, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_PREFER_KAKAO_POPULATION:
+                case ProtocolCode.AUDIT_YOUTUBE_ISSET:
                     ProtoWriter.WriteInt32(31023, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_UNIT_POPULATION:
+                case ProtocolCode.AUDIT_DAMAGED2_0_STOP:
                     ProtoWriter.WriteInt32(31024, b);
                     break;
-                case ProtocolCode.REQUIRE_LOGIN_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
                     ProtoWriter.WriteInt32(32001, b);
                     break;
-                case ProtocolCode.REQUIRE_ALLOWPUSH_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
                     ProtoWriter.WriteInt32(32002, b);
                     break;
-                case ProtocolCode.REQUIRE_LEVEL_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
                     ProtoWriter.WriteInt32(32003, b);
                     break;
-                case ProtocolCode.REQUIRE_INAPP_LEVEL_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
                     ProtoWriter.WriteInt32(32004, b);
                     break;
-                case ProtocolCode.REQUIRE_KAKAO_FRIENDS_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
                     ProtoWriter.WriteInt32(32005, b);
                     break;
-                case ProtocolCode.REQUIRE_NEW_USER_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
                     ProtoWriter.WriteInt32(32006, b);
                     break;
-                case ProtocolCode.REQUIRE_PENALTY_LEVEL_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
                     ProtoWriter.WriteInt32(32007, b);
                     break;
-                case ProtocolCode.REQUIRE_GENDER_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
                     ProtoWriter.WriteInt32(32008, b);
                     break;
-                case ProtocolCode.REQUIRE_CROWN_CASH_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
                     ProtoWriter.WriteInt32(32009, b);
                     break;
-                case ProtocolCode.REQUIRE_D_CASH_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
                     ProtoWriter.WriteInt32(32010, b);
                     break;
-                case ProtocolCode.RANDOM_SEED_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
                     ProtoWriter.WriteInt32(33001, b);
                     break;
-                case ProtocolCode.TAKE_CASH_WHERE_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
                     ProtoWriter.WriteInt32(33002, b);
                     break;
-                case ProtocolCode.ANNIVERSARY_CASH_WHERE_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
                     ProtoWriter.WriteInt32(33003, b);
                     break;
-                case ProtocolCode.BREAK_SKU_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
                     ProtoWriter.WriteInt32(33004, b);
                     break;
-                case ProtocolCode.ACHIEVEMENT_COUPON_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
                     ProtoWriter.WriteInt32(33005, b);
                     break;
-                case ProtocolCode.QUEST_EVENT_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
                     ProtoWriter.WriteInt32(33006, b);
                     break;
-                case ProtocolCode.REWARD_GIFT_COUPON1_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
                     ProtoWriter.WriteInt32(33007, b);
                     break;
-                case ProtocolCode.INIT_CASH_COUPON_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
                     ProtoWriter.WriteInt32(33008, b);
                     break;
-                case ProtocolCode.ANNIVERSARY_COUPON_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
                     ProtoWriter.WriteInt32(33009, b);
                     break;
-                case ProtocolCode.SHORT_RECHARGE_NOTI_COUPON_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
                     ProtoWriter.WriteInt32(33010, b);
                     break;
-                case ProtocolCode.USE_FIND_CARD_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
                     ProtoWriter.WriteInt32(33011, b);
                     break;
-                case ProtocolCode.USE_DRAMA_CARD_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
                     ProtoWriter.WriteInt32(33012, b);
                     break;
-                case ProtocolCode.USE_PAY_COUPON_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
                     ProtoWriter.WriteInt32(33013, b);
                     break;
-                case ProtocolCode.USE_PLUS_EPISODE_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
                     ProtoWriter.WriteInt32(33014, b);
                     break;
-                case ProtocolCode.USE_DISCOUNT_PURCH_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
                     ProtoWriter.WriteInt32(33015, b);
                     break;
-                case ProtocolCode.LAST_EPISODE_MIN_AGO_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
                     ProtoWriter.WriteInt32(33016, b);
                     break;
-                case ProtocolCode.USE_INSTALLMENTS_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
                     ProtoWriter.WriteInt32(33017, b);
                     break;
-                case ProtocolCode.PAYMENT_PASS_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
                     ProtoWriter.WriteInt32(33018, b);
                     break;
-                case ProtocolCode.USE_ADVURSE_CARD_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
                     ProtoWriter.WriteInt32(33019, b);
                     break;
-                case ProtocolCode.HAS_NEVER_RECHARGE_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
                     ProtoWriter.WriteInt32(33020, b);
                     break;
-                case ProtocolCode.CONVERSION_CNT_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
                     ProtoWriter.WriteInt32(34001, b);
                     break;
-                case ProtocolCode.TAKE_CNT_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
                     ProtoWriter.WriteInt32(34002, b);
                     break;
-                case ProtocolCode.DIR_VISIT_CNT_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
                     ProtoWriter.WriteInt32(34003, b);
                     break;
-                case ProtocolCode.COUNT_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
                     ProtoWriter.WriteInt32(34004, b);
                     break;
-                case ProtocolCode.RATE_POPULATION:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
                     ProtoWriter.WriteInt32(34005, b);
                     break;
-                case ProtocolCode.FIRST_COUNT_POPULATION:
+                case ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
                     ProtoWriter.WriteInt32(34006, b);
                     break;
-                case ProtocolCode.SEC_COUNT_POPULATION:
+                case ProtocolCode.STAR_PARASE_ERROR:
                     ProtoWriter.WriteInt32(34007, b);
                     break;
-                case ProtocolCode.THIRD_COUNT_POPULATION:
+                case ProtocolCode.STAR_GIFT_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34008, b);
                     break;
-                case ProtocolCode.FOURTH_COUNT_POPULATION:
+                case ProtocolCode.STAR_GIFT_ERROR:
                     ProtoWriter.WriteInt32(34009, b);
                     break;
-                case ProtocolCode.TOTAL_COUNT_POPULATION:
+                case ProtocolCode.STAR_PROGRESS_ERROR:
                     ProtoWriter.WriteInt32(34010, b);
                     break;
-                case ProtocolCode.FIRST_RATE_POPULATION:
+                case ProtocolCode.STAR_GIFT_GETTED:
                     ProtoWriter.WriteInt32(34011, b);
                     break;
-                case ProtocolCode.SEC_RATE_POPULATION:
+                case ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34012, b);
                     break;
-                case ProtocolCode.THIRD_RATE_POPULATION:
+                case ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34013, b);
                     break;
-                case ProtocolCode.FOURTH_RATE_POPULATION:
+                case ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
                     ProtoWriter.WriteInt32(34014, b);
                     break;
-                case ProtocolCode.NOT_KAKAO_POPULATION:
+                case ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34015, b);
                     break;
-                case ProtocolCode.IS_RIV_POPULATION:
+                case ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
                     ProtoWriter.WriteInt32(34016, b);
                     break;
-                case ProtocolCode.CASH_SIDE_POPULATION:
+                case ProtocolCode.STAR_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(34017, b);
                     break;
-                case ProtocolCode.CASH_COUNT_SIDE_POPULATION:
+                case ProtocolCode.STAR_NOT_INGAME:
                     ProtoWriter.WriteInt32(34018, b);
                     break;
-                case ProtocolCode.TRIB_SIDE_POPULATION:
+                case ProtocolCode.STAR_ALL_ERROR:
                     ProtoWriter.WriteInt32(34021, b);
                     break;
-                case ProtocolCode.TRIB_COUNT_SIDE_POPULATION:
+                case ProtocolCode.STAR_JSON_ERROR:
                     ProtoWriter.WriteInt32(34022, b);
                     break;
-                case ProtocolCode.CASH_EVERYWHERE_POPULATION:
+                case ProtocolCode.STAR_SAVE_commonFairy_ERROR:
                     ProtoWriter.WriteInt32(34023, b);
                     break;
-                case ProtocolCode.TRIB_EVERYWHERE_POPULATION:
+                case ProtocolCode.STAR_SAVE_COLLECT_ERROR:
                     ProtoWriter.WriteInt32(34024, b);
                     break;
-                case ProtocolCode.CASH_RECEIVE_POPULATION:
+                case ProtocolCode.GIFT_CHARM_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34027, b);
                     break;
-                case ProtocolCode.CASH_COUNT_RECEIVE_POPULATION:
+                case ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
                     ProtoWriter.WriteInt32(34028, b);
                     break;
-                case ProtocolCode.TRIB_RECEIVE_POPULATION:
+                case ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
                     ProtoWriter.WriteInt32(34029, b);
                     break;
-                case ProtocolCode.TRIB_COUNT_RECEIVE_POPULATION:
+                case ProtocolCode.GIFT_CHARM_GOT_GIFT:
                     ProtoWriter.WriteInt32(34030, b);
                     break;
-                case ProtocolCode.CASH_PROMOTION_POPULATION:
+                case ProtocolCode.GIFT_CHARM_ALL_PRE:
                     ProtoWriter.WriteInt32(34031, b);
                     break;
-                case ProtocolCode.CASH_COUNT_PROMOTION_POPULATION:
+                case ProtocolCode.GIFT_CHARM_ALL_ERROR:
                     ProtoWriter.WriteInt32(34032, b);
                     break;
-                case ProtocolCode.TRIB_PROMOTION_POPULATION:
+                case ProtocolCode.GIFT_CHARMTERM_ERROR:
                     ProtoWriter.WriteInt32(34033, b);
                     break;
-                case ProtocolCode.TRIB_COUNT_PROMOTION_POPULATION:
+                case ProtocolCode.GIFT_CHARM_RETURN_99:
                     ProtoWriter.WriteInt32(34034, b);
                     break;
-                case ProtocolCode.COUPON_ALLOWED_POPULATION:
+                case ProtocolCode.GIFT_CHARM_NOT_EXIST:
                     ProtoWriter.WriteInt32(34035, b);
                     break;
-                case ProtocolCode.COUPON_RANKING_POPULATION:
+                case ProtocolCode.GIFT_CHARM_FORMATERR:
                     ProtoWriter.WriteInt32(34036, b);
                     break;
-                case ProtocolCode.BONUS_ROULETTE_POPULATION:
+                case ProtocolCode.GIFT_CHARM_UNKNOWN:
                     ProtoWriter.WriteInt32(34037, b);
                     break;
-                case ProtocolCode.BONUS_TRIB_POPULATION:
+                case ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
                     ProtoWriter.WriteInt32(34038, b);
                     break;
-                case ProtocolCode.BONUS_LENDING_POPULATION:
+                case ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
                     ProtoWriter.WriteInt32(34039, b);
                     break;
-                case ProtocolCode.RATE_BOARD_ALLOWED_POPULATION:
+                case ProtocolCode.GIFT_CHARM_ERROR_34040:
                     ProtoWriter.WriteInt32(34040, b);
                     break;
-                case ProtocolCode.ALLOWED_ACT_POPULATION:
+                case ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
                     ProtoWriter.WriteInt32(35000, b);
                     break;
-                case ProtocolCode.PENALTY_END_TIME_POPULATION:
+                case ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
                     ProtoWriter.WriteInt32(35001, b);
                     break;
-                case ProtocolCode.PLUS_8_PENALTY_TIME_POPULATION:
+                case ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
                     ProtoWriter.WriteInt32(35002, b);
                     break;
-                case ProtocolCode.VOTE_TAG_POPULATION:
+                case ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
                     ProtoWriter.WriteInt32(35003, b);
                     break;
-                case ProtocolCode.VOTE_EXPERIMENT_POPULATION:
+                case ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
                     ProtoWriter.WriteInt32(35004, b);
                     break;
-                case ProtocolCode.PROCEED_ALLOWED_POPULATION:
+                case ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
                     ProtoWriter.WriteInt32(35005, b);
                     break;
-                case ProtocolCode.BONUS_FREE_POPULATION:
+                case ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
                     ProtoWriter.WriteInt32(35006, b);
                     break;
-                case ProtocolCode.ORIGINAL_ALLOWED_POPULATION:
+                case ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
                     ProtoWriter.WriteInt32(35007, b);
                     break;
-                case ProtocolCode.FIND_RIV_BONUS_ROULETTE_POPULATION:
+                case ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
                     ProtoWriter.WriteInt32(36000, b);
                     break;
-                case ProtocolCode.FIND_RIV_BONUS_TRIB_POPULATION:
+                case ProtocolCode.NA_NOT_USED_TO_SHOVEL:
                     ProtoWriter.WriteInt32(36001, b);
                     break;
-                case ProtocolCode.FIND_RIV_BONUS_LENDING_POPULATION:
+                case ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
                     ProtoWriter.WriteInt32(36002, b);
                     break;
-                case ProtocolCode.FIND_RIV_CASH_EVERYWHERE_POPULATION:
+                case ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
                     ProtoWriter.WriteInt32(36003, b);
                     break;
-                case ProtocolCode.FIND_RIV_TRIB_EVERYWHERE_POPULATION:
+                case ProtocolCode.FB_UPDATASTAR_TOOBIG:
                     ProtoWriter.WriteInt32(36004, b);
                     break;
-                case ProtocolCode.FIND_RIV_PLATFORM_POPULATION:
+                case ProtocolCode.NA_TASK_ERROR_NODE:
                     ProtoWriter.WriteInt32(36005, b);
                     break;
-                case ProtocolCode.FIND_RIV_UPGRADE_POPULATION:
+                case ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
                     ProtoWriter.WriteInt32(36006, b);
                     break;
-                case ProtocolCode.FIND_RIV_VISIT_POPULATION:
+                case ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
                     ProtoWriter.WriteInt32(36007, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_CASH_SIDE_POPULATION:
+                case ProtocolCode.COMMON_ENTERING_ERROR:
                     ProtoWriter.WriteInt32(37000, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_CASH_COUNT_SIDE_POPULATION:
+                case ProtocolCode.COMMON_NOT_FOUND_UUID:
                     ProtoWriter.WriteInt32(37001, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_TRIB_SIDE_POPULATION:
+                case ProtocolCode.COMMON_USER_NOT_FOUND:
                     ProtoWriter.WriteInt32(37002, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_TRIB_COUNT_SIDE_POPULATION:
+                case ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
                     ProtoWriter.WriteInt32(37003, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_CASH_EVERYWHERE_POPULATION:
+                case ProtocolCode.COMMON_JEDIS_FAIL:
                     ProtoWriter.WriteInt32(37004, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_TRIB_EVERYWHERE_POPULATION:
+                case ProtocolCode.COMMON_DATA_SAVE_ERROR:
                     ProtoWriter.WriteInt32(37005, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_CASH_RECEIVE_POPULATION:
+                case ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
                     ProtoWriter.WriteInt32(37006, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_CASH_COUNT_RECEIVE_POPULATION:
+                case ProtocolCode.COMMON_PROP_NOT_EXIST:
                     ProtoWriter.WriteInt32(37007, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_TRIB_RECEIVE_POPULATION:
+                case ProtocolCode.COMMON_FUNA_NOT_EXIST:
                     ProtoWriter.WriteInt32(37008, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_TRIB_COUNT_RECEIVE_POPULATION:
+                case ProtocolCode.COMMON_COIN_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(37009, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_CASH_PROMOTION_POPULATION:
+                case ProtocolCode.COMMON_DAO_FAIL:
                     ProtoWriter.WriteInt32(37010, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_CASH_COUNT_PROMOTION_POPULATION:
+                case ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
                     ProtoWriter.WriteInt32(37011, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_TRIB_PROMOTION_POPULATION:
+                case ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
                     ProtoWriter.WriteInt32(37012, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_TRIB_COUNT_PROMOTION_POPULATION:
+                case ProtocolCode.COMMON_ADD_ISLAND_FLY:
                     ProtoWriter.WriteInt32(37013, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_PLATFORM_POPULATION:
+                case ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
                     ProtoWriter.WriteInt32(37014, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_UPGRADE_POPULATION:
+                case ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
                     ProtoWriter.WriteInt32(37015, b);
                     break;
-                case ProtocolCode.FIND_NOT_RIV_VISIT_POPULATION:
+                case ProtocolCode.COMMON_PARSEERROR_ERROR:
                     ProtoWriter.WriteInt32(37016, b);
                     break;
-                case ProtocolCode.ALLOW_FIND_COUPON_POPULATION:
+                case ProtocolCode.COMMON_UNVALID_FUNCTION:
                     ProtoWriter.WriteInt32(37017, b);
                     break;
-                case ProtocolCode.FIND_COUPON_RANKING_POPULATION:
+                case ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
                     ProtoWriter.WriteInt32(37018, b);
                     break;
-                case ProtocolCode.FIND_BONUS_ROULETTE_POPULATION:
+                case ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
                     ProtoWriter.WriteInt32(37019, b);
                     break;
-                case ProtocolCode.FIND_BONUS_TRIB_POPULATION:
+                case ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
                     ProtoWriter.WriteInt32(37020, b);
                     break;
-                case ProtocolCode.FIND_BONUS_LENDING_POPULATION:
+                case ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
                     ProtoWriter.WriteInt32(37021, b);
                     break;
-                case ProtocolCode.FIND_SCROLL_OBJECT_POPULATION:
+                case ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
                     ProtoWriter.WriteInt32(37022, b);
                     break;
-                case ProtocolCode.FIND_REAL_TAB_POPULATION:
+                case ProtocolCode.COMMON_ORDERFULL_ERROR:
                     ProtoWriter.WriteInt32(37023, b);
                     break;
-                case ProtocolCode.FIND_FAKE_TAB_POPULATION:
+                case ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
                     ProtoWriter.WriteInt32(37024, b);
                     break;
-                case ProtocolCode.FIND_ACT_TAB_POPULATION:
+                case ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
                     ProtoWriter.WriteInt32(37025, b);
                     break;
-                case ProtocolCode.FIND_FREE_TAB_POPULATION:
+                case ProtocolCode.COMMON_NOTGETSTAR_ERROR:
                     ProtoWriter.WriteInt32(37026, b);
                     break;
-                case ProtocolCode.HAS_OPERATING_EVENT_POPULATION:
+                case ProtocolCode.COMMON_LACKOFMAP_ERROR:
                     ProtoWriter.WriteInt32(37027, b);
                     break;
-                case ProtocolCode.ON_REACH_CONDITIONS_POPULATION:
+                case ProtocolCode.COMMON_EMPTYCHECKINFO:
                     ProtoWriter.WriteInt32(37028, b);
                     break;
-                case ProtocolCode.VS_MINE_POPULATION:
+                case ProtocolCode.COMMON_TESTFILEGENERERROR:
                     ProtoWriter.WriteInt32(37029, b);
                     break;
-                case ProtocolCode.VS_RIV_PUSH_POPULATION:
+                case ProtocolCode.COMMON_RECORDED_ERROR:
                     ProtoWriter.WriteInt32(37030, b);
                     break;
-                case ProtocolCode.VS_NONE_FISRIV_POPULATION:
+                case ProtocolCode.COMMON_VIDEOAIR_ERROR:
                     ProtoWriter.WriteInt32(37031, b);
                     break;
-                case ProtocolCode.STORY_SORT_CHASU_POPULATION:
+                case ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
                     ProtoWriter.WriteInt32(37032, b);
                     break;
-                case ProtocolCode.STORY_SORT_LIKE_POPULATION:
+                case ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
                     ProtoWriter.WriteInt32(37033, b);
                     break;
-                case ProtocolCode.STORY_SORT_NEW_POPULATION:
+                case ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
                     ProtoWriter.WriteInt32(37034, b);
                     break;
-                case ProtocolCode.TALK_SORT_CHASU_POPULATION:
+                case ProtocolCode.COMMON_UNKNOWN:
                     ProtoWriter.WriteInt32(37035, b);
                     break;
-                case ProtocolCode.TALK_SORT_LIKE_POPULATION:
+                case ProtocolCode.COMMON_VIDEOIDERROR:
                     ProtoWriter.WriteInt32(37036, b);
                     break;
-                case ProtocolCode.TALK_SORT_NEW_POPULATION:
+                case ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
                     ProtoWriter.WriteInt32(37037, b);
                     break;
-                case ProtocolCode.UVS_CHECK_POPULATION:
+                case ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
                     ProtoWriter.WriteInt32(37038, b);
                     break;
-                case ProtocolCode.UVS_UPLOAD_POPULATION:
+                case ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
                     ProtoWriter.WriteInt32(37039, b);
                     break;
-                case ProtocolCode.DIR_SPONZERD_COLLECTION:
+                case ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
                     ProtoWriter.WriteInt32(37100, b);
                     break;
-                case ProtocolCode.NEW_DIR_SPONZERD_COLLECTION:
+                case ProtocolCode.COMMON_FASHION_HAVE_DONE:
                     ProtoWriter.WriteInt32(37101, b);
                     break;
-                case ProtocolCode.FAVORED_COLLECTION:
+                case ProtocolCode.FRIENDS_NOT_FOUND:
                     ProtoWriter.WriteInt32(38000, b);
                     break;
-                case ProtocolCode.IDOLO_COLLECTION:
+                case ProtocolCode.USER_OTHER_FRIENDS:
                     ProtoWriter.WriteInt32(38001, b);
                     break;
-                case ProtocolCode.OPERATING_EVENT_COLLECTION:
+                case ProtocolCode.FRIENDS_NEW_USER:
                     ProtoWriter.WriteInt32(38002, b);
                     break;
-                case ProtocolCode.VS_MENU_BTN_IMG_COLLECTION:
+                case ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
                     ProtoWriter.WriteInt32(38003, b);
                     break;
-                case ProtocolCode.MYSTERY_BOX_COLLECTION:
+                case ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
                     ProtoWriter.WriteInt32(38004, b);
                     break;
-                case ProtocolCode.SEARCH_BOX_COLLECTION:
+                case ProtocolCode.RECEIVE_GIFT_MESSAGE:
                     ProtoWriter.WriteInt32(38005, b);
                     break;
-                case ProtocolCode.DOWNLOAD_COLLECTION:
+                case ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
                     ProtoWriter.WriteInt32(38006, b);
                     break;
-                case ProtocolCode.BAN_TITLE_COLLECTION:
+                case ProtocolCode.JJ_GIVE_ISLAND_FAIL:
                     ProtoWriter.WriteInt32(38007, b);
                     break;
-                case ProtocolCode.MALICIOUS_A_COMMENT_COLLECTION:
+                case ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
                     ProtoWriter.WriteInt32(38008, b);
                     break;
-                case ProtocolCode.SELECTED_ONE_COLLECTION:
+                case ProtocolCode.FRIENDS_ERROR_38009:
                     ProtoWriter.WriteInt32(38009, b);
                     break;
-                case ProtocolCode.SLOTMACHINE_COLLECTION:
+                case ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
                     ProtoWriter.WriteInt32(38100, b);
                     break;
-                case ProtocolCode.SIFT_COLLECTION:
+                case ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
                     ProtoWriter.WriteInt32(38101, b);
                     break;
-                case ProtocolCode.ALL_COLLECTION:
+                case ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
                     ProtoWriter.WriteInt32(38102, b);
                     break;
-                case ProtocolCode.CLEAR_COLLECTION:
+                case ProtocolCode.JJ_HAVE_NO_BOX:
                     ProtoWriter.WriteInt32(38103, b);
                     break;
-                case ProtocolCode.PRODUCT_CASH_COLLECTION:
+                case ProtocolCode.JJ_SAVE_FAIL:
                     ProtoWriter.WriteInt32(38104, b);
                     break;
-                case ProtocolCode.PRODUCT_VIP_COLLECTION:
+                case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
                     ProtoWriter.WriteInt32(38105, b);
                     break;
-                case ProtocolCode.NEWBIE_COUPON_SETTINGS_COLLECTION:
+                case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
                     ProtoWriter.WriteInt32(38106, b);
                     break;
-                case ProtocolCode.OPENED_REDEEM_NATIVE_ADS_COLLECTION:
+                case ProtocolCode.JJ_REMAININGTIME_ERROR:
                     ProtoWriter.WriteInt32(38107, b);
                     break;
-                case ProtocolCode.HEART_PROFILE_COLLECTION:
+                case ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
                     ProtoWriter.WriteInt32(39000, b);
                     break;
-                case ProtocolCode.HEART_RANDOM_PROFILE_COLLECTION:
+                case ProtocolCode.ST_TIMEOVER_ERROR:
                     ProtoWriter.WriteInt32(39001, b);
                     break;
-                case ProtocolCode.HEART_SLOT_COLLECTION:
+                case ProtocolCode.DATA_CASH_NO_RIGHT:
                     ProtoWriter.WriteInt32(39002, b);
                     break;
-                case ProtocolCode.BOARD_INFO0_COLLECTION:
+                case ProtocolCode.CASH_DATA_RRROR:
                     ProtoWriter.WriteInt32(39003, b);
                     break;
-                case ProtocolCode.BOARD_INFO1_COLLECTION:
+                case ProtocolCode.DATA_NOTSTRING:
                     ProtoWriter.WriteInt32(39004, b);
                     break;
-                case ProtocolCode.BOARD_INFO2_COLLECTION:
+                case ProtocolCode.NOT_JSON_STR:
                     ProtoWriter.WriteInt32(39005, b);
                     break;
-                case ProtocolCode.OPERATION_COLLECTION:
+                case ProtocolCode.LEGALDATA_ERROR:
                     ProtoWriter.WriteInt32(39006, b);
                     break;
-                case ProtocolCode.OPERATING_EVENT_DATA_COLLECTION:
+                case ProtocolCode.NOT_FAMILY:
                     ProtoWriter.WriteInt32(39007, b);
                     break;
-                case ProtocolCode.RATE_BOARD_COLLECTION:
+                case ProtocolCode.LEFT_OVER_TIME:
                     ProtoWriter.WriteInt32(39008, b);
                     break;
-                case ProtocolCode.POPULATION_COLLECTION:
+                case ProtocolCode.NOT_SCORETYPE:
                     ProtoWriter.WriteInt32(39009, b);
                     break;
-                case ProtocolCode.DIR_LIST_COLLECTION:
+                case ProtocolCode.MAP_ILLIGAL:
                     ProtoWriter.WriteInt32(39100, b);
                     break;
-                case ProtocolCode.CONVERTED_LIST_COLLECTION:
+                case ProtocolCode.MAP_EXCHANGED:
                     ProtoWriter.WriteInt32(39101, b);
                     break;
-                case ProtocolCode.TOK_LIST_COLLECTION:
+                case ProtocolCode.CAN_NOT_EXCHANGED:
                     ProtoWriter.WriteInt32(39102, b);
                     break;
-                case ProtocolCode.RIV_TRIB_LIST_COLLECTION:
+                case ProtocolCode.CHANGE_IN_UNSUCCESS:
                     ProtoWriter.WriteInt32(39103, b);
                     break;
-                case ProtocolCode.RIV_RATE_LIST_COLLECTION:
+                case ProtocolCode.CHANGE_OUT_UNSUCCESS:
                     ProtoWriter.WriteInt32(39104, b);
                     break;
-                case ProtocolCode.NON_RIV_TRIB_LIST_COLLECTION:
+                case ProtocolCode.NOT_CHANGE_TYPE:
                     ProtoWriter.WriteInt32(39105, b);
                     break;
-                case ProtocolCode.NON_RIV_RATE_LIST_COLLECTION:
+                case ProtocolCode.NOT_HAS_SCORE:
                     ProtoWriter.WriteInt32(39106, b);
                     break;
-                case ProtocolCode.APC_ARRAY_COLLECTION:
+                case ProtocolCode.PHOTO_ILLIGAL:
                     ProtoWriter.WriteInt32(39107, b);
                     break;
-                case ProtocolCode.VOTED_ONE_COLLECTION:
+                case ProtocolCode.NO_MONEY_FOR_PRIZE:
                     ProtoWriter.WriteInt32(39200, b);
                     break;
-                case ProtocolCode.VOTED_TWO_COLLECTION:
+                case ProtocolCode.NOT_UPMAXVERSION:
                     ProtoWriter.WriteInt32(39201, b);
                     break;
-                case ProtocolCode.VOTED_THREE_COLLECTION:
+                case ProtocolCode.NOT_GET_STAR:
                     ProtoWriter.WriteInt32(39202, b);
                     break;
-                case ProtocolCode.VOTED_FOUR_COLLECTION:
+                case ProtocolCode.REQUEST_ERROR:
                     ProtoWriter.WriteInt32(39203, b);
                     break;
-                case ProtocolCode.COOK_CACLE_TOOLTIP_COLLECTION:
+                case ProtocolCode.GET_CLIENT_ERROR:
                     ProtoWriter.WriteInt32(39300, b);
                     break;
-                case ProtocolCode.FIRST_COIN_BTN_TOOLTIP_COLLECTION:
+                case ProtocolCode.NOT_EXETED_USERDATA:
                     ProtoWriter.WriteInt32(39301, b);
                     break;
-                case ProtocolCode.IDOLO_FAVORED_BTN_TOOLTIP_COLLECTION:
+                case ProtocolCode.BACKOBJ_ERROR:
                     ProtoWriter.WriteInt32(39302, b);
                     break;
-                case ProtocolCode.OPERATING_EVENT_BTN_TOOLTIP_COLLECTION:
+                case ProtocolCode.GIVE_USERSUCCESS:
                     ProtoWriter.WriteInt32(39303, b);
                     break;
-                case ProtocolCode.VS_MENU_BTN_TOOLTIP_COLLECTION:
+                case ProtocolCode.LOST_USER_ERROR:
                     ProtoWriter.WriteInt32(39304, b);
                     break;
-                case ProtocolCode.RIV_POINT_TOOLTIP_COLLECTION:
+                case ProtocolCode.SAVE_USER_ERROR:
                     ProtoWriter.WriteInt32(39305, b);
                     break;
-                case ProtocolCode.TAKE_BALANCE_OPT_COLLECTION:
+                case ProtocolCode.VERSION_NOTEXETED:
                     ProtoWriter.WriteInt32(39306, b);
                     break;
-                case ProtocolCode.SUMMARY_OPT_COLLECTION:
+                case ProtocolCode.VERSION_RATIO:
                     ProtoWriter.WriteInt32(39307, b);
                     break;
-                case ProtocolCode.DIR_SCENE_ASSET_COLLECTION:
+                case ProtocolCode.CLIENTSIN_HAS:
                     ProtoWriter.WriteInt32(39400, b);
                     break;
-                case ProtocolCode.MAX_PERSONAL_COLLECTIONS:
+                case ProtocolCode.CLIENTSIN_UPDATE_ERROR:
                     ProtoWriter.WriteInt32(39401, b);
                     break;
-                case ProtocolCode.VISIBLE_CNT_COLLECTION:
+                case ProtocolCode.CLIENTSIN_ERROR:
                     ProtoWriter.WriteInt32(39402, b);
                     break;
-                case ProtocolCode.MAX_VISIBLE_CNT_COLLECTION:
+                case ProtocolCode.CLIENTSIN_SAVE_ERROR:
                     ProtoWriter.WriteInt32(39403, b);
                     break;
-                case ProtocolCode.REDEEM_LOGS_COLLECTION:
+                case ProtocolCode.CLIENTSIN_TIME_ERROR:
                     ProtoWriter.WriteInt32(39404, b);
                     break;
-                case ProtocolCode.RIV_MIN_REDEEM_CNT_COLLECTION:
+                case ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
                     ProtoWriter.WriteInt32(39405, b);
                     break;
-                case ProtocolCode.UVS_BTN_STATE_SENDER:
+                case ProtocolCode.WIPE_NOT_ERROR:
                     ProtoWriter.WriteInt32(40001, b);
                     break;
-                case ProtocolCode.SYSTEM_MAIN_SENDER:
+                case ProtocolCode.TODAY_TICKET_FULL:
                     ProtoWriter.WriteInt32(40100, b);
                     break;
-                case ProtocolCode.USER_PREF_SENDER:
+                case ProtocolCode.ARGUMENT_NULL_LUCKY:
                     ProtoWriter.WriteInt32(40101, b);
                     break;
-                case ProtocolCode.USER_MAIN_SENDER:
+                case ProtocolCode.DRAW_ERROR:
                     ProtoWriter.WriteInt32(40102, b);
                     break;
-                case ProtocolCode.ALL_USER_MISSION_SENDER:
+                case ProtocolCode.TICKET_NOTPURCHASE:
                     ProtoWriter.WriteInt32(40103, b);
                     break;
-                case ProtocolCode.HISTORY_SENDER:
+                case ProtocolCode.INFOENTER_ERROR:
                     ProtoWriter.WriteInt32(40104, b);
                     break;
-                case ProtocolCode.BEFORE_COUNT:
+                case ProtocolCode.OVER_TICKET_LIMIT:
                     ProtoWriter.WriteInt32(40105, b);
                     break;
-                case ProtocolCode.DISPLAY_INFO_SENDER:
+                case ProtocolCode.LUCKY_WHELL_20190117:
                     ProtoWriter.WriteInt32(40200, b);
                     break;
-                case ProtocolCode.TEMP_INFO_SENDER:
+                case ProtocolCode.REDUNDAN_PRIZE_ERROR:
                     ProtoWriter.WriteInt32(40201, b);
                     break;
-                case ProtocolCode.LOGIN_BONUS_SENDER:
+                case ProtocolCode.NOT_VERSION_INFOENTER:
                     ProtoWriter.WriteInt32(40300, b);
                     break;
-                case ProtocolCode.VOTE_SENDER:
+                case ProtocolCode.REWARD_ERRO:
                     ProtoWriter.WriteInt32(40301, b);
                     break;
-                case ProtocolCode.STORY_MAIN_SENDER:
+                case ProtocolCode.GET_NATIVE_BTN_ERROR:
                     ProtoWriter.WriteInt32(40400, b);
                     break;
-                case ProtocolCode.STORY_SHIPPING_SENDER:
+                case ProtocolCode.PRIZE_GET_DTN_ERROR:
                     ProtoWriter.WriteInt32(40401, b);
                     break;
-                case ProtocolCode.STORY_VOTE_SENDER:
+                case ProtocolCode.DRAW_PRIZE_ERROR:
                     ProtoWriter.WriteInt32(40402, b);
                     break;
-                case ProtocolCode.STORY_OPTION_SENDER:
+                case ProtocolCode.SAVE_PRIZE_ERROR:
                     ProtoWriter.WriteInt32(40403, b);
                     break;
-                case ProtocolCode.CHARACTER_MAIN_SENDER:
+                case ProtocolCode.DEDUCTION_TICKET_ERROR:
                     ProtoWriter.WriteInt32(40500, b);
                     break;
-                case ProtocolCode.CHARACTER_ABILITY_ONE_SENDER:
+                case ProtocolCode.READ_DATA_ERROR:
                     ProtoWriter.WriteInt32(40501, b);
                     break;
-                case ProtocolCode.CHARACTER_ABILITY_TWO_SENDER:
+                case ProtocolCode.GET_MAP_ERROR:
                     ProtoWriter.WriteInt32(40502, b);
                     break;
-                case ProtocolCode.CHARACTER_ABILITY_THREE_SENDER:
+                case ProtocolCode.LOSE_PB_ERROR:
                     ProtoWriter.WriteInt32(40503, b);
                     break;
-                case ProtocolCode.CHARACTER_LAST_SENDER:
+                case ProtocolCode.UPDATE_DATA_ERROR:
                     ProtoWriter.WriteInt32(40504, b);
                     break;
-                case ProtocolCode.CHARACTER_MACHINE_SENDER:
+                case ProtocolCode.PAY_FEREQ_ERROR:
                     ProtoWriter.WriteInt32(40505, b);
                     break;
-                case ProtocolCode.FRIEND_MAIN_SENDER:
+                case ProtocolCode.ACTIVITYTYPE_ERROR:
                     ProtoWriter.WriteInt32(40510, b);
                     break;
-                case ProtocolCode.FRIEND_REWORD_SENDER:
+                case ProtocolCode.SAVA_TYPE_ERROR:
                     ProtoWriter.WriteInt32(40511, b);
                     break;
-                // SHARE0 to SHARE3 use 40506 to 40509, which is below FRIEND_MAIN_SENDER's 40510
+                // TICKETTYPE_ERROR to ONTRIAL_ERROR use 40506 to 40509, which is below ACTIVITYTYPE_ERROR's 40510
                 // above. Only the value matters, not the position.
-                case ProtocolCode.SHARE0_SENDER:
+                case ProtocolCode.TICKETTYPE_ERROR:
                     ProtoWriter.WriteInt32(40506, b);
                     break;
-                case ProtocolCode.SHARE1_SENDER:
+                case ProtocolCode.ACTIVITY_REART_ERROR:
                     ProtoWriter.WriteInt32(40507, b);
                     break;
-                case ProtocolCode.SHARE2_SENDER:
+                case ProtocolCode.COMMON_SAVE_ERROR:
                     ProtoWriter.WriteInt32(40508, b);
                     break;
-                case ProtocolCode.SHARE3_SENDER:
+                case ProtocolCode.ONTRIAL_ERROR:
                     ProtoWriter.WriteInt32(40509, b);
                     break;
-                case ProtocolCode.MALICIOUS_MAIN_SENDER:
+                case ProtocolCode.ARR_LEN_ERROR:
                     ProtoWriter.WriteInt32(40610, b);
                     break;
-                case ProtocolCode.MALICIOUS_ADDRESS_EMAIL_SENDER:
+                case ProtocolCode.CURRENT_DATA_ERROR:
                     ProtoWriter.WriteInt32(40611, b);
                     break;
-                case ProtocolCode.MALICIOUS_ADDRESS_PHONE_SENDER:
+                case ProtocolCode.RECEIVE_ERROR:
                     ProtoWriter.WriteInt32(40612, b);
                     break;
-                case ProtocolCode.MALICIOUS_ADDRESS_PIN_SENDER:
+                case ProtocolCode.HAS_AWARD_ERROR:
                     ProtoWriter.WriteInt32(40613, b);
                     break;
-                case ProtocolCode.MALICIOUS_ADDRESS_SSN_SENDER:
+                case ProtocolCode.SAVE_RECEIVED_ERROR:
                     ProtoWriter.WriteInt32(40614, b);
                     break;
-                case ProtocolCode.MALICIOUS_ADDRESS_CARNUM_SENDER:
+                case ProtocolCode.COUNTER_TYPE_ERROR:
                     ProtoWriter.WriteInt32(40615, b);
                     break;
-                case ProtocolCode.MALICIOUS_ADDRESS_NAMWON_SENDER:
+                case ProtocolCode.PROGRESS_ARR_ERROR:
                     ProtoWriter.WriteInt32(40616, b);
                     break;
-                case ProtocolCode.MALICIOUS_ADDRESS_BRIDGE_SENDER:
+                case ProtocolCode.BARRIER_ERROR:
                     ProtoWriter.WriteInt32(40617, b);
                     break;
-                case ProtocolCode.MINI_PAYMENT_CONNECTION_SENDER:
+                case ProtocolCode.OVER_DAY_ERROR:
                     ProtoWriter.WriteInt32(40700, b);
                     break;
-                case ProtocolCode.MINI_PAYMENT_CONFIRM_HTTP_SENDER:
+                case ProtocolCode.UPDATE_NATIVEBTN_ERROR:
                     ProtoWriter.WriteInt32(40701, b);
                     break;
-                case ProtocolCode.MODERATION_MAIN_SENDER:
+                case ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
                     ProtoWriter.WriteInt32(40800, b);
                     break;
-                case ProtocolCode.MODERATION_HISTORY_SENDER:
+                case ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
                     ProtoWriter.WriteInt32(40801, b);
                     break;
-                case ProtocolCode.MAIL_MAIN_SENDER:
+                case ProtocolCode.AWARDENTRY_ERROR:
                     ProtoWriter.WriteInt32(40900, b);
                     break;
-                case ProtocolCode.MAIL_DETAILS_SENDER:
+                case ProtocolCode.RECEIVED_ERROR:
                     ProtoWriter.WriteInt32(40901, b);
                     break;
-                case ProtocolCode.REGION_SENDER:
+                case ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
                     ProtoWriter.WriteInt32(41000, b);
                     break;
-                case ProtocolCode.EPISODE_SEGMENT_SENDER:
+                case ProtocolCode.SING_COUNTINUTYKEY_ERROR:
                     ProtoWriter.WriteInt32(41001, b);
                     break;
-                case ProtocolCode.POPUP_BLOCK_SENDER:
+                case ProtocolCode.PB_DECODE_ERROR:
                     ProtoWriter.WriteInt32(41002, b);
                     break;
-                case ProtocolCode.REDEEM_BLOCK_SENDER:
+                case ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
                     ProtoWriter.WriteInt32(41003, b);
                     break;
-                case ProtocolCode.KEYWORD_BLOCK_SENDER:
+                case ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
                     ProtoWriter.WriteInt32(41004, b);
                     break;
-                case ProtocolCode.AGENT_SENDER:
+                case ProtocolCode.SIGN_LAST_WEEKERRO:
                     ProtoWriter.WriteInt32(41005, b);
                     break;
-                case ProtocolCode.ECON_SENDER:
+                case ProtocolCode.GIFT_CODE_NO_VER_ERROR:
                     ProtoWriter.WriteInt32(41006, b);
                     break;
-                case ProtocolCode.MILEAGE_SENDER:
+                case ProtocolCode.COULATI_SAVE_ERROR:
                     ProtoWriter.WriteInt32(41007, b);
                     break;
-                case ProtocolCode.NIP_SENDER:
+                case ProtocolCode.SAVE_ACTIVITY_ERROR:
                     ProtoWriter.WriteInt32(41008, b);
                     break;
-                case ProtocolCode.LIMIT_PROD_SENDER:
+                case ProtocolCode.NOT_COULATI_ERROR:
                     ProtoWriter.WriteInt32(41009, b);
                     break;
-                case ProtocolCode.FIRST_PURCHASE_EPISODE_SENDER:
+                case ProtocolCode.NO_SING_WEEK_ERR:
                     ProtoWriter.WriteInt32(41010, b);
                     break;
-                case ProtocolCode.CONDITION_SENDER:
+                case ProtocolCode.DOOR_TERM_ERROR:
                     ProtoWriter.WriteInt32(41011, b);
                     break;
-                case ProtocolCode.OUT_LINK_SENDER:
+                case ProtocolCode.EXPERIENCE_DAY_SEVEN:
                     ProtoWriter.WriteInt32(41012, b);
                     break;
-                case ProtocolCode.CHROMECAST_BLOCK_SENDER:
+                case ProtocolCode.WEEK_ERROR:
                     ProtoWriter.WriteInt32(41013, b);
                     break;
                 // Every number in this table above 16383 takes three varint bytes. For example,
                 // 50001 is written as D1 86 03, so field 1 costs four bytes here against three for
                 // the 1xxxx codes.
-                case ProtocolCode.SAVE_SHARE_COUPON_BID_RECEIVER:
+                case ProtocolCode.SEARCH_BOARD_ERROR:
                     ProtoWriter.WriteInt32(50001, b);
                     break;
-                case ProtocolCode.SAVE_BUY_COUPON_BID_RECEIVER:
+                case ProtocolCode.SEARCH_MAP_ERROR:
                     ProtoWriter.WriteInt32(50002, b);
                     break;
-                case ProtocolCode.SLOT_SPIN_RECEIVER:
+                case ProtocolCode.SEARCH_PROP_ERROR:
                     ProtoWriter.WriteInt32(50003, b);
                     break;
-                case ProtocolCode.SAVE_SET_EXCHANGE_RECEIVER:
+                case ProtocolCode.SEARCH_CACHE_ERROR:
                     ProtoWriter.WriteInt32(50004, b);
                     break;
-                case ProtocolCode.SAVE_ANONYMITY_BID_RECEIVER:
+                case ProtocolCode.SEARCH_SAVE_ERROR:
                     ProtoWriter.WriteInt32(50005, b);
                     break;
-                case ProtocolCode.SAVE_SUMMARY_RECEIVER:
+                case ProtocolCode.SEARCH_SERVER_ERROR:
                     ProtoWriter.WriteInt32(50006, b);
                     break;
-                case ProtocolCode.SAVE_SET_PLATFORM_RECEIVER:
+                case ProtocolCode.SEARCH_RECEIVE_ERROR:
                     ProtoWriter.WriteInt32(50007, b);
                     break;
-                case ProtocolCode.SAVE_UNLIMIT_COUNT_RECEIVER:
+                case ProtocolCode.SEARCH_BUYITEM_ERROR:
                     ProtoWriter.WriteInt32(50008, b);
                     break;
-                case ProtocolCode.SAVE_CUSTOM_CASH_RECEIVER:
+                case ProtocolCode.SEARCH_GIFT_ERROR:
                     ProtoWriter.WriteInt32(50009, b);
                     break;
-                case ProtocolCode.SAVE_VIP_GRADE_RECEIVER:
+                case ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
                     ProtoWriter.WriteInt32(50010, b);
                     break;
-                case ProtocolCode.SAVE_CUSTOM_TRIB_RECEIVER:
+                case ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
                     ProtoWriter.WriteInt32(50011, b);
                     break;
-                case ProtocolCode.SAVE_RIV_POINT_RECEIVER:
+                case ProtocolCode.SEARCH_ORDER_NULL:
                     ProtoWriter.WriteInt32(50012, b);
                     break;
-                case ProtocolCode.SAVE_PENALTY_RECEIVER:
+                case ProtocolCode.HAVE_SIGNED:
                     ProtoWriter.WriteInt32(50013, b);
                     break;
-                case ProtocolCode.SAVE_RANDOM_CASH_RECEIVER:
+                case ProtocolCode.HAVE_NOTCURTYPE:
                     ProtoWriter.WriteInt32(50014, b);
                     break;
-                case ProtocolCode.SAVE_RANDOM_TRIB_RECEIVER:
+                case ProtocolCode.SEARCH_OTHER_ERROR:
                     ProtoWriter.WriteInt32(50015, b);
                     break;
                 // Any value outside the table ends here, including an integer cast to ProtocolCode

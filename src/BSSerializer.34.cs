@@ -8,7 +8,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
     /// stay even. A code is accepted only if it falls inside some pair, so 40001 alone is written
     /// as 40001, 40001.
     /// </summary>
-    private static readonly int[] ProtocolCodeRanges =
+    private static readonly int[] AckResourceTestCodeRanges =
     {
         0, 3,
         10, 11,
@@ -58,8 +58,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
     private static bool IsProtocolCode(int code)
     {
         // Linear scan over the pairs; order of the pairs does not matter.
-        for (int i = 0; i < ProtocolCodeRanges.Length; i += 2)
-            if (code >= ProtocolCodeRanges[i] && code <= ProtocolCodeRanges[i + 1])
+        for (int i = 0; i < AckResourceTestCodeRanges.Length; i += 2)
+            if (code >= AckResourceTestCodeRanges[i] && code <= AckResourceTestCodeRanges[i + 1])
                 return true;
         return false;
     }

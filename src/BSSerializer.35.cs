@@ -10,7 +10,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel{
     // Field 1 is omitted when the code equals the default 41007, so a reader that finds no field 1
     // takes 41007.
     if((int)c!=(int)(41007)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
       int v = (int)c;
       // These are the defined protocol code values. The order of the tests does not affect the
       // result.
@@ -67,7 +67,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel{
     }
     bool d = a.result;
     // Unlike the code, the result flag is always written, even when false.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
     ProtoBuf.ProtoWriter.WriteBoolean(d, b);
     // Unknown fields kept from an earlier read go out last, after the known fields.
     ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);

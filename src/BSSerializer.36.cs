@@ -4,8 +4,8 @@ using ProtoBuf.Meta;
 public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
 /// <summary>
 /// Writes one AckSaveHero in protobuf form. Field 1 is code as a varint, skipped for one member.
-/// Field 2 is result as a varint bool. Any extension data comes last. Example: code UpdateHp with
-/// result true gives 08 AD 9C 01 10 01, six bytes. Code None with result false gives 08 00 10 00.
+/// Field 2 is result as a varint bool. Any extension data comes last. Example: code USE_SHOVEL_NOT_ENOUGH with
+/// result true gives 08 AD 9C 01 10 01, six bytes. Code STATUS_OK with result false gives 08 00 10 00.
 /// </summary>
 private static void Write(global::BS.AckSaveHero value, ProtoBuf.ProtoWriter dest) {
     // Only the exact type is accepted. A subclass could carry fields this method never writes, so
@@ -14,12 +14,12 @@ private static void Write(global::BS.AckSaveHero value, ProtoBuf.ProtoWriter des
     if(value.GetType() != typeof(global::BS.AckSaveHero)) {
         ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckSaveHero), value.GetType());
     }
-    // Field 1 is written only when code differs from AckS2SReceiveClanMessageToS2C. For that one
+    // Field 1 is written only when code differs from GIFT_KEY_NO_SIGN_ERROR. For that one
     // member no bytes go out for the field, not even the header. A reader then sees field 1 as
     // absent, so a round trip gives back that member only if the reading side fills a missing
-    // field 1 with it. Every other member is written in full, None included. Example: that member
+    // field 1 with it. Every other member is written in full, STATUS_OK included. Example: that member
     // with result false encodes as just 10 00.
-    if(value.code != ProtocolCode.AckS2SReceiveClanMessageToS2C) {
+    if(value.code != ProtocolCode.GIFT_KEY_NO_SIGN_ERROR) {
         // The header is the single byte 08, which is field number 1 shifted left three bits,
         // combined with wire type Variant (0). It is written before the switch has checked the
         // code, so an unknown code leaves this header in dest with nothing after it.
@@ -30,1534 +30,1534 @@ private static void Write(global::BS.AckSaveHero value, ProtoBuf.ProtoWriter des
         // not on the enum's own numeric values or on case order. Keep every wire number unique, or
         // two members sharing one could not be told apart when read. A member without a case falls
         // to default and throws. The number is written as a varint: 0 to 127 take one byte, 128 to
-        // 16383 take two, and 16384 to 2097151 take three. So None is the single byte 00, 10101 is
+        // 16383 take two, and 16384 to 2097151 take three. So STATUS_OK is the single byte 00, 10101 is
         // F5 4E, and 20013 is AD 9C 01.
         switch(enumValueCheck) {
-            // None is written as 08 00 rather than left out, because only the member tested above
+            // STATUS_OK is written as 08 00 rather than left out, because only the member tested above
             // is skipped.
-            case ProtocolCode.None:
+            case ProtocolCode.STATUS_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case ProtocolCode.SrvrNotify:
+            case ProtocolCode.COMMON_EXCEPTION:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
-            case ProtocolCode.ClntNotify:
+            case ProtocolCode.COMMON_DUPLICATED:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case ProtocolCode.NotifyLoadingProcess:
+            case ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
-            case ProtocolCode.AskGuestLogin:
+            case ProtocolCode.COMMON_ARGUMENT_NOT_SET:
                 ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
-            case ProtocolCode.AskServerTime:
+            case ProtocolCode.COMMON_ARGUMENT_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
-            case ProtocolCode.AckApiTest:
+            case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
                 ProtoBuf.ProtoWriter.WriteInt32(10101, dest);
                 break;
-            case ProtocolCode.AckApiTestError:
+            case ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
                 ProtoBuf.ProtoWriter.WriteInt32(10102, dest);
                 break;
-            case ProtocolCode.ApiTest:
+            case ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(10103, dest);
                 break;
-            case ProtocolCode.ApiTestError:
+            case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
                 ProtoBuf.ProtoWriter.WriteInt32(10104, dest);
                 break;
-            case ProtocolCode.MultiplayTest:
+            case ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(10105, dest);
                 break;
-            case ProtocolCode.DownloadPatchFinish:
+            case ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
                 ProtoBuf.ProtoWriter.WriteInt32(10106, dest);
                 break;
-            case ProtocolCode.AskGuestLoginRealUser:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
                 ProtoBuf.ProtoWriter.WriteInt32(10001, dest);
                 break;
-            case ProtocolCode.AskGuestLoginUserTest:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(10002, dest);
                 break;
-            case ProtocolCode.AckOutGameChat:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
                 ProtoBuf.ProtoWriter.WriteInt32(10003, dest);
                 break;
-            case ProtocolCode.MatchMultiWarriors:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(10004, dest);
                 break;
-            case ProtocolCode.AckMatchMultiWarriors:
+            case ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
                 ProtoBuf.ProtoWriter.WriteInt32(10005, dest);
                 break;
-            case ProtocolCode.CancelMultiWarriors:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
                 ProtoBuf.ProtoWriter.WriteInt32(10006, dest);
                 break;
-            case ProtocolCode.AckCancelMultiWarriors:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(10007, dest);
                 break;
-            case ProtocolCode.NotifyMatchWarriorsEnd:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
                 ProtoBuf.ProtoWriter.WriteInt32(10008, dest);
                 break;
-            case ProtocolCode.CmdMultiWarriorsStart:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(10009, dest);
                 break;
-            case ProtocolCode.AckMultiWarriorsStart:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
                 ProtoBuf.ProtoWriter.WriteInt32(10010, dest);
                 break;
-            case ProtocolCode.NotifyUseMlbItem:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
                 ProtoBuf.ProtoWriter.WriteInt32(10011, dest);
                 break;
-            case ProtocolCode.UpdateMailboxInfo:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
                 ProtoBuf.ProtoWriter.WriteInt32(10012, dest);
                 break;
-            case ProtocolCode.UpdateMlbItemAmounts:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
                 ProtoBuf.ProtoWriter.WriteInt32(10013, dest);
                 break;
-            case ProtocolCode.AskWeightRatings:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
                 ProtoBuf.ProtoWriter.WriteInt32(10014, dest);
                 break;
-            case ProtocolCode.AckWeightRatings:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
                 ProtoBuf.ProtoWriter.WriteInt32(10015, dest);
                 break;
-            case ProtocolCode.NotifyCreateMlbItem:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
                 ProtoBuf.ProtoWriter.WriteInt32(10016, dest);
                 break;
-            case ProtocolCode.UpdateMedalBook:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
                 ProtoBuf.ProtoWriter.WriteInt32(10017, dest);
                 break;
-            case ProtocolCode.NotifyUseItem:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
                 ProtoBuf.ProtoWriter.WriteInt32(10018, dest);
                 break;
-            case ProtocolCode.UpdateAvatar:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
                 ProtoBuf.ProtoWriter.WriteInt32(10019, dest);
                 break;
-            case ProtocolCode.UpdateMedalItems:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
                 ProtoBuf.ProtoWriter.WriteInt32(10020, dest);
                 break;
-            case ProtocolCode.UpdateNewAppear:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
                 ProtoBuf.ProtoWriter.WriteInt32(10021, dest);
                 break;
-            case ProtocolCode.UpdateBadges:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
                 ProtoBuf.ProtoWriter.WriteInt32(10022, dest);
                 break;
-            case ProtocolCode.UpdateDueDate:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
                 ProtoBuf.ProtoWriter.WriteInt32(10023, dest);
                 break;
-            case ProtocolCode.UpdateNewMedalRecord:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
                 ProtoBuf.ProtoWriter.WriteInt32(10024, dest);
                 break;
-            case ProtocolCode.UpdateTitles:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
                 ProtoBuf.ProtoWriter.WriteInt32(10025, dest);
                 break;
-            case ProtocolCode.UpdateCardBookInfo:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
                 ProtoBuf.ProtoWriter.WriteInt32(10026, dest);
                 break;
-            case ProtocolCode.UpdateMyEventEntries:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
                 ProtoBuf.ProtoWriter.WriteInt32(10027, dest);
                 break;
-            case ProtocolCode.UpdateProtocolVersion:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
                 ProtoBuf.ProtoWriter.WriteInt32(10028, dest);
                 break;
-            case ProtocolCode.UpdateDocumentCnts:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
                 ProtoBuf.ProtoWriter.WriteInt32(10029, dest);
                 break;
-            case ProtocolCode.UpdateMonthlyCheck:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
                 ProtoBuf.ProtoWriter.WriteInt32(10030, dest);
                 break;
-            case ProtocolCode.UpdatePIF:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
                 ProtoBuf.ProtoWriter.WriteInt32(10031, dest);
                 break;
-            case ProtocolCode.UpdateClassicMedalBook:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
                 ProtoBuf.ProtoWriter.WriteInt32(10032, dest);
                 break;
-            case ProtocolCode.UpdateCaveTicket:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
                 ProtoBuf.ProtoWriter.WriteInt32(10033, dest);
                 break;
-            case ProtocolCode.UpdateChatBanRemainTime:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
                 ProtoBuf.ProtoWriter.WriteInt32(10034, dest);
                 break;
-            case ProtocolCode.UpdateEventAttendance:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
                 ProtoBuf.ProtoWriter.WriteInt32(10035, dest);
                 break;
-            case ProtocolCode.UpdateTutotialDone:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
                 ProtoBuf.ProtoWriter.WriteInt32(10036, dest);
                 break;
-            case ProtocolCode.UpdateNickname:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
                 ProtoBuf.ProtoWriter.WriteInt32(10037, dest);
                 break;
-            case ProtocolCode.UpdateAttribute:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
                 ProtoBuf.ProtoWriter.WriteInt32(10038, dest);
                 break;
-            case ProtocolCode.UpdateEtcCashInfo:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
                 ProtoBuf.ProtoWriter.WriteInt32(10039, dest);
                 break;
-            case ProtocolCode.UpdateProfileIntro:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
                 ProtoBuf.ProtoWriter.WriteInt32(10040, dest);
                 break;
-            case ProtocolCode.UpdateSpecificFeaturesInfo:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
                 ProtoBuf.ProtoWriter.WriteInt32(10041, dest);
                 break;
-            case ProtocolCode.UpdateLivets:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
                 ProtoBuf.ProtoWriter.WriteInt32(10042, dest);
                 break;
-            case ProtocolCode.UpdateNeedProfile:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
                 ProtoBuf.ProtoWriter.WriteInt32(10043, dest);
                 break;
-            case ProtocolCode.UpdateOwnedForPurchasePackageInfo:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
                 ProtoBuf.ProtoWriter.WriteInt32(10044, dest);
                 break;
-            case ProtocolCode.UpdateCardBook:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
                 ProtoBuf.ProtoWriter.WriteInt32(10045, dest);
                 break;
-            case ProtocolCode.UpdateCollectablesData:
+            case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
                 ProtoBuf.ProtoWriter.WriteInt32(10046, dest);
                 break;
-            case ProtocolCode.S2cRoomOpened:
+            case ProtocolCode.SHOP_NOT_REAL_EQUIPID:
                 ProtoBuf.ProtoWriter.WriteInt32(20001, dest);
                 break;
-            case ProtocolCode.S2cRoundStarted:
+            case ProtocolCode.MAP_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20002, dest);
                 break;
-            case ProtocolCode.S2cPlayerJoined:
+            case ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
                 ProtoBuf.ProtoWriter.WriteInt32(20003, dest);
                 break;
-            case ProtocolCode.S2cSelectionCompleted:
+            case ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20004, dest);
                 break;
-            case ProtocolCode.S2cRoomClosed:
+            case ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(20005, dest);
                 break;
-            case ProtocolCode.S2cOpenBusted:
+            case ProtocolCode.SHOP_ISLAND_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20006, dest);
                 break;
-            case ProtocolCode.S2cOpenBusted2:
+            case ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
                 ProtoBuf.ProtoWriter.WriteInt32(20007, dest);
                 break;
-            case ProtocolCode.S2cRoundEnded:
+            case ProtocolCode.SHOP_PROP_NOT_VALIDITY:
                 ProtoBuf.ProtoWriter.WriteInt32(20008, dest);
                 break;
-            case ProtocolCode.S2cGameEnded:
+            case ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20009, dest);
                 break;
-            case ProtocolCode.Dummy:
+            case ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(20010, dest);
                 break;
-            case ProtocolCode.S2cRoomReopened:
+            case ProtocolCode.SHOP_NOT_LOCKED_BOARD:
                 ProtoBuf.ProtoWriter.WriteInt32(20011, dest);
                 break;
-            case ProtocolCode.NotifyOutGameMail:
+            case ProtocolCode.SHOP_NOT_REAL_ISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(20012, dest);
                 break;
-            case ProtocolCode.NotifyPlayerActions:
+            case ProtocolCode.SHOP_ERROR_20101:
                 ProtoBuf.ProtoWriter.WriteInt32(20101, dest);
                 break;
-            case ProtocolCode.NotifyMarkerTriggered:
+            case ProtocolCode.SHOP_ERROR_20102:
                 ProtoBuf.ProtoWriter.WriteInt32(20102, dest);
                 break;
-            case ProtocolCode.NotifyHazardHit:
+            case ProtocolCode.SHOP_ERROR_20103:
                 ProtoBuf.ProtoWriter.WriteInt32(20103, dest);
                 break;
-            case ProtocolCode.NotifyCrazyPicker:
+            case ProtocolCode.SHOP_ERROR_20104:
                 ProtoBuf.ProtoWriter.WriteInt32(20104, dest);
                 break;
-            case ProtocolCode.NotifySlump:
+            case ProtocolCode.SHOP_ERROR_20105:
                 ProtoBuf.ProtoWriter.WriteInt32(20105, dest);
                 break;
-            case ProtocolCode.NotifyOpenBusted:
+            case ProtocolCode.SHOP_ERROR_20106:
                 ProtoBuf.ProtoWriter.WriteInt32(20106, dest);
                 break;
-            case ProtocolCode.NotifyDoubleHit:
+            case ProtocolCode.SHOP_ERROR_20107:
                 ProtoBuf.ProtoWriter.WriteInt32(20107, dest);
                 break;
-            case ProtocolCode.NotifyPlayerStatustEffects:
+            case ProtocolCode.SHOP_ERROR_20108:
                 ProtoBuf.ProtoWriter.WriteInt32(20108, dest);
                 break;
-            case ProtocolCode.NotifyAutoActionTarget:
+            case ProtocolCode.SHOP_ERROR_20109:
                 ProtoBuf.ProtoWriter.WriteInt32(20109, dest);
                 break;
-            case ProtocolCode.NotifySenarioDelayApply:
+            case ProtocolCode.SHOP_ERROR_20110:
                 ProtoBuf.ProtoWriter.WriteInt32(20110, dest);
                 break;
-            // UpdateHp takes 20013 although it sits among the 201xx codes. The wire number comes
+            // USE_SHOVEL_NOT_ENOUGH takes 20013 although it sits among the 201xx codes. The wire number comes
             // from this label alone, so a new number must never be taken from the case above or
             // below.
-            case ProtocolCode.UpdateHp:
+            case ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20013, dest);
                 break;
-            case ProtocolCode.NotifyResultOfLoadingInGame:
+            case ProtocolCode.USER_PROP_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20014, dest);
                 break;
-            case ProtocolCode.NotifyRestoreHpMp:
+            case ProtocolCode.USER_PROP_ERROR_20201:
                 ProtoBuf.ProtoWriter.WriteInt32(20201, dest);
                 break;
-            case ProtocolCode.NotifyBattleReward:
+            case ProtocolCode.USER_PROP_ERROR_20202:
                 ProtoBuf.ProtoWriter.WriteInt32(20202, dest);
                 break;
-            case ProtocolCode.AskRetreat:
+            case ProtocolCode.USER_PROP_ERROR_20203:
                 ProtoBuf.ProtoWriter.WriteInt32(20203, dest);
                 break;
-            case ProtocolCode.AckRetreat:
+            case ProtocolCode.USER_PROP_ERROR_20204:
                 ProtoBuf.ProtoWriter.WriteInt32(20204, dest);
                 break;
-            case ProtocolCode.CmdClearRoundTourPlayback:
+            case ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20015, dest);
                 break;
-            case ProtocolCode.NotifyOpenBusted2:
+            case ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
                 ProtoBuf.ProtoWriter.WriteInt32(20016, dest);
                 break;
-            case ProtocolCode.S2cOpenTreasureBoxInRound:
+            case ProtocolCode.MAP_NOT_FINISHED:
                 ProtoBuf.ProtoWriter.WriteInt32(20017, dest);
                 break;
-            case ProtocolCode.NotifySenarioDelay:
+            case ProtocolCode.MAP_ERROR_20018:
                 ProtoBuf.ProtoWriter.WriteInt32(20018, dest);
                 break;
-            case ProtocolCode.TryAssist:
+            case ProtocolCode.MAP_ERROR_20019:
                 ProtoBuf.ProtoWriter.WriteInt32(20019, dest);
                 break;
-            case ProtocolCode.CancelAssist:
+            case ProtocolCode.MAP_ERROR_20020:
                 ProtoBuf.ProtoWriter.WriteInt32(20020, dest);
                 break;
-            case ProtocolCode.NotifyAssist:
+            case ProtocolCode.MAP_ERROR_20021:
                 ProtoBuf.ProtoWriter.WriteInt32(20021, dest);
                 break;
-            case ProtocolCode.NotifyAssistCanceled:
+            case ProtocolCode.MAP_ERROR_20022:
                 ProtoBuf.ProtoWriter.WriteInt32(20022, dest);
                 break;
-            case ProtocolCode.TryCannonAttack:
+            case ProtocolCode.MAP_ERROR_20023:
                 ProtoBuf.ProtoWriter.WriteInt32(20023, dest);
                 break;
-            case ProtocolCode.NotifyCannonAttack:
+            case ProtocolCode.MAP_ERROR_20024:
                 ProtoBuf.ProtoWriter.WriteInt32(20024, dest);
                 break;
-            case ProtocolCode.TryDashBack:
+            case ProtocolCode.MAP_ERROR_20025:
                 ProtoBuf.ProtoWriter.WriteInt32(20025, dest);
                 break;
-            case ProtocolCode.NotifyDashBack:
+            case ProtocolCode.MAP_ERROR_20026:
                 ProtoBuf.ProtoWriter.WriteInt32(20026, dest);
                 break;
-            case ProtocolCode.TryMalicious:
+            case ProtocolCode.MAP_ERROR_20027:
                 ProtoBuf.ProtoWriter.WriteInt32(20027, dest);
                 break;
-            case ProtocolCode.NotifyMalicious:
+            case ProtocolCode.MAP_ERROR_20028:
                 ProtoBuf.ProtoWriter.WriteInt32(20028, dest);
                 break;
-            case ProtocolCode.TryCriticalBoost:
+            case ProtocolCode.MAP_ERROR_20029:
                 ProtoBuf.ProtoWriter.WriteInt32(20029, dest);
                 break;
-            case ProtocolCode.NotifyCriticalBoost:
+            case ProtocolCode.MAP_ERROR_20030:
                 ProtoBuf.ProtoWriter.WriteInt32(20030, dest);
                 break;
-            case ProtocolCode.TryIceTile:
+            case ProtocolCode.MAP_ERROR_20031:
                 ProtoBuf.ProtoWriter.WriteInt32(20031, dest);
                 break;
-            case ProtocolCode.NotifyIceTile:
+            case ProtocolCode.MAP_ERROR_20032:
                 ProtoBuf.ProtoWriter.WriteInt32(20032, dest);
                 break;
-            case ProtocolCode.TrySummerSale:
+            case ProtocolCode.MAP_ERROR_20033:
                 ProtoBuf.ProtoWriter.WriteInt32(20033, dest);
                 break;
-            case ProtocolCode.NotifySummerSale:
+            case ProtocolCode.MAP_ERROR_20034:
                 ProtoBuf.ProtoWriter.WriteInt32(20034, dest);
                 break;
-            case ProtocolCode.TryColByUccc:
+            case ProtocolCode.MAP_ERROR_20035:
                 ProtoBuf.ProtoWriter.WriteInt32(20035, dest);
                 break;
-            case ProtocolCode.NotifyColByUccc:
+            case ProtocolCode.MAP_ERROR_20036:
                 ProtoBuf.ProtoWriter.WriteInt32(20036, dest);
                 break;
-            case ProtocolCode.TryCandyTime:
+            case ProtocolCode.MAP_ERROR_20037:
                 ProtoBuf.ProtoWriter.WriteInt32(20037, dest);
                 break;
-            case ProtocolCode.NotifyCandyTime:
+            case ProtocolCode.MAP_ERROR_20038:
                 ProtoBuf.ProtoWriter.WriteInt32(20038, dest);
                 break;
-            case ProtocolCode.TryMarvelTicTac:
+            case ProtocolCode.MAP_ERROR_20039:
                 ProtoBuf.ProtoWriter.WriteInt32(20039, dest);
                 break;
-            case ProtocolCode.NotifyMarvelTicTac:
+            case ProtocolCode.MAP_ERROR_20040:
                 ProtoBuf.ProtoWriter.WriteInt32(20040, dest);
                 break;
-            case ProtocolCode.TryBounceToSky:
+            case ProtocolCode.MAP_ERROR_20041:
                 ProtoBuf.ProtoWriter.WriteInt32(20041, dest);
                 break;
-            case ProtocolCode.NotifyBounceToSky:
+            case ProtocolCode.MAP_ERROR_20042:
                 ProtoBuf.ProtoWriter.WriteInt32(20042, dest);
                 break;
-            case ProtocolCode.TryCannonFront:
+            case ProtocolCode.MAP_ERROR_20043:
                 ProtoBuf.ProtoWriter.WriteInt32(20043, dest);
                 break;
-            case ProtocolCode.NotifyCannonFront:
+            case ProtocolCode.MAP_ERROR_20044:
                 ProtoBuf.ProtoWriter.WriteInt32(20044, dest);
                 break;
-            case ProtocolCode.TryHeroFinish:
+            case ProtocolCode.MAP_ERROR_20045:
                 ProtoBuf.ProtoWriter.WriteInt32(20045, dest);
                 break;
-            case ProtocolCode.NotifyHeroFinish:
+            case ProtocolCode.MAP_ERROR_20046:
                 ProtoBuf.ProtoWriter.WriteInt32(20046, dest);
                 break;
-            case ProtocolCode.TryNuclearMissile:
+            case ProtocolCode.MAP_ERROR_20047:
                 ProtoBuf.ProtoWriter.WriteInt32(20047, dest);
                 break;
-            case ProtocolCode.NotifyNuclearMissile:
+            case ProtocolCode.MAP_ERROR_20048:
                 ProtoBuf.ProtoWriter.WriteInt32(20048, dest);
                 break;
-            case ProtocolCode.NotifyForceMalicious:
+            case ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20521, dest);
                 break;
-            case ProtocolCode.NotifyForceMarker:
+            case ProtocolCode.BUILDING_INVALID_TASK_TYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(20522, dest);
                 break;
-            case ProtocolCode.NotifyForceMove:
+            case ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
                 ProtoBuf.ProtoWriter.WriteInt32(20523, dest);
                 break;
-            case ProtocolCode.NotifyForceDuel:
+            case ProtocolCode.BUILDING:
                 ProtoBuf.ProtoWriter.WriteInt32(20524, dest);
                 break;
-            case ProtocolCode.NotifyForceCannonAttack:
+            case ProtocolCode.BUILDING_ERROR_20525:
                 ProtoBuf.ProtoWriter.WriteInt32(20525, dest);
                 break;
-            case ProtocolCode.NotifyForceLastAttackCheck:
+            case ProtocolCode.BUILDING_ERROR_20526:
                 ProtoBuf.ProtoWriter.WriteInt32(20526, dest);
                 break;
-            case ProtocolCode.NotifyCheckChaser:
+            case ProtocolCode.DONAE_PROP_GET_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20601, dest);
                 break;
-            case ProtocolCode.NotifyUseChaser:
+            case ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
                 ProtoBuf.ProtoWriter.WriteInt32(20602, dest);
                 break;
-            case ProtocolCode.NotifyChaserCount:
+            case ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
                 ProtoBuf.ProtoWriter.WriteInt32(20603, dest);
                 break;
-            case ProtocolCode.NotifyChaserTarget:
+            case ProtocolCode.DONAE_TASK_EXPIRED:
                 ProtoBuf.ProtoWriter.WriteInt32(20604, dest);
                 break;
-            case ProtocolCode.NotifyChaserTargetRemoved:
+            case ProtocolCode.MAP_INVALID_FOR_MAP:
                 ProtoBuf.ProtoWriter.WriteInt32(20605, dest);
                 break;
-            case ProtocolCode.NotifyChaserStatus:
+            case ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20606, dest);
                 break;
-            case ProtocolCode.NotifyCheckDestroy:
+            case ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20607, dest);
                 break;
-            case ProtocolCode.NotifyDestroyCheckCount:
+            case ProtocolCode.DONAE_PROP_RECORD_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20608, dest);
                 break;
-            case ProtocolCode.NotifyChaserRemove:
+            case ProtocolCode.DONAE_OTHER_DONATE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20609, dest);
                 break;
-            case ProtocolCode.NotifyHyperModeCount:
+            case ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
                 ProtoBuf.ProtoWriter.WriteInt32(20610, dest);
                 break;
-            case ProtocolCode.NotifyFadeIn:
+            case ProtocolCode.ALREADY_CONSTRUCTION:
                 ProtoBuf.ProtoWriter.WriteInt32(20701, dest);
                 break;
-            case ProtocolCode.NotifyHyperMode:
+            case ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
                 ProtoBuf.ProtoWriter.WriteInt32(20702, dest);
                 break;
-            case ProtocolCode.StartTransform:
+            case ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(20703, dest);
                 break;
-            case ProtocolCode.NotifyTransform:
+            case ProtocolCode.MAP_LCOKED:
                 ProtoBuf.ProtoWriter.WriteInt32(20704, dest);
                 break;
-            case ProtocolCode.Tag:
+            case ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20705, dest);
                 break;
-            case ProtocolCode.NotifyTag:
+            case ProtocolCode.TASKINDEX_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20706, dest);
                 break;
-            case ProtocolCode.CmdStartStampDelivery:
+            case ProtocolCode.NA_BOARD_CONDITION_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20707, dest);
                 break;
-            case ProtocolCode.NotifyStampDelivery:
+            case ProtocolCode.NA_UPDATE_BOARD_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20708, dest);
                 break;
-            case ProtocolCode.TryCreateCharm:
+            case ProtocolCode.NA_SUPER_LIMIT_FUNA:
                 ProtoBuf.ProtoWriter.WriteInt32(20709, dest);
                 break;
-            case ProtocolCode.NotifyCreateCharm:
+            case ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
                 ProtoBuf.ProtoWriter.WriteInt32(20710, dest);
                 break;
-            case ProtocolCode.TryCatchCharm:
+            case ProtocolCode.BOARD_ID_ALREADY_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20711, dest);
                 break;
-            case ProtocolCode.NotifyCatchCharm:
+            case ProtocolCode.NA_INVALID_FOR_FUNA:
                 ProtoBuf.ProtoWriter.WriteInt32(20712, dest);
                 break;
-            case ProtocolCode.CmdMultiEventSG2:
+            case ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
                 ProtoBuf.ProtoWriter.WriteInt32(20713, dest);
                 break;
-            case ProtocolCode.NotifyMultiEventSG2:
+            case ProtocolCode.BOARD_NOT_A_VALID_FUNA:
                 ProtoBuf.ProtoWriter.WriteInt32(20714, dest);
                 break;
-            case ProtocolCode.S2cOutRound:
+            case ProtocolCode.NO_NEED_TO_SPEED_BUILD:
                 ProtoBuf.ProtoWriter.WriteInt32(20715, dest);
                 break;
-            case ProtocolCode.Tag2:
+            case ProtocolCode.SHOVEL_IS_UNLOAD:
                 ProtoBuf.ProtoWriter.WriteInt32(20716, dest);
                 break;
-            case ProtocolCode.NotifyTag2:
+            case ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20717, dest);
                 break;
-            case ProtocolCode.Air:
+            case ProtocolCode.NA_MANY_FUNA_WORK:
                 ProtoBuf.ProtoWriter.WriteInt32(20718, dest);
                 break;
-            case ProtocolCode.NotifyAir:
+            case ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
                 ProtoBuf.ProtoWriter.WriteInt32(20719, dest);
                 break;
-            case ProtocolCode.CmdStartWhooshStampDelivery:
+            case ProtocolCode.NA_UPDATE_BROAD_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20720, dest);
                 break;
-            case ProtocolCode.NotifyWhooshStampDelivery:
+            case ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20721, dest);
                 break;
-            case ProtocolCode.LandMine:
+            case ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20722, dest);
                 break;
-            case ProtocolCode.NotifyLandMine:
+            case ProtocolCode.NA_CLICK_SUPERVISION:
                 ProtoBuf.ProtoWriter.WriteInt32(20723, dest);
                 break;
-            case ProtocolCode.OverWhelming:
+            case ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20724, dest);
                 break;
-            case ProtocolCode.NotifyOverWhelming:
+            case ProtocolCode.NA_MAPSHOVELININVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(20725, dest);
                 break;
-            case ProtocolCode.Missile:
+            case ProtocolCode.NA_CONSTRUCTION_FAILED:
                 ProtoBuf.ProtoWriter.WriteInt32(20726, dest);
                 break;
-            case ProtocolCode.NotifyMissile:
+            case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
                 ProtoBuf.ProtoWriter.WriteInt32(20727, dest);
                 break;
-            case ProtocolCode.Missile2:
+            case ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(20728, dest);
                 break;
-            case ProtocolCode.NotifyMissile2:
+            case ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(20729, dest);
                 break;
-            case ProtocolCode.Missile3:
+            case ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20730, dest);
                 break;
-            case ProtocolCode.NotifyMissile3:
+            case ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
                 ProtoBuf.ProtoWriter.WriteInt32(20731, dest);
                 break;
-            case ProtocolCode.Missile4:
+            case ProtocolCode.NA_CANT_UNLOCK_ISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(20732, dest);
                 break;
-            case ProtocolCode.NotifyMissile4:
+            case ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(20733, dest);
                 break;
-            case ProtocolCode.Landmine2014:
+            case ProtocolCode.NA_MAX_ISLAND_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32(20734, dest);
                 break;
-            case ProtocolCode.NotifyLandmine2014:
+            case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(20735, dest);
                 break;
-            case ProtocolCode.Coin:
+            case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(20736, dest);
                 break;
-            case ProtocolCode.NotifyCoin:
+            case ProtocolCode.NA_MAP_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20737, dest);
                 break;
-            case ProtocolCode.NotifyPeriodHeal:
+            case ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(20738, dest);
                 break;
-            case ProtocolCode.Change:
+            case ProtocolCode.COLDDOWN_DIG_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20801, dest);
                 break;
-            case ProtocolCode.NotifyChange:
+            case ProtocolCode.BUILDING_DAMAGED:
                 ProtoBuf.ProtoWriter.WriteInt32(20802, dest);
                 break;
-            case ProtocolCode.Change2:
+            case ProtocolCode.NA_MAP_DAMAGED:
                 ProtoBuf.ProtoWriter.WriteInt32(20803, dest);
                 break;
-            case ProtocolCode.NotifyChange2:
+            case ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
                 ProtoBuf.ProtoWriter.WriteInt32(20804, dest);
                 break;
-            case ProtocolCode.Change3:
+            case ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(20805, dest);
                 break;
-            case ProtocolCode.NotifyChange3:
+            case ProtocolCode.NA_SETMETA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20806, dest);
                 break;
-            case ProtocolCode.Change4:
+            case ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
                 ProtoBuf.ProtoWriter.WriteInt32(20807, dest);
                 break;
-            case ProtocolCode.NotifyChange4:
+            case ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20808, dest);
                 break;
-            case ProtocolCode.SelectRollCount:
+            case ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
                 ProtoBuf.ProtoWriter.WriteInt32(20809, dest);
                 break;
-            case ProtocolCode.S2cSelectionRoundResult:
+            case ProtocolCode.CONSTRUCTION_COLDDOWN_START:
                 ProtoBuf.ProtoWriter.WriteInt32(20810, dest);
                 break;
-            case ProtocolCode.NotifyInvalesSelection:
+            case ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
                 ProtoBuf.ProtoWriter.WriteInt32(20811, dest);
                 break;
-            case ProtocolCode.NotifyInvalesRoundFever:
+            case ProtocolCode.CONSTRUCTION_BAD_INPUT:
                 ProtoBuf.ProtoWriter.WriteInt32(20812, dest);
                 break;
-            case ProtocolCode.NotifyRoundFever:
+            case ProtocolCode.QQZone_NOT_UNLOCK:
                 ProtoBuf.ProtoWriter.WriteInt32(20813, dest);
                 break;
-            case ProtocolCode.NotifyApplyColEvent:
+            case ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20814, dest);
                 break;
-            case ProtocolCode.S2cSelectionDown:
+            case ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20815, dest);
                 break;
-            // Service is 30000 even though the cases around it are in the 208xx and 209xx range.
+            // TASK_REWARD_RRROR is 30000 even though the cases around it are in the 208xx and 209xx range.
             // List position says nothing about the number.
-            case ProtocolCode.Service:
+            case ProtocolCode.TASK_REWARD_RRROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30000, dest);
                 break;
-            case ProtocolCode.CreateRoom:
+            case ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(20901, dest);
                 break;
-            case ProtocolCode.EnterRoom:
+            case ProtocolCode.NA_INVALID_FOR_OVERTIME:
                 ProtoBuf.ProtoWriter.WriteInt32(20902, dest);
                 break;
-            case ProtocolCode.GetNbrOfConnectedPlayersInLobby:
+            case ProtocolCode.NA_INVALID_WITH_WRONGMAP:
                 ProtoBuf.ProtoWriter.WriteInt32(20903, dest);
                 break;
-            case ProtocolCode.LeaveRoom:
+            case ProtocolCode.NA_INVALID_WITH_REQDATE:
                 ProtoBuf.ProtoWriter.WriteInt32(20904, dest);
                 break;
-            case ProtocolCode.AckOpenRoom:
+            case ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20905, dest);
                 break;
-            case ProtocolCode.AskJoinRoom:
+            case ProtocolCode.NA_INVALID_WITH_JSONERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20906, dest);
                 break;
-            case ProtocolCode.AckNbrOfConnectedPlayersInLobby:
+            case ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(20907, dest);
                 break;
-            case ProtocolCode.AskLeaveRoom:
+            case ProtocolCode.TASK_FINISHED_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20908, dest);
                 break;
-            case ProtocolCode.SelectingStart:
+            case ProtocolCode.NA_LEAD_GIFT_REPEAT:
                 ProtoBuf.ProtoWriter.WriteInt32(20909, dest);
                 break;
-            case ProtocolCode.SelectDown:
+            case ProtocolCode.NA_BOARD_COUNT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20910, dest);
                 break;
-            case ProtocolCode.RequestRandomItemTable:
+            case ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20911, dest);
                 break;
-            case ProtocolCode.RequestRandomItemTableManaged:
+            case ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20912, dest);
                 break;
-            case ProtocolCode.SelectRoll:
+            case ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20913, dest);
                 break;
-            case ProtocolCode.CancelSelect:
+            case ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20914, dest);
                 break;
-            case ProtocolCode.WatchRoom:
+            case ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20915, dest);
                 break;
-            case ProtocolCode.UnwatchRoom:
+            case ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20916, dest);
                 break;
-            case ProtocolCode.AskJoinRoomGameEnded:
+            case ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
                 ProtoBuf.ProtoWriter.WriteInt32(20917, dest);
                 break;
-            case ProtocolCode.S2cServerStatus:
+            case ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
                 ProtoBuf.ProtoWriter.WriteInt32(20918, dest);
                 break;
-            case ProtocolCode.ControlRoomMaster:
+            case ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(20919, dest);
                 break;
-            case ProtocolCode.MultiWarmUp:
+            case ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20920, dest);
                 break;
-            case ProtocolCode.S2cMakingSpecialRoom:
+            case ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20921, dest);
                 break;
-            case ProtocolCode.S2cSpecialRoomMade:
+            case ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
                 ProtoBuf.ProtoWriter.WriteInt32(20922, dest);
                 break;
-            case ProtocolCode.S2cServerStatusForEvent:
+            case ProtocolCode.NA_TASK_PUSH_NOTFOUND:
                 ProtoBuf.ProtoWriter.WriteInt32(20923, dest);
                 break;
-            case ProtocolCode.SelectWarmUp:
+            case ProtocolCode.GIFT_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20924, dest);
                 break;
-            case ProtocolCode.Attack:
+            case ProtocolCode.NA_SHOP_0_STARS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(21001, dest);
                 break;
-            case ProtocolCode.Move:
+            case ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
                 ProtoBuf.ProtoWriter.WriteInt32(21002, dest);
                 break;
-            case ProtocolCode.Marker:
+            case ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
                 ProtoBuf.ProtoWriter.WriteInt32(21003, dest);
                 break;
-            case ProtocolCode.UseSubUnit:
+            case ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(21004, dest);
                 break;
-            case ProtocolCode.NotifySelectAllMovementPaths:
+            case ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
                 ProtoBuf.ProtoWriter.WriteInt32(21005, dest);
                 break;
-            case ProtocolCode.OpenTreasureBox:
+            case ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(21006, dest);
                 break;
-            case ProtocolCode.NotifyRollResult:
+            case ProtocolCode.SETTING_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30001, dest);
                 break;
-            case ProtocolCode.NotifyActionStart:
+            case ProtocolCode.SETTING_SHARE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30002, dest);
                 break;
-            case ProtocolCode.StartReward:
+            case ProtocolCode.SETTING_INFO_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30003, dest);
                 break;
-            case ProtocolCode.StartRewardManaged:
+            case ProtocolCode.SETTING_OPENDATE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30004, dest);
                 break;
-            case ProtocolCode.NotifyTreasureBoxItem:
+            case ProtocolCode.SETTING_DOMAINREQ_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30005, dest);
                 break;
-            case ProtocolCode.NotifyTreasureBoxMaterial:
+            case ProtocolCode.SETTING_UPDATE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30006, dest);
                 break;
-            case ProtocolCode.OpenBuffBox:
+            case ProtocolCode.SETTING_SELECT_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(30007, dest);
                 break;
-            case ProtocolCode.AskRecoverPreviousTurn:
+            case ProtocolCode.SETTING_INSERT_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(30008, dest);
                 break;
-            case ProtocolCode.AckRecoverPreviousTurn:
+            case ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(30009, dest);
                 break;
-            case ProtocolCode.AskRecoverCurrentTurn:
+            case ProtocolCode.SETTING_RE_SHARE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30010, dest);
                 break;
-            case ProtocolCode.AckRecoverCurrentTurn:
+            case ProtocolCode.SETTING_RE_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30011, dest);
                 break;
-            case ProtocolCode.AskTicTacRecoverPreviousTurn:
+            case ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30012, dest);
                 break;
-            case ProtocolCode.AckTicTacRecoverPreviousTurn:
+            case ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30013, dest);
                 break;
-            case ProtocolCode.AskIceSkip:
+            case ProtocolCode.SETTING_RE_HOT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30014, dest);
                 break;
-            case ProtocolCode.AckRestoreHpMp:
+            case ProtocolCode.AUDIT_OPEN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31001, dest);
                 break;
-            case ProtocolCode.AckResultOfLoadingInGame:
+            case ProtocolCode.AUDIT_SHUTDOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31002, dest);
                 break;
-            case ProtocolCode.AckProcessTurn:
+            case ProtocolCode.AUDIT_ADD_SHART_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31003, dest);
                 break;
-            case ProtocolCode.AckActionStart:
+            case ProtocolCode.AUDIT_GET_SHART_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31004, dest);
                 break;
-            case ProtocolCode.AskRouletteFeverApply:
+            case ProtocolCode.AUDIT_DEL_SHART_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31005, dest);
                 break;
-            case ProtocolCode.AckRouletteFeverApply:
+            case ProtocolCode.AUDIT_ADD_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31006, dest);
                 break;
-            case ProtocolCode.AskUseChaser:
+            case ProtocolCode.AUDIT_GET_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31007, dest);
                 break;
-            case ProtocolCode.AckUseChaser:
+            case ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31008, dest);
                 break;
-            case ProtocolCode.AskDestroyCheck:
+            case ProtocolCode.AUDIT_DEL_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31009, dest);
                 break;
-            case ProtocolCode.AckDestroyCheck:
+            case ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31010, dest);
                 break;
-            case ProtocolCode.AskStartTransform:
+            case ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31011, dest);
                 break;
-            case ProtocolCode.AckStartTransform:
+            case ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31012, dest);
                 break;
-            case ProtocolCode.AskUseTag:
+            case ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31013, dest);
                 break;
-            case ProtocolCode.AckUseTag:
+            case ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31014, dest);
                 break;
-            case ProtocolCode.AskStampDelivery:
+            case ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31015, dest);
                 break;
-            case ProtocolCode.AckStampDelivery:
+            case ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31016, dest);
                 break;
-            case ProtocolCode.AskUseTag2:
+            case ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31017, dest);
                 break;
-            case ProtocolCode.AckUseTag2:
+            case ProtocolCode.AUDIT_YOUTUBE_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(31018, dest);
                 break;
-            case ProtocolCode.AskWhooshStampDelivery:
+            case ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
                 ProtoBuf.ProtoWriter.WriteInt32(31019, dest);
                 break;
-            case ProtocolCode.AckWhooshStampDelivery:
+            case ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
                 ProtoBuf.ProtoWriter.WriteInt32(31020, dest);
                 break;
-            case ProtocolCode.AckStartMissile:
+            case ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31021, dest);
                 break;
-            case ProtocolCode.AskStartCoin:
+            case ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31022, dest);
                 break;
-            case ProtocolCode.AckStartCoin:
+            case ProtocolCode.AUDIT_YOUTUBE_ISSET:
                 ProtoBuf.ProtoWriter.WriteInt32(31023, dest);
                 break;
-            case ProtocolCode.AskStartChange:
+            case ProtocolCode.AUDIT_DAMAGED2_0_STOP:
                 ProtoBuf.ProtoWriter.WriteInt32(31024, dest);
                 break;
-            case ProtocolCode.AckStartChange:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
                 ProtoBuf.ProtoWriter.WriteInt32(32001, dest);
                 break;
-            case ProtocolCode.AckStartChange2:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(32002, dest);
                 break;
-            case ProtocolCode.AckStartChange3:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(32003, dest);
                 break;
-            case ProtocolCode.AckStartChange4:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(32004, dest);
                 break;
-            case ProtocolCode.AckExchange:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
                 ProtoBuf.ProtoWriter.WriteInt32(32005, dest);
                 break;
-            case ProtocolCode.AskCaughtOfCharm:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
                 ProtoBuf.ProtoWriter.WriteInt32(32006, dest);
                 break;
-            case ProtocolCode.AckCaughtOfCharm:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(32007, dest);
                 break;
-            case ProtocolCode.AckForceMalicious:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
                 ProtoBuf.ProtoWriter.WriteInt32(32008, dest);
                 break;
-            case ProtocolCode.AskChangeCharm:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(32009, dest);
                 break;
-            case ProtocolCode.AckChangeCharm:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(32010, dest);
                 break;
-            case ProtocolCode.AckMutableMove:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
                 ProtoBuf.ProtoWriter.WriteInt32(33001, dest);
                 break;
-            case ProtocolCode.AckMutableDestroyCheck:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(33002, dest);
                 break;
-            case ProtocolCode.AckMutableUseChaser:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(33003, dest);
                 break;
-            case ProtocolCode.AckMutableUseTag:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
                 ProtoBuf.ProtoWriter.WriteInt32(33004, dest);
                 break;
-            case ProtocolCode.AckMutableUseTag2:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(33005, dest);
                 break;
-            case ProtocolCode.AckMutableChangeCharm:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(33006, dest);
                 break;
-            case ProtocolCode.AckMutableAskChangeCharm:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(33007, dest);
                 break;
-            case ProtocolCode.AckMutableHeal:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33008, dest);
                 break;
-            case ProtocolCode.AckMutableCatchCharm:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33009, dest);
                 break;
-            case ProtocolCode.AckMutableCreateCharm:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33010, dest);
                 break;
-            case ProtocolCode.AckMutableUseItem:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33011, dest);
                 break;
-            case ProtocolCode.AckMutableOpenTreasureBox:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
                 ProtoBuf.ProtoWriter.WriteInt32(33012, dest);
                 break;
-            case ProtocolCode.AckMutableUseColItem:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
                 ProtoBuf.ProtoWriter.WriteInt32(33013, dest);
                 break;
-            case ProtocolCode.AckMutableUseColItemV2:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
                 ProtoBuf.ProtoWriter.WriteInt32(33014, dest);
                 break;
-            case ProtocolCode.AckMutableUseEventTool:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33015, dest);
                 break;
-            case ProtocolCode.AckMutableCoin:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32(33016, dest);
                 break;
-            case ProtocolCode.AckMutableExchange:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
                 ProtoBuf.ProtoWriter.WriteInt32(33017, dest);
                 break;
-            case ProtocolCode.AckMutablePeriodHeal:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33018, dest);
                 break;
-            case ProtocolCode.AckMutableRoundFever:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33019, dest);
                 break;
-            case ProtocolCode.AskHpMpChange:
+            case ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
                 ProtoBuf.ProtoWriter.WriteInt32(33020, dest);
                 break;
-            case ProtocolCode.BadgeActivate:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
                 ProtoBuf.ProtoWriter.WriteInt32(34001, dest);
                 break;
-            case ProtocolCode.BadgeVisible:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(34002, dest);
                 break;
-            case ProtocolCode.BadgeLayout:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(34003, dest);
                 break;
-            case ProtocolCode.BadgeBalance:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(34004, dest);
                 break;
-            case ProtocolCode.BadgeActivateEx:
+            case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(34005, dest);
                 break;
-            case ProtocolCode.BadgeDodge:
+            case ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34006, dest);
                 break;
-            case ProtocolCode.UpdateElementStats:
+            case ProtocolCode.STAR_PARASE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34007, dest);
                 break;
-            case ProtocolCode.SelectCharacter:
+            case ProtocolCode.STAR_GIFT_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34008, dest);
                 break;
-            case ProtocolCode.AckActivateLineageBadge:
+            case ProtocolCode.STAR_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34009, dest);
                 break;
-            case ProtocolCode.AckDeactivateLineageBadge:
+            case ProtocolCode.STAR_PROGRESS_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34010, dest);
                 break;
-            case ProtocolCode.AckActivateLineageByAvatarSlot:
+            case ProtocolCode.STAR_GIFT_GETTED:
                 ProtoBuf.ProtoWriter.WriteInt32(34011, dest);
                 break;
-            case ProtocolCode.AskSetBadgeLayout:
+            case ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34012, dest);
                 break;
-            case ProtocolCode.UpdateBadgeStock:
+            case ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34013, dest);
                 break;
-            case ProtocolCode.BadgeBalanceToNormal:
+            case ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
                 ProtoBuf.ProtoWriter.WriteInt32(34014, dest);
                 break;
-            case ProtocolCode.BadgeBalanceToV0:
+            case ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34015, dest);
                 break;
-            case ProtocolCode.UpdatePoints:
+            case ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34016, dest);
                 break;
-            case ProtocolCode.BadgeRecordLaceratingAttack:
+            case ProtocolCode.STAR_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(34017, dest);
                 break;
-            case ProtocolCode.ResetPointAllotment:
+            case ProtocolCode.STAR_NOT_INGAME:
                 ProtoBuf.ProtoWriter.WriteInt32(34018, dest);
                 break;
-            case ProtocolCode.AskDefaultLayout:
+            case ProtocolCode.STAR_ALL_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34021, dest);
                 break;
-            case ProtocolCode.AskResetLayout:
+            case ProtocolCode.STAR_JSON_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34022, dest);
                 break;
-            case ProtocolCode.AutoLayout:
+            case ProtocolCode.STAR_SAVE_commonFairy_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34023, dest);
                 break;
-            case ProtocolCode.ResetLayout:
+            case ProtocolCode.STAR_SAVE_COLLECT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34024, dest);
                 break;
-            case ProtocolCode.DailyRewardBox:
+            case ProtocolCode.GIFT_CHARM_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34027, dest);
                 break;
-            case ProtocolCode.DeliveryCancel:
+            case ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34028, dest);
                 break;
-            case ProtocolCode.OneDayPackageReward:
+            case ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34029, dest);
                 break;
-            case ProtocolCode.SevenDayPackageReward:
+            case ProtocolCode.GIFT_CHARM_GOT_GIFT:
                 ProtoBuf.ProtoWriter.WriteInt32(34030, dest);
                 break;
-            case ProtocolCode.HeroMedalSell:
+            case ProtocolCode.GIFT_CHARM_ALL_PRE:
                 ProtoBuf.ProtoWriter.WriteInt32(34031, dest);
                 break;
-            case ProtocolCode.HeroMedalHalfSell:
+            case ProtocolCode.GIFT_CHARM_ALL_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34032, dest);
                 break;
-            case ProtocolCode.S2cGameocksAccount:
+            case ProtocolCode.GIFT_CHARMTERM_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34033, dest);
                 break;
-            case ProtocolCode.S2cGameocksItemResult:
+            case ProtocolCode.GIFT_CHARM_RETURN_99:
                 ProtoBuf.ProtoWriter.WriteInt32(34034, dest);
                 break;
-            case ProtocolCode.S2cGameocksPointResult:
+            case ProtocolCode.GIFT_CHARM_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(34035, dest);
                 break;
-            case ProtocolCode.OutGameDirectChatMessage:
+            case ProtocolCode.GIFT_CHARM_FORMATERR:
                 ProtoBuf.ProtoWriter.WriteInt32(34036, dest);
                 break;
-            case ProtocolCode.AckSetAppearance:
+            case ProtocolCode.GIFT_CHARM_UNKNOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(34037, dest);
                 break;
-            case ProtocolCode.AskUseCharm:
+            case ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34038, dest);
                 break;
-            case ProtocolCode.AckUseCharm:
+            case ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34039, dest);
                 break;
-            case ProtocolCode.NotifyTransferCompleted:
+            case ProtocolCode.GIFT_CHARM_ERROR_34040:
                 ProtoBuf.ProtoWriter.WriteInt32(34040, dest);
                 break;
-            case ProtocolCode.ItemOpen:
+            case ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35000, dest);
                 break;
-            case ProtocolCode.ItemFeverToken:
+            case ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35001, dest);
                 break;
-            case ProtocolCode.ItemFeverTokenClassic:
+            case ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35002, dest);
                 break;
-            case ProtocolCode.ItemExtraItemOpen:
+            case ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35003, dest);
                 break;
-            case ProtocolCode.ItemExtraItemOpen2:
+            case ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35004, dest);
                 break;
-            case ProtocolCode.ItemOpenV2:
+            case ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35005, dest);
                 break;
-            case ProtocolCode.ItemFeverTokenV2:
+            case ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35006, dest);
                 break;
-            case ProtocolCode.ItemExtraItemOpenV2:
+            case ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35007, dest);
                 break;
-            case ProtocolCode.AskBTAssignResult:
+            case ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(36000, dest);
                 break;
-            case ProtocolCode.AskBTEvent:
+            case ProtocolCode.NA_NOT_USED_TO_SHOVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(36001, dest);
                 break;
-            case ProtocolCode.AskBTGetSkillExp:
+            case ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(36002, dest);
                 break;
-            case ProtocolCode.AskBTSelected:
+            case ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(36003, dest);
                 break;
-            case ProtocolCode.AskBTPrestigeAssignResult:
+            case ProtocolCode.FB_UPDATASTAR_TOOBIG:
                 ProtoBuf.ProtoWriter.WriteInt32(36004, dest);
                 break;
-            case ProtocolCode.NotifyBTPrestigeExpAdded:
+            case ProtocolCode.NA_TASK_ERROR_NODE:
                 ProtoBuf.ProtoWriter.WriteInt32(36005, dest);
                 break;
-            case ProtocolCode.AskBTSelectRecBattleType:
+            case ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
                 ProtoBuf.ProtoWriter.WriteInt32(36006, dest);
                 break;
-            case ProtocolCode.AskBTAssignResultFriend:
+            case ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
                 ProtoBuf.ProtoWriter.WriteInt32(36007, dest);
                 break;
-            case ProtocolCode.AskMissionOpen:
+            case ProtocolCode.COMMON_ENTERING_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37000, dest);
                 break;
-            case ProtocolCode.AskMissionReceived:
+            case ProtocolCode.COMMON_NOT_FOUND_UUID:
                 ProtoBuf.ProtoWriter.WriteInt32(37001, dest);
                 break;
-            case ProtocolCode.AskMissionDeliveryTerm:
+            case ProtocolCode.COMMON_USER_NOT_FOUND:
                 ProtoBuf.ProtoWriter.WriteInt32(37002, dest);
                 break;
-            case ProtocolCode.AskMissionBonus:
+            case ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
                 ProtoBuf.ProtoWriter.WriteInt32(37003, dest);
                 break;
-            case ProtocolCode.AskMissionEventRate:
+            case ProtocolCode.COMMON_JEDIS_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(37004, dest);
                 break;
-            case ProtocolCode.AskMissionAcquire:
+            case ProtocolCode.COMMON_DATA_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37005, dest);
                 break;
-            case ProtocolCode.AskMissionAcquireAll:
+            case ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
                 ProtoBuf.ProtoWriter.WriteInt32(37006, dest);
                 break;
-            case ProtocolCode.AckMissionOpen:
+            case ProtocolCode.COMMON_PROP_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(37007, dest);
                 break;
-            case ProtocolCode.AckMissionReceived:
+            case ProtocolCode.COMMON_FUNA_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(37008, dest);
                 break;
-            case ProtocolCode.AckMissionDeliveryTerm:
+            case ProtocolCode.COMMON_COIN_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(37009, dest);
                 break;
-            case ProtocolCode.AckMissionBonus:
+            case ProtocolCode.COMMON_DAO_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(37010, dest);
                 break;
-            case ProtocolCode.AckMissionEventRate:
+            case ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
                 ProtoBuf.ProtoWriter.WriteInt32(37011, dest);
                 break;
-            case ProtocolCode.AckMissionAcquire:
+            case ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
                 ProtoBuf.ProtoWriter.WriteInt32(37012, dest);
                 break;
-            case ProtocolCode.AckMissionAcquireAll:
+            case ProtocolCode.COMMON_ADD_ISLAND_FLY:
                 ProtoBuf.ProtoWriter.WriteInt32(37013, dest);
                 break;
-            case ProtocolCode.AskAchievementOpen:
+            case ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
                 ProtoBuf.ProtoWriter.WriteInt32(37014, dest);
                 break;
-            case ProtocolCode.AskAchievementReceived:
+            case ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
                 ProtoBuf.ProtoWriter.WriteInt32(37015, dest);
                 break;
-            case ProtocolCode.AskAchievementDeliveryTerm:
+            case ProtocolCode.COMMON_PARSEERROR_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37016, dest);
                 break;
-            case ProtocolCode.AskAchievementBonus:
+            case ProtocolCode.COMMON_UNVALID_FUNCTION:
                 ProtoBuf.ProtoWriter.WriteInt32(37017, dest);
                 break;
-            case ProtocolCode.AskAchievementAcquire:
+            case ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
                 ProtoBuf.ProtoWriter.WriteInt32(37018, dest);
                 break;
-            case ProtocolCode.AskWeeklyQuestOpen:
+            case ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37019, dest);
                 break;
-            case ProtocolCode.AckAchievementOpen:
+            case ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
                 ProtoBuf.ProtoWriter.WriteInt32(37020, dest);
                 break;
-            case ProtocolCode.AckAchievementReceived:
+            case ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(37021, dest);
                 break;
-            case ProtocolCode.AckAchievementDeliveryTerm:
+            case ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(37022, dest);
                 break;
-            case ProtocolCode.AckAchievementBonus:
+            case ProtocolCode.COMMON_ORDERFULL_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37023, dest);
                 break;
-            case ProtocolCode.AckAchievementAcquire:
+            case ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37024, dest);
                 break;
-            case ProtocolCode.AskChaosMissionOpen:
+            case ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37025, dest);
                 break;
-            case ProtocolCode.AskChaosMissionReceived:
+            case ProtocolCode.COMMON_NOTGETSTAR_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37026, dest);
                 break;
-            case ProtocolCode.AskChaosMissionDeliveryTerm:
+            case ProtocolCode.COMMON_LACKOFMAP_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37027, dest);
                 break;
-            case ProtocolCode.AskChaosMissionBonus:
+            case ProtocolCode.COMMON_EMPTYCHECKINFO:
                 ProtoBuf.ProtoWriter.WriteInt32(37028, dest);
                 break;
-            case ProtocolCode.AskChaosMissionAcquire:
+            case ProtocolCode.COMMON_TESTFILEGENERERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37029, dest);
                 break;
-            case ProtocolCode.AckChaosMissionOpen:
+            case ProtocolCode.COMMON_RECORDED_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37030, dest);
                 break;
-            case ProtocolCode.AckChaosMissionReceived:
+            case ProtocolCode.COMMON_VIDEOAIR_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37031, dest);
                 break;
-            case ProtocolCode.AckChaosMissionAcquire:
+            case ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37032, dest);
                 break;
-            case ProtocolCode.AskChaosMissionCheckRetire:
+            case ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37033, dest);
                 break;
-            case ProtocolCode.AckChaosMissionCheckRetire:
+            case ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37034, dest);
                 break;
-            case ProtocolCode.AskWeeklyQuestSetTarget:
+            case ProtocolCode.COMMON_UNKNOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(37035, dest);
                 break;
-            case ProtocolCode.AskMissionAttendanceStamp:
+            case ProtocolCode.COMMON_VIDEOIDERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37036, dest);
                 break;
-            case ProtocolCode.AckAskMissionAttendanceStamp:
+            case ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
                 ProtoBuf.ProtoWriter.WriteInt32(37037, dest);
                 break;
-            case ProtocolCode.DailyCheckAttendanceStamp:
+            case ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
                 ProtoBuf.ProtoWriter.WriteInt32(37038, dest);
                 break;
-            case ProtocolCode.AskCardUpgrade:
+            case ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
                 ProtoBuf.ProtoWriter.WriteInt32(37039, dest);
                 break;
-            case ProtocolCode.AskWeeklyEventOpen:
+            case ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37100, dest);
                 break;
-            case ProtocolCode.AskWeeklyEventReceived:
+            case ProtocolCode.COMMON_FASHION_HAVE_DONE:
                 ProtoBuf.ProtoWriter.WriteInt32(37101, dest);
                 break;
-            case ProtocolCode.CmdAskMail:
+            case ProtocolCode.FRIENDS_NOT_FOUND:
                 ProtoBuf.ProtoWriter.WriteInt32(38000, dest);
                 break;
-            case ProtocolCode.AskMailReceived:
+            case ProtocolCode.USER_OTHER_FRIENDS:
                 ProtoBuf.ProtoWriter.WriteInt32(38001, dest);
                 break;
-            case ProtocolCode.AskMailDeliveryTerm:
+            case ProtocolCode.FRIENDS_NEW_USER:
                 ProtoBuf.ProtoWriter.WriteInt32(38002, dest);
                 break;
-            case ProtocolCode.AskMailBonus:
+            case ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(38003, dest);
                 break;
-            case ProtocolCode.CmdAskMailWithItem:
+            case ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(38004, dest);
                 break;
-            case ProtocolCode.AckMailOpen:
+            case ProtocolCode.RECEIVE_GIFT_MESSAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(38005, dest);
                 break;
-            case ProtocolCode.AckMailReceived:
+            case ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(38006, dest);
                 break;
-            case ProtocolCode.AckMailDeliveryTerm:
+            case ProtocolCode.JJ_GIVE_ISLAND_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(38007, dest);
                 break;
-            case ProtocolCode.AckMailBonus:
+            case ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(38008, dest);
                 break;
-            case ProtocolCode.AckMailWithItemOpen:
+            case ProtocolCode.FRIENDS_ERROR_38009:
                 ProtoBuf.ProtoWriter.WriteInt32(38009, dest);
                 break;
-            case ProtocolCode.CmdClearAllPlayback:
+            case ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
                 ProtoBuf.ProtoWriter.WriteInt32(38100, dest);
                 break;
-            case ProtocolCode.CmdDisconnect:
+            case ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(38101, dest);
                 break;
-            case ProtocolCode.NotifyCmdDisconnected:
+            case ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
                 ProtoBuf.ProtoWriter.WriteInt32(38102, dest);
                 break;
-            case ProtocolCode.CmdAskServiceTime:
+            case ProtocolCode.JJ_HAVE_NO_BOX:
                 ProtoBuf.ProtoWriter.WriteInt32(38103, dest);
                 break;
-            case ProtocolCode.CmdAcceptServiceTimeExtension:
+            case ProtocolCode.JJ_SAVE_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(38104, dest);
                 break;
-            case ProtocolCode.CmdDelayedWatching:
+            case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(38105, dest);
                 break;
-            case ProtocolCode.CmdDelayedWatchingCanceled:
+            case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
                 ProtoBuf.ProtoWriter.WriteInt32(38106, dest);
                 break;
-            case ProtocolCode.C2ctDisconnect:
+            case ProtocolCode.JJ_REMAININGTIME_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(38107, dest);
                 break;
-            case ProtocolCode.CmdReloadPackage:
+            case ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
                 ProtoBuf.ProtoWriter.WriteInt32(39000, dest);
                 break;
-            case ProtocolCode.CmdReloadPackageAdItem:
+            case ProtocolCode.ST_TIMEOVER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39001, dest);
                 break;
-            case ProtocolCode.CmdReloadShopLayout:
+            case ProtocolCode.DATA_CASH_NO_RIGHT:
                 ProtoBuf.ProtoWriter.WriteInt32(39002, dest);
                 break;
-            case ProtocolCode.CmdReloadDailyEventMails:
+            case ProtocolCode.CASH_DATA_RRROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39003, dest);
                 break;
-            case ProtocolCode.CmdReloadDailyEventMail:
+            case ProtocolCode.DATA_NOTSTRING:
                 ProtoBuf.ProtoWriter.WriteInt32(39004, dest);
                 break;
-            case ProtocolCode.CmdReloadMapEncounterTable:
+            case ProtocolCode.NOT_JSON_STR:
                 ProtoBuf.ProtoWriter.WriteInt32(39005, dest);
                 break;
-            case ProtocolCode.CmdReloadEventWarpMap:
+            case ProtocolCode.LEGALDATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39006, dest);
                 break;
-            case ProtocolCode.CmdReloadCardBattle:
+            case ProtocolCode.NOT_FAMILY:
                 ProtoBuf.ProtoWriter.WriteInt32(39007, dest);
                 break;
-            case ProtocolCode.CmdReloadActiveEvents:
+            case ProtocolCode.LEFT_OVER_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(39008, dest);
                 break;
-            case ProtocolCode.CmdReloadPostProcessing:
+            case ProtocolCode.NOT_SCORETYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(39009, dest);
                 break;
-            case ProtocolCode.CmdApplyEventStep:
+            case ProtocolCode.MAP_ILLIGAL:
                 ProtoBuf.ProtoWriter.WriteInt32(39100, dest);
                 break;
-            case ProtocolCode.CmdHelper:
+            case ProtocolCode.MAP_EXCHANGED:
                 ProtoBuf.ProtoWriter.WriteInt32(39101, dest);
                 break;
-            case ProtocolCode.CmdFlushWorldBossHp:
+            case ProtocolCode.CAN_NOT_EXCHANGED:
                 ProtoBuf.ProtoWriter.WriteInt32(39102, dest);
                 break;
-            case ProtocolCode.CmdSaveChatLog:
+            case ProtocolCode.CHANGE_IN_UNSUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(39103, dest);
                 break;
-            case ProtocolCode.NotifyCmdReloadedEventTable:
+            case ProtocolCode.CHANGE_OUT_UNSUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(39104, dest);
                 break;
-            case ProtocolCode.CmdConfirmWorldChampionship:
+            case ProtocolCode.NOT_CHANGE_TYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(39105, dest);
                 break;
-            case ProtocolCode.CmdChangeClanWarMembership:
+            case ProtocolCode.NOT_HAS_SCORE:
                 ProtoBuf.ProtoWriter.WriteInt32(39106, dest);
                 break;
-            case ProtocolCode.CmdAdjustClanWarRankingPoints:
+            case ProtocolCode.PHOTO_ILLIGAL:
                 ProtoBuf.ProtoWriter.WriteInt32(39107, dest);
                 break;
-            case ProtocolCode.CmdCollectingPartsMinusMessage:
+            case ProtocolCode.NO_MONEY_FOR_PRIZE:
                 ProtoBuf.ProtoWriter.WriteInt32(39200, dest);
                 break;
-            case ProtocolCode.CmdCollectingPartsResultMessage:
+            case ProtocolCode.NOT_UPMAXVERSION:
                 ProtoBuf.ProtoWriter.WriteInt32(39201, dest);
                 break;
-            case ProtocolCode.CmdCollectingPartsOpenMessage:
+            case ProtocolCode.NOT_GET_STAR:
                 ProtoBuf.ProtoWriter.WriteInt32(39202, dest);
                 break;
-            case ProtocolCode.CmdCollectingPartsCloseMessage:
+            case ProtocolCode.REQUEST_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39203, dest);
                 break;
-            case ProtocolCode.CmdCollectionPartsStatisticsResultMessage:
+            case ProtocolCode.GET_CLIENT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39300, dest);
                 break;
-            case ProtocolCode.CmdCollectionPartsIndividualWinnerMessage:
+            case ProtocolCode.NOT_EXETED_USERDATA:
                 ProtoBuf.ProtoWriter.WriteInt32(39301, dest);
                 break;
-            case ProtocolCode.CmdClanPartsStatisticsResultMessage:
+            case ProtocolCode.BACKOBJ_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39302, dest);
                 break;
-            case ProtocolCode.CmdColPartsIndividaulWinnerMessage:
+            case ProtocolCode.GIVE_USERSUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(39303, dest);
                 break;
-            case ProtocolCode.CmdAscensionTokenResultMessage:
+            case ProtocolCode.LOST_USER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39304, dest);
                 break;
-            case ProtocolCode.CmdMilestoneResultMessage:
+            case ProtocolCode.SAVE_USER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39305, dest);
                 break;
-            case ProtocolCode.CmdAscensionMilestoneResultMessage:
+            case ProtocolCode.VERSION_NOTEXETED:
                 ProtoBuf.ProtoWriter.WriteInt32(39306, dest);
                 break;
-            case ProtocolCode.CmdAdventurePartResultMessage:
+            case ProtocolCode.VERSION_RATIO:
                 ProtoBuf.ProtoWriter.WriteInt32(39307, dest);
                 break;
-            case ProtocolCode.CmdDeleteCharacter:
+            case ProtocolCode.CLIENTSIN_HAS:
                 ProtoBuf.ProtoWriter.WriteInt32(39400, dest);
                 break;
-            case ProtocolCode.CmdCheckCharacterNickname:
+            case ProtocolCode.CLIENTSIN_UPDATE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39401, dest);
                 break;
-            case ProtocolCode.CmdChangeCharacterNickname:
+            case ProtocolCode.CLIENTSIN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39402, dest);
                 break;
-            case ProtocolCode.CmdSelectCharacter:
+            case ProtocolCode.CLIENTSIN_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39403, dest);
                 break;
-            case ProtocolCode.CmdMakingCharacter:
+            case ProtocolCode.CLIENTSIN_TIME_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39404, dest);
                 break;
-            case ProtocolCode.CmdVersionErrorDisconnect:
+            case ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
                 ProtoBuf.ProtoWriter.WriteInt32(39405, dest);
                 break;
-            case ProtocolCode.CmdServerBusy:
+            case ProtocolCode.WIPE_NOT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40001, dest);
                 break;
-            case ProtocolCode.S2cOutGameChat:
+            case ProtocolCode.TODAY_TICKET_FULL:
                 ProtoBuf.ProtoWriter.WriteInt32(40100, dest);
                 break;
-            case ProtocolCode.C2sOutGameChat:
+            case ProtocolCode.ARGUMENT_NULL_LUCKY:
                 ProtoBuf.ProtoWriter.WriteInt32(40101, dest);
                 break;
-            case ProtocolCode.C2sS2cNotifyWhisperNoTarget:
+            case ProtocolCode.DRAW_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40102, dest);
                 break;
-            case ProtocolCode.C2sS2cNotifyWhisperRegisterUser:
+            case ProtocolCode.TICKET_NOTPURCHASE:
                 ProtoBuf.ProtoWriter.WriteInt32(40103, dest);
                 break;
-            case ProtocolCode.AskSendDirectChatMessage:
+            case ProtocolCode.INFOENTER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40104, dest);
                 break;
-            case ProtocolCode.NotifyRecvDirectChatMessage:
+            case ProtocolCode.OVER_TICKET_LIMIT:
                 ProtoBuf.ProtoWriter.WriteInt32(40105, dest);
                 break;
-            case ProtocolCode.CmdCreateClan:
+            case ProtocolCode.LUCKY_WHELL_20190117:
                 ProtoBuf.ProtoWriter.WriteInt32(40200, dest);
                 break;
-            case ProtocolCode.AckChkClanName:
+            case ProtocolCode.REDUNDAN_PRIZE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40201, dest);
                 break;
-            case ProtocolCode.CmdJoinClan:
+            case ProtocolCode.NOT_VERSION_INFOENTER:
                 ProtoBuf.ProtoWriter.WriteInt32(40300, dest);
                 break;
-            case ProtocolCode.CmdFindClan:
+            case ProtocolCode.REWARD_ERRO:
                 ProtoBuf.ProtoWriter.WriteInt32(40301, dest);
                 break;
-            case ProtocolCode.AskS2SFoundClan:
+            case ProtocolCode.GET_NATIVE_BTN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40400, dest);
                 break;
-            case ProtocolCode.AckFoundClanToS2C:
+            case ProtocolCode.PRIZE_GET_DTN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40401, dest);
                 break;
-            case ProtocolCode.AskS2CFoundClan:
+            case ProtocolCode.DRAW_PRIZE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40402, dest);
                 break;
-            case ProtocolCode.AckS2SFoundClanToS2C:
+            case ProtocolCode.SAVE_PRIZE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40403, dest);
                 break;
-            case ProtocolCode.CmdS2CClanInfoView:
+            case ProtocolCode.DEDUCTION_TICKET_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40500, dest);
                 break;
-            case ProtocolCode.CmdS2SClanInfoView:
+            case ProtocolCode.READ_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40501, dest);
                 break;
-            case ProtocolCode.AckC2SClanInfoView:
+            case ProtocolCode.GET_MAP_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40502, dest);
                 break;
-            case ProtocolCode.AckC2CClanInfoView:
+            case ProtocolCode.LOSE_PB_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40503, dest);
                 break;
-            case ProtocolCode.AckS2CClanInfoView:
+            case ProtocolCode.UPDATE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40504, dest);
                 break;
-            case ProtocolCode.CmdC2cClanInfoView:
+            case ProtocolCode.PAY_FEREQ_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40505, dest);
                 break;
-            case ProtocolCode.CmdC2sClanInfoViewForUserid:
+            case ProtocolCode.ACTIVITYTYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40510, dest);
                 break;
-            case ProtocolCode.AckS2CClanInfoViewForUserid:
+            case ProtocolCode.SAVA_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40511, dest);
                 break;
-            // AckC2sMemberList is 40506, lower than the 40510 and 40511 just above it. Check a new
+            // TICKETTYPE_ERROR is 40506, lower than the 40510 and 40511 just above it. Check a new
             // number against all labels, not only the nearest ones.
-            case ProtocolCode.AckC2sMemberList:
+            case ProtocolCode.TICKETTYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40506, dest);
                 break;
-            case ProtocolCode.AckC2cMemberList:
+            case ProtocolCode.ACTIVITY_REART_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40507, dest);
                 break;
-            case ProtocolCode.AckS2sMemberList:
+            case ProtocolCode.COMMON_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40508, dest);
                 break;
-            case ProtocolCode.AckS2cMemberList:
+            case ProtocolCode.ONTRIAL_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40509, dest);
                 break;
-            case ProtocolCode.CmdChangeClanNotice:
+            case ProtocolCode.ARR_LEN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40610, dest);
                 break;
-            case ProtocolCode.AckChangeClanNoticeToS2C:
+            case ProtocolCode.CURRENT_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40611, dest);
                 break;
-            case ProtocolCode.AskS2CChangeClanNotice:
+            case ProtocolCode.RECEIVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40612, dest);
                 break;
-            case ProtocolCode.AckS2SChangeClanNoticeToS2S:
+            case ProtocolCode.HAS_AWARD_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40613, dest);
                 break;
-            case ProtocolCode.CmdC2CNotifyClanNoticeChanged:
+            case ProtocolCode.SAVE_RECEIVED_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40614, dest);
                 break;
-            case ProtocolCode.CmdS2CNotifyClanNoticeChanged:
+            case ProtocolCode.COUNTER_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40615, dest);
                 break;
-            case ProtocolCode.CmdC2SClanMemberLocation:
+            case ProtocolCode.PROGRESS_ARR_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40616, dest);
                 break;
-            case ProtocolCode.AckS2CClanMemberLccation:
+            case ProtocolCode.BARRIER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40617, dest);
                 break;
-            case ProtocolCode.CmdLeaveClan:
+            case ProtocolCode.OVER_DAY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40700, dest);
                 break;
-            case ProtocolCode.AckLeaveClanToS2C:
+            case ProtocolCode.UPDATE_NATIVEBTN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40701, dest);
                 break;
-            case ProtocolCode.CmdClanDisbend:
+            case ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40800, dest);
                 break;
-            case ProtocolCode.AckClanDisbendToS2C:
+            case ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40801, dest);
                 break;
-            case ProtocolCode.CmdSendClanMessages:
+            case ProtocolCode.AWARDENTRY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40900, dest);
                 break;
-            case ProtocolCode.AckSendClanMessagesToS2C:
+            case ProtocolCode.RECEIVED_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40901, dest);
                 break;
-            case ProtocolCode.RegReceiveClanMessage:
+            case ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41000, dest);
                 break;
-            case ProtocolCode.RegReceiveClanMessageToS2C:
+            case ProtocolCode.SING_COUNTINUTYKEY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41001, dest);
                 break;
-            case ProtocolCode.AskS2CReceiveClanMessage:
+            case ProtocolCode.PB_DECODE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41002, dest);
                 break;
-            case ProtocolCode.AckS2SReceiveClanMessageToS2C:
+            case ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41003, dest);
                 break;
-            case ProtocolCode.NotifyClanMessagesToS2C:
+            case ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41004, dest);
                 break;
-            case ProtocolCode.NotifyClanMessagesFromS2SToActiveC2C:
+            case ProtocolCode.SIGN_LAST_WEEKERRO:
                 ProtoBuf.ProtoWriter.WriteInt32(41005, dest);
                 break;
-            case ProtocolCode.NotifyClanMessagesToS2S:
+            case ProtocolCode.GIFT_CODE_NO_VER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41006, dest);
                 break;
-            case ProtocolCode.NotifyCreateClanMemberCharacter:
+            case ProtocolCode.COULATI_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41007, dest);
                 break;
-            case ProtocolCode.NotifyStatusToUsersClanMemberCharacter:
+            case ProtocolCode.SAVE_ACTIVITY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41008, dest);
                 break;
-            case ProtocolCode.NotifyUpdateClanMemberCharacter:
+            case ProtocolCode.NOT_COULATI_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41009, dest);
                 break;
-            case ProtocolCode.NotifyLeaveClanMemberCharacter:
+            case ProtocolCode.NO_SING_WEEK_ERR:
                 ProtoBuf.ProtoWriter.WriteInt32(41010, dest);
                 break;
-            case ProtocolCode.NotifyClanMessagesLogLogoutUser:
+            case ProtocolCode.DOOR_TERM_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41011, dest);
                 break;
-            case ProtocolCode.NotifyClanMessagesToidleMember:
+            case ProtocolCode.EXPERIENCE_DAY_SEVEN:
                 ProtoBuf.ProtoWriter.WriteInt32(41012, dest);
                 break;
-            case ProtocolCode.UserCountInfo:
+            case ProtocolCode.WEEK_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41013, dest);
                 break;
-            case ProtocolCode.MasterCharacterInfo:
+            case ProtocolCode.SEARCH_BOARD_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50001, dest);
                 break;
-            case ProtocolCode.UseItem:
+            case ProtocolCode.SEARCH_MAP_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50002, dest);
                 break;
-            case ProtocolCode.EquipItem:
+            case ProtocolCode.SEARCH_PROP_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50003, dest);
                 break;
-            case ProtocolCode.EquipMedal:
+            case ProtocolCode.SEARCH_CACHE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50004, dest);
                 break;
-            case ProtocolCode.ComposeMedal:
+            case ProtocolCode.SEARCH_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50005, dest);
                 break;
-            case ProtocolCode.BuyItem:
+            case ProtocolCode.SEARCH_SERVER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50006, dest);
                 break;
-            case ProtocolCode.SellItem:
+            case ProtocolCode.SEARCH_RECEIVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50007, dest);
                 break;
-            case ProtocolCode.NotifyBoughtItem:
+            case ProtocolCode.SEARCH_BUYITEM_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50008, dest);
                 break;
-            case ProtocolCode.NotifySoldItem:
+            case ProtocolCode.SEARCH_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50009, dest);
                 break;
-            case ProtocolCode.eNumberOfItemSlots:
+            case ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50010, dest);
                 break;
-            case ProtocolCode.eNumberOfShopSlots:
+            case ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50011, dest);
                 break;
-            case ProtocolCode.CwRegRequest:
+            case ProtocolCode.SEARCH_ORDER_NULL:
                 ProtoBuf.ProtoWriter.WriteInt32(50012, dest);
                 break;
-            case ProtocolCode.AckCwRegRequest:
+            case ProtocolCode.HAVE_SIGNED:
                 ProtoBuf.ProtoWriter.WriteInt32(50013, dest);
                 break;
-            case ProtocolCode.AckCwRegRequestChk:
+            case ProtocolCode.HAVE_NOTCURTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(50014, dest);
                 break;
-            case ProtocolCode.AckCwBattleResultToUserid:
+            case ProtocolCode.SEARCH_OTHER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50015, dest);
                 break;
             default:

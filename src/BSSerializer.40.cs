@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class BSSerializer : TypeModel
+public sealed partial class BSSerializer : TypeModel
 {
     private static void Write(BS.AckSaveSkill a, ProtoWriter b)
     {

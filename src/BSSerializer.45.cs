@@ -3,7 +3,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
             /// Each pair is an inclusive low and high bound, so { 40001, 40001 } admits one code.
             /// Gaps such as 34019 to 34020 are rejected.
             /// </summary>
-            private static readonly int[][] KnownProtocolCodeRanges = new int[][] {
+            private static readonly int[][] AckSetDateOffsetCodeRanges = new int[][] {
                 new int[] { 0, 3 },
                 new int[] { 10, 11 },
                 new int[] { 10001, 10046 },
@@ -49,8 +49,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
                 new int[] { 50001, 50015 }
             };
 
-            private static bool IsKnownProtocolCode(int code) {
-                foreach (int[] range in KnownProtocolCodeRanges) {
+            private static bool IsKnownAckSetDateOffsetCode(int code) {
+                foreach (int[] range in AckSetDateOffsetCodeRanges) {
                     if (code >= range[0] && code <= range[1]) {
                         return true;
                     }
@@ -71,7 +71,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
                     // The header goes out before the range check, so an unknown code throws with
                     // this header already in the writer.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-                    if (IsKnownProtocolCode((int)code)) {
+                    if (IsKnownAckSetDateOffsetCode((int)code)) {
                         ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
                     } else {
                         ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);

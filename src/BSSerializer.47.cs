@@ -4,13 +4,13 @@ using ProtoBuf.Meta;
 
 public sealed partial class BSSerializer : TypeModel
 {
-    private const int DefaultProtocolCode = 50014;
+    private const int DefaultAckSetDayOfWeekCode = 50014;
 
     /// <summary>
     /// Each row is an inclusive low/high pair: {20001, 20048} admits 48 codes, while 12 matches no
     /// row.
     /// </summary>
-    private static readonly int[,] KnownProtocolCodeRanges =
+    private static readonly int[,] AckSetDayOfWeekCodeRanges =
     {
         { 0, 3 }, { 10, 11 },
         { 10001, 10046 }, { 10101, 10106 },
@@ -29,11 +29,11 @@ public sealed partial class BSSerializer : TypeModel
         { 50001, 50015 }
     };
 
-    private static bool IsKnownProtocolCode(int value)
+    private static bool IsKnownAckSetDayOfWeekCode(int value)
     {
-        for (int i = 0; i < KnownProtocolCodeRanges.GetLength(0); i++)
+        for (int i = 0; i < AckSetDayOfWeekCodeRanges.GetLength(0); i++)
         {
-            if (value >= KnownProtocolCodeRanges[i, 0] && value <= KnownProtocolCodeRanges[i, 1])
+            if (value >= AckSetDayOfWeekCodeRanges[i, 0] && value <= AckSetDayOfWeekCodeRanges[i, 1])
             {
                 return true;
             }
@@ -50,12 +50,12 @@ public sealed partial class BSSerializer : TypeModel
         }
         ProtocolCode c = a.code;
         // A code equal to 50014 is never written.
-        if ((int)c != DefaultProtocolCode)
+        if ((int)c != DefaultAckSetDayOfWeekCode)
         {
             // The header is written before the code is checked, so an unknown code throws after
             // field 1's header is already in the writer.
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            if (IsKnownProtocolCode((int)c))
+            if (IsKnownAckSetDayOfWeekCode((int)c))
             {
                 ProtoWriter.WriteInt32((int)c, b);
             }

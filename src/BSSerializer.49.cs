@@ -23,11 +23,11 @@ public sealed partial class BSSerializer : TypeModel
 		// The code is read once, so the default test and the switch see the same value.
 		BS.ProtocolCode c = a.code;
 
-		// ArenaAsyncChallengeRsp counts as this field's default, so field 1 is left out for it and
+		// COMMON_PLATFORM_EXCEPTION_10040 counts as this field's default, so field 1 is left out for it and
 		// the message starts at field 2. A reader that finds no field 1 must fall back to this
 		// same member, or the code will read back as a different value. Changing the default on
 		// only one side breaks decoding of every message that carries it.
-		if (c != BS.ProtocolCode.ArenaAsyncChallengeRsp)
+		if (c != BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040)
 		{
 
 			// The header goes out before the switch checks the value. When the default branch
@@ -45,2533 +45,2533 @@ public sealed partial class BSSerializer : TypeModel
 				// All cases follow one pattern: write the member's own integer as the field-1
 				// varint. A value from 0 to 127 takes one byte, and 128 to 16383 takes two; for
 				// example, 150 encodes as 0x96 0x01.
-				case BS.ProtocolCode.HelloReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HelloReq,b);
+				case BS.ProtocolCode.STATUS_OK:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STATUS_OK,b);
 				  break;
 
 
-				case BS.ProtocolCode.HelloRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HelloRsp,b);
+				case BS.ProtocolCode.COMMON_EXCEPTION:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_EXCEPTION,b);
 				  break;
 
 
-				case BS.ProtocolCode.GhostFrameNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GhostFrameNotify,b);
+				case BS.ProtocolCode.COMMON_DUPLICATED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_DUPLICATED,b);
 				  break;
 
 
-				case BS.ProtocolCode.BatteryCmdReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BatteryCmdReq,b);
+				case BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN,b);
 				  break;
 
 
-				case BS.ProtocolCode.BatteryCmdRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BatteryCmdRsp,b);
+				case BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET,b);
 				  break;
 
 
-				case BS.ProtocolCode.BatteryNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BatteryNotify,b);
+				case BS.ProtocolCode.COMMON_ARGUMENT_INVALID:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ARGUMENT_INVALID,b);
 				  break;
 
 
-				case BS.ProtocolCode.BatteryEnoughReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BatteryEnoughReq,b);
+				case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER,b);
 				  break;
 
 
-				case BS.ProtocolCode.BatteryEnoughRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BatteryEnoughRsp,b);
+				case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumCheckNewReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumCheckNewReq,b);
+				case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumCheckNewRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumCheckNewRsp,b);
+				case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumReadReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumReadReq,b);
+				case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumReadRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumReadRsp,b);
+				case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumGetSummaryReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumGetSummaryReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumGetSummaryRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumGetSummaryRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumGetDataReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumGetDataReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumGetDataRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumGetDataRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumCheckCanPostReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumCheckCanPostReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumCheckCanPostRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumCheckCanPostRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumPostReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumPostReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumPostRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumPostRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumPostQueryStatusReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumPostQueryStatusReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumPostQueryStatusRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumPostQueryStatusRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED,b);
 				  break;
 
 
-				case BS.ProtocolCode.BankGetCoinReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BankGetCoinReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE,b);
 				  break;
 
 
-				case BS.ProtocolCode.BankGetCoinRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BankGetCoinRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL,b);
 				  break;
 
 
-				case BS.ProtocolCode.BankGetGemReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BankGetGemReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER,b);
 				  break;
 
 
-				case BS.ProtocolCode.BankGetGemRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BankGetGemRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS,b);
 				  break;
 
 
-				case BS.ProtocolCode.BankGetStatusReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BankGetStatusReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM,b);
 				  break;
 
 
-				case BS.ProtocolCode.BankGetStatusRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BankGetStatusRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016,b);
 				  break;
 
 
-				case BS.ProtocolCode.BankGetRecordReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BankGetRecordReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017,b);
 				  break;
 
 
-				case BS.ProtocolCode.BankGetRecordRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BankGetRecordRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommerceEquipBuyReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommerceEquipBuyReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommerceEquipBuyRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommerceEquipBuyRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommereceEquipOfferBuyReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommereceEquipOfferBuyReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommereceEquipOfferBuyRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommereceEquipOfferBuyRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommereceEquipAcceptOfferReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommereceEquipAcceptOfferReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommereceEquipAcceptOfferRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommereceEquipAcceptOfferRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommerceGetEquipBuyRecordReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommerceGetEquipBuyRecordReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommerceGetEquipBuyRecordRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommerceGetEquipBuyRecordRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommerceGetBuyEquipRecordByIdReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommerceGetBuyEquipRecordByIdReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommerceGetBuyEquipRecordByIdRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommerceGetBuyEquipRecordByIdRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommereceEquipChangePriceReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommereceEquipChangePriceReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommereceEquipChangePriceRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommereceEquipChangePriceRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommerceGetNewEquipOnSellReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommerceGetNewEquipOnSellReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommerceGetNewEquipOnSellRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommerceGetNewEquipOnSellRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommereceEquipFindReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommereceEquipFindReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033,b);
 				  break;
 
 
-				case BS.ProtocolCode.CommereceEquipFindRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CommereceEquipFindRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipEvaluateReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipEvaluateReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipEvaluateRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipEvaluateRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaAsyncGetListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaAsyncGetListReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaAsyncGetListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaAsyncGetListRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaAsyncChallengeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaAsyncChallengeReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaAsyncChallengeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaAsyncChallengeRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaAsyncConfirmResultReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaAsyncConfirmResultReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaAsyncConfirmResultRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaAsyncConfirmResultRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaGetReportBaseListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaGetReportBaseListReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaGetReportBaseListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaGetReportBaseListRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaGetReportBaseReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaGetReportBaseReq,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaGetReportBaseRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaGetReportBaseRsp,b);
+				case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaAsyncRefreshListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaAsyncRefreshListReq,b);
+				case BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaAsyncRefreshListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaAsyncRefreshListRsp,b);
+				case BS.ProtocolCode.MAP_NOT_EXIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_NOT_EXIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaArmyChallengeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaArmyChallengeReq,b);
+				case BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaArmyChallengeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaArmyChallengeRsp,b);
+				case BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaArmySetLineupReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaArmySetLineupReq,b);
+				case BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaArmySetLineupRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaArmySetLineupRsp,b);
+				case BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaAsyncGetDailyListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaAsyncGetDailyListReq,b);
+				case BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaAsyncGetDailyListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaAsyncGetDailyListRsp,b);
+				case BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumParseNTLinkReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumParseNTLinkReq,b);
+				case BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH,b);
 				  break;
 
 
-				case BS.ProtocolCode.ForumParseNTLinkRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ForumParseNTLinkRsp,b);
+				case BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaGetArmyReportListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaGetArmyReportListReq,b);
+				case BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaGetArmyReportListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaGetArmyReportListRsp,b);
+				case BS.ProtocolCode.SHOP_NOT_REAL_ISLAND:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_NOT_REAL_ISLAND,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaGetArmyReportReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaGetArmyReportReq,b);
+				case BS.ProtocolCode.SHOP_ERROR_20101:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20101,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArenaGetArmyReportRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArenaGetArmyReportRsp,b);
+				case BS.ProtocolCode.SHOP_ERROR_20102:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20102,b);
 				  break;
 
 
-				case BS.ProtocolCode.GetRedPacketReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GetRedPacketReq,b);
+				case BS.ProtocolCode.SHOP_ERROR_20103:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20103,b);
 				  break;
 
 
-				case BS.ProtocolCode.GetRedPacketRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GetRedPacketRsp,b);
+				case BS.ProtocolCode.SHOP_ERROR_20104:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20104,b);
 				  break;
 
 
-				case BS.ProtocolCode.SendRedPacketReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SendRedPacketReq,b);
+				case BS.ProtocolCode.SHOP_ERROR_20105:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20105,b);
 				  break;
 
 
-				case BS.ProtocolCode.SendRedPacketRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SendRedPacketRsp,b);
+				case BS.ProtocolCode.SHOP_ERROR_20106:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20106,b);
 				  break;
 
 
-				case BS.ProtocolCode.GetRedPacketHistoryReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GetRedPacketHistoryReq,b);
+				case BS.ProtocolCode.SHOP_ERROR_20107:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20107,b);
 				  break;
 
 
-				case BS.ProtocolCode.GetRedPacketHistoryRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GetRedPacketHistoryRsp,b);
+				case BS.ProtocolCode.SHOP_ERROR_20108:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20108,b);
 				  break;
 
 
-				case BS.ProtocolCode.LogAppGameReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LogAppGameReq,b);
+				case BS.ProtocolCode.SHOP_ERROR_20109:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20109,b);
 				  break;
 
 
-				case BS.ProtocolCode.LogAppGameRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LogAppGameRsp,b);
+				case BS.ProtocolCode.SHOP_ERROR_20110:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOP_ERROR_20110,b);
 				  break;
 
 
-				case BS.ProtocolCode.DailyRankListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DailyRankListRsp,b);
+				case BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH,b);
 				  break;
 
 
-				case BS.ProtocolCode.DailyNewRankListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DailyNewRankListRsp,b);
+				case BS.ProtocolCode.USER_PROP_NOT_ENOUGH:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_PROP_NOT_ENOUGH,b);
 				  break;
 
 
-				case BS.ProtocolCode.RankListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.RankListRsp,b);
+				case BS.ProtocolCode.USER_PROP_ERROR_20201:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_PROP_ERROR_20201,b);
 				  break;
 
 
-				case BS.ProtocolCode.RankAllRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.RankAllRsp,b);
+				case BS.ProtocolCode.USER_PROP_ERROR_20202:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_PROP_ERROR_20202,b);
 				  break;
 
 
-				case BS.ProtocolCode.ExpenseCostExpenseReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ExpenseCostExpenseReq,b);
+				case BS.ProtocolCode.USER_PROP_ERROR_20203:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_PROP_ERROR_20203,b);
 				  break;
 
 
-				case BS.ProtocolCode.ExpenseCostExpenseRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ExpenseCostExpenseRsp,b);
+				case BS.ProtocolCode.USER_PROP_ERROR_20204:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_PROP_ERROR_20204,b);
 				  break;
 
 
-				case BS.ProtocolCode.ExpenseGetTotalCostReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ExpenseGetTotalCostReq,b);
+				case BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH,b);
 				  break;
 
 
-				case BS.ProtocolCode.ExpenseGetTotalCostRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ExpenseGetTotalCostRsp,b);
+				case BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK,b);
 				  break;
 
 
-				case BS.ProtocolCode.ExpenseGetConsumeListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ExpenseGetConsumeListReq,b);
+				case BS.ProtocolCode.MAP_NOT_FINISHED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_NOT_FINISHED,b);
 				  break;
 
 
-				case BS.ProtocolCode.ExpenseGetConsumeListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ExpenseGetConsumeListRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20018:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20018,b);
 				  break;
 
 
-				case BS.ProtocolCode.ExpenseGetConsumeListByPIDReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ExpenseGetConsumeListByPIDReq,b);
+				case BS.ProtocolCode.MAP_ERROR_20019:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20019,b);
 				  break;
 
 
-				case BS.ProtocolCode.ExpenseGetConsumeListByPIDRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ExpenseGetConsumeListByPIDRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20020:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20020,b);
 				  break;
 
 
-				case BS.ProtocolCode.ExpenseGetProductListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ExpenseGetProductListReq,b);
+				case BS.ProtocolCode.MAP_ERROR_20021:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20021,b);
 				  break;
 
 
-				case BS.ProtocolCode.ExpenseGetProductListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ExpenseGetProductListRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20022:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20022,b);
 				  break;
 
 
-				case BS.ProtocolCode.RankMilitaryRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.RankMilitaryRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20023:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20023,b);
 				  break;
 
 
-				case BS.ProtocolCode.RankMedalRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.RankMedalRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20024:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20024,b);
 				  break;
 
 
-				case BS.ProtocolCode.RankUnionRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.RankUnionRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20025:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20025,b);
 				  break;
 
 
-				case BS.ProtocolCode.ChatWorldMessageNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ChatWorldMessageNotify,b);
+				case BS.ProtocolCode.MAP_ERROR_20026:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20026,b);
 				  break;
 
 
-				case BS.ProtocolCode.ChatFriendMessageNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ChatFriendMessageNotify,b);
+				case BS.ProtocolCode.MAP_ERROR_20027:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20027,b);
 				  break;
 
 
-				case BS.ProtocolCode.ChatSendMessageReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ChatSendMessageReq,b);
+				case BS.ProtocolCode.MAP_ERROR_20028:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20028,b);
 				  break;
 
 
-				case BS.ProtocolCode.ChatSendMessageRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ChatSendMessageRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20029:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20029,b);
 				  break;
 
 
-				case BS.ProtocolCode.ChatGetMessageReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ChatGetMessageReq,b);
+				case BS.ProtocolCode.MAP_ERROR_20030:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20030,b);
 				  break;
 
 
-				case BS.ProtocolCode.ChatGetMessageRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ChatGetMessageRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20031:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20031,b);
 				  break;
 
 
-				case BS.ProtocolCode.ChatDoTranslationReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ChatDoTranslationReq,b);
+				case BS.ProtocolCode.MAP_ERROR_20032:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20032,b);
 				  break;
 
 
-				case BS.ProtocolCode.ChatDoTranslationRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ChatDoTranslationRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20033:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20033,b);
 				  break;
 
 
-				case BS.ProtocolCode.RankConquestRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.RankConquestRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20034:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20034,b);
 				  break;
 
 
-				case BS.ProtocolCode.RankSerializeTotalRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.RankSerializeTotalRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20035:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20035,b);
 				  break;
 
 
-				case BS.ProtocolCode.NoticeNotificationNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NoticeNotificationNotify,b);
+				case BS.ProtocolCode.MAP_ERROR_20036:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20036,b);
 				  break;
 
 
-				case BS.ProtocolCode.NoticeApafResultNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NoticeApafResultNotify,b);
+				case BS.ProtocolCode.MAP_ERROR_20037:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20037,b);
 				  break;
 
 
-				case BS.ProtocolCode.ChatFriendSetRedPacketNotificationReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ChatFriendSetRedPacketNotificationReq,b);
+				case BS.ProtocolCode.MAP_ERROR_20038:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20038,b);
 				  break;
 
 
-				case BS.ProtocolCode.ChatFriendSetRedPacketNotificationRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ChatFriendSetRedPacketNotificationRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20039:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20039,b);
 				  break;
 
 
-				case BS.ProtocolCode.TutorialStartReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TutorialStartReq,b);
+				case BS.ProtocolCode.MAP_ERROR_20040:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20040,b);
 				  break;
 
 
-				case BS.ProtocolCode.TutorialStartRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TutorialStartRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20041:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20041,b);
 				  break;
 
 
-				case BS.ProtocolCode.TutorialEndReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TutorialEndReq,b);
+				case BS.ProtocolCode.MAP_ERROR_20042:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20042,b);
 				  break;
 
 
-				case BS.ProtocolCode.TutorialEndRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TutorialEndRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20043:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20043,b);
 				  break;
 
 
-				case BS.ProtocolCode.TutorialCheckStepReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TutorialCheckStepReq,b);
+				case BS.ProtocolCode.MAP_ERROR_20044:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20044,b);
 				  break;
 
 
-				case BS.ProtocolCode.TutorialCheckStepRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TutorialCheckStepRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20045:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20045,b);
 				  break;
 
 
-				case BS.ProtocolCode.TutorialSendTDSDataReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TutorialSendTDSDataReq,b);
+				case BS.ProtocolCode.MAP_ERROR_20046:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20046,b);
 				  break;
 
 
-				case BS.ProtocolCode.TutorialSendTDSDataRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TutorialSendTDSDataRsp,b);
+				case BS.ProtocolCode.MAP_ERROR_20047:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20047,b);
 				  break;
 
 
-				case BS.ProtocolCode.FlushGM2Brower:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FlushGM2Brower,b);
+				case BS.ProtocolCode.MAP_ERROR_20048:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ERROR_20048,b);
 				  break;
 
 
-				case BS.ProtocolCode.BrowerConnectGM:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BrowerConnectGM,b);
+				case BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH,b);
 				  break;
 
 
-				case BS.ProtocolCode.HandleGMCMD:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HandleGMCMD,b);
+				case BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE,b);
 				  break;
 
 
-				case BS.ProtocolCode.ChangeNameReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ChangeNameReq,b);
+				case BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK,b);
 				  break;
 
 
-				case BS.ProtocolCode.ChangeNameRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ChangeNameRsp,b);
+				case BS.ProtocolCode.BUILDING:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING,b);
 				  break;
 
 
-				case BS.ProtocolCode.ExpGetListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ExpGetListReq,b);
+				case BS.ProtocolCode.BUILDING_ERROR_20525:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING_ERROR_20525,b);
 				  break;
 
 
-				case BS.ProtocolCode.ExpGetListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ExpGetListRsp,b);
+				case BS.ProtocolCode.BUILDING_ERROR_20526:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING_ERROR_20526,b);
 				  break;
 
 
-				case BS.ProtocolCode.GetHeroSkinListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GetHeroSkinListReq,b);
+				case BS.ProtocolCode.DONAE_PROP_GET_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_PROP_GET_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.GetHeroSkinListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GetHeroSkinListRsp,b);
+				case BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO,b);
 				  break;
 
 
-				case BS.ProtocolCode.DressUpHeroSkinReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DressUpHeroSkinReq,b);
+				case BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG,b);
 				  break;
 
 
-				case BS.ProtocolCode.DressUpHeroSkinRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DressUpHeroSkinRsp,b);
+				case BS.ProtocolCode.DONAE_TASK_EXPIRED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_TASK_EXPIRED,b);
 				  break;
 
 
-				case BS.ProtocolCode.ActivateHeroSkinReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ActivateHeroSkinReq,b);
+				case BS.ProtocolCode.MAP_INVALID_FOR_MAP:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_INVALID_FOR_MAP,b);
 				  break;
 
 
-				case BS.ProtocolCode.ActivateHeroSkinRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ActivateHeroSkinRsp,b);
+				case BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroSkinConfigRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroSkinConfigRsp,b);
+				case BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.AchievementSyncNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AchievementSyncNotify,b);
+				case BS.ProtocolCode.DONAE_PROP_RECORD_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_PROP_RECORD_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.AchievementFinishReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AchievementFinishReq,b);
+				case BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.AchievementFinishRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AchievementFinishRsp,b);
+				case BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE,b);
 				  break;
 
 
-				case BS.ProtocolCode.AchievementUpdateReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AchievementUpdateReq,b);
+				case BS.ProtocolCode.ALREADY_CONSTRUCTION:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ALREADY_CONSTRUCTION,b);
 				  break;
 
 
-				case BS.ProtocolCode.AchievementUpdateRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AchievementUpdateRsp,b);
+				case BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD,b);
 				  break;
 
 
-				case BS.ProtocolCode.AchievementGetProgressReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AchievementGetProgressReq,b);
+				case BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND,b);
 				  break;
 
 
-				case BS.ProtocolCode.AchievementGetProgressRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AchievementGetProgressRsp,b);
+				case BS.ProtocolCode.MAP_LCOKED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_LCOKED,b);
 				  break;
 
 
-				case BS.ProtocolCode.AchievementGetListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AchievementGetListReq,b);
+				case BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.AchievementGetListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AchievementGetListRsp,b);
+				case BS.ProtocolCode.TASKINDEX_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TASKINDEX_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipSyncNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipSyncNotify,b);
+				case BS.ProtocolCode.NA_BOARD_CONDITION_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_BOARD_CONDITION_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipRepairReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipRepairReq,b);
+				case BS.ProtocolCode.NA_UPDATE_BOARD_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_UPDATE_BOARD_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipRepairRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipRepairRsp,b);
+				case BS.ProtocolCode.NA_SUPER_LIMIT_FUNA:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SUPER_LIMIT_FUNA,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipDecomposeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipDecomposeReq,b);
+				case BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipDecomposeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipDecomposeRsp,b);
+				case BS.ProtocolCode.BOARD_ID_ALREADY_EXIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BOARD_ID_ALREADY_EXIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipMergeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipMergeReq,b);
+				case BS.ProtocolCode.NA_INVALID_FOR_FUNA:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_FOR_FUNA,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipMergeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipMergeRsp,b);
+				case BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipForgeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipForgeReq,b);
+				case BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipForgeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipForgeRsp,b);
+				case BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipGetTagReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipGetTagReq,b);
+				case BS.ProtocolCode.SHOVEL_IS_UNLOAD:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SHOVEL_IS_UNLOAD,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipGetTagRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipGetTagRsp,b);
+				case BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionBlueGreenReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionBlueGreenReq,b);
+				case BS.ProtocolCode.NA_MANY_FUNA_WORK:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_MANY_FUNA_WORK,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionBlueGreenRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionBlueGreenRsp,b);
+				case BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionTurnCardDrawReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionTurnCardDrawReq,b);
+				case BS.ProtocolCode.NA_UPDATE_BROAD_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_UPDATE_BROAD_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionTurnCardDrawRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionTurnCardDrawRsp,b);
+				case BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionTurnCardInitReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionTurnCardInitReq,b);
+				case BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionTurnCardInitRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionTurnCardInitRsp,b);
+				case BS.ProtocolCode.NA_CLICK_SUPERVISION:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CLICK_SUPERVISION,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionCCPredictFeedbackReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionCCPredictFeedbackReq,b);
+				case BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionCCPredictFeedbackRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionCCPredictFeedbackRsp,b);
+				case BS.ProtocolCode.NA_MAPSHOVELININVALID:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_MAPSHOVELININVALID,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionLegendChallengeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionLegendChallengeReq,b);
+				case BS.ProtocolCode.NA_CONSTRUCTION_FAILED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CONSTRUCTION_FAILED,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionLegendChallengeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionLegendChallengeRsp,b);
+				case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionLegendChallengeSetLineupReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionLegendChallengeSetLineupReq,b);
+				case BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionLegendChallengeSetLineupRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionLegendChallengeSetLineupRsp,b);
+				case BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionLegendSweepReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionLegendSweepReq,b);
+				case BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionLegendSweepRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionLegendSweepRsp,b);
+				case BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionLegendGetReportReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionLegendGetReportReq,b);
+				case BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionLegendGetReportRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionLegendGetReportRsp,b);
+				case BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL,b);
 				  break;
 
 
-				case BS.ProtocolCode.HistoryGetReportListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HistoryGetReportListReq,b);
+				case BS.ProtocolCode.NA_MAX_ISLAND_COUNT:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_MAX_ISLAND_COUNT,b);
 				  break;
 
 
-				case BS.ProtocolCode.HistoryGetReportListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HistoryGetReportListRsp,b);
+				case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND,b);
 				  break;
 
 
-				case BS.ProtocolCode.HistoryGetReportReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HistoryGetReportReq,b);
+				case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND,b);
 				  break;
 
 
-				case BS.ProtocolCode.HistoryGetReportRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HistoryGetReportRsp,b);
+				case BS.ProtocolCode.NA_MAP_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_MAP_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.StandReportGetListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.StandReportGetListReq,b);
+				case BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME,b);
 				  break;
 
 
-				case BS.ProtocolCode.StandReportGetListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.StandReportGetListRsp,b);
+				case BS.ProtocolCode.COLDDOWN_DIG_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COLDDOWN_DIG_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionPVEGetRewardReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionPVEGetRewardReq,b);
+				case BS.ProtocolCode.BUILDING_DAMAGED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BUILDING_DAMAGED,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionPVEGetRewardRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionPVEGetRewardRsp,b);
+				case BS.ProtocolCode.NA_MAP_DAMAGED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_MAP_DAMAGED,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionTicketCheckReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionTicketCheckReq,b);
+				case BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionTicketCheckRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionTicketCheckRsp,b);
+				case BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionTicketGetGemReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionTicketGetGemReq,b);
+				case BS.ProtocolCode.NA_SETMETA_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SETMETA_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionTicketGetGemRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionTicketGetGemRsp,b);
+				case BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionCDKeyReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionCDKeyReq,b);
+				case BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionCDKeyRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionCDKeyRsp,b);
+				case BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionEnergyTimeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionEnergyTimeReq,b);
+				case BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionEnergyTimeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionEnergyTimeRsp,b);
+				case BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionSetGuideStateReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionSetGuideStateReq,b);
+				case BS.ProtocolCode.CONSTRUCTION_BAD_INPUT:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_BAD_INPUT,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionSetGuideStateRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionSetGuideStateRsp,b);
+				case BS.ProtocolCode.QQZone_NOT_UNLOCK:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.QQZone_NOT_UNLOCK,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionGetGuideStateReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionGetGuideStateReq,b);
+				case BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionGetGuideStateRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionGetGuideStateRsp,b);
+				case BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionUnionWarGetBossReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionUnionWarGetBossReq,b);
+				case BS.ProtocolCode.TASK_REWARD_RRROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TASK_REWARD_RRROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionUnionWarGetBossRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionUnionWarGetBossRsp,b);
+				case BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionRecoveryEnergyReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionRecoveryEnergyReq,b);
+				case BS.ProtocolCode.NA_INVALID_FOR_OVERTIME:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_FOR_OVERTIME,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionRecoveryEnergyRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionRecoveryEnergyRsp,b);
+				case BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionPatchesReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionPatchesReq,b);
+				case BS.ProtocolCode.NA_INVALID_WITH_REQDATE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_WITH_REQDATE,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionPatchesRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionPatchesRsp,b);
+				case BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionPatchFinishReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionPatchFinishReq,b);
+				case BS.ProtocolCode.NA_INVALID_WITH_JSONERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_WITH_JSONERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionPatchFinishRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionPatchFinishRsp,b);
+				case BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionPatchReadReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionPatchReadReq,b);
+				case BS.ProtocolCode.TASK_FINISHED_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TASK_FINISHED_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionPatchReadRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionPatchReadRsp,b);
+				case BS.ProtocolCode.NA_LEAD_GIFT_REPEAT:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_LEAD_GIFT_REPEAT,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroSyncNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroSyncNotify,b);
+				case BS.ProtocolCode.NA_BOARD_COUNT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_BOARD_COUNT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroQueryHeroReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroQueryHeroReq,b);
+				case BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroQueryHeroRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroQueryHeroRsp,b);
+				case BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroAssemblyReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroAssemblyReq,b);
+				case BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroAssemblyRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroAssemblyRsp,b);
+				case BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroLevelupReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroLevelupReq,b);
+				case BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroLevelupRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroLevelupRsp,b);
+				case BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroFavoriteReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroFavoriteReq,b);
+				case BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroFavoriteRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroFavoriteRsp,b);
+				case BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroSetLineReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroSetLineReq,b);
+				case BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroSetLineRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroSetLineRsp,b);
+				case BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroSetStealthReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroSetStealthReq,b);
+				case BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroSetStealthRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroSetStealthRsp,b);
+				case BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroUnlockReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroUnlockReq,b);
+				case BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroUnlockRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroUnlockRsp,b);
+				case BS.ProtocolCode.GIFT_SAVE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_SAVE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroGainReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroGainReq,b);
+				case BS.ProtocolCode.NA_SHOP_0_STARS_INVALID:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SHOP_0_STARS_INVALID,b);
 				  break;
 
 
-				case BS.ProtocolCode.HeroGainRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HeroGainRsp,b);
+				case BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipMissionSyncNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipMissionSyncNotify,b);
+				case BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipMissionGetListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipMissionGetListReq,b);
+				case BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL,b);
 				  break;
 
 
-				case BS.ProtocolCode.EquipMissionGetListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EquipMissionGetListRsp,b);
+				case BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK,b);
 				  break;
 
 
-				case BS.ProtocolCode.ItemSyncNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ItemSyncNotify,b);
+				case BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL,b);
 				  break;
 
 
-				case BS.ProtocolCode.ItemBuyLumberReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ItemBuyLumberReq,b);
+				case BS.ProtocolCode.SETTING_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ItemBuyLumberRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ItemBuyLumberRsp,b);
+				case BS.ProtocolCode.SETTING_SHARE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_SHARE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ItemBuyStaminaReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ItemBuyStaminaReq,b);
+				case BS.ProtocolCode.SETTING_INFO_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_INFO_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ItemBuyStaminaRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ItemBuyStaminaRsp,b);
+				case BS.ProtocolCode.SETTING_OPENDATE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_OPENDATE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ItemOpenTimeGiftReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ItemOpenTimeGiftReq,b);
+				case BS.ProtocolCode.SETTING_DOMAINREQ_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_DOMAINREQ_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ItemOpenTimeGiftRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ItemOpenTimeGiftRsp,b);
+				case BS.ProtocolCode.SETTING_UPDATE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_UPDATE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ItemBatchSellReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ItemBatchSellReq,b);
+				case BS.ProtocolCode.SETTING_SELECT_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_SELECT_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.ItemBatchSellRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ItemBatchSellRsp,b);
+				case BS.ProtocolCode.SETTING_INSERT_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_INSERT_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.ItemOpenTimeGiftDirectlyReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ItemOpenTimeGiftDirectlyReq,b);
+				case BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.ItemOpenTimeGiftDirectlyRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ItemOpenTimeGiftDirectlyRsp,b);
+				case BS.ProtocolCode.SETTING_RE_SHARE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_RE_SHARE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MaterialGetQuickReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MaterialGetQuickReq,b);
+				case BS.ProtocolCode.SETTING_RE_GIFT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_RE_GIFT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MaterialGetQuickRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MaterialGetQuickRsp,b);
+				case BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArmySyncNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArmySyncNotify,b);
+				case BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArmySetLineBaseReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArmySetLineBaseReq,b);
+				case BS.ProtocolCode.SETTING_RE_HOT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SETTING_RE_HOT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArmySetLineBaseRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArmySetLineBaseRsp,b);
+				case BS.ProtocolCode.AUDIT_OPEN_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_OPEN_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArmySetLineBaseNewReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArmySetLineBaseNewReq,b);
+				case BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArmySetLineBaseNewRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArmySetLineBaseNewRsp,b);
+				case BS.ProtocolCode.AUDIT_ADD_SHART_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ADD_SHART_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.BoardSyncNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BoardSyncNotify,b);
+				case BS.ProtocolCode.AUDIT_GET_SHART_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_GET_SHART_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.BoardOpenReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BoardOpenReq,b);
+				case BS.ProtocolCode.AUDIT_DEL_SHART_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_DEL_SHART_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.BoardOpenRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BoardOpenRsp,b);
+				case BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.BoardGetRewardReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BoardGetRewardReq,b);
+				case BS.ProtocolCode.AUDIT_GET_GIFT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_GET_GIFT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.BoardGetRewardRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BoardGetRewardRsp,b);
+				case BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.BoardBuyTimeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BoardBuyTimeReq,b);
+				case BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.BoardBuyTimeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BoardBuyTimeRsp,b);
+				case BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.BoardGetAllBoardInfoReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BoardGetAllBoardInfoReq,b);
+				case BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.BoardGetAllBoardInfoRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BoardGetAllBoardInfoRsp,b);
+				case BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.BoardLevelupReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BoardLevelupReq,b);
+				case BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.BoardLevelupRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BoardLevelupRsp,b);
+				case BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.BoardFinishReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BoardFinishReq,b);
+				case BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.BoardFinishRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BoardFinishRsp,b);
+				case BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.WonderPickupWonderReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.WonderPickupWonderReq,b);
+				case BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.WonderPickupWonderRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.WonderPickupWonderRsp,b);
+				case BS.ProtocolCode.AUDIT_YOUTUBE_INVALID:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_YOUTUBE_INVALID,b);
 				  break;
 
 
-				case BS.ProtocolCode.WonderChallengeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.WonderChallengeReq,b);
+				case BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID,b);
 				  break;
 
 
-				case BS.ProtocolCode.WonderChallengeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.WonderChallengeRsp,b);
+				case BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS,b);
 				  break;
 
 
-				case BS.ProtocolCode.WonderSetLineupReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.WonderSetLineupReq,b);
+				case BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.WonderSetLineupRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.WonderSetLineupRsp,b);
+				case BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.WonderFightRobotReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.WonderFightRobotReq,b);
+				case BS.ProtocolCode.AUDIT_YOUTUBE_ISSET:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_YOUTUBE_ISSET,b);
 				  break;
 
 
-				case BS.ProtocolCode.WonderFightRobotRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.WonderFightRobotRsp,b);
+				case BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendGetListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendGetListReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendGetListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendGetListRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendAddByNameReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendAddByNameReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendAddByNameRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendAddByNameRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendAddByRecommedReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendAddByRecommedReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendAddByRecommedRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendAddByRecommedRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendRemoveReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendRemoveReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendRemoveRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendRemoveRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendSearchPlayerReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendSearchPlayerReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendSearchPlayerRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendSearchPlayerRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendGetApplyListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendGetApplyListReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendGetApplyListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendGetApplyListRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendApproveReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendApproveReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendApproveRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendApproveRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendRejectReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendRejectReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendRejectRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendRejectRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendWorshipReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendWorshipReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendWorshipRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendWorshipRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendRefreshReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendRefreshReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendRefreshRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendRefreshRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendGetActiveListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendGetActiveListReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendGetActiveListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendGetActiveListRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendActiveWorshipReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendActiveWorshipReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendActiveWorshipRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendActiveWorshipRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendGetApplyWorshipListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendGetApplyWorshipListReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendGetApplyWorshipListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendGetApplyWorshipListRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendGetDataReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendGetDataReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL,b);
 				  break;
 
 
-				case BS.ProtocolCode.FriendGetDataRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FriendGetDataRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.CustomGetInfoReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CustomGetInfoReq,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.CustomGetInfoRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CustomGetInfoRsp,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED,b);
 				  break;
 
 
-				case BS.ProtocolCode.CustomInfoDirtyNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CustomInfoDirtyNotify,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarRebirth:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarRebirth,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarJoinApply:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarJoinApply,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarJoinResult:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarJoinResult,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarResult:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarResult,b);
+				case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.JoinJoinReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JoinJoinReq,b);
+				case BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.JoinJoinRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JoinJoinRsp,b);
+				case BS.ProtocolCode.STAR_PARASE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_PARASE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.JoinGetSceneReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JoinGetSceneReq,b);
+				case BS.ProtocolCode.STAR_GIFT_TYPE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_GIFT_TYPE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.JoinGetSceneRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JoinGetSceneRsp,b);
+				case BS.ProtocolCode.STAR_GIFT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_GIFT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.JoinGetBuffReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JoinGetBuffReq,b);
+				case BS.ProtocolCode.STAR_PROGRESS_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_PROGRESS_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.JoinGetBuffRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JoinGetBuffRsp,b);
+				case BS.ProtocolCode.STAR_GIFT_GETTED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_GIFT_GETTED,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveArriveReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveArriveReq,b);
+				case BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveArriveRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveArriveRsp,b);
+				case BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveReadyOKReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveReadyOKReq,b);
+				case BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveReadyOKRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveReadyOKRsp,b);
+				case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveSceneReadyNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveSceneReadyNotify,b);
+				case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveChatReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveChatReq,b);
+				case BS.ProtocolCode.STAR_NOT_ENOUGH:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_NOT_ENOUGH,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveChatRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveChatRsp,b);
+				case BS.ProtocolCode.STAR_NOT_INGAME:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_NOT_INGAME,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveBattleSyncNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveBattleSyncNotify,b);
+				case BS.ProtocolCode.STAR_ALL_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_ALL_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveFinishReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveFinishReq,b);
+				case BS.ProtocolCode.STAR_JSON_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_JSON_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveFinishRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveFinishRsp,b);
+				case BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveRankBoardNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveRankBoardNotify,b);
+				case BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveBuffRequestNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveBuffRequestNotify,b);
+				case BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveUpdateRankBoardNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveUpdateRankBoardNotify,b);
+				case BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ArriveBattleOverNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ArriveBattleOverNotify,b);
+				case BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicWellOpenReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicWellOpenReq,b);
+				case BS.ProtocolCode.GIFT_CHARM_GOT_GIFT:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_GOT_GIFT,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicWellOpenRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicWellOpenRsp,b);
+				case BS.ProtocolCode.GIFT_CHARM_ALL_PRE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_ALL_PRE,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicWellBuyReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicWellBuyReq,b);
+				case BS.ProtocolCode.GIFT_CHARM_ALL_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_ALL_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicWellBuyRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicWellBuyRsp,b);
+				case BS.ProtocolCode.GIFT_CHARMTERM_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARMTERM_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicGetShopInfoReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicGetShopInfoReq,b);
+				case BS.ProtocolCode.GIFT_CHARM_RETURN_99:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_RETURN_99,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicGetShopInfoRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicGetShopInfoRsp,b);
+				case BS.ProtocolCode.GIFT_CHARM_NOT_EXIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_NOT_EXIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicBuyShopItemReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicBuyShopItemReq,b);
+				case BS.ProtocolCode.GIFT_CHARM_FORMATERR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_FORMATERR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicBuyShopItemRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicBuyShopItemRsp,b);
+				case BS.ProtocolCode.GIFT_CHARM_UNKNOWN:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_UNKNOWN,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicFreeShopRefreshReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicFreeShopRefreshReq,b);
+				case BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicFreeShopRefreshRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicFreeShopRefreshRsp,b);
+				case BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicPaidShopRefreshReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicPaidShopRefreshReq,b);
+				case BS.ProtocolCode.GIFT_CHARM_ERROR_34040:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CHARM_ERROR_34040,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicPaidShopRefreshRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicPaidShopRefreshRsp,b);
+				case BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicWellCommitProductReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicWellCommitProductReq,b);
+				case BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicWellCommitProductRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicWellCommitProductRsp,b);
+				case BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicGetVIPListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicGetVIPListReq,b);
+				case BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicGetVIPListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicGetVIPListRsp,b);
+				case BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicGetVIPShopListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicGetVIPShopListReq,b);
+				case BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicGetVIPShopListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicGetVIPShopListRsp,b);
+				case BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicBuyVIPProductReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicBuyVIPProductReq,b);
+				case BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicBuyVIPProductRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicBuyVIPProductRsp,b);
+				case BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicGetVIPFlagReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicGetVIPFlagReq,b);
+				case BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicGetVIPFlagRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicGetVIPFlagRsp,b);
+				case BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicExchangeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicExchangeReq,b);
+				case BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.MagicExchangeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MagicExchangeRsp,b);
+				case BS.ProtocolCode.FB_UPDATASTAR_TOOBIG:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FB_UPDATASTAR_TOOBIG,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailGetHeaderListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailGetHeaderListReq,b);
+				case BS.ProtocolCode.NA_TASK_ERROR_NODE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_TASK_ERROR_NODE,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailGetHeaderListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailGetHeaderListRsp,b);
+				case BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailGetMailDetailReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailGetMailDetailReq,b);
+				case BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailGetMailDetailRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailGetMailDetailRsp,b);
+				case BS.ProtocolCode.COMMON_ENTERING_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ENTERING_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailGetMailListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailGetMailListReq,b);
+				case BS.ProtocolCode.COMMON_NOT_FOUND_UUID:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_NOT_FOUND_UUID,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailGetMailListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailGetMailListRsp,b);
+				case BS.ProtocolCode.COMMON_USER_NOT_FOUND:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_USER_NOT_FOUND,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailRemoveReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailRemoveReq,b);
+				case BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailRemoveRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailRemoveRsp,b);
+				case BS.ProtocolCode.COMMON_JEDIS_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_JEDIS_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailRemoveBatchReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailRemoveBatchReq,b);
+				case BS.ProtocolCode.COMMON_DATA_SAVE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_DATA_SAVE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailRemoveBatchRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailRemoveBatchRsp,b);
+				case BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailSendGMMailReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailSendGMMailReq,b);
+				case BS.ProtocolCode.COMMON_PROP_NOT_EXIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PROP_NOT_EXIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailSendGMMailRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailSendGMMailRsp,b);
+				case BS.ProtocolCode.COMMON_FUNA_NOT_EXIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_FUNA_NOT_EXIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailGetAttachmentReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailGetAttachmentReq,b);
+				case BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH,b);
 				  break;
 
 
-				case BS.ProtocolCode.MailGetAttachmentRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MailGetAttachmentRsp,b);
+				case BS.ProtocolCode.COMMON_DAO_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_DAO_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.TreatGetZoneListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TreatGetZoneListReq,b);
+				case BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION,b);
 				  break;
 
 
-				case BS.ProtocolCode.TreatGetZoneListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TreatGetZoneListRsp,b);
+				case BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE,b);
 				  break;
 
 
-				case BS.ProtocolCode.TreatGetRankListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TreatGetRankListReq,b);
+				case BS.ProtocolCode.COMMON_ADD_ISLAND_FLY:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ADD_ISLAND_FLY,b);
 				  break;
 
 
-				case BS.ProtocolCode.TreatGetRankListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TreatGetRankListRsp,b);
+				case BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION,b);
 				  break;
 
 
-				case BS.ProtocolCode.TreatGetReportListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TreatGetReportListReq,b);
+				case BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE,b);
 				  break;
 
 
-				case BS.ProtocolCode.TreatGetReportListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TreatGetReportListRsp,b);
+				case BS.ProtocolCode.COMMON_PARSEERROR_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_PARSEERROR_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.SerializeBattleListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SerializeBattleListReq,b);
+				case BS.ProtocolCode.COMMON_UNVALID_FUNCTION:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_UNVALID_FUNCTION,b);
 				  break;
 
 
-				case BS.ProtocolCode.SerializeBattleListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SerializeBattleListRsp,b);
+				case BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW,b);
 				  break;
 
 
-				case BS.ProtocolCode.SerializeBattleStartReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SerializeBattleStartReq,b);
+				case BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.SerializeBattleStartRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SerializeBattleStartRsp,b);
+				case BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE,b);
 				  break;
 
 
-				case BS.ProtocolCode.SerializeDataNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SerializeDataNotify,b);
+				case BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND,b);
 				  break;
 
 
-				case BS.ProtocolCode.SerializeDataPullReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SerializeDataPullReq,b);
+				case BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.SerializeDataPullRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SerializeDataPullRsp,b);
+				case BS.ProtocolCode.COMMON_ORDERFULL_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ORDERFULL_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.SerializeRobotListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SerializeRobotListReq,b);
+				case BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.SerializeRobotListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SerializeRobotListRsp,b);
+				case BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.SerializeBattleSkip:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SerializeBattleSkip,b);
+				case BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MonthCardGetReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MonthCardGetReq,b);
+				case BS.ProtocolCode.COMMON_LACKOFMAP_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_LACKOFMAP_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MonthCardGetRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MonthCardGetRsp,b);
+				case BS.ProtocolCode.COMMON_EMPTYCHECKINFO:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_EMPTYCHECKINFO,b);
 				  break;
 
 
-				case BS.ProtocolCode.MonthCardGetRewardReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MonthCardGetRewardReq,b);
+				case BS.ProtocolCode.COMMON_TESTFILEGENERERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_TESTFILEGENERERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MonthCardGetRewardRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MonthCardGetRewardRsp,b);
+				case BS.ProtocolCode.COMMON_RECORDED_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_RECORDED_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MonthCardBuyReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MonthCardBuyReq,b);
+				case BS.ProtocolCode.COMMON_VIDEOAIR_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOAIR_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.MonthCardBuyRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MonthCardBuyRsp,b);
+				case BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarRecordSetDefendReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarRecordSetDefendReq,b);
+				case BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarRecordSetDefendRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarRecordSetDefendRsp,b);
+				case BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarRecordSetAttackReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarRecordSetAttackReq,b);
+				case BS.ProtocolCode.COMMON_UNKNOWN:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_UNKNOWN,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarRecordSetAttackRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarRecordSetAttackRsp,b);
+				case BS.ProtocolCode.COMMON_VIDEOIDERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_VIDEOIDERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarChallengeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarChallengeReq,b);
+				case BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarChallengeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarChallengeRsp,b);
+				case BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarReadyToFightReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarReadyToFightReq,b);
+				case BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarReadyToFightRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarReadyToFightRsp,b);
+				case BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarFightSyncNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarFightSyncNotify,b);
+				case BS.ProtocolCode.COMMON_FASHION_HAVE_DONE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_FASHION_HAVE_DONE,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarFightingUpdateNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarFightingUpdateNotify,b);
+				case BS.ProtocolCode.FRIENDS_NOT_FOUND:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FRIENDS_NOT_FOUND,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarFightEndNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarFightEndNotify,b);
+				case BS.ProtocolCode.USER_OTHER_FRIENDS:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.USER_OTHER_FRIENDS,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarSignupReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarSignupReq,b);
+				case BS.ProtocolCode.FRIENDS_NEW_USER:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FRIENDS_NEW_USER,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarSignupRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarSignupRsp,b);
+				case BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarSetLineupReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarSetLineupReq,b);
+				case BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarSetLineupRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarSetLineupRsp,b);
+				case BS.ProtocolCode.RECEIVE_GIFT_MESSAGE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.RECEIVE_GIFT_MESSAGE,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetUnionDataReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetUnionDataReq,b);
+				case BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetUnionDataRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetUnionDataRsp,b);
+				case BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetLineupReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetLineupReq,b);
+				case BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetLineupRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetLineupRsp,b);
+				case BS.ProtocolCode.FRIENDS_ERROR_38009:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FRIENDS_ERROR_38009,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarBetReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarBetReq,b);
+				case BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarBetRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarBetRsp,b);
+				case BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetBetReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetBetReq,b);
+				case BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetBetRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetBetRsp,b);
+				case BS.ProtocolCode.JJ_HAVE_NO_BOX:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JJ_HAVE_NO_BOX,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetSummaryReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetSummaryReq,b);
+				case BS.ProtocolCode.JJ_SAVE_FAIL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JJ_SAVE_FAIL,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetSummaryRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetSummaryRsp,b);
+				case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetGroupReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetGroupReq,b);
+				case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetGroupRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetGroupRsp,b);
+				case BS.ProtocolCode.JJ_REMAININGTIME_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.JJ_REMAININGTIME_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetBetListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetBetListReq,b);
+				case BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetBetListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetBetListRsp,b);
+				case BS.ProtocolCode.ST_TIMEOVER_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ST_TIMEOVER_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetHistoryReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetHistoryReq,b);
+				case BS.ProtocolCode.DATA_CASH_NO_RIGHT:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DATA_CASH_NO_RIGHT,b);
 				  break;
 
 
-				case BS.ProtocolCode.TopWarGetHistoryRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TopWarGetHistoryRsp,b);
+				case BS.ProtocolCode.CASH_DATA_RRROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CASH_DATA_RRROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarJoinUpdateNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarJoinUpdateNotify,b);
+				case BS.ProtocolCode.DATA_NOTSTRING:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DATA_NOTSTRING,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionWarSyncSignupNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionWarSyncSignupNotify,b);
+				case BS.ProtocolCode.NOT_JSON_STR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_JSON_STR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FirstDailyRefreshReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FirstDailyRefreshReq,b);
+				case BS.ProtocolCode.LEGALDATA_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LEGALDATA_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionCreateReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionCreateReq,b);
+				case BS.ProtocolCode.NOT_FAMILY:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_FAMILY,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionCreateRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionCreateRsp,b);
+				case BS.ProtocolCode.LEFT_OVER_TIME:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LEFT_OVER_TIME,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionUnionListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionUnionListReq,b);
+				case BS.ProtocolCode.NOT_SCORETYPE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_SCORETYPE,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionUnionListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionUnionListRsp,b);
+				case BS.ProtocolCode.MAP_ILLIGAL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_ILLIGAL,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionDismissReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionDismissReq,b);
+				case BS.ProtocolCode.MAP_EXCHANGED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.MAP_EXCHANGED,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionDismissRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionDismissRsp,b);
+				case BS.ProtocolCode.CAN_NOT_EXCHANGED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CAN_NOT_EXCHANGED,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionDismissNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionDismissNotify,b);
+				case BS.ProtocolCode.CHANGE_IN_UNSUCCESS:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CHANGE_IN_UNSUCCESS,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionJoinReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionJoinReq,b);
+				case BS.ProtocolCode.CHANGE_OUT_UNSUCCESS:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CHANGE_OUT_UNSUCCESS,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionJoinRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionJoinRsp,b);
+				case BS.ProtocolCode.NOT_CHANGE_TYPE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_CHANGE_TYPE,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionApproveReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionApproveReq,b);
+				case BS.ProtocolCode.NOT_HAS_SCORE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_HAS_SCORE,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionApproveRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionApproveRsp,b);
+				case BS.ProtocolCode.PHOTO_ILLIGAL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.PHOTO_ILLIGAL,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionAppointReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionAppointReq,b);
+				case BS.ProtocolCode.NO_MONEY_FOR_PRIZE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NO_MONEY_FOR_PRIZE,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionAppointRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionAppointRsp,b);
+				case BS.ProtocolCode.NOT_UPMAXVERSION:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_UPMAXVERSION,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionExitReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionExitReq,b);
+				case BS.ProtocolCode.NOT_GET_STAR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_GET_STAR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionExitRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionExitRsp,b);
+				case BS.ProtocolCode.REQUEST_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.REQUEST_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionExitNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionExitNotify,b);
+				case BS.ProtocolCode.GET_CLIENT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GET_CLIENT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionKickReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionKickReq,b);
+				case BS.ProtocolCode.NOT_EXETED_USERDATA:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_EXETED_USERDATA,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionKickRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionKickRsp,b);
+				case BS.ProtocolCode.BACKOBJ_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BACKOBJ_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionSearchReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionSearchReq,b);
+				case BS.ProtocolCode.GIVE_USERSUCCESS:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIVE_USERSUCCESS,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionSearchRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionSearchRsp,b);
+				case BS.ProtocolCode.LOST_USER_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LOST_USER_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionApplyListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionApplyListReq,b);
+				case BS.ProtocolCode.SAVE_USER_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SAVE_USER_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionApplyListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionApplyListRsp,b);
+				case BS.ProtocolCode.VERSION_NOTEXETED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.VERSION_NOTEXETED,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionMemberListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionMemberListReq,b);
+				case BS.ProtocolCode.VERSION_RATIO:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.VERSION_RATIO,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionMemberListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionMemberListRsp,b);
+				case BS.ProtocolCode.CLIENTSIN_HAS:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CLIENTSIN_HAS,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionInfoReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionInfoReq,b);
+				case BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionInfoRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionInfoRsp,b);
+				case BS.ProtocolCode.CLIENTSIN_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CLIENTSIN_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionAutoJoinReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionAutoJoinReq,b);
+				case BS.ProtocolCode.CLIENTSIN_SAVE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CLIENTSIN_SAVE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionAutoJoinRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionAutoJoinRsp,b);
+				case BS.ProtocolCode.CLIENTSIN_TIME_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CLIENTSIN_TIME_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionModifyReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionModifyReq,b);
+				case BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionModifyRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionModifyRsp,b);
+				case BS.ProtocolCode.WIPE_NOT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.WIPE_NOT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionRebelReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionRebelReq,b);
+				case BS.ProtocolCode.TODAY_TICKET_FULL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TODAY_TICKET_FULL,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionRebelRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionRebelRsp,b);
+				case BS.ProtocolCode.ARGUMENT_NULL_LUCKY:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ARGUMENT_NULL_LUCKY,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionRecommendReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionRecommendReq,b);
+				case BS.ProtocolCode.DRAW_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DRAW_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionRecommendRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionRecommendRsp,b);
+				case BS.ProtocolCode.TICKET_NOTPURCHASE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TICKET_NOTPURCHASE,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionGetMyLeagueReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionGetMyLeagueReq,b);
+				case BS.ProtocolCode.INFOENTER_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.INFOENTER_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionGetMyLeagueRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionGetMyLeagueRsp,b);
+				case BS.ProtocolCode.OVER_TICKET_LIMIT:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.OVER_TICKET_LIMIT,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionListReq,b);
+				case BS.ProtocolCode.LUCKY_WHELL_20190117:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LUCKY_WHELL_20190117,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionListRsp,b);
+				case BS.ProtocolCode.REDUNDAN_PRIZE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.REDUNDAN_PRIZE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionGiveUpMailReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionGiveUpMailReq,b);
+				case BS.ProtocolCode.NOT_VERSION_INFOENTER:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_VERSION_INFOENTER,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionGiveUpMailRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionGiveUpMailRsp,b);
+				case BS.ProtocolCode.REWARD_ERRO:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.REWARD_ERRO,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionDissolveReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionDissolveReq,b);
+				case BS.ProtocolCode.GET_NATIVE_BTN_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GET_NATIVE_BTN_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionDissolveRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionDissolveRsp,b);
+				case BS.ProtocolCode.PRIZE_GET_DTN_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.PRIZE_GET_DTN_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionDissolveAgreeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionDissolveAgreeReq,b);
+				case BS.ProtocolCode.DRAW_PRIZE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DRAW_PRIZE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionDissolveAgreeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionDissolveAgreeRsp,b);
+				case BS.ProtocolCode.SAVE_PRIZE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SAVE_PRIZE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionDissolveDisagreeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionDissolveDisagreeReq,b);
+				case BS.ProtocolCode.DEDUCTION_TICKET_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DEDUCTION_TICKET_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionDissolveDisagreeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionDissolveDisagreeRsp,b);
+				case BS.ProtocolCode.READ_DATA_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.READ_DATA_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionDissolveUpdateNotify:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionDissolveUpdateNotify,b);
+				case BS.ProtocolCode.GET_MAP_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GET_MAP_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionGetDissolveInfoReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionGetDissolveInfoReq,b);
+				case BS.ProtocolCode.LOSE_PB_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LOSE_PB_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.UnionGetDissolveInfoRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UnionGetDissolveInfoRsp,b);
+				case BS.ProtocolCode.UPDATE_DATA_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UPDATE_DATA_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionBlueGreenBuyReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionBlueGreenBuyReq,b);
+				case BS.ProtocolCode.PAY_FEREQ_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.PAY_FEREQ_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.FunctionBlueGreenBuyRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.FunctionBlueGreenBuyRsp,b);
+				case BS.ProtocolCode.ACTIVITYTYPE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ACTIVITYTYPE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ActiveGetCodeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ActiveGetCodeReq,b);
+				case BS.ProtocolCode.SAVA_TYPE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SAVA_TYPE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ActiveGetCodeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ActiveGetCodeRsp,b);
+				case BS.ProtocolCode.TICKETTYPE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.TICKETTYPE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ActiveCheckCDKeyReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ActiveCheckCDKeyReq,b);
+				case BS.ProtocolCode.ACTIVITY_REART_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ACTIVITY_REART_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ActiveCheckCDKeyRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ActiveCheckCDKeyRsp,b);
+				case BS.ProtocolCode.COMMON_SAVE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COMMON_SAVE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ActiveCDKeyReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ActiveCDKeyReq,b);
+				case BS.ProtocolCode.ONTRIAL_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ONTRIAL_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ActiveCDKeyRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ActiveCDKeyRsp,b);
+				case BS.ProtocolCode.ARR_LEN_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ARR_LEN_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ActiveEverydayGetReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ActiveEverydayGetReq,b);
+				case BS.ProtocolCode.CURRENT_DATA_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CURRENT_DATA_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ActiveEverydayGetRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ActiveEverydayGetRsp,b);
+				case BS.ProtocolCode.RECEIVE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.RECEIVE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ActiveEverydayCheckGetReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ActiveEverydayCheckGetReq,b);
+				case BS.ProtocolCode.HAS_AWARD_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HAS_AWARD_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.ActiveEverydayCheckGetRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ActiveEverydayCheckGetRsp,b);
+				case BS.ProtocolCode.SAVE_RECEIVED_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SAVE_RECEIVED_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelGetListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelGetListReq,b);
+				case BS.ProtocolCode.COUNTER_TYPE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COUNTER_TYPE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelGetListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelGetListRsp,b);
+				case BS.ProtocolCode.PROGRESS_ARR_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.PROGRESS_ARR_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelGetInfoReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelGetInfoReq,b);
+				case BS.ProtocolCode.BARRIER_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.BARRIER_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelGetInfoRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelGetInfoRsp,b);
+				case BS.ProtocolCode.OVER_DAY_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.OVER_DAY_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelChallengeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelChallengeReq,b);
+				case BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelChallengeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelChallengeRsp,b);
+				case BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelAllChallengeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelAllChallengeReq,b);
+				case BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelAllChallengeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelAllChallengeRsp,b);
+				case BS.ProtocolCode.AWARDENTRY_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.AWARDENTRY_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelBeatEnemyReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelBeatEnemyReq,b);
+				case BS.ProtocolCode.RECEIVED_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.RECEIVED_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelBeatEnemyRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelBeatEnemyRsp,b);
+				case BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelGetMapRewardReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelGetMapRewardReq,b);
+				case BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelGetMapRewardRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelGetMapRewardRsp,b);
+				case BS.ProtocolCode.PB_DECODE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.PB_DECODE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelStarRewardReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelStarRewardReq,b);
+				case BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelStarRewardRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelStarRewardRsp,b);
+				case BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelFourStarCheckReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelFourStarCheckReq,b);
+				case BS.ProtocolCode.SIGN_LAST_WEEKERRO:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SIGN_LAST_WEEKERRO,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelFourStarCheckRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelFourStarCheckRsp,b);
+				case BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelFourStarRewardReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelFourStarRewardReq,b);
+				case BS.ProtocolCode.COULATI_SAVE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.COULATI_SAVE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelFourStarRewardRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelFourStarRewardRsp,b);
+				case BS.ProtocolCode.SAVE_ACTIVITY_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SAVE_ACTIVITY_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelDailyGetRewardReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelDailyGetRewardReq,b);
+				case BS.ProtocolCode.NOT_COULATI_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NOT_COULATI_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelDailyGetRewardRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelDailyGetRewardRsp,b);
+				case BS.ProtocolCode.NO_SING_WEEK_ERR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.NO_SING_WEEK_ERR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelDailyChallengeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelDailyChallengeReq,b);
+				case BS.ProtocolCode.DOOR_TERM_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.DOOR_TERM_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelDailyChallengeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelDailyChallengeRsp,b);
+				case BS.ProtocolCode.EXPERIENCE_DAY_SEVEN:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.EXPERIENCE_DAY_SEVEN,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelExchangeSweepTicketReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelExchangeSweepTicketReq,b);
+				case BS.ProtocolCode.WEEK_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.WEEK_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelExchangeSweepTicketRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelExchangeSweepTicketRsp,b);
+				case BS.ProtocolCode.SEARCH_BOARD_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_BOARD_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelUseSweepTicketReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelUseSweepTicketReq,b);
+				case BS.ProtocolCode.SEARCH_MAP_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_MAP_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelUseSweepTicketRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelUseSweepTicketRsp,b);
+				case BS.ProtocolCode.SEARCH_PROP_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_PROP_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelGetSweepListReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelGetSweepListReq,b);
+				case BS.ProtocolCode.SEARCH_CACHE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_CACHE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelGetSweepListRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelGetSweepListRsp,b);
+				case BS.ProtocolCode.SEARCH_SAVE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_SAVE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelSkipReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelSkipReq,b);
+				case BS.ProtocolCode.SEARCH_SERVER_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_SERVER_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelSkipRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelSkipRsp,b);
+				case BS.ProtocolCode.SEARCH_RECEIVE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_RECEIVE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelUseBakeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelUseBakeReq,b);
+				case BS.ProtocolCode.SEARCH_BUYITEM_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_BUYITEM_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelUseBakeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelUseBakeRsp,b);
+				case BS.ProtocolCode.SEARCH_GIFT_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_GIFT_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelUseBakePngReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelUseBakePngReq,b);
+				case BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelUseBakePngRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelUseBakePngRsp,b);
+				case BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelRefreshSkipGetReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelRefreshSkipGetReq,b);
+				case BS.ProtocolCode.SEARCH_ORDER_NULL:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_ORDER_NULL,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelRefreshSkipGetRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelRefreshSkipGetRsp,b);
+				case BS.ProtocolCode.HAVE_SIGNED:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HAVE_SIGNED,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelCheckChallengeReq:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelCheckChallengeReq,b);
+				case BS.ProtocolCode.HAVE_NOTCURTYPE:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.HAVE_NOTCURTYPE,b);
 				  break;
 
 
-				case BS.ProtocolCode.LevelCheckChallengeRsp:
-				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.LevelCheckChallengeRsp,b);
+				case BS.ProtocolCode.SEARCH_OTHER_ERROR:
+				  ProtoBuf.ProtoWriter.WriteInt32((int)BS.ProtocolCode.SEARCH_OTHER_ERROR,b);
 				  break;
 
 

@@ -5,7 +5,7 @@ using System;
 /// Type model that writes protocol messages in the protocol-buffers binary format, one explicit
 /// writer per message type, with each field written by its number and wire type.
 /// </summary>
-public sealed class BSSerializer : TypeModel {
+public sealed partial class BSSerializer : TypeModel {
 /// <summary>
 /// Writes an AckSignUp as fields 1 to 6 in ascending order, then any extension data. The message
 /// must not be null, because the first line calls GetType on it.
@@ -27,19 +27,19 @@ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 BS.ProtocolCode value = code;
 // This is a first-match chain over distinct values. The order of the branches changes only how
 // many comparisons run, never which number is written.
-if (value==BS.ProtocolCode.kAckFail) {
+if (value==BS.ProtocolCode.STATUS_OK) {
 // The named members are written as the fixed numbers given in each branch. A code of 0 is written
 // explicitly as the two bytes 08 00, because only 10002 is skipped.
 ProtoWriter.WriteInt32(0, writer);
-} else if (value==BS.ProtocolCode.kAckSignUp_INTERNAL) {
+} else if (value==BS.ProtocolCode.COMMON_EXCEPTION) {
 ProtoWriter.WriteInt32(1, writer);
-} else if (value==BS.ProtocolCode.kAckSignUp_DUPLICATED_ID) {
+} else if (value==BS.ProtocolCode.COMMON_DUPLICATED) {
 ProtoWriter.WriteInt32(2, writer);
-} else if (value==BS.ProtocolCode.kAckSignUp_DUPLICATED_NICKNAME) {
+} else if (value==BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN) {
 ProtoWriter.WriteInt32(3, writer);
-} else if (value==BS.ProtocolCode.kAckBroadcastCommon) {
+} else if (value==BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET) {
 ProtoWriter.WriteInt32(10, writer);
-} else if (value==BS.ProtocolCode.kAckBroadcastCommon_INTERNAL) {
+} else if (value==BS.ProtocolCode.COMMON_ARGUMENT_INVALID) {
 ProtoWriter.WriteInt32(11, writer);
 } else if ((int)value==10101) {
 ProtoWriter.WriteInt32(10101, writer);

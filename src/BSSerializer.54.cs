@@ -1,8 +1,8 @@
 public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
-    private const int DefaultProtocolCode = 11;
+    private const int DefaultAckTimeCode = 11;
 
     // Inclusive ranges of the protocol codes that may be written.
-    private static readonly int[] ProtocolCodeRanges = {
+    private static readonly int[] AckTimeCodeRanges = {
         0, 3, 10, 11,
         10001, 10046, 10101, 10106,
         20001, 20048, 20101, 20110, 20201, 20204, 20521, 20526, 20601, 20610,
@@ -18,26 +18,26 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
         50001, 50015
     };
 
-    private static bool IsKnownProtocolCode(int value) {
+    private static bool IsKnownAckTimeCode(int value) {
         // Reads the table as low/high pairs, so its length must stay even. For example, 20110
         // matches 20101–20110 but 20111 matches nothing and returns false.
-        for (int i = 0; i < ProtocolCodeRanges.Length; i += 2) {
-            if (value >= ProtocolCodeRanges[i] && value <= ProtocolCodeRanges[i + 1]) { return true; }
+        for (int i = 0; i < AckTimeCodeRanges.Length; i += 2) {
+            if (value >= AckTimeCodeRanges[i] && value <= AckTimeCodeRanges[i + 1]) { return true; }
         }
         return false;
     }
 
-    private static void Write(global::MELVANIA.AckTime a, global::ProtoBuf.ProtoWriter b) {
+    private static void Write(global::BS.AckTime a, global::ProtoBuf.ProtoWriter b) {
         // Only AckTime's own fields are written, so a subtype's extra members would be lost.
-        if (a.GetType() != typeof(global::MELVANIA.AckTime)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MELVANIA.AckTime), a.GetType()); }
+        if (a.GetType() != typeof(global::BS.AckTime)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckTime), a.GetType()); }
         { // code
-            global::MELVANIA.ProtocolCode c = a.code;
+            global::BS.ProtocolCode c = a.code;
             // Field 1 is left out when it holds 11, and a reader that finds no field 1 falls back
             // to that default.
-            if ((int)c != DefaultProtocolCode)
+            if ((int)c != DefaultAckTimeCode)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                if (IsKnownProtocolCode((int)c)) {
+                if (IsKnownAckTimeCode((int)c)) {
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)c, b);
                 } else {
                     global::ProtoBuf.ProtoWriter.ThrowEnumException(b, c);

@@ -18,11 +18,11 @@ if(obj.GetType() != typeof(global::BS.AckUpdatePlayerName)) TypeModel.ThrowUnexp
 // The guard and the switch both test this one copy of the code, so they always agree on the value
 // being written.
 global::BS.ProtocolCode val = obj.code;
-// EXIT_MONSTER_FINISHED_EFFECT_NTF is treated as this field's default, so when code holds it,
+// COMMON_PLATFORM_EXCEPTION_10026 is treated as this field's default, so when code holds it,
 // field 1 is left out entirely and the message carries no code bytes at all. A reader recovers
 // that value only if it falls back to the same default for an absent field 1. Changing the default
 // here without changing it on the reading side would turn an omitted code into a different one.
-if(val != global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_EFFECT_NTF)
+if(val != global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026)
 {
 // The field 1 header uses wire type Variant, so the code goes out as a varint of its int value.
 // The key byte is (1 << 3) | 0 = 0x08. A value from 0 to 127 then takes one more byte, giving two
@@ -33,560 +33,560 @@ ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // value. A member added to ProtocolCode needs no case here to be written, because the
       // default branch already handles it.
       switch(val) {
-      case global::BS.ProtocolCode.LOGIN_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.LOGIN_REQ, dest);
+      case global::BS.ProtocolCode.STATUS_OK:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.STATUS_OK, dest);
       break;
-      case global::BS.ProtocolCode.LOGIN_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.LOGIN_RES, dest);
+      case global::BS.ProtocolCode.COMMON_EXCEPTION:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_EXCEPTION, dest);
       break;
-      case global::BS.ProtocolCode.READY_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.READY_REQ, dest);
+      case global::BS.ProtocolCode.COMMON_DUPLICATED:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_DUPLICATED, dest);
       break;
-      case global::BS.ProtocolCode.READY_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.READY_RES, dest);
+      case global::BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN, dest);
       break;
-      case global::BS.ProtocolCode.MOVE_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MOVE_REQ, dest);
+      case global::BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET, dest);
       break;
-      case global::BS.ProtocolCode.MOVE_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MOVE_RES, dest);
+      case global::BS.ProtocolCode.COMMON_ARGUMENT_INVALID:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_ARGUMENT_INVALID, dest);
       break;
-      case global::BS.ProtocolCode.MATCH_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MATCH_REQ, dest);
+      case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER, dest);
       break;
-      case global::BS.ProtocolCode.MATCH_CANCEL_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MATCH_CANCEL_REQ, dest);
+      case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED, dest);
       break;
-      case global::BS.ProtocolCode.MATCH_COMPLETE_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MATCH_COMPLETE_RES, dest);
+      case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST, dest);
       break;
-      case global::BS.ProtocolCode.MATCH_CANCEL_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MATCH_CANCEL_RES, dest);
+      case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER, dest);
       break;
-      case global::BS.ProtocolCode.USE_ABILITY_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USE_ABILITY_REQ, dest);
+      case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL, dest);
       break;
-      case global::BS.ProtocolCode.USE_ABILITY_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USE_ABILITY_RES, dest);
+      case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER, dest);
       break;
-      case global::BS.ProtocolCode.SHOT_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOT_REQ, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED, dest);
       break;
-      case global::BS.ProtocolCode.SHOT_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOT_RES, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY, dest);
       break;
-      case global::BS.ProtocolCode.HIT_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.HIT_REQ, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER, dest);
       break;
-      case global::BS.ProtocolCode.HIT_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.HIT_RES, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM, dest);
       break;
-      case global::BS.ProtocolCode.SWAP_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SWAP_REQ, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER, dest);
       break;
-      case global::BS.ProtocolCode.SWAP_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SWAP_RES, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_GAME_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_GAME_REQ, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_GAME_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_GAME_RES, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES, dest);
       break;
-      case global::BS.ProtocolCode.TURN_OVER_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.TURN_OVER_REQ, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE, dest);
       break;
-      case global::BS.ProtocolCode.TURN_OVER_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.TURN_OVER_RES, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED, dest);
       break;
-      case global::BS.ProtocolCode.TURN_OVER_PROCESS_START_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.TURN_OVER_PROCESS_START_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE, dest);
       break;
-      case global::BS.ProtocolCode.TURN_OVER_PROCESS_END_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.TURN_OVER_PROCESS_END_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL, dest);
       break;
-      case global::BS.ProtocolCode.MATCH_COMPLETE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MATCH_COMPLETE_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER, dest);
       break;
-      case global::BS.ProtocolCode.TURN_START_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.TURN_START_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS, dest);
       break;
-      case global::BS.ProtocolCode.TURN_END_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.TURN_END_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM, dest);
       break;
-      case global::BS.ProtocolCode.GAME_START_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.GAME_START_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016, dest);
       break;
-      case global::BS.ProtocolCode.GAME_READY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.GAME_READY_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017, dest);
       break;
-      case global::BS.ProtocolCode.ERROR_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ERROR_RES, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_USED_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_USED_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_CONSUMED_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_CONSUMED_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_BURN_DAMAGED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_BURN_DAMAGED_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_CONSUMED_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_CONSUMED_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_BURN_DAMAGED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_BURN_DAMAGED_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_USED_CONSUMED_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_USED_CONSUMED_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_USED_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_USED_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_USED_BURN_DAMAGED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_USED_BURN_DAMAGED_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_BLIZZARD_DAMAGED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_BLIZZARD_DAMAGED_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_BLIZZARD_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_BLIZZARD_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_BLIZZARD_DAMAGED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_BLIZZARD_DAMAGED_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_BLIZZARD_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_BLIZZARD_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_USED_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_USED_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_USED_BLIZZARD_DAMAGED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_USED_BLIZZARD_DAMAGED_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_USED_BLIZZARD_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_USED_BLIZZARD_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_DEBURF_RESIDUAL_ABILITY_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_DEBURF_RESIDUAL_ABILITY_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_DECREASED_ABILITY_RELOAD_TIME_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_DECREASED_ABILITY_RELOAD_TIME_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_CANCELED_RELOAD_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_CANCELED_RELOAD_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_DECREASED_ABILITY_RELOAD_TIME_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_DECREASED_ABILITY_RELOAD_TIME_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_INCREASED_ABILITY_RANGE_BUF_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_INCREASED_ABILITY_RANGE_BUF_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_USED_MULTIARROW_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_USED_MULTIARROW_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_USED_MULTIARROW_MOVED_FIXED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_USED_MULTIARROW_MOVED_FIXED_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_INCREASED_VISIONRANGE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_INCREASED_VISIONRANGE_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_ABLE_TO_USED_ROLLING_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_ABLE_TO_USED_ROLLING_NTF, dest);
+      case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_USED_INCREASE_ATTACKRANGE_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_USED_INCREASE_ATTACKRANGE_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_INCREASE_ATTACKRANGE_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_RELOADED_INCREASE_ATTACKRANGE_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.MAP_NOT_EXIST:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_NOT_EXIST, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_INCREASE_ATTACK_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_INCREASE_ATTACK_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_INCREASE_ATTACKRANGE_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_INCREASE_ATTACKRANGE_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_TACTICAL_MOVE_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_FINISHED_TACTICAL_MOVE_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_USED_TACTICAL_MOVE_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_USED_TACTICAL_MOVE_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_USED_SAINT_HEAL_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_USED_SAINT_HEAL_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_USED_PRIEST_HEAL_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_USED_PRIEST_HEAL_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_USED_SAINT_HEAL_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_USED_SAINT_HEAL_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_USED_PRIEST_HEAL_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_USED_PRIEST_HEAL_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_USED_SACRIFICE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_USED_SACRIFICE_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_USED_SACRIFICE_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_USED_SACRIFICE_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_NOT_REAL_ISLAND:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_NOT_REAL_ISLAND, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_TRANSLATION_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_TRANSLATION_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_ERROR_20101:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_ERROR_20101, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_TRANSLATION_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_TRANSLATION_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_ERROR_20102:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_ERROR_20102, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_ADDFREESWAP_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_ADDFREESWAP_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_ERROR_20103:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_ERROR_20103, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_ADDFREESWAP_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_ADDFREESWAP_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_ERROR_20104:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_ERROR_20104, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_ADDFREESWAP_ENEMYMP_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_ADDFREESWAP_ENEMYMP_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_ERROR_20105:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_ERROR_20105, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_INSTANT_TRANSLATION_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_INSTANT_TRANSLATION_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_ERROR_20106:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_ERROR_20106, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_TRANSLATED_INSTANT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_TRANSLATED_INSTANT_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_ERROR_20107:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_ERROR_20107, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_INSTANT_TRANSLATION_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_INSTANT_TRANSLATION_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_ERROR_20108:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_ERROR_20108, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_ATTACK_NEAR_PLAYER_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_ATTACK_NEAR_PLAYER_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_ERROR_20109:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_ERROR_20109, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_ATTACK_NEAR_PLAYER_DIE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_ATTACK_NEAR_PLAYER_DIE_NTF, dest);
+      case global::BS.ProtocolCode.SHOP_ERROR_20110:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOP_ERROR_20110, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_CURE_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_CURE_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_DOUBLE_MOVE_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_DOUBLE_MOVE_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.USER_PROP_NOT_ENOUGH:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USER_PROP_NOT_ENOUGH, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_EVOLUTION_MONSTER_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_EVOLUTION_MONSTER_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.USER_PROP_ERROR_20201:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USER_PROP_ERROR_20201, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_FIXEDMOVE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_FIXEDMOVE_NTF, dest);
+      case global::BS.ProtocolCode.USER_PROP_ERROR_20202:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USER_PROP_ERROR_20202, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_INCREASE_ATTACK_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_INCREASE_ATTACK_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.USER_PROP_ERROR_20203:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USER_PROP_ERROR_20203, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_USED_INCREASE_ATTACK_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_USED_INCREASE_ATTACK_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.USER_PROP_ERROR_20204:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USER_PROP_ERROR_20204, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_USED_INCREASE_PROTECTION_ABILITY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_USED_INCREASE_PROTECTION_ABILITY_NTF, dest);
+      case global::BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_SUPER_DASH_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_SUPER_DASH_NTF, dest);
+      case global::BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_HERCUrkLES_RAGE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_HERCUrkLES_RAGE_NTF, dest);
+      case global::BS.ProtocolCode.MAP_NOT_FINISHED:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_NOT_FINISHED, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_OPERATION_BASILISK_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_OPERATION_BASILISK_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20018:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20018, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_FINISHED_OPERATION_BASILISK_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_FINISHED_OPERATION_BASILISK_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20019:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20019, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_POSITION_WARNING_OPERATION_BASILISK_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_POSITION_WARNING_OPERATION_BASILISK_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20020:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20020, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_POSITION_EFFECT_ADD_OPERATION_BASILISK_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_POSITION_EFFECT_ADD_OPERATION_BASILISK_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20021:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20021, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_POSITION_EFFECT_REMOVED_OPERATION_BASILISK_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_POSITION_EFFECT_REMOVED_OPERATION_BASILISK_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20022:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20022, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_SPECIMEN_DNA_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_SPECIMEN_DNA_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20023:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20023, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_USED_SPECIMEN_DNA_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_USED_SPECIMEN_DNA_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20024:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20024, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_FINISHED_SPECIMEN_DNA_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_FINISHED_SPECIMEN_DNA_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20025:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20025, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_SPECIMEN_INDIRECTION_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_SPECIMEN_INDIRECTION_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20026:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20026, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_USED_SPECIMEN_INDIRECTION_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_USED_SPECIMEN_INDIRECTION_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20027:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20027, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_OPERATION_BASILISK_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_OPERATION_BASILISK_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20028:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20028, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_USED_OPERATION_BASILISK_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_USED_OPERATION_BASILISK_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20029:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20029, dest);
       break;
-      case global::BS.ProtocolCode.MAKE_MAP:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAKE_MAP, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20030:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20030, dest);
       break;
-      case global::BS.ProtocolCode.SELECT_ABILITY_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SELECT_ABILITY_REQ, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20031:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20031, dest);
       break;
-      case global::BS.ProtocolCode.SELECT_ABILITY_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SELECT_ABILITY_RES, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20032:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20032, dest);
       break;
-      case global::BS.ProtocolCode.SELECT_ABILITY_COMPLETE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SELECT_ABILITY_COMPLETE_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20033:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20033, dest);
       break;
-      case global::BS.ProtocolCode.AI_SHOT_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.AI_SHOT_REQ, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20034:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20034, dest);
       break;
-      case global::BS.ProtocolCode.AI_SHOT_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.AI_SHOT_RES, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20035:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20035, dest);
       break;
-      case global::BS.ProtocolCode.AI_TURN_OVER_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.AI_TURN_OVER_REQ, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20036:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20036, dest);
       break;
-      case global::BS.ProtocolCode.AI_TURN_OVER_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.AI_TURN_OVER_RES, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20037:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20037, dest);
       break;
-      case global::BS.ProtocolCode.IN_GAME_MATCH_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.IN_GAME_MATCH_REQ, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20038:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20038, dest);
       break;
-      case global::BS.ProtocolCode.IN_GAME_MATCH_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.IN_GAME_MATCH_RES, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20039:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20039, dest);
       break;
-      case global::BS.ProtocolCode.ADD_EXIT_GAME_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ADD_EXIT_GAME_REQ, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20040:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20040, dest);
       break;
-      case global::BS.ProtocolCode.ADD_EXIT_GAME_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ADD_EXIT_GAME_RES, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20041:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20041, dest);
       break;
-      case global::BS.ProtocolCode.GAME_DATA_INIT_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.GAME_DATA_INIT_REQ, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20042:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20042, dest);
       break;
-      case global::BS.ProtocolCode.GAME_DATA_INIT_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.GAME_DATA_INIT_RES, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20043:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20043, dest);
       break;
-      case global::BS.ProtocolCode.USER_DATA_UPDATE_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USER_DATA_UPDATE_REQ, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20044:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20044, dest);
       break;
-      case global::BS.ProtocolCode.USER_DATA_UPDATE_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USER_DATA_UPDATE_RES, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20045:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20045, dest);
       break;
-      case global::BS.ProtocolCode.ONE_C_CARD_SETTING_SAVE_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ONE_C_CARD_SETTING_SAVE_REQ, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20046:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20046, dest);
       break;
-      case global::BS.ProtocolCode.ONE_C_CARD_SETTING_SAVE_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ONE_C_CARD_SETTING_SAVE_RES, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20047:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20047, dest);
       break;
-      case global::BS.ProtocolCode.USER_GOLD_UPDATE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USER_GOLD_UPDATE_NTF, dest);
+      case global::BS.ProtocolCode.MAP_ERROR_20048:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_ERROR_20048, dest);
       break;
-      case global::BS.ProtocolCode.MONSTER_GENE_UPDATE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MONSTER_GENE_UPDATE_NTF, dest);
+      case global::BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH, dest);
       break;
-      case global::BS.ProtocolCode.USER_CARD_UPDATE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USER_CARD_UPDATE_NTF, dest);
+      case global::BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE, dest);
       break;
-      case global::BS.ProtocolCode.USER_ITEM_UPDATE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USER_ITEM_UPDATE_NTF, dest);
+      case global::BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK, dest);
       break;
-      case global::BS.ProtocolCode.HEAP_UPDATE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.HEAP_UPDATE_NTF, dest);
+      case global::BS.ProtocolCode.BUILDING:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.BUILDING, dest);
       break;
-      case global::BS.ProtocolCode.DECK_UPDATE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.DECK_UPDATE_NTF, dest);
+      case global::BS.ProtocolCode.BUILDING_ERROR_20525:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.BUILDING_ERROR_20525, dest);
       break;
-      case global::BS.ProtocolCode.SERVER_NOTICE_UPDATE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SERVER_NOTICE_UPDATE_NTF, dest);
+      case global::BS.ProtocolCode.BUILDING_ERROR_20526:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.BUILDING_ERROR_20526, dest);
       break;
-      case global::BS.ProtocolCode.FORCESHOCK_USED_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.FORCESHOCK_USED_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.DONAE_PROP_GET_FAIL:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.DONAE_PROP_GET_FAIL, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_PSYCHIC_USED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_PSYCHIC_USED_NTF, dest);
+      case global::BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_BUF_PSYCHIC_USED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_BUF_PSYCHIC_USED_NTF, dest);
+      case global::BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_BUF_PSYCHIC_CHANCE_ADD_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_BUF_PSYCHIC_CHANCE_ADD_NTF, dest);
+      case global::BS.ProtocolCode.DONAE_TASK_EXPIRED:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.DONAE_TASK_EXPIRED, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_FIELD_ARRANGED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_FIELD_ARRANGED_NTF, dest);
+      case global::BS.ProtocolCode.MAP_INVALID_FOR_MAP:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_INVALID_FOR_MAP, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_NONE_GENE_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_NONE_GENE_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_BLOODSUCKING_ABILITY_ADDED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_BLOODSUCKING_ABILITY_ADDED_NTF, dest);
+      case global::BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_BLOODSUCKING_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_BLOODSUCKING_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.DONAE_PROP_RECORD_FAIL:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.DONAE_PROP_RECORD_FAIL, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_MONSTER_BLOODSUCKING_DAMAGED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_MONSTER_BLOODSUCKING_DAMAGED_NTF, dest);
+      case global::BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR, dest);
       break;
-      case global::BS.ProtocolCode.NEW_MONSTER_BLOODSUCKING_ADDED_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_MONSTER_BLOODSUCKING_ADDED_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE, dest);
       break;
-      case global::BS.ProtocolCode.MONSTER_GENE_CARD_UPDATE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MONSTER_GENE_CARD_UPDATE_NTF, dest);
+      case global::BS.ProtocolCode.ALREADY_CONSTRUCTION:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ALREADY_CONSTRUCTION, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_INCREASE_ATTACK_GENE_ADDED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_INCREASE_ATTACK_GENE_ADDED_NTF, dest);
+      case global::BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_USED_INCREASE_PROTECTION_GENE_ADDED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_USED_INCREASE_PROTECTION_GENE_ADDED_NTF, dest);
+      case global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_USED_INCREASE_ATTACK_GENE_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_USED_INCREASE_ATTACK_GENE_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.MAP_LCOKED:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MAP_LCOKED, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_USED_INCREASE_PROTECTION_GENE_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_USED_INCREASE_PROTECTION_GENE_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST, dest);
       break;
-      case global::BS.ProtocolCode.APPLY_INITIAL_HP_GENE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.APPLY_INITIAL_HP_GENE_NTF, dest);
+      case global::BS.ProtocolCode.TASKINDEX_ERROR:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.TASKINDEX_ERROR, dest);
       break;
-      case global::BS.ProtocolCode.APPLY_INITIAL_SWAP_COUNT_GENE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.APPLY_INITIAL_SWAP_COUNT_GENE_NTF, dest);
+      case global::BS.ProtocolCode.NA_BOARD_CONDITION_ERROR:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_BOARD_CONDITION_ERROR, dest);
       break;
-      case global::BS.ProtocolCode.TAMING_COMPLETE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.TAMING_COMPLETE_NTF, dest);
+      case global::BS.ProtocolCode.NA_UPDATE_BOARD_FAIL:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_UPDATE_BOARD_FAIL, dest);
       break;
-      case global::BS.ProtocolCode.TAMING_RUNAWAY_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.TAMING_RUNAWAY_NTF, dest);
+      case global::BS.ProtocolCode.NA_SUPER_LIMIT_FUNA:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_SUPER_LIMIT_FUNA, dest);
       break;
-      case global::BS.ProtocolCode.TAMING_SUCCESS_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.TAMING_SUCCESS_NTF, dest);
+      case global::BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER, dest);
       break;
-      case global::BS.ProtocolCode.TAMING_FAIL_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.TAMING_FAIL_NTF, dest);
+      case global::BS.ProtocolCode.BOARD_ID_ALREADY_EXIST:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.BOARD_ID_ALREADY_EXIST, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_GOLDBAR_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_GOLDBAR_NTF, dest);
+      case global::BS.ProtocolCode.NA_INVALID_FOR_FUNA:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_INVALID_FOR_FUNA, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_GOLDBAR_GENE_ADDED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_GOLDBAR_GENE_ADDED_NTF, dest);
+      case global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_GOLDBAR_COLLECTED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_GOLDBAR_COLLECTED_NTF, dest);
+      case global::BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA, dest);
       break;
-      case global::BS.ProtocolCode.NEW_GOLDBAR_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_GOLDBAR_NTF, dest);
+      case global::BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD, dest);
       break;
-      case global::BS.ProtocolCode.NEW_GOLDBAR_GENE_ADDED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_GOLDBAR_GENE_ADDED_NTF, dest);
+      case global::BS.ProtocolCode.SHOVEL_IS_UNLOAD:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.SHOVEL_IS_UNLOAD, dest);
       break;
-      case global::BS.ProtocolCode.NEW_GOLDBAR_COLLECTED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_GOLDBAR_COLLECTED_NTF, dest);
+      case global::BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL, dest);
       break;
-      case global::BS.ProtocolCode.MATCH_BOX_STATE_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MATCH_BOX_STATE_REQ, dest);
+      case global::BS.ProtocolCode.NA_MANY_FUNA_WORK:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_MANY_FUNA_WORK, dest);
       break;
-      case global::BS.ProtocolCode.MATCH_BOX_STATE_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MATCH_BOX_STATE_RES, dest);
+      case global::BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE, dest);
       break;
-      case global::BS.ProtocolCode.ITEM_SHOP_LIST_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ITEM_SHOP_LIST_REQ, dest);
+      case global::BS.ProtocolCode.NA_UPDATE_BROAD_FAIL:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_UPDATE_BROAD_FAIL, dest);
       break;
-      case global::BS.ProtocolCode.ITEM_SHOP_LIST_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ITEM_SHOP_LIST_RES, dest);
+      case global::BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL, dest);
       break;
-      case global::BS.ProtocolCode.ITEM_SHOP_BUY_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ITEM_SHOP_BUY_REQ, dest);
+      case global::BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH, dest);
       break;
-      case global::BS.ProtocolCode.ITEM_SHOP_BUY_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ITEM_SHOP_BUY_RES, dest);
+      case global::BS.ProtocolCode.NA_CLICK_SUPERVISION:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_CLICK_SUPERVISION, dest);
       break;
-      case global::BS.ProtocolCode.MATCH_AI_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MATCH_AI_REQ, dest);
+      case global::BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_REFLESHENDTURN_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_REFLESHENDTURN_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.NA_MAPSHOVELININVALID:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_MAPSHOVELININVALID, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_REFLESHENDTURN_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_REFLESHENDTURN_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.NA_CONSTRUCTION_FAILED:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_CONSTRUCTION_FAILED, dest);
       break;
-      case global::BS.ProtocolCode.NEW_PLAYER_ADJACENTSELECT_BONUS_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_PLAYER_ADJACENTSELECT_BONUS_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_ADJACENTSELECT_DAMAGE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_ADJACENTSELECT_DAMAGE_NTF, dest);
+      case global::BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_PLAYER_ADJACENTSELECT_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_PLAYER_ADJACENTSELECT_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ, dest);
       break;
-      case global::BS.ProtocolCode.MANY_DISCHARGE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MANY_DISCHARGE_NTF, dest);
+      case global::BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST, dest);
       break;
-      case global::BS.ProtocolCode.NEW_LASTMOMENT_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_LASTMOMENT_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE, dest);
       break;
-      case global::BS.ProtocolCode.NEW_EACH_OTHER_DEATH_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_EACH_OTHER_DEATH_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND, dest);
       break;
-      case global::BS.ProtocolCode.NEW_EACH_OTHER_DEATH_MONSTER_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_EACH_OTHER_DEATH_MONSTER_NTF, dest);
+      case global::BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL, dest);
       break;
-      case global::BS.ProtocolCode.NEW_COFFIN_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_COFFIN_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.NA_MAX_ISLAND_COUNT:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_MAX_ISLAND_COUNT, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_COFFIN_DAMAGE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_COFFIN_DAMAGE_NTF, dest);
+      case global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_COFFIN_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_COFFIN_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND, dest);
       break;
-      case global::BS.ProtocolCode.NEW_ABILITY_FIT_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_ABILITY_FIT_REQ, dest);
+      case global::BS.ProtocolCode.NA_MAP_ERROR:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_MAP_ERROR, dest);
       break;
-      case global::BS.ProtocolCode.NEW_ABILITY_FIT_RES:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_ABILITY_FIT_RES, dest);
+      case global::BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_ABILITY_FIT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_ABILITY_FIT_NTF, dest);
+      case global::BS.ProtocolCode.COLDDOWN_DIG_FAIL:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.COLDDOWN_DIG_FAIL, dest);
       break;
-      case global::BS.ProtocolCode.EXIT_COFFIN_BRUISE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXIT_COFFIN_BRUISE_NTF, dest);
+      case global::BS.ProtocolCode.BUILDING_DAMAGED:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.BUILDING_DAMAGED, dest);
       break;
-      case global::BS.ProtocolCode.NEW_COFFIN_BRUISE_EFFECT_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_COFFIN_BRUISE_EFFECT_NTF, dest);
+      case global::BS.ProtocolCode.NA_MAP_DAMAGED:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_MAP_DAMAGED, dest);
       break;
-      case global::BS.ProtocolCode.NEW_TACTICIAN_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_TACTICIAN_NTF, dest);
+      case global::BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA, dest);
       break;
-      case global::BS.ProtocolCode.NEW_THUNDERSTORM_USE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_THUNDERSTORM_USE_NTF, dest);
+      case global::BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE, dest);
       break;
-      case global::BS.ProtocolCode.NEW_THUNDERSTORM_ACTIVE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_THUNDERSTORM_ACTIVE_NTF, dest);
+      case global::BS.ProtocolCode.NA_SETMETA_ERROR:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NA_SETMETA_ERROR, dest);
       break;
-      case global::BS.ProtocolCode.NEW_THUNDERSTORM_USED_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.NEW_THUNDERSTORM_USED_NTF, dest);
+      case global::BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING, dest);
       break;
-      case global::BS.ProtocolCode.MONSTER_STATE_UPDATE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.MONSTER_STATE_UPDATE_NTF, dest);
+      case global::BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR, dest);
       break;
-      case global::BS.ProtocolCode.EXP_UPDATE_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.EXP_UPDATE_NTF, dest);
+      case global::BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25, dest);
       break;
-      case global::BS.ProtocolCode.ABILITY_LEVEL_UP_NTF:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.ABILITY_LEVEL_UP_NTF, dest);
+      case global::BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START, dest);
       break;
-      case global::BS.ProtocolCode.HEARTBEAT_REQ:
-      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.HEARTBEAT_REQ, dest);
+      case global::BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
+      ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION, dest);
       break;
       // Every named member listed above has its own case, so this branch sees only values outside
       // that list. These are either members added to ProtocolCode after the list was written, or

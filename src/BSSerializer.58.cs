@@ -9,19 +9,19 @@ public sealed partial class BSSerializer : TypeModel
 		if(obj.GetType() != typeof(global::BS.ActiveSkillInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ActiveSkillInfo), obj.GetType());
 		int val00 = obj.level;
 		// Every field is always written, even when zero, because no default-value check is made.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(val00, writer);
 		long val01 = obj.activetime;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(val01, writer);
 		long val02 = obj.cooltime;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(val02, writer);
 		long val03 = obj.startactivetime;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(val03, writer);
 		long val04 = obj.startcooltime;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(val04, writer);
 		// Unknown fields captured on read are written back after the known ones, so a round trip
 		// keeps data from newer message versions.
@@ -87,7 +87,7 @@ public sealed partial class BSSerializer : TypeModel
 	}
 	private static void Write(global::BS.AttendType value, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Only the three named values are accepted, so an undefined numeric value cast to the enum
 		// throws instead of reaching the wire.
 		switch((global::BS.AttendType)value)

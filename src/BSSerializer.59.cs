@@ -8,7 +8,7 @@ public sealed partial class BSSerializer : TypeModel
 	/// <summary>
 	/// Writes one BCBlockedServer in field order: field 1 is the code as a varint, field 2 is the
 	/// current server name as a length-prefixed string, then any extension data held on the
-	/// instance. The object is only read, never changed. Example: code HeartLevelNormal and server
+	/// instance. The object is only read, never changed. Example: code COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER and server
 	/// "s1" produce 08 F5 4E 12 02 73 31.
 	/// </summary>
 	private static void Write(BCBlockedServer a, ProtoWriter b)
@@ -21,12 +21,12 @@ public sealed partial class BSSerializer : TypeModel
 		}
 		// Read once into a local so that the skip test and the switch both see the same value.
 		ProtocolCode code = a.code;
-		// Field 1 is left out completely when the code is GMClientCrash, so that one value never
+		// Field 1 is left out completely when the code is SEARCH_OTHER_ERROR, so that one value never
 		// reaches the wire. The receiving side sees no field 1 at all. Every other listed value is
-		// written, including Unknown as 0, because the skip test compares against GMClientCrash
+		// written, including STATUS_OK as 0, because the skip test compares against SEARCH_OTHER_ERROR
 		// rather than against zero. The member compared here decides which code is dropped, so it
 		// must match the value the reader treats as absent.
-		if (code != ProtocolCode.GMClientCrash)
+		if (code != ProtocolCode.SEARCH_OTHER_ERROR)
 		{
 			// The header is written before the switch checks the code. For field 1 with varint
 			// wire type it is the single byte (1 << 3) | 0 = 0x08. If the default branch throws,
@@ -34,1557 +34,1557 @@ public sealed partial class BSSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// Each case pairs an enum member with a wire number that is spelled out in the code,
 			// not taken from the member's position. The case order does not follow the numbers.
-			// ThemeReport (20013) comes after ThemeFavoriteView (20110), AnalyzeEquipCreate
-			// (30000) sits among the 209xx codes, and TeamAttributeAdditionTwo (40510) comes
-			// before TeamAttributeDMG (40506). Look a member's number up by its name, never by its
+			// USE_SHOVEL_NOT_ENOUGH (20013) comes after SHOP_ERROR_20110 (20110), TASK_REWARD_RRROR
+			// (30000) sits among the 209xx codes, and ACTIVITYTYPE_ERROR (40510) comes
+			// before TICKETTYPE_ERROR (40506). Look a member's number up by its name, never by its
 			// neighbours.
 			switch (code)
 			{
-			case ProtocolCode.Unknown:
-				// Unknown is still sent as an explicit 0, giving the two bytes 08 00. Only
-				// GMClientCrash is ever left out.
+			case ProtocolCode.STATUS_OK:
+				// STATUS_OK is still sent as an explicit 0, giving the two bytes 08 00. Only
+				// SEARCH_OTHER_ERROR is ever left out.
 				ProtoWriter.WriteInt32(0, b);
 				break;
-			case ProtocolCode.FriendIntimacyChange:
+			case ProtocolCode.COMMON_EXCEPTION:
 				ProtoWriter.WriteInt32(1, b);
 				break;
-			case ProtocolCode.FriendHereditary:
+			case ProtocolCode.COMMON_DUPLICATED:
 				ProtoWriter.WriteInt32(2, b);
 				break;
-			case ProtocolCode.FriendAllData:
+			case ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
 				ProtoWriter.WriteInt32(3, b);
 				break;
-			case ProtocolCode.HeartAllData:
+			case ProtocolCode.COMMON_ARGUMENT_NOT_SET:
 				// The wire numbers jump from 3 to 10 here and from 11 to 10101 below. The values
 				// in between are not produced by any case in this switch.
 				ProtoWriter.WriteInt32(10, b);
 				break;
-			case ProtocolCode.HeartLevelUp:
+			case ProtocolCode.COMMON_ARGUMENT_INVALID:
 				ProtoWriter.WriteInt32(11, b);
 				break;
-			case ProtocolCode.HeartLevelNormal:
+			case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
 				// Worked varint example: 10101 is 117 + 78 * 128. The low seven bits (117 = 0x75)
 				// gain the continuation bit to give 0xF5, then 78 gives 0x4E, so the value takes
 				// two bytes, F5 4E. Codes up to 16383 fit in two bytes, and codes from 16384 up,
 				// such as the 2xxxx to 5xxxx values, take three.
 				ProtoWriter.WriteInt32(10101, b);
 				break;
-			case ProtocolCode.HeartLevelFat:
+			case ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
 				ProtoWriter.WriteInt32(10102, b);
 				break;
-			case ProtocolCode.HeartLevelMySelf:
+			case ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
 				ProtoWriter.WriteInt32(10103, b);
 				break;
-			case ProtocolCode.HeartLevelOther:
+			case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
 				ProtoWriter.WriteInt32(10104, b);
 				break;
-			case ProtocolCode.HeartLevelFight:
+			case ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
 				ProtoWriter.WriteInt32(10105, b);
 				break;
-			case ProtocolCode.HeartLevelFull:
+			case ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
 				ProtoWriter.WriteInt32(10106, b);
 				break;
-			case ProtocolCode.HeartBonusNormal:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
 				// The HeartBonus block (10001 to 10006) is numbered below the HeartLevel block
 				// (10101 to 10106) even though it comes after it in the switch.
 				ProtoWriter.WriteInt32(10001, b);
 				break;
-			case ProtocolCode.HeartBonusFat:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
 				ProtoWriter.WriteInt32(10002, b);
 				break;
-			case ProtocolCode.HeartBonusMySelf:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
 				ProtoWriter.WriteInt32(10003, b);
 				break;
-			case ProtocolCode.HeartBonusOther:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
 				ProtoWriter.WriteInt32(10004, b);
 				break;
-			case ProtocolCode.HeartBonusFight:
+			case ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
 				ProtoWriter.WriteInt32(10005, b);
 				break;
-			case ProtocolCode.HeartBonusFull:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
 				ProtoWriter.WriteInt32(10006, b);
 				break;
-			case ProtocolCode.HeartAttributeNormal:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
 				ProtoWriter.WriteInt32(10007, b);
 				break;
-			case ProtocolCode.HeartAttributeFat:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
 				ProtoWriter.WriteInt32(10008, b);
 				break;
-			case ProtocolCode.HeartAttributeMySelf:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
 				ProtoWriter.WriteInt32(10009, b);
 				break;
-			case ProtocolCode.HeartAttributeOther:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
 				ProtoWriter.WriteInt32(10010, b);
 				break;
-			case ProtocolCode.HeartAttributeFight:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
 				ProtoWriter.WriteInt32(10011, b);
 				break;
-			case ProtocolCode.HeartAttributeFull:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
 				ProtoWriter.WriteInt32(10012, b);
 				break;
-			case ProtocolCode.FriendIntimacyNormal:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
 				ProtoWriter.WriteInt32(10013, b);
 				break;
-			case ProtocolCode.FriendIntimacyFat:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
 				ProtoWriter.WriteInt32(10014, b);
 				break;
-			case ProtocolCode.FriendIntimacyMySelf:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
 				ProtoWriter.WriteInt32(10015, b);
 				break;
-			case ProtocolCode.FriendIntimacyOther:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
 				ProtoWriter.WriteInt32(10016, b);
 				break;
-			case ProtocolCode.FriendIntimacyFight:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
 				ProtoWriter.WriteInt32(10017, b);
 				break;
-			case ProtocolCode.FriendIntimacyFull:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
 				ProtoWriter.WriteInt32(10018, b);
 				break;
-			case ProtocolCode.HereditaryLevelNormal:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
 				ProtoWriter.WriteInt32(10019, b);
 				break;
-			case ProtocolCode.HereditaryLevelFat:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
 				ProtoWriter.WriteInt32(10020, b);
 				break;
-			case ProtocolCode.HereditaryLevelMySelf:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
 				ProtoWriter.WriteInt32(10021, b);
 				break;
-			case ProtocolCode.HereditaryLevelOther:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
 				ProtoWriter.WriteInt32(10022, b);
 				break;
-			case ProtocolCode.HereditaryLevelFight:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
 				ProtoWriter.WriteInt32(10023, b);
 				break;
-			case ProtocolCode.HereditaryLevelFull:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
 				ProtoWriter.WriteInt32(10024, b);
 				break;
-			case ProtocolCode.HereditaryAttributeNormal:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
 				ProtoWriter.WriteInt32(10025, b);
 				break;
-			case ProtocolCode.HereditaryAttributeFat:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
 				ProtoWriter.WriteInt32(10026, b);
 				break;
-			case ProtocolCode.HereditaryAttributeMySelf:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
 				ProtoWriter.WriteInt32(10027, b);
 				break;
-			case ProtocolCode.HereditaryAttributeOther:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
 				ProtoWriter.WriteInt32(10028, b);
 				break;
-			case ProtocolCode.HereditaryAttributeFight:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
 				ProtoWriter.WriteInt32(10029, b);
 				break;
-			case ProtocolCode.HereditaryAttributeFull:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
 				ProtoWriter.WriteInt32(10030, b);
 				break;
-			case ProtocolCode.HereditaryOverlapNormal:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
 				ProtoWriter.WriteInt32(10031, b);
 				break;
-			case ProtocolCode.HereditaryOverlapFat:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
 				ProtoWriter.WriteInt32(10032, b);
 				break;
-			case ProtocolCode.HereditaryOverlapMySelf:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
 				ProtoWriter.WriteInt32(10033, b);
 				break;
-			case ProtocolCode.HereditaryOverlapOther:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
 				ProtoWriter.WriteInt32(10034, b);
 				break;
-			case ProtocolCode.HereditaryOverlapFight:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
 				ProtoWriter.WriteInt32(10035, b);
 				break;
-			case ProtocolCode.HereditaryOverlapFull:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
 				ProtoWriter.WriteInt32(10036, b);
 				break;
-			case ProtocolCode.HereditaryTarget:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
 				ProtoWriter.WriteInt32(10037, b);
 				break;
-			case ProtocolCode.HereditaryOption:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
 				ProtoWriter.WriteInt32(10038, b);
 				break;
-			case ProtocolCode.HereditaryKnight:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
 				ProtoWriter.WriteInt32(10039, b);
 				break;
-			case ProtocolCode.HereditarySay:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
 				ProtoWriter.WriteInt32(10040, b);
 				break;
-			case ProtocolCode.HereditaryLog:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
 				ProtoWriter.WriteInt32(10041, b);
 				break;
-			case ProtocolCode.HereditaryJoust:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
 				ProtoWriter.WriteInt32(10042, b);
 				break;
-			case ProtocolCode.HereditaryJoustMySelf:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
 				ProtoWriter.WriteInt32(10043, b);
 				break;
-			case ProtocolCode.HereditaryJoustOverlapNormal:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
 				ProtoWriter.WriteInt32(10044, b);
 				break;
-			case ProtocolCode.HereditaryJoustOverlapFat:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
 				ProtoWriter.WriteInt32(10045, b);
 				break;
-			case ProtocolCode.HereditaryJoustOverlapMySelf:
+			case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
 				ProtoWriter.WriteInt32(10046, b);
 				break;
-			case ProtocolCode.ThemeAllData:
+			case ProtocolCode.SHOP_NOT_REAL_EQUIPID:
 				ProtoWriter.WriteInt32(20001, b);
 				break;
-			case ProtocolCode.ThemeFavoriteAdd:
+			case ProtocolCode.MAP_NOT_EXIST:
 				ProtoWriter.WriteInt32(20002, b);
 				break;
-			case ProtocolCode.ThemeFavoriteDelete:
+			case ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
 				ProtoWriter.WriteInt32(20003, b);
 				break;
-			case ProtocolCode.ThemeAdd:
+			case ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20004, b);
 				break;
-			case ProtocolCode.ThemeChange:
+			case ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
 				ProtoWriter.WriteInt32(20005, b);
 				break;
-			case ProtocolCode.ThemeUse:
+			case ProtocolCode.SHOP_ISLAND_NOT_EXIST:
 				ProtoWriter.WriteInt32(20006, b);
 				break;
-			case ProtocolCode.ThemeQuit:
+			case ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
 				ProtoWriter.WriteInt32(20007, b);
 				break;
-			case ProtocolCode.ThemeKick:
+			case ProtocolCode.SHOP_PROP_NOT_VALIDITY:
 				ProtoWriter.WriteInt32(20008, b);
 				break;
-			case ProtocolCode.ThemeDelete:
+			case ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20009, b);
 				break;
-			case ProtocolCode.ThemeCancel:
+			case ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
 				ProtoWriter.WriteInt32(20010, b);
 				break;
-			case ProtocolCode.HeartGive:
+			case ProtocolCode.SHOP_NOT_LOCKED_BOARD:
 				ProtoWriter.WriteInt32(20011, b);
 				break;
-			case ProtocolCode.HeartView:
+			case ProtocolCode.SHOP_NOT_REAL_ISLAND:
 				ProtoWriter.WriteInt32(20012, b);
 				break;
-			case ProtocolCode.ThemeUserChange:
+			case ProtocolCode.SHOP_ERROR_20101:
 				ProtoWriter.WriteInt32(20101, b);
 				break;
-			case ProtocolCode.ThemeCoverChange:
+			case ProtocolCode.SHOP_ERROR_20102:
 				ProtoWriter.WriteInt32(20102, b);
 				break;
-			case ProtocolCode.ThemeNewsChange:
+			case ProtocolCode.SHOP_ERROR_20103:
 				ProtoWriter.WriteInt32(20103, b);
 				break;
-			case ProtocolCode.ThemeCategoryChange:
+			case ProtocolCode.SHOP_ERROR_20104:
 				ProtoWriter.WriteInt32(20104, b);
 				break;
-			case ProtocolCode.ThemeAlbChange:
+			case ProtocolCode.SHOP_ERROR_20105:
 				ProtoWriter.WriteInt32(20105, b);
 				break;
-			case ProtocolCode.ThemeActChange:
+			case ProtocolCode.SHOP_ERROR_20106:
 				ProtoWriter.WriteInt32(20106, b);
 				break;
-			case ProtocolCode.ThemeActView:
+			case ProtocolCode.SHOP_ERROR_20107:
 				ProtoWriter.WriteInt32(20107, b);
 				break;
-			case ProtocolCode.ThemeActBuy:
+			case ProtocolCode.SHOP_ERROR_20108:
 				ProtoWriter.WriteInt32(20108, b);
 				break;
-			case ProtocolCode.ThemeUserView:
+			case ProtocolCode.SHOP_ERROR_20109:
 				ProtoWriter.WriteInt32(20109, b);
 				break;
-			case ProtocolCode.ThemeFavoriteView:
+			case ProtocolCode.SHOP_ERROR_20110:
 				ProtoWriter.WriteInt32(20110, b);
 				break;
-			// The ThemeReport pair continues the 200xx run (20013, 20014) after ThemeFavoriteView,
+			// The USE_SHOVEL_NOT_ENOUGH pair continues the 200xx run (20013, 20014) after SHOP_ERROR_20110,
 			// while the report sub-codes that follow start a separate 202xx run.
-			case ProtocolCode.ThemeReport:
+			case ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20013, b);
 				break;
-			case ProtocolCode.ThemeReportFun:
+			case ProtocolCode.USER_PROP_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20014, b);
 				break;
-			case ProtocolCode.ThemeReportReason:
+			case ProtocolCode.USER_PROP_ERROR_20201:
 				ProtoWriter.WriteInt32(20201, b);
 				break;
-			case ProtocolCode.ThemeReportPack:
+			case ProtocolCode.USER_PROP_ERROR_20202:
 				ProtoWriter.WriteInt32(20202, b);
 				break;
-			case ProtocolCode.ThemeReportAccept:
+			case ProtocolCode.USER_PROP_ERROR_20203:
 				ProtoWriter.WriteInt32(20203, b);
 				break;
-			case ProtocolCode.ThemeReportReject:
+			case ProtocolCode.USER_PROP_ERROR_20204:
 				ProtoWriter.WriteInt32(20204, b);
 				break;
-			case ProtocolCode.DaysRely:
+			case ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
 				ProtoWriter.WriteInt32(20015, b);
 				break;
-			case ProtocolCode.DaysRandom:
+			case ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
 				ProtoWriter.WriteInt32(20016, b);
 				break;
-			case ProtocolCode.DaysRandomBonus:
+			case ProtocolCode.MAP_NOT_FINISHED:
 				ProtoWriter.WriteInt32(20017, b);
 				break;
-			case ProtocolCode.DaysRandomSR:
+			case ProtocolCode.MAP_ERROR_20018:
 				ProtoWriter.WriteInt32(20018, b);
 				break;
-			case ProtocolCode.DaysRandomSSR:
+			case ProtocolCode.MAP_ERROR_20019:
 				ProtoWriter.WriteInt32(20019, b);
 				break;
-			case ProtocolCode.DaysRandomUR:
+			case ProtocolCode.MAP_ERROR_20020:
 				ProtoWriter.WriteInt32(20020, b);
 				break;
-			case ProtocolCode.DaysRandomHR:
+			case ProtocolCode.MAP_ERROR_20021:
 				ProtoWriter.WriteInt32(20021, b);
 				break;
-			case ProtocolCode.DaysRandomCHR:
+			case ProtocolCode.MAP_ERROR_20022:
 				ProtoWriter.WriteInt32(20022, b);
 				break;
-			case ProtocolCode.DaysVisit:
+			case ProtocolCode.MAP_ERROR_20023:
 				ProtoWriter.WriteInt32(20023, b);
 				break;
-			case ProtocolCode.DaysVisitWealth:
+			case ProtocolCode.MAP_ERROR_20024:
 				ProtoWriter.WriteInt32(20024, b);
 				break;
-			case ProtocolCode.DaysVisitCourage:
+			case ProtocolCode.MAP_ERROR_20025:
 				ProtoWriter.WriteInt32(20025, b);
 				break;
-			case ProtocolCode.DaysVisitThirst:
+			case ProtocolCode.MAP_ERROR_20026:
 				ProtoWriter.WriteInt32(20026, b);
 				break;
-			case ProtocolCode.DaysVisitWisdom:
+			case ProtocolCode.MAP_ERROR_20027:
 				ProtoWriter.WriteInt32(20027, b);
 				break;
-			case ProtocolCode.DaysVisitLife:
+			case ProtocolCode.MAP_ERROR_20028:
 				ProtoWriter.WriteInt32(20028, b);
 				break;
-			case ProtocolCode.DaysVisitFaith:
+			case ProtocolCode.MAP_ERROR_20029:
 				ProtoWriter.WriteInt32(20029, b);
 				break;
-			case ProtocolCode.DaysVisitFantasy:
+			case ProtocolCode.MAP_ERROR_20030:
 				ProtoWriter.WriteInt32(20030, b);
 				break;
-			case ProtocolCode.DaysVisitSpend:
+			case ProtocolCode.MAP_ERROR_20031:
 				ProtoWriter.WriteInt32(20031, b);
 				break;
-			case ProtocolCode.DaysVisitDeceit:
+			case ProtocolCode.MAP_ERROR_20032:
 				ProtoWriter.WriteInt32(20032, b);
 				break;
-			case ProtocolCode.DaysVisitSurrealism:
+			case ProtocolCode.MAP_ERROR_20033:
 				ProtoWriter.WriteInt32(20033, b);
 				break;
-			case ProtocolCode.DaysVisitStaff:
+			case ProtocolCode.MAP_ERROR_20034:
 				ProtoWriter.WriteInt32(20034, b);
 				break;
-			case ProtocolCode.DaysVisitSuperEgo:
+			case ProtocolCode.MAP_ERROR_20035:
 				ProtoWriter.WriteInt32(20035, b);
 				break;
-			case ProtocolCode.DaysVisitMyriad:
+			case ProtocolCode.MAP_ERROR_20036:
 				ProtoWriter.WriteInt32(20036, b);
 				break;
-			case ProtocolCode.DaysVisitError:
+			case ProtocolCode.MAP_ERROR_20037:
 				ProtoWriter.WriteInt32(20037, b);
 				break;
-			case ProtocolCode.DaysVisitCelestial:
+			case ProtocolCode.MAP_ERROR_20038:
 				ProtoWriter.WriteInt32(20038, b);
 				break;
-			case ProtocolCode.DaysVisitConditions:
+			case ProtocolCode.MAP_ERROR_20039:
 				ProtoWriter.WriteInt32(20039, b);
 				break;
-			case ProtocolCode.DaysVisitOrder:
+			case ProtocolCode.MAP_ERROR_20040:
 				ProtoWriter.WriteInt32(20040, b);
 				break;
-			case ProtocolCode.DaysVisitLore:
+			case ProtocolCode.MAP_ERROR_20041:
 				ProtoWriter.WriteInt32(20041, b);
 				break;
-			case ProtocolCode.DaysVisitRenamur:
+			case ProtocolCode.MAP_ERROR_20042:
 				ProtoWriter.WriteInt32(20042, b);
 				break;
-			case ProtocolCode.DaysVisitParquet:
+			case ProtocolCode.MAP_ERROR_20043:
 				ProtoWriter.WriteInt32(20043, b);
 				break;
-			case ProtocolCode.DaysVisitOath:
+			case ProtocolCode.MAP_ERROR_20044:
 				ProtoWriter.WriteInt32(20044, b);
 				break;
-			case ProtocolCode.DaysVisitFacula:
+			case ProtocolCode.MAP_ERROR_20045:
 				ProtoWriter.WriteInt32(20045, b);
 				break;
-			case ProtocolCode.DaysVisitOlivia:
+			case ProtocolCode.MAP_ERROR_20046:
 				ProtoWriter.WriteInt32(20046, b);
 				break;
-			case ProtocolCode.DaysVisitCube:
+			case ProtocolCode.MAP_ERROR_20047:
 				ProtoWriter.WriteInt32(20047, b);
 				break;
-			case ProtocolCode.DaysVisitOther:
+			case ProtocolCode.MAP_ERROR_20048:
 				ProtoWriter.WriteInt32(20048, b);
 				break;
-			case ProtocolCode.DaysRange:
+			case ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20521, b);
 				break;
-			case ProtocolCode.DaysRangePrepare:
+			case ProtocolCode.BUILDING_INVALID_TASK_TYPE:
 				ProtoWriter.WriteInt32(20522, b);
 				break;
-			case ProtocolCode.DaysRangeFinish:
+			case ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
 				ProtoWriter.WriteInt32(20523, b);
 				break;
-			case ProtocolCode.DaysRangeBonus:
+			case ProtocolCode.BUILDING:
 				ProtoWriter.WriteInt32(20524, b);
 				break;
-			case ProtocolCode.DaysInterval:
+			case ProtocolCode.BUILDING_ERROR_20525:
 				ProtoWriter.WriteInt32(20525, b);
 				break;
-			case ProtocolCode.DaysIntervalPrepare:
+			case ProtocolCode.BUILDING_ERROR_20526:
 				ProtoWriter.WriteInt32(20526, b);
 				break;
-			case ProtocolCode.DaysTopic:
+			case ProtocolCode.DONAE_PROP_GET_FAIL:
 				ProtoWriter.WriteInt32(20601, b);
 				break;
-			case ProtocolCode.DaysTopicPrepare:
+			case ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
 				ProtoWriter.WriteInt32(20602, b);
 				break;
-			case ProtocolCode.DaysTopicOpen:
+			case ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
 				ProtoWriter.WriteInt32(20603, b);
 				break;
-			case ProtocolCode.DaysTopicChange:
+			case ProtocolCode.DONAE_TASK_EXPIRED:
 				ProtoWriter.WriteInt32(20604, b);
 				break;
-			case ProtocolCode.DaysTopicUseRed:
+			case ProtocolCode.MAP_INVALID_FOR_MAP:
 				ProtoWriter.WriteInt32(20605, b);
 				break;
-			case ProtocolCode.DaysTopicUseYellow:
+			case ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
 				ProtoWriter.WriteInt32(20606, b);
 				break;
-			case ProtocolCode.DaysTopicUseGreen:
+			case ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
 				ProtoWriter.WriteInt32(20607, b);
 				break;
-			case ProtocolCode.DaysTopicUseBlue:
+			case ProtocolCode.DONAE_PROP_RECORD_FAIL:
 				ProtoWriter.WriteInt32(20608, b);
 				break;
-			case ProtocolCode.DaysTopicUseViolet:
+			case ProtocolCode.DONAE_OTHER_DONATE_ERROR:
 				ProtoWriter.WriteInt32(20609, b);
 				break;
-			case ProtocolCode.DaysTopicSuccess:
+			case ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
 				ProtoWriter.WriteInt32(20610, b);
 				break;
-			case ProtocolCode.DaysSelection:
+			case ProtocolCode.ALREADY_CONSTRUCTION:
 				ProtoWriter.WriteInt32(20701, b);
 				break;
-			case ProtocolCode.DaysSelectionKnight:
+			case ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
 				ProtoWriter.WriteInt32(20702, b);
 				break;
-			case ProtocolCode.DaysSelectionSuccess:
+			case ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
 				ProtoWriter.WriteInt32(20703, b);
 				break;
-			case ProtocolCode.DaysSelectionCancel:
+			case ProtocolCode.MAP_LCOKED:
 				ProtoWriter.WriteInt32(20704, b);
 				break;
-			case ProtocolCode.DaysSelectionLead:
+			case ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
 				ProtoWriter.WriteInt32(20705, b);
 				break;
-			case ProtocolCode.DaysGuide:
+			case ProtocolCode.TASKINDEX_ERROR:
 				ProtoWriter.WriteInt32(20706, b);
 				break;
-			case ProtocolCode.DaysGuideFinish:
+			case ProtocolCode.NA_BOARD_CONDITION_ERROR:
 				ProtoWriter.WriteInt32(20707, b);
 				break;
-			case ProtocolCode.DaysKill:
+			case ProtocolCode.NA_UPDATE_BOARD_FAIL:
 				ProtoWriter.WriteInt32(20708, b);
 				break;
-			case ProtocolCode.DaysKillPrepare:
+			case ProtocolCode.NA_SUPER_LIMIT_FUNA:
 				ProtoWriter.WriteInt32(20709, b);
 				break;
-			case ProtocolCode.DaysKillPrepareOverlap:
+			case ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
 				ProtoWriter.WriteInt32(20710, b);
 				break;
-			case ProtocolCode.DaysKillPrepareName:
+			case ProtocolCode.BOARD_ID_ALREADY_EXIST:
 				ProtoWriter.WriteInt32(20711, b);
 				break;
-			case ProtocolCode.DaysKillPrepareClothes:
+			case ProtocolCode.NA_INVALID_FOR_FUNA:
 				ProtoWriter.WriteInt32(20712, b);
 				break;
-			case ProtocolCode.DaysKillPrepareEquip1:
+			case ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
 				ProtoWriter.WriteInt32(20713, b);
 				break;
-			case ProtocolCode.DaysKillPrepareEquip2:
+			case ProtocolCode.BOARD_NOT_A_VALID_FUNA:
 				ProtoWriter.WriteInt32(20714, b);
 				break;
-			case ProtocolCode.DaysKillPrepareEquip3:
+			case ProtocolCode.NO_NEED_TO_SPEED_BUILD:
 				ProtoWriter.WriteInt32(20715, b);
 				break;
-			case ProtocolCode.DaysKillPrepareEquip4:
+			case ProtocolCode.SHOVEL_IS_UNLOAD:
 				ProtoWriter.WriteInt32(20716, b);
 				break;
-			case ProtocolCode.DaysKillPrepareEquip5:
+			case ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
 				ProtoWriter.WriteInt32(20717, b);
 				break;
-			case ProtocolCode.DaysKillPrepareEquip6:
+			case ProtocolCode.NA_MANY_FUNA_WORK:
 				ProtoWriter.WriteInt32(20718, b);
 				break;
-			case ProtocolCode.DaysKillPrepareEquip7:
+			case ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
 				ProtoWriter.WriteInt32(20719, b);
 				break;
-			case ProtocolCode.DaysKillPrepareEquip8:
+			case ProtocolCode.NA_UPDATE_BROAD_FAIL:
 				ProtoWriter.WriteInt32(20720, b);
 				break;
-			case ProtocolCode.DaysKillPrepareEquip9:
+			case ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
 				ProtoWriter.WriteInt32(20721, b);
 				break;
-			case ProtocolCode.DaysKillPrepareEquip10:
+			case ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
 				ProtoWriter.WriteInt32(20722, b);
 				break;
-			case ProtocolCode.DaysKillPrepareEquip11:
+			case ProtocolCode.NA_CLICK_SUPERVISION:
 				ProtoWriter.WriteInt32(20723, b);
 				break;
-			case ProtocolCode.DaysKillPrepareEquip12:
+			case ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(20724, b);
 				break;
-			case ProtocolCode.DaysKillPrepareHistory:
+			case ProtocolCode.NA_MAPSHOVELININVALID:
 				ProtoWriter.WriteInt32(20725, b);
 				break;
-			case ProtocolCode.DaysKillMatchResult:
+			case ProtocolCode.NA_CONSTRUCTION_FAILED:
 				ProtoWriter.WriteInt32(20726, b);
 				break;
-			case ProtocolCode.DaysKillMatchBonus:
+			case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
 				ProtoWriter.WriteInt32(20727, b);
 				break;
-			case ProtocolCode.DaysKillMatchLose:
+			case ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
 				ProtoWriter.WriteInt32(20728, b);
 				break;
-			case ProtocolCode.DaysVote:
+			case ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
 				ProtoWriter.WriteInt32(20729, b);
 				break;
-			case ProtocolCode.DaysVotePrepare:
+			case ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
 				ProtoWriter.WriteInt32(20730, b);
 				break;
-			case ProtocolCode.DaysVotePrepareNext:
+			case ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
 				ProtoWriter.WriteInt32(20731, b);
 				break;
-			case ProtocolCode.DaysVoteBonus:
+			case ProtocolCode.NA_CANT_UNLOCK_ISLAND:
 				ProtoWriter.WriteInt32(20732, b);
 				break;
-			case ProtocolCode.DaysVoteRank:
+			case ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
 				ProtoWriter.WriteInt32(20733, b);
 				break;
-			case ProtocolCode.DaysVoteResult:
+			case ProtocolCode.NA_MAX_ISLAND_COUNT:
 				ProtoWriter.WriteInt32(20734, b);
 				break;
-			case ProtocolCode.DaysUpload:
+			case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
 				ProtoWriter.WriteInt32(20735, b);
 				break;
-			case ProtocolCode.DaysUploadPrepare:
+			case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
 				ProtoWriter.WriteInt32(20736, b);
 				break;
-			case ProtocolCode.DaysUploadWeek:
+			case ProtocolCode.NA_MAP_ERROR:
 				ProtoWriter.WriteInt32(20737, b);
 				break;
-			case ProtocolCode.DaysUploadResult:
+			case ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
 				ProtoWriter.WriteInt32(20738, b);
 				break;
-			case ProtocolCode.DaysPlanet:
+			case ProtocolCode.COLDDOWN_DIG_FAIL:
 				ProtoWriter.WriteInt32(20801, b);
 				break;
-			case ProtocolCode.DaysPlanetPrepare:
+			case ProtocolCode.BUILDING_DAMAGED:
 				ProtoWriter.WriteInt32(20802, b);
 				break;
-			case ProtocolCode.DaysPlanetHistoryCreate:
+			case ProtocolCode.NA_MAP_DAMAGED:
 				ProtoWriter.WriteInt32(20803, b);
 				break;
-			case ProtocolCode.DaysPlanetHistoryWin:
+			case ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
 				ProtoWriter.WriteInt32(20804, b);
 				break;
-			case ProtocolCode.DaysPlanetHistoryWinFinish:
+			case ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
 				ProtoWriter.WriteInt32(20805, b);
 				break;
-			case ProtocolCode.DaysPlanetHistoryPass:
+			case ProtocolCode.NA_SETMETA_ERROR:
 				ProtoWriter.WriteInt32(20806, b);
 				break;
-			case ProtocolCode.DaysPlanetHistoryScore:
+			case ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
 				ProtoWriter.WriteInt32(20807, b);
 				break;
-			case ProtocolCode.DaysPlanetHistoryLose:
+			case ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
 				ProtoWriter.WriteInt32(20808, b);
 				break;
-			case ProtocolCode.DaysPlanetMonsterCreate:
+			case ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
 				ProtoWriter.WriteInt32(20809, b);
 				break;
-			case ProtocolCode.DaysPlanetMonsterWin:
+			case ProtocolCode.CONSTRUCTION_COLDDOWN_START:
 				ProtoWriter.WriteInt32(20810, b);
 				break;
-			case ProtocolCode.DaysPlanetMonsterWinFinish:
+			case ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
 				ProtoWriter.WriteInt32(20811, b);
 				break;
-			case ProtocolCode.DaysPlanetMonsterPass:
+			case ProtocolCode.CONSTRUCTION_BAD_INPUT:
 				ProtoWriter.WriteInt32(20812, b);
 				break;
-			case ProtocolCode.DaysPlanetMonsterAtt:
+			case ProtocolCode.QQZone_NOT_UNLOCK:
 				ProtoWriter.WriteInt32(20813, b);
 				break;
-			case ProtocolCode.DaysPlanetMonsterDef:
+			case ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
 				ProtoWriter.WriteInt32(20814, b);
 				break;
-			case ProtocolCode.DaysPlanetMonsterLose:
+			case ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
 				ProtoWriter.WriteInt32(20815, b);
 				break;
-			// AnalyzeEquipCreate takes 30000, which falls outside the surrounding Days and Team
+			// TASK_REWARD_RRROR takes 30000, which falls outside the surrounding Days and Team
 			// ranges. It is placed here, but its number continues nothing near it.
-			case ProtocolCode.AnalyzeEquipCreate:
+			case ProtocolCode.TASK_REWARD_RRROR:
 				ProtoWriter.WriteInt32(30000, b);
 				break;
-			case ProtocolCode.TeamCreate:
+			case ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
 				ProtoWriter.WriteInt32(20901, b);
 				break;
-			case ProtocolCode.TeamJoin:
+			case ProtocolCode.NA_INVALID_FOR_OVERTIME:
 				ProtoWriter.WriteInt32(20902, b);
 				break;
-			case ProtocolCode.TeamJoinPass:
+			case ProtocolCode.NA_INVALID_WITH_WRONGMAP:
 				ProtoWriter.WriteInt32(20903, b);
 				break;
-			case ProtocolCode.TeamJoinRefuse:
+			case ProtocolCode.NA_INVALID_WITH_REQDATE:
 				ProtoWriter.WriteInt32(20904, b);
 				break;
-			case ProtocolCode.TeamJoinDestiny:
+			case ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
 				ProtoWriter.WriteInt32(20905, b);
 				break;
-			case ProtocolCode.TeamJoinKnight:
+			case ProtocolCode.NA_INVALID_WITH_JSONERROR:
 				ProtoWriter.WriteInt32(20906, b);
 				break;
-			case ProtocolCode.TeamInfo:
+			case ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
 				ProtoWriter.WriteInt32(20907, b);
 				break;
-			case ProtocolCode.TeamNew:
+			case ProtocolCode.TASK_FINISHED_ERROR:
 				ProtoWriter.WriteInt32(20908, b);
 				break;
-			case ProtocolCode.TeamAdd:
+			case ProtocolCode.NA_LEAD_GIFT_REPEAT:
 				ProtoWriter.WriteInt32(20909, b);
 				break;
-			case ProtocolCode.TeamAddPass:
+			case ProtocolCode.NA_BOARD_COUNT_ERROR:
 				ProtoWriter.WriteInt32(20910, b);
 				break;
-			case ProtocolCode.TeamAddRefuse:
+			case ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
 				ProtoWriter.WriteInt32(20911, b);
 				break;
-			case ProtocolCode.TeamKick:
+			case ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
 				ProtoWriter.WriteInt32(20912, b);
 				break;
-			case ProtocolCode.TeamQuit:
+			case ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
 				ProtoWriter.WriteInt32(20913, b);
 				break;
-			case ProtocolCode.TeamFightChange:
+			case ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
 				ProtoWriter.WriteInt32(20914, b);
 				break;
-			case ProtocolCode.TeamTakeParts:
+			case ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
 				ProtoWriter.WriteInt32(20915, b);
 				break;
-			case ProtocolCode.TeamTakePartsRadom:
+			case ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
 				ProtoWriter.WriteInt32(20916, b);
 				break;
-			case ProtocolCode.TeamTakePartsOrigin:
+			case ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
 				ProtoWriter.WriteInt32(20917, b);
 				break;
-			case ProtocolCode.TeamTakePartsSkill:
+			case ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
 				ProtoWriter.WriteInt32(20918, b);
 				break;
-			case ProtocolCode.TeamTakePartsTimes:
+			case ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
 				ProtoWriter.WriteInt32(20919, b);
 				break;
-			case ProtocolCode.TeamTakePartsCancel:
+			case ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
 				ProtoWriter.WriteInt32(20920, b);
 				break;
-			case ProtocolCode.TeamTakePartsLeave:
+			case ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
 				ProtoWriter.WriteInt32(20921, b);
 				break;
-			case ProtocolCode.TeamReady:
+			case ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
 				ProtoWriter.WriteInt32(20922, b);
 				break;
-			case ProtocolCode.TeamReadyStop:
+			case ProtocolCode.NA_TASK_PUSH_NOTFOUND:
 				ProtoWriter.WriteInt32(20923, b);
 				break;
-			case ProtocolCode.TeamReadyLaunch:
+			case ProtocolCode.GIFT_SAVE_ERROR:
 				ProtoWriter.WriteInt32(20924, b);
 				break;
-			case ProtocolCode.TeamPull:
+			case ProtocolCode.NA_SHOP_0_STARS_INVALID:
 				ProtoWriter.WriteInt32(21001, b);
 				break;
-			case ProtocolCode.TeamInviteReceive:
+			case ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
 				ProtoWriter.WriteInt32(21002, b);
 				break;
-			case ProtocolCode.TeamInviteCancel:
+			case ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
 				ProtoWriter.WriteInt32(21003, b);
 				break;
-			case ProtocolCode.TeamInviteAccept:
+			case ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
 				ProtoWriter.WriteInt32(21004, b);
 				break;
-			case ProtocolCode.TeamInviteBusy:
+			case ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
 				ProtoWriter.WriteInt32(21005, b);
 				break;
-			case ProtocolCode.TeamInviteDecline:
+			case ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
 				ProtoWriter.WriteInt32(21006, b);
 				break;
-			// TeamGuide starts the 30001 run, directly above AnalyzeEquipCreate's 30000. A new
+			// SETTING_ERROR starts the 30001 run, directly above TASK_REWARD_RRROR's 30000. A new
 			// code placed between them needs a number that is not already taken.
-			case ProtocolCode.TeamGuide:
+			case ProtocolCode.SETTING_ERROR:
 				ProtoWriter.WriteInt32(30001, b);
 				break;
-			case ProtocolCode.TeamGuideFinish:
+			case ProtocolCode.SETTING_SHARE_ERROR:
 				ProtoWriter.WriteInt32(30002, b);
 				break;
-			case ProtocolCode.TeamGuideCancel:
+			case ProtocolCode.SETTING_INFO_ERROR:
 				ProtoWriter.WriteInt32(30003, b);
 				break;
-			case ProtocolCode.TeamStage:
+			case ProtocolCode.SETTING_OPENDATE_ERROR:
 				ProtoWriter.WriteInt32(30004, b);
 				break;
-			case ProtocolCode.TeamStageFinish:
+			case ProtocolCode.SETTING_DOMAINREQ_ERROR:
 				ProtoWriter.WriteInt32(30005, b);
 				break;
-			case ProtocolCode.TeamPlanet:
+			case ProtocolCode.SETTING_UPDATE_ERROR:
 				ProtoWriter.WriteInt32(30006, b);
 				break;
-			case ProtocolCode.TeamPlanetFinish:
+			case ProtocolCode.SETTING_SELECT_FAIL:
 				ProtoWriter.WriteInt32(30007, b);
 				break;
-			case ProtocolCode.TeamPlanetOut:
+			case ProtocolCode.SETTING_INSERT_FAIL:
 				ProtoWriter.WriteInt32(30008, b);
 				break;
-			case ProtocolCode.TeamPlanetSurvivesNormal:
+			case ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
 				ProtoWriter.WriteInt32(30009, b);
 				break;
-			case ProtocolCode.TeamPlanetSurvivesPropMagnet:
+			case ProtocolCode.SETTING_RE_SHARE_ERROR:
 				ProtoWriter.WriteInt32(30010, b);
 				break;
-			case ProtocolCode.TeamPlanetSurvivesPropRadar:
+			case ProtocolCode.SETTING_RE_GIFT_ERROR:
 				ProtoWriter.WriteInt32(30011, b);
 				break;
-			case ProtocolCode.TeamPlanetSurvivesPropProtect:
+			case ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
 				ProtoWriter.WriteInt32(30012, b);
 				break;
-			case ProtocolCode.TeamPlanetSurvivesPropHunter:
+			case ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
 				ProtoWriter.WriteInt32(30013, b);
 				break;
-			case ProtocolCode.TeamPlanetSurvivesCatch:
+			case ProtocolCode.SETTING_RE_HOT_ERROR:
 				ProtoWriter.WriteInt32(30014, b);
 				break;
-			case ProtocolCode.TeamResult:
+			case ProtocolCode.AUDIT_OPEN_ERROR:
 				ProtoWriter.WriteInt32(31001, b);
 				break;
-			case ProtocolCode.TeamResultGuide:
+			case ProtocolCode.AUDIT_SHUTDOWN_ERROR:
 				ProtoWriter.WriteInt32(31002, b);
 				break;
-			case ProtocolCode.TeamResultStage:
+			case ProtocolCode.AUDIT_ADD_SHART_ERROR:
 				ProtoWriter.WriteInt32(31003, b);
 				break;
-			case ProtocolCode.TeamResultPlanetSuccess:
+			case ProtocolCode.AUDIT_GET_SHART_ERROR:
 				ProtoWriter.WriteInt32(31004, b);
 				break;
-			case ProtocolCode.TeamResultPlanetDefeat:
+			case ProtocolCode.AUDIT_DEL_SHART_ERROR:
 				ProtoWriter.WriteInt32(31005, b);
 				break;
-			case ProtocolCode.TeamResultPlanetCatch:
+			case ProtocolCode.AUDIT_ADD_GIFT_ERROR:
 				ProtoWriter.WriteInt32(31006, b);
 				break;
-			case ProtocolCode.TeamResultPlanetDung:
+			case ProtocolCode.AUDIT_GET_GIFT_ERROR:
 				ProtoWriter.WriteInt32(31007, b);
 				break;
-			case ProtocolCode.TeamResultPlanetOut:
+			case ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
 				ProtoWriter.WriteInt32(31008, b);
 				break;
-			case ProtocolCode.TeamResultPlanetElitePropMagnet:
+			case ProtocolCode.AUDIT_DEL_GIFT_ERROR:
 				ProtoWriter.WriteInt32(31009, b);
 				break;
-			case ProtocolCode.TeamResultPlanetElitePropDelay:
+			case ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
 				ProtoWriter.WriteInt32(31010, b);
 				break;
-			case ProtocolCode.TeamResultPlanetElitePropMultiplyHeart:
+			case ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
 				ProtoWriter.WriteInt32(31011, b);
 				break;
-			case ProtocolCode.TeamResultPlanetElitePropMultiplyPart:
+			case ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
 				ProtoWriter.WriteInt32(31012, b);
 				break;
-			case ProtocolCode.TeamResultPlanetElitePropMultiplyCatch:
+			case ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
 				ProtoWriter.WriteInt32(31013, b);
 				break;
-			case ProtocolCode.TeamResultPlanetElitePropProtection:
+			case ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
 				ProtoWriter.WriteInt32(31014, b);
 				break;
-			case ProtocolCode.TeamResultPlanetProperty1:
+			case ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
 				ProtoWriter.WriteInt32(31015, b);
 				break;
-			case ProtocolCode.TeamResultPlanetProperty2:
+			case ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
 				ProtoWriter.WriteInt32(31016, b);
 				break;
-			case ProtocolCode.TeamResultPlanetEquip:
+			case ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
 				ProtoWriter.WriteInt32(31017, b);
 				break;
-			case ProtocolCode.TeamResultPlanetTakePart:
+			case ProtocolCode.AUDIT_YOUTUBE_INVALID:
 				ProtoWriter.WriteInt32(31018, b);
 				break;
-			case ProtocolCode.TeamResultSurvivesNormal:
+			case ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
 				ProtoWriter.WriteInt32(31019, b);
 				break;
-			case ProtocolCode.TeamResultSurvivesPropMagnet:
+			case ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
 				ProtoWriter.WriteInt32(31020, b);
 				break;
-			case ProtocolCode.TeamResultSurvivesPropRadar:
+			case ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
 				ProtoWriter.WriteInt32(31021, b);
 				break;
-			case ProtocolCode.TeamResultSurvivesPropProtect:
+			case ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
 				ProtoWriter.WriteInt32(31022, b);
 				break;
-			case ProtocolCode.TeamResultSurvivesPropHunter:
+			case ProtocolCode.AUDIT_YOUTUBE_ISSET:
 				ProtoWriter.WriteInt32(31023, b);
 				break;
-			case ProtocolCode.TeamResultSurvivesCatch:
+			case ProtocolCode.AUDIT_DAMAGED2_0_STOP:
 				ProtoWriter.WriteInt32(31024, b);
 				break;
-			case ProtocolCode.TeamBonus:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
 				ProtoWriter.WriteInt32(32001, b);
 				break;
-			case ProtocolCode.TeamBonusGuide:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
 				ProtoWriter.WriteInt32(32002, b);
 				break;
-			case ProtocolCode.TeamBonusStage:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
 				ProtoWriter.WriteInt32(32003, b);
 				break;
-			case ProtocolCode.TeamBonusOther:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
 				ProtoWriter.WriteInt32(32004, b);
 				break;
-			case ProtocolCode.TeamBonusPvp:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
 				ProtoWriter.WriteInt32(32005, b);
 				break;
-			case ProtocolCode.TeamBonusJoust:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
 				ProtoWriter.WriteInt32(32006, b);
 				break;
-			case ProtocolCode.TeamBonusGuideTarget:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
 				ProtoWriter.WriteInt32(32007, b);
 				break;
-			case ProtocolCode.TeamBonusGuideRare:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
 				ProtoWriter.WriteInt32(32008, b);
 				break;
-			case ProtocolCode.TeamBonusStageTarget:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
 				ProtoWriter.WriteInt32(32009, b);
 				break;
-			case ProtocolCode.TeamBonusJoustBuy:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
 				ProtoWriter.WriteInt32(32010, b);
 				break;
-			case ProtocolCode.TeamChat:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
 				ProtoWriter.WriteInt32(33001, b);
 				break;
-			case ProtocolCode.TeamChatMessage:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
 				ProtoWriter.WriteInt32(33002, b);
 				break;
-			case ProtocolCode.TeamChatImage:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
 				ProtoWriter.WriteInt32(33003, b);
 				break;
-			case ProtocolCode.TeamChatEmoji:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
 				ProtoWriter.WriteInt32(33004, b);
 				break;
-			case ProtocolCode.TeamChatPrompt:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
 				ProtoWriter.WriteInt32(33005, b);
 				break;
-			case ProtocolCode.TeamChatSoundApply:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
 				ProtoWriter.WriteInt32(33006, b);
 				break;
-			case ProtocolCode.TeamChatSoundApplyFirst:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
 				ProtoWriter.WriteInt32(33007, b);
 				break;
-			case ProtocolCode.TeamChatSoundApplyFinal:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
 				ProtoWriter.WriteInt32(33008, b);
 				break;
-			case ProtocolCode.TeamChatSoundApplyMax:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
 				ProtoWriter.WriteInt32(33009, b);
 				break;
-			case ProtocolCode.TeamChatSoundApplyCooldown:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
 				ProtoWriter.WriteInt32(33010, b);
 				break;
-			case ProtocolCode.TeamChatImageApplyMax:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
 				ProtoWriter.WriteInt32(33011, b);
 				break;
-			case ProtocolCode.TeamChatImageApplyCooldown:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
 				ProtoWriter.WriteInt32(33012, b);
 				break;
-			case ProtocolCode.TeamChatImageFavoriteAdd:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
 				ProtoWriter.WriteInt32(33013, b);
 				break;
-			case ProtocolCode.TeamChatImageFavoriteDelete:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
 				ProtoWriter.WriteInt32(33014, b);
 				break;
-			case ProtocolCode.TeamChatImageFavoriteList:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
 				ProtoWriter.WriteInt32(33015, b);
 				break;
-			case ProtocolCode.TeamChatVoice:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
 				ProtoWriter.WriteInt32(33016, b);
 				break;
-			case ProtocolCode.TeamChatVoiceDuration:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
 				ProtoWriter.WriteInt32(33017, b);
 				break;
-			case ProtocolCode.TeamChatVoiceReset:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
 				ProtoWriter.WriteInt32(33018, b);
 				break;
-			case ProtocolCode.TeamChatVoiceCooldown:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
 				ProtoWriter.WriteInt32(33019, b);
 				break;
-			case ProtocolCode.TeamChatTarget:
+			case ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
 				ProtoWriter.WriteInt32(33020, b);
 				break;
-			case ProtocolCode.TeamHistory:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
 				ProtoWriter.WriteInt32(34001, b);
 				break;
-			case ProtocolCode.TeamHistorySearch:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
 				ProtoWriter.WriteInt32(34002, b);
 				break;
-			case ProtocolCode.TeamHistorySearchPlanet:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
 				ProtoWriter.WriteInt32(34003, b);
 				break;
-			case ProtocolCode.TeamHistorySearchName:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
 				ProtoWriter.WriteInt32(34004, b);
 				break;
-			case ProtocolCode.TeamHistoryInvite:
+			case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
 				ProtoWriter.WriteInt32(34005, b);
 				break;
-			case ProtocolCode.TeamHistoryInviteAgree:
+			case ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
 				ProtoWriter.WriteInt32(34006, b);
 				break;
-			case ProtocolCode.TeamHistoryInviteAlready:
+			case ProtocolCode.STAR_PARASE_ERROR:
 				ProtoWriter.WriteInt32(34007, b);
 				break;
-			case ProtocolCode.TeamHistoryInviteBusy:
+			case ProtocolCode.STAR_GIFT_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34008, b);
 				break;
-			case ProtocolCode.TeamHistoryInviteDecline:
+			case ProtocolCode.STAR_GIFT_ERROR:
 				ProtoWriter.WriteInt32(34009, b);
 				break;
-			case ProtocolCode.TeamHistoryInviteDouble:
+			case ProtocolCode.STAR_PROGRESS_ERROR:
 				ProtoWriter.WriteInt32(34010, b);
 				break;
-			case ProtocolCode.TeamHistoryInviteOffline:
+			case ProtocolCode.STAR_GIFT_GETTED:
 				ProtoWriter.WriteInt32(34011, b);
 				break;
-			case ProtocolCode.TeamHistoryInviteTimeout:
+			case ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34012, b);
 				break;
-			case ProtocolCode.TeamHistoryInviteCancel:
+			case ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34013, b);
 				break;
-			case ProtocolCode.TeamHistoryInitFinish:
+			case ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
 				ProtoWriter.WriteInt32(34014, b);
 				break;
-			case ProtocolCode.TeamHistoryInitReport:
+			case ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34015, b);
 				break;
-			case ProtocolCode.TeamHistoryApply:
+			case ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
 				ProtoWriter.WriteInt32(34016, b);
 				break;
-			case ProtocolCode.TeamHistoryApplyAgree:
+			case ProtocolCode.STAR_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(34017, b);
 				break;
-			case ProtocolCode.TeamHistoryReady:
+			case ProtocolCode.STAR_NOT_INGAME:
 				ProtoWriter.WriteInt32(34018, b);
 				break;
 			// The numbers skip from 34018 to 34021 here, and later from 34024 to 34027. No case in
 			// this switch writes the skipped values.
-			case ProtocolCode.TeamHistoryQuickChat:
+			case ProtocolCode.STAR_ALL_ERROR:
 				ProtoWriter.WriteInt32(34021, b);
 				break;
-			case ProtocolCode.TeamHistoryChatPermissions:
+			case ProtocolCode.STAR_JSON_ERROR:
 				ProtoWriter.WriteInt32(34022, b);
 				break;
-			case ProtocolCode.TeamHistoryGiveApply:
+			case ProtocolCode.STAR_SAVE_commonFairy_ERROR:
 				ProtoWriter.WriteInt32(34023, b);
 				break;
-			case ProtocolCode.TeamHistoryGiveFail:
+			case ProtocolCode.STAR_SAVE_COLLECT_ERROR:
 				ProtoWriter.WriteInt32(34024, b);
 				break;
-			case ProtocolCode.TeamHistoryTakePart:
+			case ProtocolCode.GIFT_CHARM_TYPE_ERROR:
 				ProtoWriter.WriteInt32(34027, b);
 				break;
-			case ProtocolCode.TeamHistoryPropBuy:
+			case ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
 				ProtoWriter.WriteInt32(34028, b);
 				break;
-			case ProtocolCode.TeamHistoryWarStart:
+			case ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
 				ProtoWriter.WriteInt32(34029, b);
 				break;
-			case ProtocolCode.TeamHistoryEquipTake:
+			case ProtocolCode.GIFT_CHARM_GOT_GIFT:
 				ProtoWriter.WriteInt32(34030, b);
 				break;
-			case ProtocolCode.TeamHistoryEquipChange:
+			case ProtocolCode.GIFT_CHARM_ALL_PRE:
 				ProtoWriter.WriteInt32(34031, b);
 				break;
-			case ProtocolCode.TeamHistoryEquipExpand:
+			case ProtocolCode.GIFT_CHARM_ALL_ERROR:
 				ProtoWriter.WriteInt32(34032, b);
 				break;
-			case ProtocolCode.TeamHistoryThemeJoin:
+			case ProtocolCode.GIFT_CHARMTERM_ERROR:
 				ProtoWriter.WriteInt32(34033, b);
 				break;
-			case ProtocolCode.TeamHistoryThemeChange:
+			case ProtocolCode.GIFT_CHARM_RETURN_99:
 				ProtoWriter.WriteInt32(34034, b);
 				break;
-			case ProtocolCode.TeamHistoryThemeKick:
+			case ProtocolCode.GIFT_CHARM_NOT_EXIST:
 				ProtoWriter.WriteInt32(34035, b);
 				break;
-			case ProtocolCode.TeamHistoryThemeQuit:
+			case ProtocolCode.GIFT_CHARM_FORMATERR:
 				ProtoWriter.WriteInt32(34036, b);
 				break;
-			case ProtocolCode.TeamHistoryThemeCancel:
+			case ProtocolCode.GIFT_CHARM_UNKNOWN:
 				ProtoWriter.WriteInt32(34037, b);
 				break;
-			case ProtocolCode.TeamHistoryThemeFinish:
+			case ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
 				ProtoWriter.WriteInt32(34038, b);
 				break;
-			case ProtocolCode.TeamHistoryException:
+			case ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
 				ProtoWriter.WriteInt32(34039, b);
 				break;
-			case ProtocolCode.TeamHistoryExceptionLog:
+			case ProtocolCode.GIFT_CHARM_ERROR_34040:
 				ProtoWriter.WriteInt32(34040, b);
 				break;
-			case ProtocolCode.TeamRank:
+			case ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
 				ProtoWriter.WriteInt32(35000, b);
 				break;
-			case ProtocolCode.TeamRankDamage:
+			case ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
 				ProtoWriter.WriteInt32(35001, b);
 				break;
-			case ProtocolCode.TeamRankLast:
+			case ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
 				ProtoWriter.WriteInt32(35002, b);
 				break;
-			case ProtocolCode.TeamRankBonus:
+			case ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
 				ProtoWriter.WriteInt32(35003, b);
 				break;
-			case ProtocolCode.TeamRankDamageUpdate:
+			case ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
 				ProtoWriter.WriteInt32(35004, b);
 				break;
-			case ProtocolCode.TeamRankDamageRank:
+			case ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
 				ProtoWriter.WriteInt32(35005, b);
 				break;
-			case ProtocolCode.TeamRankDamageExchange:
+			case ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
 				ProtoWriter.WriteInt32(35006, b);
 				break;
-			case ProtocolCode.TeamRankDamageExchangeNotice:
+			case ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
 				ProtoWriter.WriteInt32(35007, b);
 				break;
-			case ProtocolCode.TeamRecommend:
+			case ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
 				ProtoWriter.WriteInt32(36000, b);
 				break;
-			case ProtocolCode.TeamRotaryInit:
+			case ProtocolCode.NA_NOT_USED_TO_SHOVEL:
 				ProtoWriter.WriteInt32(36001, b);
 				break;
-			case ProtocolCode.TeamRotaryGet:
+			case ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
 				ProtoWriter.WriteInt32(36002, b);
 				break;
-			case ProtocolCode.TeamRotaryTrack:
+			case ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
 				ProtoWriter.WriteInt32(36003, b);
 				break;
-			case ProtocolCode.TeamRotaryBounty:
+			case ProtocolCode.FB_UPDATASTAR_TOOBIG:
 				ProtoWriter.WriteInt32(36004, b);
 				break;
-			case ProtocolCode.TeamRotaryClear:
+			case ProtocolCode.NA_TASK_ERROR_NODE:
 				ProtoWriter.WriteInt32(36005, b);
 				break;
-			case ProtocolCode.TeamRotaryReward:
+			case ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
 				ProtoWriter.WriteInt32(36006, b);
 				break;
-			case ProtocolCode.TeamRotaryMail:
+			case ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
 				ProtoWriter.WriteInt32(36007, b);
 				break;
-			case ProtocolCode.TeamSweep:
+			case ProtocolCode.COMMON_ENTERING_ERROR:
 				ProtoWriter.WriteInt32(37000, b);
 				break;
-			case ProtocolCode.TeamSweepLevelUp:
+			case ProtocolCode.COMMON_NOT_FOUND_UUID:
 				ProtoWriter.WriteInt32(37001, b);
 				break;
-			case ProtocolCode.TeamSweepExposure:
+			case ProtocolCode.COMMON_USER_NOT_FOUND:
 				ProtoWriter.WriteInt32(37002, b);
 				break;
-			case ProtocolCode.TeamSweepCondensed:
+			case ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
 				ProtoWriter.WriteInt32(37003, b);
 				break;
-			case ProtocolCode.TeamSweepUse:
+			case ProtocolCode.COMMON_JEDIS_FAIL:
 				ProtoWriter.WriteInt32(37004, b);
 				break;
-			case ProtocolCode.TeamSweepReset:
+			case ProtocolCode.COMMON_DATA_SAVE_ERROR:
 				ProtoWriter.WriteInt32(37005, b);
 				break;
-			case ProtocolCode.TeamSweepBuy:
+			case ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
 				ProtoWriter.WriteInt32(37006, b);
 				break;
-			case ProtocolCode.TeamSweepInit:
+			case ProtocolCode.COMMON_PROP_NOT_EXIST:
 				ProtoWriter.WriteInt32(37007, b);
 				break;
-			case ProtocolCode.TeamSweepPurchased:
+			case ProtocolCode.COMMON_FUNA_NOT_EXIST:
 				ProtoWriter.WriteInt32(37008, b);
 				break;
-			case ProtocolCode.TeamSweepGift:
+			case ProtocolCode.COMMON_COIN_NOT_ENOUGH:
 				ProtoWriter.WriteInt32(37009, b);
 				break;
-			case ProtocolCode.TeamSweepBonusCurrency:
+			case ProtocolCode.COMMON_DAO_FAIL:
 				ProtoWriter.WriteInt32(37010, b);
 				break;
-			case ProtocolCode.TeamSweepBonusSpeed:
+			case ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
 				ProtoWriter.WriteInt32(37011, b);
 				break;
-			case ProtocolCode.TeamSweepBonusNetwork:
+			case ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
 				ProtoWriter.WriteInt32(37012, b);
 				break;
-			case ProtocolCode.TeamSweepBonusRemain:
+			case ProtocolCode.COMMON_ADD_ISLAND_FLY:
 				ProtoWriter.WriteInt32(37013, b);
 				break;
-			case ProtocolCode.TeamSweepPetInit:
+			case ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
 				ProtoWriter.WriteInt32(37014, b);
 				break;
-			case ProtocolCode.TeamSweepPetWalk:
+			case ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
 				ProtoWriter.WriteInt32(37015, b);
 				break;
-			case ProtocolCode.TeamSweepPetGet:
+			case ProtocolCode.COMMON_PARSEERROR_ERROR:
 				ProtoWriter.WriteInt32(37016, b);
 				break;
-			case ProtocolCode.TeamSweepPetTrack:
+			case ProtocolCode.COMMON_UNVALID_FUNCTION:
 				ProtoWriter.WriteInt32(37017, b);
 				break;
-			case ProtocolCode.TeamSweepPetBounty:
+			case ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
 				ProtoWriter.WriteInt32(37018, b);
 				break;
-			case ProtocolCode.TeamSweepPetClear:
+			case ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
 				ProtoWriter.WriteInt32(37019, b);
 				break;
-			case ProtocolCode.TeamSweepPetReward:
+			case ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
 				ProtoWriter.WriteInt32(37020, b);
 				break;
-			case ProtocolCode.TeamSweepPetMail:
+			case ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
 				ProtoWriter.WriteInt32(37021, b);
 				break;
-			case ProtocolCode.TeamSweepPetSupport:
+			case ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
 				ProtoWriter.WriteInt32(37022, b);
 				break;
-			case ProtocolCode.TeamSweepPetSupportCancel:
+			case ProtocolCode.COMMON_ORDERFULL_ERROR:
 				ProtoWriter.WriteInt32(37023, b);
 				break;
-			case ProtocolCode.TeamSweepPetSupportBuy:
+			case ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
 				ProtoWriter.WriteInt32(37024, b);
 				break;
-			case ProtocolCode.TeamSweepPetSurvivesInit:
+			case ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
 				ProtoWriter.WriteInt32(37025, b);
 				break;
-			case ProtocolCode.TeamSweepPetSurvivesWalk:
+			case ProtocolCode.COMMON_NOTGETSTAR_ERROR:
 				ProtoWriter.WriteInt32(37026, b);
 				break;
-			case ProtocolCode.TeamSweepPetSurvivesGet:
+			case ProtocolCode.COMMON_LACKOFMAP_ERROR:
 				ProtoWriter.WriteInt32(37027, b);
 				break;
-			case ProtocolCode.TeamSweepPetSurvivesTrack:
+			case ProtocolCode.COMMON_EMPTYCHECKINFO:
 				ProtoWriter.WriteInt32(37028, b);
 				break;
-			case ProtocolCode.TeamSweepPetSurvivesBounty:
+			case ProtocolCode.COMMON_TESTFILEGENERERROR:
 				ProtoWriter.WriteInt32(37029, b);
 				break;
-			case ProtocolCode.TeamSweepPetSurvivesClear:
+			case ProtocolCode.COMMON_RECORDED_ERROR:
 				ProtoWriter.WriteInt32(37030, b);
 				break;
-			case ProtocolCode.TeamSweepPetSurvivesReward:
+			case ProtocolCode.COMMON_VIDEOAIR_ERROR:
 				ProtoWriter.WriteInt32(37031, b);
 				break;
-			case ProtocolCode.TeamSweepPetSurvivesMail:
+			case ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
 				ProtoWriter.WriteInt32(37032, b);
 				break;
-			case ProtocolCode.TeamSweepPetSurvivesSupport:
+			case ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
 				ProtoWriter.WriteInt32(37033, b);
 				break;
-			case ProtocolCode.TeamSweepPetSurvivesSupportCancel:
+			case ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
 				ProtoWriter.WriteInt32(37034, b);
 				break;
-			case ProtocolCode.TeamSweepPetSurvivesSupportBuy:
+			case ProtocolCode.COMMON_UNKNOWN:
 				ProtoWriter.WriteInt32(37035, b);
 				break;
-			case ProtocolCode.TeamSweepPetDragOut:
+			case ProtocolCode.COMMON_VIDEOIDERROR:
 				ProtoWriter.WriteInt32(37036, b);
 				break;
-			case ProtocolCode.TeamSweepPetDragWalk:
+			case ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
 				ProtoWriter.WriteInt32(37037, b);
 				break;
-			case ProtocolCode.TeamSweepPetDragGet:
+			case ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
 				ProtoWriter.WriteInt32(37038, b);
 				break;
-			case ProtocolCode.TeamSweepPetDragRefresh:
+			case ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
 				ProtoWriter.WriteInt32(37039, b);
 				break;
-			// TeamSweepPetDragAche jumps from 37039 to 37100. The numbers from 37040 to 37099 are
+			// COMMON_FASHION_RECORD_SAVE_ERROR jumps from 37039 to 37100. The numbers from 37040 to 37099 are
 			// not written by this switch.
-			case ProtocolCode.TeamSweepPetDragAche:
+			case ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
 				ProtoWriter.WriteInt32(37100, b);
 				break;
-			case ProtocolCode.TeamSweepPetDragLick:
+			case ProtocolCode.COMMON_FASHION_HAVE_DONE:
 				ProtoWriter.WriteInt32(37101, b);
 				break;
-			case ProtocolCode.TeamTimes:
+			case ProtocolCode.FRIENDS_NOT_FOUND:
 				ProtoWriter.WriteInt32(38000, b);
 				break;
-			case ProtocolCode.TeamTimesBuy:
+			case ProtocolCode.USER_OTHER_FRIENDS:
 				ProtoWriter.WriteInt32(38001, b);
 				break;
-			case ProtocolCode.TeamTimesReward:
+			case ProtocolCode.FRIENDS_NEW_USER:
 				ProtoWriter.WriteInt32(38002, b);
 				break;
-			case ProtocolCode.TeamTimesBonus:
+			case ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
 				ProtoWriter.WriteInt32(38003, b);
 				break;
-			case ProtocolCode.TeamTimesInterval:
+			case ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
 				ProtoWriter.WriteInt32(38004, b);
 				break;
-			case ProtocolCode.TeamTimesBuilder:
+			case ProtocolCode.RECEIVE_GIFT_MESSAGE:
 				ProtoWriter.WriteInt32(38005, b);
 				break;
-			case ProtocolCode.TeamTimesBanquet:
+			case ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
 				ProtoWriter.WriteInt32(38006, b);
 				break;
-			case ProtocolCode.TeamTimesUnion:
+			case ProtocolCode.JJ_GIVE_ISLAND_FAIL:
 				ProtoWriter.WriteInt32(38007, b);
 				break;
-			case ProtocolCode.TeamTimesRevenge:
+			case ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
 				ProtoWriter.WriteInt32(38008, b);
 				break;
-			case ProtocolCode.TeamRoll:
+			case ProtocolCode.FRIENDS_ERROR_38009:
 				ProtoWriter.WriteInt32(38009, b);
 				break;
-			case ProtocolCode.TeamChange:
+			case ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
 				ProtoWriter.WriteInt32(38100, b);
 				break;
-			case ProtocolCode.TeamChangeApply:
+			case ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
 				ProtoWriter.WriteInt32(38101, b);
 				break;
-			case ProtocolCode.TeamChangeSuccess:
+			case ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
 				ProtoWriter.WriteInt32(38102, b);
 				break;
-			case ProtocolCode.TeamChangeCancel:
+			case ProtocolCode.JJ_HAVE_NO_BOX:
 				ProtoWriter.WriteInt32(38103, b);
 				break;
-			case ProtocolCode.TeamChangeLimit:
+			case ProtocolCode.JJ_SAVE_FAIL:
 				ProtoWriter.WriteInt32(38104, b);
 				break;
-			case ProtocolCode.TeamChangeRefuse:
+			case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
 				ProtoWriter.WriteInt32(38105, b);
 				break;
-			case ProtocolCode.TeamChangeOverlap:
+			case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
 				ProtoWriter.WriteInt32(38106, b);
 				break;
-			case ProtocolCode.TeamChangeAccept:
+			case ProtocolCode.JJ_REMAININGTIME_ERROR:
 				ProtoWriter.WriteInt32(38107, b);
 				break;
-			case ProtocolCode.TeamOpen:
+			case ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
 				ProtoWriter.WriteInt32(39000, b);
 				break;
-			case ProtocolCode.TeamOpenStage:
+			case ProtocolCode.ST_TIMEOVER_ERROR:
 				ProtoWriter.WriteInt32(39001, b);
 				break;
-			case ProtocolCode.TeamOpenTime:
+			case ProtocolCode.DATA_CASH_NO_RIGHT:
 				ProtoWriter.WriteInt32(39002, b);
 				break;
-			case ProtocolCode.TeamOpenPvp:
+			case ProtocolCode.CASH_DATA_RRROR:
 				ProtoWriter.WriteInt32(39003, b);
 				break;
-			case ProtocolCode.TeamOpenTeam:
+			case ProtocolCode.DATA_NOTSTRING:
 				ProtoWriter.WriteInt32(39004, b);
 				break;
-			case ProtocolCode.TeamOpenOther:
+			case ProtocolCode.NOT_JSON_STR:
 				ProtoWriter.WriteInt32(39005, b);
 				break;
-			case ProtocolCode.TeamOpenDayPrepare:
+			case ProtocolCode.LEGALDATA_ERROR:
 				ProtoWriter.WriteInt32(39006, b);
 				break;
-			case ProtocolCode.TeamOpenResetPrepare:
+			case ProtocolCode.NOT_FAMILY:
 				ProtoWriter.WriteInt32(39007, b);
 				break;
-			case ProtocolCode.TeamOpenDayPlanet:
+			case ProtocolCode.LEFT_OVER_TIME:
 				ProtoWriter.WriteInt32(39008, b);
 				break;
-			case ProtocolCode.TeamOpenDayDefenseWar:
+			case ProtocolCode.NOT_SCORETYPE:
 				ProtoWriter.WriteInt32(39009, b);
 				break;
-			case ProtocolCode.TeamReview:
+			case ProtocolCode.MAP_ILLIGAL:
 				ProtoWriter.WriteInt32(39100, b);
 				break;
-			case ProtocolCode.TeamReviewGive:
+			case ProtocolCode.MAP_EXCHANGED:
 				ProtoWriter.WriteInt32(39101, b);
 				break;
-			case ProtocolCode.TeamReviewScore:
+			case ProtocolCode.CAN_NOT_EXCHANGED:
 				ProtoWriter.WriteInt32(39102, b);
 				break;
-			case ProtocolCode.TeamReviewCollect:
+			case ProtocolCode.CHANGE_IN_UNSUCCESS:
 				ProtoWriter.WriteInt32(39103, b);
 				break;
-			case ProtocolCode.TeamReviewLike:
+			case ProtocolCode.CHANGE_OUT_UNSUCCESS:
 				ProtoWriter.WriteInt32(39104, b);
 				break;
-			case ProtocolCode.TeamReviewLikeCancel:
+			case ProtocolCode.NOT_CHANGE_TYPE:
 				ProtoWriter.WriteInt32(39105, b);
 				break;
-			case ProtocolCode.TeamReviewLikeExceed:
+			case ProtocolCode.NOT_HAS_SCORE:
 				ProtoWriter.WriteInt32(39106, b);
 				break;
-			case ProtocolCode.TeamReviewLikeSelf:
+			case ProtocolCode.PHOTO_ILLIGAL:
 				ProtoWriter.WriteInt32(39107, b);
 				break;
-			case ProtocolCode.TeamWithdraw:
+			case ProtocolCode.NO_MONEY_FOR_PRIZE:
 				ProtoWriter.WriteInt32(39200, b);
 				break;
-			case ProtocolCode.TeamWithdrawOverlapFunction:
+			case ProtocolCode.NOT_UPMAXVERSION:
 				ProtoWriter.WriteInt32(39201, b);
 				break;
-			case ProtocolCode.TeamWithdrawBonus:
+			case ProtocolCode.NOT_GET_STAR:
 				ProtoWriter.WriteInt32(39202, b);
 				break;
-			case ProtocolCode.TeamWithdrawPay:
+			case ProtocolCode.REQUEST_ERROR:
 				ProtoWriter.WriteInt32(39203, b);
 				break;
-			case ProtocolCode.TeamSet:
+			case ProtocolCode.GET_CLIENT_ERROR:
 				ProtoWriter.WriteInt32(39300, b);
 				break;
-			case ProtocolCode.TeamSetAppoint:
+			case ProtocolCode.NOT_EXETED_USERDATA:
 				ProtoWriter.WriteInt32(39301, b);
 				break;
-			case ProtocolCode.TeamSetAppointStart:
+			case ProtocolCode.BACKOBJ_ERROR:
 				ProtoWriter.WriteInt32(39302, b);
 				break;
-			case ProtocolCode.TeamSetAppointFinish:
+			case ProtocolCode.GIVE_USERSUCCESS:
 				ProtoWriter.WriteInt32(39303, b);
 				break;
-			case ProtocolCode.TeamSetRequestOthers:
+			case ProtocolCode.LOST_USER_ERROR:
 				ProtoWriter.WriteInt32(39304, b);
 				break;
-			case ProtocolCode.TeamSetRequestKnights:
+			case ProtocolCode.SAVE_USER_ERROR:
 				ProtoWriter.WriteInt32(39305, b);
 				break;
-			case ProtocolCode.TeamSetRequestScore:
+			case ProtocolCode.VERSION_NOTEXETED:
 				ProtoWriter.WriteInt32(39306, b);
 				break;
-			case ProtocolCode.TeamSetRequestLevel:
+			case ProtocolCode.VERSION_RATIO:
 				ProtoWriter.WriteInt32(39307, b);
 				break;
-			case ProtocolCode.TeamBroadcast:
+			case ProtocolCode.CLIENTSIN_HAS:
 				ProtoWriter.WriteInt32(39400, b);
 				break;
-			case ProtocolCode.TeamBroadcastLeaveDoneNpc:
+			case ProtocolCode.CLIENTSIN_UPDATE_ERROR:
 				ProtoWriter.WriteInt32(39401, b);
 				break;
-			case ProtocolCode.TeamBroadcastLeaveDonePlayer:
+			case ProtocolCode.CLIENTSIN_ERROR:
 				ProtoWriter.WriteInt32(39402, b);
 				break;
-			case ProtocolCode.TeamBroadcastLeaveFirst:
+			case ProtocolCode.CLIENTSIN_SAVE_ERROR:
 				ProtoWriter.WriteInt32(39403, b);
 				break;
-			case ProtocolCode.TeamBroadcastLeaveRare:
+			case ProtocolCode.CLIENTSIN_TIME_ERROR:
 				ProtoWriter.WriteInt32(39404, b);
 				break;
-			case ProtocolCode.TeamBroadcastSucceedFirst:
+			case ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
 				ProtoWriter.WriteInt32(39405, b);
 				break;
-			case ProtocolCode.TeamAwakenList:
+			case ProtocolCode.WIPE_NOT_ERROR:
 				ProtoWriter.WriteInt32(40001, b);
 				break;
-			case ProtocolCode.TeamAwakenGive:
+			case ProtocolCode.TODAY_TICKET_FULL:
 				ProtoWriter.WriteInt32(40100, b);
 				break;
-			case ProtocolCode.TeamAwakenCancel:
+			case ProtocolCode.ARGUMENT_NULL_LUCKY:
 				ProtoWriter.WriteInt32(40101, b);
 				break;
-			case ProtocolCode.TeamAwakenAccept:
+			case ProtocolCode.DRAW_ERROR:
 				ProtoWriter.WriteInt32(40102, b);
 				break;
-			case ProtocolCode.TeamAwakenDone:
+			case ProtocolCode.TICKET_NOTPURCHASE:
 				ProtoWriter.WriteInt32(40103, b);
 				break;
-			case ProtocolCode.TeamAwakenCondition:
+			case ProtocolCode.INFOENTER_ERROR:
 				ProtoWriter.WriteInt32(40104, b);
 				break;
-			case ProtocolCode.TeamAwakenLock:
+			case ProtocolCode.OVER_TICKET_LIMIT:
 				ProtoWriter.WriteInt32(40105, b);
 				break;
-			case ProtocolCode.TeamAwakenSort:
+			case ProtocolCode.LUCKY_WHELL_20190117:
 				ProtoWriter.WriteInt32(40200, b);
 				break;
-			case ProtocolCode.TeamAwakenSortEquip:
+			case ProtocolCode.REDUNDAN_PRIZE_ERROR:
 				ProtoWriter.WriteInt32(40201, b);
 				break;
-			case ProtocolCode.TeamAwakenRefuse:
+			case ProtocolCode.NOT_VERSION_INFOENTER:
 				ProtoWriter.WriteInt32(40300, b);
 				break;
-			case ProtocolCode.TeamAwakenRefuseCancel:
+			case ProtocolCode.REWARD_ERRO:
 				ProtoWriter.WriteInt32(40301, b);
 				break;
-			case ProtocolCode.TeamElement:
+			case ProtocolCode.GET_NATIVE_BTN_ERROR:
 				ProtoWriter.WriteInt32(40400, b);
 				break;
-			case ProtocolCode.TeamElementLock:
+			case ProtocolCode.PRIZE_GET_DTN_ERROR:
 				ProtoWriter.WriteInt32(40401, b);
 				break;
-			case ProtocolCode.TeamElementSwitch:
+			case ProtocolCode.DRAW_PRIZE_ERROR:
 				ProtoWriter.WriteInt32(40402, b);
 				break;
-			case ProtocolCode.TeamElementAttribute:
+			case ProtocolCode.SAVE_PRIZE_ERROR:
 				ProtoWriter.WriteInt32(40403, b);
 				break;
-			case ProtocolCode.TeamAttribute:
+			case ProtocolCode.DEDUCTION_TICKET_ERROR:
 				ProtoWriter.WriteInt32(40500, b);
 				break;
-			case ProtocolCode.TeamAttributeSwitch:
+			case ProtocolCode.READ_DATA_ERROR:
 				ProtoWriter.WriteInt32(40501, b);
 				break;
-			case ProtocolCode.TeamAttributePropCard:
+			case ProtocolCode.GET_MAP_ERROR:
 				ProtoWriter.WriteInt32(40502, b);
 				break;
-			case ProtocolCode.TeamAttributePropCat:
+			case ProtocolCode.LOSE_PB_ERROR:
 				ProtoWriter.WriteInt32(40503, b);
 				break;
-			case ProtocolCode.TeamAttributeTape:
+			case ProtocolCode.UPDATE_DATA_ERROR:
 				ProtoWriter.WriteInt32(40504, b);
 				break;
-			case ProtocolCode.TeamAttributeAddition:
+			case ProtocolCode.PAY_FEREQ_ERROR:
 				ProtoWriter.WriteInt32(40505, b);
 				break;
-			// TeamAttributeAdditionTwo (40510) and TeamAttributeAdditionPercentage (40511) are
+			// ACTIVITYTYPE_ERROR (40510) and SAVA_TYPE_ERROR (40511) are
 			// listed before DMG, HP, RES and SPD (40506 to 40509), so this stretch is out of
 			// numeric order.
-			case ProtocolCode.TeamAttributeAdditionTwo:
+			case ProtocolCode.ACTIVITYTYPE_ERROR:
 				ProtoWriter.WriteInt32(40510, b);
 				break;
-			case ProtocolCode.TeamAttributeAdditionPercentage:
+			case ProtocolCode.SAVA_TYPE_ERROR:
 				ProtoWriter.WriteInt32(40511, b);
 				break;
 			// No two cases may share a wire number. If they did, the receiving side could not tell
 			// the two members apart.
-			case ProtocolCode.TeamAttributeDMG:
+			case ProtocolCode.TICKETTYPE_ERROR:
 				ProtoWriter.WriteInt32(40506, b);
 				break;
-			case ProtocolCode.TeamAttributeHP:
+			case ProtocolCode.ACTIVITY_REART_ERROR:
 				ProtoWriter.WriteInt32(40507, b);
 				break;
-			case ProtocolCode.TeamAttributeRES:
+			case ProtocolCode.COMMON_SAVE_ERROR:
 				ProtoWriter.WriteInt32(40508, b);
 				break;
-			case ProtocolCode.TeamAttributeSPD:
+			case ProtocolCode.ONTRIAL_ERROR:
 				ProtoWriter.WriteInt32(40509, b);
 				break;
-			// The HeartGive group begins at 40610, not 40600, so 40600 to 40609 are unused in this
+			// The SHOP_NOT_LOCKED_BOARD group begins at 40610, not 40600, so 40600 to 40609 are unused in this
 			// switch.
-			case ProtocolCode.TeamAttributeHeartGiveScore:
+			case ProtocolCode.ARR_LEN_ERROR:
 				ProtoWriter.WriteInt32(40610, b);
 				break;
-			case ProtocolCode.TeamAttributeHeartGiveRecord:
+			case ProtocolCode.CURRENT_DATA_ERROR:
 				ProtoWriter.WriteInt32(40611, b);
 				break;
-			case ProtocolCode.TeamAttributeHeartGiveOther:
+			case ProtocolCode.RECEIVE_ERROR:
 				ProtoWriter.WriteInt32(40612, b);
 				break;
-			case ProtocolCode.TeamAttributeHeartGiveBlocked:
+			case ProtocolCode.HAS_AWARD_ERROR:
 				ProtoWriter.WriteInt32(40613, b);
 				break;
-			case ProtocolCode.TeamAttributeHeartGiveEnable:
+			case ProtocolCode.SAVE_RECEIVED_ERROR:
 				ProtoWriter.WriteInt32(40614, b);
 				break;
-			case ProtocolCode.TeamAttributeHeartGiveUserInvalid:
+			case ProtocolCode.COUNTER_TYPE_ERROR:
 				ProtoWriter.WriteInt32(40615, b);
 				break;
-			case ProtocolCode.TeamAttributeHeartGiveOverlap:
+			case ProtocolCode.PROGRESS_ARR_ERROR:
 				ProtoWriter.WriteInt32(40616, b);
 				break;
-			case ProtocolCode.TeamAttributeHeartRecall:
+			case ProtocolCode.BARRIER_ERROR:
 				ProtoWriter.WriteInt32(40617, b);
 				break;
-			case ProtocolCode.TeamExchange:
+			case ProtocolCode.OVER_DAY_ERROR:
 				ProtoWriter.WriteInt32(40700, b);
 				break;
-			case ProtocolCode.TeamExchangeTimes:
+			case ProtocolCode.UPDATE_NATIVEBTN_ERROR:
 				ProtoWriter.WriteInt32(40701, b);
 				break;
-			case ProtocolCode.TeamInquiry:
+			case ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
 				ProtoWriter.WriteInt32(40800, b);
 				break;
-			case ProtocolCode.TeamInquiryAsk:
+			case ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
 				ProtoWriter.WriteInt32(40801, b);
 				break;
-			case ProtocolCode.TeamTicket:
+			case ProtocolCode.AWARDENTRY_ERROR:
 				ProtoWriter.WriteInt32(40900, b);
 				break;
-			case ProtocolCode.TeamTicketOpen:
+			case ProtocolCode.RECEIVED_ERROR:
 				ProtoWriter.WriteInt32(40901, b);
 				break;
-			case ProtocolCode.Factory:
+			case ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
 				ProtoWriter.WriteInt32(41000, b);
 				break;
-			case ProtocolCode.FactoryQueueNormal:
+			case ProtocolCode.SING_COUNTINUTYKEY_ERROR:
 				ProtoWriter.WriteInt32(41001, b);
 				break;
-			case ProtocolCode.FactoryQueueAlways:
+			case ProtocolCode.PB_DECODE_ERROR:
 				ProtoWriter.WriteInt32(41002, b);
 				break;
-			case ProtocolCode.FactoryFuse:
+			case ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
 				ProtoWriter.WriteInt32(41003, b);
 				break;
-			case ProtocolCode.FactoryFuseFree:
+			case ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
 				ProtoWriter.WriteInt32(41004, b);
 				break;
-			case ProtocolCode.FactoryPill:
+			case ProtocolCode.SIGN_LAST_WEEKERRO:
 				ProtoWriter.WriteInt32(41005, b);
 				break;
-			case ProtocolCode.FactoryPillFree:
+			case ProtocolCode.GIFT_CODE_NO_VER_ERROR:
 				ProtoWriter.WriteInt32(41006, b);
 				break;
-			case ProtocolCode.FactoryCopy:
+			case ProtocolCode.COULATI_SAVE_ERROR:
 				ProtoWriter.WriteInt32(41007, b);
 				break;
-			case ProtocolCode.FactoryCopyFree:
+			case ProtocolCode.SAVE_ACTIVITY_ERROR:
 				ProtoWriter.WriteInt32(41008, b);
 				break;
-			case ProtocolCode.FactoryCopySweepNormal:
+			case ProtocolCode.NOT_COULATI_ERROR:
 				ProtoWriter.WriteInt32(41009, b);
 				break;
-			case ProtocolCode.FactoryCopySweepPlanet:
+			case ProtocolCode.NO_SING_WEEK_ERR:
 				ProtoWriter.WriteInt32(41010, b);
 				break;
-			case ProtocolCode.FactoryCopySweepElite:
+			case ProtocolCode.DOOR_TERM_ERROR:
 				ProtoWriter.WriteInt32(41011, b);
 				break;
-			case ProtocolCode.FactoryCopySweepSurvives:
+			case ProtocolCode.EXPERIENCE_DAY_SEVEN:
 				ProtoWriter.WriteInt32(41012, b);
 				break;
-			case ProtocolCode.FactoryDecoder:
+			case ProtocolCode.WEEK_ERROR:
 				ProtoWriter.WriteInt32(41013, b);
 				break;
-			// The GM codes run from 50001 to 50015. GMClientCrash holds the last number, 50015,
+			// The GM codes run from 50001 to 50015. SEARCH_OTHER_ERROR holds the last number, 50015,
 			// but the check above keeps it from ever reaching this switch.
-			case ProtocolCode.GMCommands:
+			case ProtocolCode.SEARCH_BOARD_ERROR:
 				ProtoWriter.WriteInt32(50001, b);
 				break;
-			case ProtocolCode.GMAddProps:
+			case ProtocolCode.SEARCH_MAP_ERROR:
 				ProtoWriter.WriteInt32(50002, b);
 				break;
-			case ProtocolCode.GMAddCurrency:
+			case ProtocolCode.SEARCH_PROP_ERROR:
 				ProtoWriter.WriteInt32(50003, b);
 				break;
-			case ProtocolCode.GMAddHeartEscita:
+			case ProtocolCode.SEARCH_CACHE_ERROR:
 				ProtoWriter.WriteInt32(50004, b);
 				break;
-			case ProtocolCode.GMAddHeartProperty:
+			case ProtocolCode.SEARCH_SAVE_ERROR:
 				ProtoWriter.WriteInt32(50005, b);
 				break;
-			case ProtocolCode.GMAddHereditaryTarget:
+			case ProtocolCode.SEARCH_SERVER_ERROR:
 				ProtoWriter.WriteInt32(50006, b);
 				break;
-			case ProtocolCode.GMAddHereditaryOption:
+			case ProtocolCode.SEARCH_RECEIVE_ERROR:
 				ProtoWriter.WriteInt32(50007, b);
 				break;
-			case ProtocolCode.GMAddHereditaryKnight:
+			case ProtocolCode.SEARCH_BUYITEM_ERROR:
 				ProtoWriter.WriteInt32(50008, b);
 				break;
-			case ProtocolCode.GMUnlockThemeFly:
+			case ProtocolCode.SEARCH_GIFT_ERROR:
 				ProtoWriter.WriteInt32(50009, b);
 				break;
-			case ProtocolCode.GMPlanetTime:
+			case ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
 				ProtoWriter.WriteInt32(50010, b);
 				break;
-			case ProtocolCode.GMFactoryPill:
+			case ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
 				ProtoWriter.WriteInt32(50011, b);
 				break;
-			case ProtocolCode.GMFactoryFuse:
+			case ProtocolCode.SEARCH_ORDER_NULL:
 				ProtoWriter.WriteInt32(50012, b);
 				break;
-			case ProtocolCode.GMPay:
+			case ProtocolCode.HAVE_SIGNED:
 				ProtoWriter.WriteInt32(50013, b);
 				break;
-			case ProtocolCode.GMPayInternational:
+			case ProtocolCode.HAVE_NOTCURTYPE:
 				ProtoWriter.WriteInt32(50014, b);
 				break;
-			case ProtocolCode.GMClientCrash:
+			case ProtocolCode.SEARCH_OTHER_ERROR:
 				ProtoWriter.WriteInt32(50015, b);
 				break;
 			// Nothing is written for field 1 on this path, because the exception ends the method
@@ -1616,5 +1616,43 @@ public sealed partial class BSSerializer : TypeModel
 		// instance's extension data, so a message that was read in with fields this class does not
 		// declare can be written back out without losing them.
 		ProtoWriter.AppendExtensionData(a, b);
+	}
+	private static BCBlockedServer Read(BCBlockedServer a, ProtoReader b)
+	{
+		int field;
+		while ((field = b.ReadFieldHeader()) > 0)
+		{
+			if (a == null)
+			{
+				a = new BCBlockedServer();
+				ProtoReader.NoteObject(a, b);
+			}
+			switch (field)
+			{
+				case 1:
+					int code = b.ReadInt32();
+					if (Enum.IsDefined(typeof(ProtocolCode), code))
+					{
+						a.code = (ProtocolCode)code;
+					}
+					else
+					{
+						b.ThrowEnumException(typeof(ProtocolCode), code);
+					}
+					break;
+				case 2:
+					a.currentserver = b.ReadString();
+					break;
+				default:
+					b.AppendExtensionData(a);
+					break;
+			}
+		}
+		if (a == null)
+		{
+			a = new BCBlockedServer();
+			ProtoReader.NoteObject(a, b);
+		}
+		return a;
 	}
 }

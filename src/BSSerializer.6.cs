@@ -6,24 +6,24 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
     /// fields come last. Each field is optional on the wire. A reader that does not find a field
     /// keeps its own default for it, so the skip rules below decide what the receiving side sees.
     /// </summary>
-    private static void Write(global::MELVANIA.AckCheatKey obj, ProtoBuf.ProtoWriter dest)
+    private static void Write(global::BS.AckCheatKey obj, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type is accepted. The writer knows only the fields declared here, so a
         // derived instance would lose any members it adds. Because of that it is refused rather
         // than written partly. The check compares the two Type objects by reference, which works
         // because the runtime holds one Type instance per loaded type. A null obj throws
         // NullReferenceException at GetType(), so callers must never pass null.
-        if ((object) obj.GetType() != (object) typeof (global::MELVANIA.AckCheatKey))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::MELVANIA.AckCheatKey), obj.GetType());
+        if ((object) obj.GetType() != (object) typeof (global::BS.AckCheatKey))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::BS.AckCheatKey), obj.GetType());
         // The field is read once into a local. The default check and the switch then see the same
         // value, even if the object is changed elsewhere while this runs.
-        global::MELVANIA.ProtocolCode enum32 = obj.code;
-        // BROADCAST_CASH_OUT_SUCCESS is treated as the default status, so field 1 is left out
+        global::BS.ProtocolCode enum32 = obj.code;
+        // SEARCH_SERVER_ERROR is treated as the default status, so field 1 is left out
         // entirely when it holds that value. The receiving side must use the same default, or an
         // omitted field 1 will decode as a different code. Omitting it saves four bytes: header
         // 0x08 followed by the varint D6 86 03 for 50006. Zero is not the value skipped here.
-        // ACK_CHEAT_KEY, which maps to wire 0, is still written explicitly as 08 00.
-        if (enum32 != global::MELVANIA.ProtocolCode.BROADCAST_CASH_OUT_SUCCESS)
+        // STATUS_OK, which maps to wire 0, is still written explicitly as 08 00.
+        if (enum32 != global::BS.ProtocolCode.SEARCH_SERVER_ERROR)
         {
             // The header goes out before the value is mapped. Field 1 with wire type Variant
             // encodes as (1 << 3) | 0 = 8, one byte. If the value turns out to be unknown, the
@@ -41,1609 +41,1609 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 // The first block uses small wire numbers: 0 to 3, then 10 and 11. Each of these
                 // fits in a single varint byte because it is below 128. With its header, field 1
                 // then costs two bytes.
-                case global::MELVANIA.ProtocolCode.ACK_CHEAT_KEY:
+                case global::BS.ProtocolCode.STATUS_OK:
                     // Wire value 0 is written explicitly because the default check above skips a
                     // different member. A reader therefore sees field 1 present with value 0,
                     // encoded as 08 00.
                     ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GET_CHEAT_KEY:
+                case global::BS.ProtocolCode.COMMON_EXCEPTION:
                     ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.UPDATE_APK_KEY:
+                case global::BS.ProtocolCode.COMMON_DUPLICATED:
                     ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.UPDATE_AVATAR_KEY:
+                case global::BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
                     ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
                 // Wire number 10 follows 3, so numbers 4 to 9 belong to no member in this table.
                 // If any of those values arrives, it will not be accepted as a ProtocolCode by a
                 // reader using the same table.
-                case global::MELVANIA.ProtocolCode.JSON_RESPONSE:
+                case global::BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET:
                     ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.UPDATE_APK_FULL_KEY:
+                case global::BS.ProtocolCode.COMMON_ARGUMENT_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                     break;
                 // This block runs from 10101 to 10106 and appears before the 10001 block below.
                 // Source order does not matter for the mapping. Numbers from 128 to 16383 take two
                 // varint bytes, so 10101 encodes as F5 4E: 117 with the continuation bit set, then
                 // 78, because 117 + 78 × 128 = 10101.
-                case global::MELVANIA.ProtocolCode.READ_WINDOW_NAV_LIST:
+                case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
                     ProtoBuf.ProtoWriter.WriteInt32(10101, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_WINDOW_AREA_INFO:
+                case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
                     ProtoBuf.ProtoWriter.WriteInt32(10102, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_WINDOW_INFO:
+                case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(10103, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_WINDOW_ROOM_INFO:
+                case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
                     ProtoBuf.ProtoWriter.WriteInt32(10104, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_WINDOW_SEARCH:
+                case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(10105, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_WINDOW_USER_INFO:
+                case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
                     ProtoBuf.ProtoWriter.WriteInt32(10106, dest);
                     break;
                 // The 10001 to 10046 block. It is two varint bytes per value, so field 1 costs
                 // three bytes in total with its header. This block ends at 10046, and the next
                 // block starts at 20001.
-                case global::MELVANIA.ProtocolCode.READ_INFO_TEXT:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
                     ProtoBuf.ProtoWriter.WriteInt32(10001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_INFO_IMAGE:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32(10002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_INFO_LINK:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
                     ProtoBuf.ProtoWriter.WriteInt32(10003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_TEXT_TEXT:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
                     ProtoBuf.ProtoWriter.WriteInt32(10004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_TEXT_HTML:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
                     ProtoBuf.ProtoWriter.WriteInt32(10005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_AREA_INFO:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
                     ProtoBuf.ProtoWriter.WriteInt32(10006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_AREA_THUMBS:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(10007, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_AREA_TEXTS:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
                     ProtoBuf.ProtoWriter.WriteInt32(10008, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_AREA_THUMB:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(10009, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_AREA_NOTICE:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
                     ProtoBuf.ProtoWriter.WriteInt32(10010, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_AREA_NOTICES:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
                     ProtoBuf.ProtoWriter.WriteInt32(10011, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_THUMB_INFO:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
                     ProtoBuf.ProtoWriter.WriteInt32(10012, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_THUMB_THUMBS:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
                     ProtoBuf.ProtoWriter.WriteInt32(10013, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_THUMB_INFOS:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
                     ProtoBuf.ProtoWriter.WriteInt32(10014, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_SEARCH:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
                     ProtoBuf.ProtoWriter.WriteInt32(10015, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ROOM_INFO:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
                     ProtoBuf.ProtoWriter.WriteInt32(10016, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ROOM_INFO4:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
                     ProtoBuf.ProtoWriter.WriteInt32(10017, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ROOM_THUMB:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
                     ProtoBuf.ProtoWriter.WriteInt32(10018, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ROOM_INVALID_THUMB:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
                     ProtoBuf.ProtoWriter.WriteInt32(10019, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ROOM_INVALID_THUMBS:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
                     ProtoBuf.ProtoWriter.WriteInt32(10020, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ROOM_INVALID_THUMBS2:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
                     ProtoBuf.ProtoWriter.WriteInt32(10021, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_USER_INFO:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
                     ProtoBuf.ProtoWriter.WriteInt32(10022, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_USER_INFO2:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
                     ProtoBuf.ProtoWriter.WriteInt32(10023, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_USER_THUMBS:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
                     ProtoBuf.ProtoWriter.WriteInt32(10024, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_USER_THUMBS2:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
                     ProtoBuf.ProtoWriter.WriteInt32(10025, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_USER_THUMBS3:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
                     ProtoBuf.ProtoWriter.WriteInt32(10026, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_DISPLAY_THUMBS:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
                     ProtoBuf.ProtoWriter.WriteInt32(10027, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_DISPLAY_THUMBS2:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
                     ProtoBuf.ProtoWriter.WriteInt32(10028, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_DISPLAY_THUMBS3:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
                     ProtoBuf.ProtoWriter.WriteInt32(10029, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ROOM_USERS:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
                     ProtoBuf.ProtoWriter.WriteInt32(10030, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ROOM_USER_INFO:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
                     ProtoBuf.ProtoWriter.WriteInt32(10031, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ROOM_USER_INFOS:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
                     ProtoBuf.ProtoWriter.WriteInt32(10032, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_DISPLAY_THUMBS4:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
                     ProtoBuf.ProtoWriter.WriteInt32(10033, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_AREA_THUMBS2:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
                     ProtoBuf.ProtoWriter.WriteInt32(10034, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_AREA_THUMBS3:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
                     ProtoBuf.ProtoWriter.WriteInt32(10035, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_AREA_THUMBS4:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
                     ProtoBuf.ProtoWriter.WriteInt32(10036, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ROOM_USER_INFO2:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
                     ProtoBuf.ProtoWriter.WriteInt32(10037, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ROOM_USER_INFOS2:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
                     ProtoBuf.ProtoWriter.WriteInt32(10038, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ACTIVITY_POSITION:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
                     ProtoBuf.ProtoWriter.WriteInt32(10039, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ACTIVITY_POSITION2:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
                     ProtoBuf.ProtoWriter.WriteInt32(10040, dest);
                     break;
-                // UPDATE_USER_INFO sits inside this numbering run at 10041, not among the other
-                // update codes. Its wire number is what counts, not the meaning suggested by its
+                // COMMON_PLATFORM_EXCEPTION_10041 sits inside this numbering run at 10041.
+                // Its wire number is what counts, not the meaning suggested by its
                 // name.
-                case global::MELVANIA.ProtocolCode.UPDATE_USER_INFO:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
                     ProtoBuf.ProtoWriter.WriteInt32(10041, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_HOT_ACTIVITY:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
                     ProtoBuf.ProtoWriter.WriteInt32(10042, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_HOT_ACTIVITY2:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
                     ProtoBuf.ProtoWriter.WriteInt32(10043, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_AREA_TEXTS_LAST:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
                     ProtoBuf.ProtoWriter.WriteInt32(10044, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_WINDOW_USER_INFO2:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
                     ProtoBuf.ProtoWriter.WriteInt32(10045, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.READ_ROOM_USER_TOPGIFT:
+                case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
                     ProtoBuf.ProtoWriter.WriteInt32(10046, dest);
                     break;
                 // From here on, every wire number is at least 16384, so each one takes three
                 // varint bytes. For example, 20001 encodes as A1 9C 01: 33, then 28, then 1,
                 // because 33 + 28 × 128 + 1 × 16384 = 20001. With the header, field 1 is four
                 // bytes for any status from this point on.
-                case global::MELVANIA.ProtocolCode.CONTROL_EXCHANGE_1:
+                case global::BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID:
                     ProtoBuf.ProtoWriter.WriteInt32(20001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EXCHANGE_2:
+                case global::BS.ProtocolCode.MAP_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(20002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EXCHANGE_3:
+                case global::BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
                     ProtoBuf.ProtoWriter.WriteInt32(20003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_TS_LOGIN:
+                case global::BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(20004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_TS_LOGIN2:
+                case global::BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(20005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_TS_LOGIN3:
+                case global::BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(20006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_TS_CHANGE_PASSWORD:
+                case global::BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
                     ProtoBuf.ProtoWriter.WriteInt32(20007, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_TS_CHANGE_PASSWORD2:
+                case global::BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY:
                     ProtoBuf.ProtoWriter.WriteInt32(20008, dest);
                     break;
-                // UPDATE_SESSION_KEY and the GET_ codes that follow continue the same 200xx run,
+                // ISLAND_LEVEL_NOT_ENOUGH and the codes that follow continue the same 200xx run,
                 // up to 20012. The next free number in this run is taken further down, at 20013.
-                case global::MELVANIA.ProtocolCode.UPDATE_SESSION_KEY:
+                case global::BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(20009, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GET_TS_INFO:
+                case global::BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32(20010, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GET_TS_HX_INFO:
+                case global::BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD:
                     ProtoBuf.ProtoWriter.WriteInt32(20011, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GET_TWO_PASSWORD_INFO:
+                case global::BS.ProtocolCode.SHOP_NOT_REAL_ISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32(20012, dest);
                     break;
                 // The 20101 to 20110 block is placed between 20012 and 20013. The numbering
                 // resumes at 20013 right after it.
-                case global::MELVANIA.ProtocolCode.CONTROL_EX_1:
+                case global::BS.ProtocolCode.SHOP_ERROR_20101:
                     ProtoBuf.ProtoWriter.WriteInt32(20101, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EX_2:
+                case global::BS.ProtocolCode.SHOP_ERROR_20102:
                     ProtoBuf.ProtoWriter.WriteInt32(20102, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EX_3:
+                case global::BS.ProtocolCode.SHOP_ERROR_20103:
                     ProtoBuf.ProtoWriter.WriteInt32(20103, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EX_4:
+                case global::BS.ProtocolCode.SHOP_ERROR_20104:
                     ProtoBuf.ProtoWriter.WriteInt32(20104, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EX_5:
+                case global::BS.ProtocolCode.SHOP_ERROR_20105:
                     ProtoBuf.ProtoWriter.WriteInt32(20105, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EX_6:
+                case global::BS.ProtocolCode.SHOP_ERROR_20106:
                     ProtoBuf.ProtoWriter.WriteInt32(20106, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EX_7:
+                case global::BS.ProtocolCode.SHOP_ERROR_20107:
                     ProtoBuf.ProtoWriter.WriteInt32(20107, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EX_8:
+                case global::BS.ProtocolCode.SHOP_ERROR_20108:
                     ProtoBuf.ProtoWriter.WriteInt32(20108, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EX_9:
+                case global::BS.ProtocolCode.SHOP_ERROR_20109:
                     ProtoBuf.ProtoWriter.WriteInt32(20109, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EX_10:
+                case global::BS.ProtocolCode.SHOP_ERROR_20110:
                     ProtoBuf.ProtoWriter.WriteInt32(20110, dest);
                     break;
                 // These two members carry 20013 and 20014. They continue the 200xx run after the
                 // 201xx block above. A new member added to the 200xx run must avoid every number
                 // already used anywhere in this switch, not only the ones next to it in the
                 // source.
-                case global::MELVANIA.ProtocolCode.GET_MAC_NEED_MOBILE_VERIFY:
+                case global::BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(20013, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.SET_MAC_NEED_MOBILE_VERIFY:
+                case global::BS.ProtocolCode.USER_PROP_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(20014, dest);
                     break;
                 // The 20201 to 20204 block is also placed inside the 200xx run. The 200xx run
                 // resumes at 20015 right after it.
-                case global::MELVANIA.ProtocolCode.GET_USER_GUID_MAC_INFO:
+                case global::BS.ProtocolCode.USER_PROP_ERROR_20201:
                     ProtoBuf.ProtoWriter.WriteInt32(20201, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.DEL_GUID_MAC_INFO:
+                case global::BS.ProtocolCode.USER_PROP_ERROR_20202:
                     ProtoBuf.ProtoWriter.WriteInt32(20202, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.ADD_GUID_MAC_INFO:
+                case global::BS.ProtocolCode.USER_PROP_ERROR_20203:
                     ProtoBuf.ProtoWriter.WriteInt32(20203, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EX_SIGN:
+                case global::BS.ProtocolCode.USER_PROP_ERROR_20204:
                     ProtoBuf.ProtoWriter.WriteInt32(20204, dest);
                     break;
                 // The 200xx run resumes at 20015 and continues without gaps up to 20048 below.
-                case global::MELVANIA.ProtocolCode.CONTROL_SWITCH_MOBILE_VERIFY_STATUS:
+                case global::BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(20015, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_UPD_USER_ONLINE_STATUS:
+                case global::BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32(20016, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_STD_SHARE_INFO:
+                case global::BS.ProtocolCode.MAP_NOT_FINISHED:
                     ProtoBuf.ProtoWriter.WriteInt32(20017, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_INCOME_SHARE_INFO:
+                case global::BS.ProtocolCode.MAP_ERROR_20018:
                     ProtoBuf.ProtoWriter.WriteInt32(20018, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_WITHDRAW_SHARE_INFO:
+                case global::BS.ProtocolCode.MAP_ERROR_20019:
                     ProtoBuf.ProtoWriter.WriteInt32(20019, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_WITHDRAW_SHARE_APPLY:
+                case global::BS.ProtocolCode.MAP_ERROR_20020:
                     ProtoBuf.ProtoWriter.WriteInt32(20020, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_CANCEL_SHARE_WITHDRAW_APPLY:
+                case global::BS.ProtocolCode.MAP_ERROR_20021:
                     ProtoBuf.ProtoWriter.WriteInt32(20021, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_WITHDRAW_SHARE_LOG:
+                case global::BS.ProtocolCode.MAP_ERROR_20022:
                     ProtoBuf.ProtoWriter.WriteInt32(20022, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_WX_ZF_REQ:
+                case global::BS.ProtocolCode.MAP_ERROR_20023:
                     ProtoBuf.ProtoWriter.WriteInt32(20023, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_ALIPAY_ZF_REQ:
+                case global::BS.ProtocolCode.MAP_ERROR_20024:
                     ProtoBuf.ProtoWriter.WriteInt32(20024, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_PAY_ORDER_STATUS:
+                case global::BS.ProtocolCode.MAP_ERROR_20025:
                     ProtoBuf.ProtoWriter.WriteInt32(20025, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GET_ALIPAY_NAME:
+                case global::BS.ProtocolCode.MAP_ERROR_20026:
                     ProtoBuf.ProtoWriter.WriteInt32(20026, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.SET_ALIPAY:
+                case global::BS.ProtocolCode.MAP_ERROR_20027:
                     ProtoBuf.ProtoWriter.WriteInt32(20027, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_STD_COURSE:
+                case global::BS.ProtocolCode.MAP_ERROR_20028:
                     ProtoBuf.ProtoWriter.WriteInt32(20028, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_STD_SHARE_TOTAL_INFO:
+                case global::BS.ProtocolCode.MAP_ERROR_20029:
                     ProtoBuf.ProtoWriter.WriteInt32(20029, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_WITHDRAW_SHARE_APPLY_STATUS:
+                case global::BS.ProtocolCode.MAP_ERROR_20030:
                     ProtoBuf.ProtoWriter.WriteInt32(20030, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_STD_SHARE_INCOME_INFO:
+                case global::BS.ProtocolCode.MAP_ERROR_20031:
                     ProtoBuf.ProtoWriter.WriteInt32(20031, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_JP_RESET:
+                case global::BS.ProtocolCode.MAP_ERROR_20032:
                     ProtoBuf.ProtoWriter.WriteInt32(20032, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_JP_RESET_VERIFY:
+                case global::BS.ProtocolCode.MAP_ERROR_20033:
                     ProtoBuf.ProtoWriter.WriteInt32(20033, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_JP_RESET2:
+                case global::BS.ProtocolCode.MAP_ERROR_20034:
                     ProtoBuf.ProtoWriter.WriteInt32(20034, dest);
                     break;
                 // The member names in this switch are used exactly as declared. The wire number is
                 // the only part that reaches the stream.
-                case global::MELVANIA.ProtocolCode.CONTROL_JRTJJPMF:
+                case global::BS.ProtocolCode.MAP_ERROR_20035:
                     ProtoBuf.ProtoWriter.WriteInt32(20035, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_CANCEL_PAY_ORDER:
+                case global::BS.ProtocolCode.MAP_ERROR_20036:
                     ProtoBuf.ProtoWriter.WriteInt32(20036, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_TSPX_AWARDS:
+                case global::BS.ProtocolCode.MAP_ERROR_20037:
                     ProtoBuf.ProtoWriter.WriteInt32(20037, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_TEXT_MONTH_TSPX_INFO:
+                case global::BS.ProtocolCode.MAP_ERROR_20038:
                     ProtoBuf.ProtoWriter.WriteInt32(20038, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_TSPX_AWA:
+                case global::BS.ProtocolCode.MAP_ERROR_20039:
                     ProtoBuf.ProtoWriter.WriteInt32(20039, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_TV_AWARD:
+                case global::BS.ProtocolCode.MAP_ERROR_20040:
                     ProtoBuf.ProtoWriter.WriteInt32(20040, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_TV_AWARD_INFO:
+                case global::BS.ProtocolCode.MAP_ERROR_20041:
                     ProtoBuf.ProtoWriter.WriteInt32(20041, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_TS_VALIDATE:
+                case global::BS.ProtocolCode.MAP_ERROR_20042:
                     ProtoBuf.ProtoWriter.WriteInt32(20042, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_ACCT_SYS_LOG:
+                case global::BS.ProtocolCode.MAP_ERROR_20043:
                     ProtoBuf.ProtoWriter.WriteInt32(20043, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_CONFIRM_SHARE_APPLY:
+                case global::BS.ProtocolCode.MAP_ERROR_20044:
                     ProtoBuf.ProtoWriter.WriteInt32(20044, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_TS_TRIAL:
+                case global::BS.ProtocolCode.MAP_ERROR_20045:
                     ProtoBuf.ProtoWriter.WriteInt32(20045, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_PML_EXCHANGE:
+                case global::BS.ProtocolCode.MAP_ERROR_20046:
                     ProtoBuf.ProtoWriter.WriteInt32(20046, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_JFFH:
+                case global::BS.ProtocolCode.MAP_ERROR_20047:
                     ProtoBuf.ProtoWriter.WriteInt32(20047, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GIVE_USER_BND:
+                case global::BS.ProtocolCode.MAP_ERROR_20048:
                     ProtoBuf.ProtoWriter.WriteInt32(20048, dest);
                     break;
                 // The next block starts at 20521. Wire numbers 20049 to 20520 are assigned to no
                 // member in this table.
-                case global::MELVANIA.ProtocolCode.CONTROL_JFJY:
+                case global::BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(20521, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_JFJY_INFO:
+                case global::BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(20522, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_JFJY_LOAD_ZF_INFO:
+                case global::BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32(20523, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MYJY_INCOME_INFO:
+                case global::BS.ProtocolCode.BUILDING:
                     ProtoBuf.ProtoWriter.WriteInt32(20524, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MYJY_INFO:
+                case global::BS.ProtocolCode.BUILDING_ERROR_20525:
                     ProtoBuf.ProtoWriter.WriteInt32(20525, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MYJY_WITHDRAW:
+                case global::BS.ProtocolCode.BUILDING_ERROR_20526:
                     ProtoBuf.ProtoWriter.WriteInt32(20526, dest);
                     break;
                 // 20601 to 20610.
-                case global::MELVANIA.ProtocolCode.CONTROL_GAME_URL:
+                case global::BS.ProtocolCode.DONAE_PROP_GET_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(20601, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_PLAY_NUM_ADD:
+                case global::BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
                     ProtoBuf.ProtoWriter.WriteInt32(20602, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_PLAY_NUM_COUNT:
+                case global::BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
                     ProtoBuf.ProtoWriter.WriteInt32(20603, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_PLAY_GAME:
+                case global::BS.ProtocolCode.DONAE_TASK_EXPIRED:
                     ProtoBuf.ProtoWriter.WriteInt32(20604, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_TUI_GUANG_SHOW:
+                case global::BS.ProtocolCode.MAP_INVALID_FOR_MAP:
                     ProtoBuf.ProtoWriter.WriteInt32(20605, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_JPCZ_CONFIG:
+                case global::BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(20606, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_BUY_JPCZ:
+                case global::BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(20607, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_CATCH_GAME:
+                case global::BS.ProtocolCode.DONAE_PROP_RECORD_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(20608, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_H5_HUODONG_INFO:
+                case global::BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20609, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_TG_SHOW_TWO:
+                case global::BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
                     ProtoBuf.ProtoWriter.WriteInt32(20610, dest);
                     break;
                 // 20701 to 20738, a contiguous run.
-                case global::MELVANIA.ProtocolCode.CONTROL_MONEY_EXCHANGE:
+                case global::BS.ProtocolCode.ALREADY_CONSTRUCTION:
                     ProtoBuf.ProtoWriter.WriteInt32(20701, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MONEY_EXCHANGE_INFO:
+                case global::BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
                     ProtoBuf.ProtoWriter.WriteInt32(20702, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GIVE_BND:
+                case global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32(20703, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GIVE_TICKET:
+                case global::BS.ProtocolCode.MAP_LCOKED:
                     ProtoBuf.ProtoWriter.WriteInt32(20704, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_RETURN_LN_GIVE_TICKET:
+                case global::BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
                     ProtoBuf.ProtoWriter.WriteInt32(20705, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_RETURN_LN:
+                case global::BS.ProtocolCode.TASKINDEX_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20706, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EXCHANGE_CONFIRM:
+                case global::BS.ProtocolCode.NA_BOARD_CONDITION_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20707, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_INNER_EXCHANGE:
+                case global::BS.ProtocolCode.NA_UPDATE_BOARD_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(20708, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EXCHANGE_TICKET_PROPS:
+                case global::BS.ProtocolCode.NA_SUPER_LIMIT_FUNA:
                     ProtoBuf.ProtoWriter.WriteInt32(20709, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SEARCH_ORDER:
+                case global::BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
                     ProtoBuf.ProtoWriter.WriteInt32(20710, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_LNHF_HF:
+                case global::BS.ProtocolCode.BOARD_ID_ALREADY_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(20711, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_LNHF_INFO:
+                case global::BS.ProtocolCode.NA_INVALID_FOR_FUNA:
                     ProtoBuf.ProtoWriter.WriteInt32(20712, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_LNHF_QUERY:
+                case global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
                     ProtoBuf.ProtoWriter.WriteInt32(20713, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_PRESENT:
+                case global::BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA:
                     ProtoBuf.ProtoWriter.WriteInt32(20714, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_PRESENTPROUD:
+                case global::BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD:
                     ProtoBuf.ProtoWriter.WriteInt32(20715, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_RECORD_GIVEMONEY_PROUD:
+                case global::BS.ProtocolCode.SHOVEL_IS_UNLOAD:
                     ProtoBuf.ProtoWriter.WriteInt32(20716, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_SEND_GIVEMONEY_PROUD:
+                case global::BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(20717, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_ROOM_DAY_NETPAY:
+                case global::BS.ProtocolCode.NA_MANY_FUNA_WORK:
                     ProtoBuf.ProtoWriter.WriteInt32(20718, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EXCHANGE_USER_SCORE:
+                case global::BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
                     ProtoBuf.ProtoWriter.WriteInt32(20719, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_EXCHANGE_PARAM:
+                case global::BS.ProtocolCode.NA_UPDATE_BROAD_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(20720, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SETTLE_EXCHANGE_PARAM:
+                case global::BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(20721, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_LNHF_LINK:
+                case global::BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(20722, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_LNHF_CIRCLE_CLICK:
+                case global::BS.ProtocolCode.NA_CLICK_SUPERVISION:
                     ProtoBuf.ProtoWriter.WriteInt32(20723, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_LNHF_CIRCLE_CLICK_DRAW:
+                case global::BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(20724, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_LNHF_CIRCLE_DOUBLE_CLICK:
+                case global::BS.ProtocolCode.NA_MAPSHOVELININVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(20725, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_CHIPMALL_BUY:
+                case global::BS.ProtocolCode.NA_CONSTRUCTION_FAILED:
                     ProtoBuf.ProtoWriter.WriteInt32(20726, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_CHIPMALL_INFO:
+                case global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
                     ProtoBuf.ProtoWriter.WriteInt32(20727, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_PROUD_RANK:
+                case global::BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(20728, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_RECHARGE_SEND_MONEY:
+                case global::BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32(20729, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_RECHARGE_SALE_INFO:
+                case global::BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(20730, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_RECHARGE_SALE_INFO_2:
+                case global::BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
                     ProtoBuf.ProtoWriter.WriteInt32(20731, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_PAY_CENTER:
+                case global::BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32(20732, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_PAY_CENTER_HUODONG_INFO:
+                case global::BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(20733, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GENERAL_EXCHANGE:
+                case global::BS.ProtocolCode.NA_MAX_ISLAND_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32(20734, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_GEAL_EXCHANGE_RECORD:
+                case global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32(20735, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_GEAL_EXCHANGE_INFO:
+                case global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32(20736, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GENERAL_ZS:
+                case global::BS.ProtocolCode.NA_MAP_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20737, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_FOODS_REQ:
+                case global::BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(20738, dest);
                     break;
                 // 20801 to 20815.
-                case global::MELVANIA.ProtocolCode.CONTROL_EXCHANGE_TLGIFT_PROPS:
+                case global::BS.ProtocolCode.COLDDOWN_DIG_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(20801, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_VIP_INFO:
+                case global::BS.ProtocolCode.BUILDING_DAMAGED:
                     ProtoBuf.ProtoWriter.WriteInt32(20802, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_VIP_REG_INFO:
+                case global::BS.ProtocolCode.NA_MAP_DAMAGED:
                     ProtoBuf.ProtoWriter.WriteInt32(20803, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_REG_VIP_TO_LONGTERM:
+                case global::BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
                     ProtoBuf.ProtoWriter.WriteInt32(20804, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_RENEW_ZHIZUN_VIP:
+                case global::BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(20805, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_OPEN_VIP_ON_WEB:
+                case global::BS.ProtocolCode.NA_SETMETA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20806, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_UPDATE_USERVIP_UPDATED:
+                case global::BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32(20807, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_VIP_TIME:
+                case global::BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20808, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_ADD_XF_NOTE_TWO:
+                case global::BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
                     ProtoBuf.ProtoWriter.WriteInt32(20809, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_INSERTXFNOTETREASURE:
+                case global::BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START:
                     ProtoBuf.ProtoWriter.WriteInt32(20810, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_NOTE_TREASURE_GET_AWARD:
+                case global::BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
                     ProtoBuf.ProtoWriter.WriteInt32(20811, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_LOAD_NOTETREASUREINFO:
+                case global::BS.ProtocolCode.CONSTRUCTION_BAD_INPUT:
                     ProtoBuf.ProtoWriter.WriteInt32(20812, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_LOAD_NOTETREASURERECORD:
+                case global::BS.ProtocolCode.QQZone_NOT_UNLOCK:
                     ProtoBuf.ProtoWriter.WriteInt32(20813, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_INSERTNOTETREASUREFOR56SH:
+                case global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20814, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY56HAND:
+                case global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20815, dest);
                     break;
                 // This member carries 30000 while sitting among the 208xx codes. Its position in
                 // the source has no effect. It still encodes as three varint bytes, like every
                 // number from 16384 upward.
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_LUCKY_NUMBER_LINK:
+                case global::BS.ProtocolCode.TASK_REWARD_RRROR:
                     ProtoBuf.ProtoWriter.WriteInt32(30000, dest);
                     break;
                 // 20901 to 20924. In source order this block follows the 30000 case, but its
                 // numbers fall between 20815 and 21001.
-                case global::MELVANIA.ProtocolCode.AMQP_SEND2TOPIC:
+                case global::BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32(20901, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_CREATE_ROUTE:
+                case global::BS.ProtocolCode.NA_INVALID_FOR_OVERTIME:
                     ProtoBuf.ProtoWriter.WriteInt32(20902, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_APPEND_ROUTE:
+                case global::BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP:
                     ProtoBuf.ProtoWriter.WriteInt32(20903, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_REMOVE_ROUTE:
+                case global::BS.ProtocolCode.NA_INVALID_WITH_REQDATE:
                     ProtoBuf.ProtoWriter.WriteInt32(20904, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_SEND_MAIL_ROOM:
+                case global::BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(20905, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_SEND_MAIL_GAME:
+                case global::BS.ProtocolCode.NA_INVALID_WITH_JSONERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20906, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_QUEUE_BIND_EXCHANGE:
+                case global::BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(20907, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_QUEUE_UNBIND_EXCHANGE:
+                case global::BS.ProtocolCode.TASK_FINISHED_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20908, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_GET_QUEUE_MESSAGENUM:
+                case global::BS.ProtocolCode.NA_LEAD_GIFT_REPEAT:
                     ProtoBuf.ProtoWriter.WriteInt32(20909, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_INBOX_REPLY_MSG:
+                case global::BS.ProtocolCode.NA_BOARD_COUNT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20910, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_SEND_CONCERN_MESSAGE:
+                case global::BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20911, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_SEND_APPLY_MESSAGE:
+                case global::BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20912, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_SEND_CHANGESESSIONKEY_MESSAGE:
+                case global::BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(20913, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_SEND_REGIST_GIFT_MESSAGE:
+                case global::BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(20914, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_QUEUE_UNBIND_ALL:
+                case global::BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20915, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_SEND2EXCHANGE:
+                case global::BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(20916, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_EXCHANGE_FLOW:
+                case global::BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
                     ProtoBuf.ProtoWriter.WriteInt32(20917, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_SEND_BETTING_GAME_ROOM_MESSAGE:
+                case global::BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
                     ProtoBuf.ProtoWriter.WriteInt32(20918, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_SEND_BETTING_GAME_ROOM_BEGIN_MESSAGE:
+                case global::BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(20919, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_SEND_MODIFY_USERINFO_MESSAGE:
+                case global::BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(20920, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_SEND_BETTING_GAME_ROOM_INTALK_MESSAGE:
+                case global::BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(20921, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_BATCH_SEND_ROOM_ADVERT_MAIL:
+                case global::BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
                     ProtoBuf.ProtoWriter.WriteInt32(20922, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_SEND_USERPROP_CHANGE_MESSAGE:
+                case global::BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND:
                     ProtoBuf.ProtoWriter.WriteInt32(20923, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AMQP_SEND_SET_USERROOM_MESSAGE:
+                case global::BS.ProtocolCode.GIFT_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(20924, dest);
                     break;
                 // 21001 to 21006.
-                case global::MELVANIA.ProtocolCode.CONTROL_MONTH_CARD_INFO:
+                case global::BS.ProtocolCode.NA_SHOP_0_STARS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(21001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MONTH_CARD_QGCZ:
+                case global::BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
                     ProtoBuf.ProtoWriter.WriteInt32(21002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_COPERATION_SENDWITHDRAW:
+                case global::BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
                     ProtoBuf.ProtoWriter.WriteInt32(21003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_SCRATCHTICKET_RECORD:
+                case global::BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(21004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SEARCH_WITHDRAWAL_ORDER:
+                case global::BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32(21005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_MQCZ_RATE:
+                case global::BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(21006, dest);
                     break;
                 // 30001 to 30014. The 30000 value used earlier sits just below this run without
                 // overlapping it.
-                case global::MELVANIA.ProtocolCode.GC_MONEY:
+                case global::BS.ProtocolCode.SETTING_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(30001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GC_TIMEOUT_KU:
+                case global::BS.ProtocolCode.SETTING_SHARE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(30002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.UPD_USER_GAME_GN:
+                case global::BS.ProtocolCode.SETTING_INFO_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(30003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CLEAN_BND:
+                case global::BS.ProtocolCode.SETTING_OPENDATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(30004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CLEAN_BND_LOG:
+                case global::BS.ProtocolCode.SETTING_DOMAINREQ_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(30005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.TUIGUANG_LOG:
+                case global::BS.ProtocolCode.SETTING_UPDATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(30006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.UP_JPHF:
+                case global::BS.ProtocolCode.SETTING_SELECT_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(30007, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.UP_JPHF_SHOW:
+                case global::BS.ProtocolCode.SETTING_INSERT_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(30008, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.ADD_TSPX_CONFIG:
+                case global::BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(30009, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.UPD_TSPX_CONFIG:
+                case global::BS.ProtocolCode.SETTING_RE_SHARE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(30010, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.DEL_TSPX_CONFIG:
+                case global::BS.ProtocolCode.SETTING_RE_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(30011, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.X_TSPX_AUTH:
+                case global::BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(30012, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.AUTO_ADD_TSPX_CONFIG_BY_CX:
+                case global::BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(30013, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GET_GIVE_ROOM_INFO:
+                case global::BS.ProtocolCode.SETTING_RE_HOT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(30014, dest);
                     break;
                 // 31001 to 31024.
-                case global::MELVANIA.ProtocolCode.GETNIGHT_MONEYSTATUS:
+                case global::BS.ProtocolCode.AUDIT_OPEN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.RECEIVENIGHT:
+                case global::BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CHECKGAMENIGHT:
+                case global::BS.ProtocolCode.AUDIT_ADD_SHART_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CREATEGAMENIGHT:
+                case global::BS.ProtocolCode.AUDIT_GET_SHART_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CALLGAMENIGHT:
+                case global::BS.ProtocolCode.AUDIT_DEL_SHART_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GETBOXNIGHTRELOAD:
+                case global::BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GETBASICINFO:
+                case global::BS.ProtocolCode.AUDIT_GET_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31007, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.REGISTERNIGHT:
+                case global::BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31008, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GETFRIENDLIST:
+                case global::BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31009, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GETNIGHTGIFT:
+                case global::BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31010, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GETUSERNIGHTSTATUS:
+                case global::BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31011, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GETHONGBAOWINNIGHT:
+                case global::BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31012, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GETHONGBAONIGHT:
+                case global::BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31013, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CHECKHONGBAONIGHT:
+                case global::BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31014, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GETHONGBAOLOGDETAILNIGHT:
+                case global::BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31015, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.FORWARDSHARENIGHT:
+                case global::BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31016, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GETACTIVITYNIGHT:
+                case global::BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31017, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GETSHAREFRIENDSNIGHT:
+                case global::BS.ProtocolCode.AUDIT_YOUTUBE_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32(31018, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.ADDFRIENDMANYNIGHT:
+                case global::BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
                     ProtoBuf.ProtoWriter.WriteInt32(31019, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GETREGISTGAMELNIGHT:
+                case global::BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
                     ProtoBuf.ProtoWriter.WriteInt32(31020, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.SETREGISTGAMELNIGHT:
+                case global::BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31021, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GETREGISTGAMEPNIGHT:
+                case global::BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(31022, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GETGAMERESULTNIGHT:
+                case global::BS.ProtocolCode.AUDIT_YOUTUBE_ISSET:
                     ProtoBuf.ProtoWriter.WriteInt32(31023, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.HEALTHHANDLENIGHT:
+                case global::BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP:
                     ProtoBuf.ProtoWriter.WriteInt32(31024, dest);
                     break;
                 // 32001 to 32010.
-                case global::MELVANIA.ProtocolCode.GET_USER_MOBILE_BIND_STATUS:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
                     ProtoBuf.ProtoWriter.WriteInt32(32001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.SET_NEED_USER_MOBILE_BIND:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
                     ProtoBuf.ProtoWriter.WriteInt32(32002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.GET_REMOVE_BIND_INFO:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32(32003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.SUBMIT_NEW_BINDMOBILE:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(32004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.REQ_BINDMOBILE_VERIFYCODE:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
                     ProtoBuf.ProtoWriter.WriteInt32(32005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.VERIFY_BINDMOBILE:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
                     ProtoBuf.ProtoWriter.WriteInt32(32006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.USER_SEND_VERIFYCODE:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(32007, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.MODIFY_BINDMOBILE:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
                     ProtoBuf.ProtoWriter.WriteInt32(32008, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_MAC_NEED_MANDATE_PHONE_VERIFY_STATUS:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
                     ProtoBuf.ProtoWriter.WriteInt32(32009, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SET_MAC_NEED_MANDATE_PHONE_VERIFY_STATUS:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(32010, dest);
                     break;
                 // 33001 to 33020.
-                case global::MELVANIA.ProtocolCode.CONTROL_MOBILE_VERIFY_MANAGE:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
                     ProtoBuf.ProtoWriter.WriteInt32(33001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_MOBILE_VERIFY_MANAGE:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32(33002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_MOBILE_VERIFY_MANAGE_RESULT:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32(33003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MOBILE_VERIFY_MANAGE_FORCE_PASS:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
                     ProtoBuf.ProtoWriter.WriteInt32(33004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.USER_MOBILE_VERIFY_PRECHECK:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32(33005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MOBILE_VERIFY_MANAGE_SEND_VERIFY_CODE:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32(33006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MOBILE_VERIFY_MANAGE_RESET_VERIFY:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32(33007, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MOBILE_VERIFY_MANAGE_GETLOG:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(33008, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MOBILE_VERIFY_MANAGE_EXPORT:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(33009, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MOBILE_VERIFY_MANAGE_FEEDBACKCHECK:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(33010, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SHOW_USER_TWO_REAL_NAME:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(33011, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_PAY_HISTORY:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
                     ProtoBuf.ProtoWriter.WriteInt32(33012, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.USER_REAL_NAME_CREATE_ORDER:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
                     ProtoBuf.ProtoWriter.WriteInt32(33013, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.USER_REAL_NAME_EDIT_ORDER:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
                     ProtoBuf.ProtoWriter.WriteInt32(33014, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.USER_REAL_NAME_EDIT_ORDER_AGAIN:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(33015, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.USER_REAL_NAME_GET_ORDER_AGAIN:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
                     ProtoBuf.ProtoWriter.WriteInt32(33016, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.USER_REAL_NAME_CALLBACK:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
                     ProtoBuf.ProtoWriter.WriteInt32(33017, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.USER_REAL_NAME_GET_AGE_RANGE:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(33018, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.USER_REAL_NAME_GET_SEARCH:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(33019, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.USER_REAL_NAME_CALLBACK_EDIT:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
                     ProtoBuf.ProtoWriter.WriteInt32(33020, dest);
                     break;
                 // 34001 to 34018, contiguous. The run then skips 34019 and 34020, which belong to
                 // no member here. A reader with this table rejects those two values.
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_YOUNG_MODE_INFO:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
                     ProtoBuf.ProtoWriter.WriteInt32(34001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_YOUNG_MODE_CHANGE:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(34002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_YOUNG_MODE_CLOSE:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(34003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SEARCH_USER_YOUNG_MODE_ORDER:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(34004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_AD_SDK_SEND_GIVE_USER_MONEY:
+                case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(34005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_AD_SDK_SEND_GIVE_USER_MONEY2:
+                case global::BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_YOUNG_TIME:
+                case global::BS.ProtocolCode.STAR_PARASE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34007, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_CHECK_IS_USER_YOUNG_TIME:
+                case global::BS.ProtocolCode.STAR_GIFT_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34008, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_YOUNG_TIME_RECORD:
+                case global::BS.ProtocolCode.STAR_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34009, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_REPORT_FIGHT_STATISTICS_FOR_YOUNG_MODE:
+                case global::BS.ProtocolCode.STAR_PROGRESS_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34010, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_USER_SET_YOUNG_MODE_TIME:
+                case global::BS.ProtocolCode.STAR_GIFT_GETTED:
                     ProtoBuf.ProtoWriter.WriteInt32(34011, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_UPDATE_USER_SET_YOUNG_MODE_TIME:
+                case global::BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34012, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_CANCEL_USER_SET_YOUNG_MODE_TIME:
+                case global::BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34013, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_SET_YOUNG_MODE_UPDATE:
+                case global::BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
                     ProtoBuf.ProtoWriter.WriteInt32(34014, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_YM_COIN_INFO:
+                case global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34015, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EXCHANGE_YM_COIN:
+                case global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34016, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_YM_COIN:
+                case global::BS.ProtocolCode.STAR_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(34017, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_CANCLE_EXCHANGE_YM_COIN:
+                case global::BS.ProtocolCode.STAR_NOT_INGAME:
                     ProtoBuf.ProtoWriter.WriteInt32(34018, dest);
                     break;
                 // The run continues at 34021. 34019 and 34020 are not mapped by any case, so a
                 // value carrying either number has no member here.
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_YM_COIN_IN_ROOM:
+                case global::BS.ProtocolCode.STAR_ALL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34021, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EXCHANGE_YM_COIN_IN_ROOM:
+                case global::BS.ProtocolCode.STAR_JSON_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34022, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_YM_INFO:
+                case global::BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34023, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_ACK_EXCHANGE_YM_COIN:
+                case global::BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34024, dest);
                     break;
                 // 34027 follows 34024. 34025 and 34026 are not mapped by any case in this switch.
-                case global::MELVANIA.ProtocolCode.CONTROL_GG_SDK_SEND_GIVE_USER_MONEY:
+                case global::BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34027, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_GG_ISSUANCE_AWARD:
+                case global::BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34028, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_YM_CONFIG:
+                case global::BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34029, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_USER_CAN_DRAW_AWARD:
+                case global::BS.ProtocolCode.GIFT_CHARM_GOT_GIFT:
                     ProtoBuf.ProtoWriter.WriteInt32(34030, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_USER_CAN_REGISTE_BIND_WECHAT:
+                case global::BS.ProtocolCode.GIFT_CHARM_ALL_PRE:
                     ProtoBuf.ProtoWriter.WriteInt32(34031, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_DOING_REGISTE_BIND_WECHAT:
+                case global::BS.ProtocolCode.GIFT_CHARM_ALL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34032, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_GET_REGISTE_BIND_AWARD:
+                case global::BS.ProtocolCode.GIFT_CHARMTERM_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34033, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_USER_YM_COIN_CANGET_HISTORY:
+                case global::BS.ProtocolCode.GIFT_CHARM_RETURN_99:
                     ProtoBuf.ProtoWriter.WriteInt32(34034, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_GET_DAILY_ON_LINE_AWARD:
+                case global::BS.ProtocolCode.GIFT_CHARM_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(34035, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_INVITE_USEING_WX_COUPON_TOTAL_COUNT:
+                case global::BS.ProtocolCode.GIFT_CHARM_FORMATERR:
                     ProtoBuf.ProtoWriter.WriteInt32(34036, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SYNC_USER_USEING_WX_COUPON_AFEND:
+                case global::BS.ProtocolCode.GIFT_CHARM_UNKNOWN:
                     ProtoBuf.ProtoWriter.WriteInt32(34037, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SYNV_YMCLASS_TOKEN_COIN_TO_DB:
+                case global::BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34038, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_GOOGLEPAY_DATA:
+                case global::BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(34039, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GOOGLE_SEND_GIVE_USER_MONEY:
+                case global::BS.ProtocolCode.GIFT_CHARM_ERROR_34040:
                     ProtoBuf.ProtoWriter.WriteInt32(34040, dest);
                     break;
                 // 35000 to 35007.
-                case global::MELVANIA.ProtocolCode.QUERY_USERBINDWECHAT:
+                case global::BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(35000, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_BINDWECHAT:
+                case global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(35001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_UNBLINDWECHAT:
+                case global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(35002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_WC_AWARDINFO:
+                case global::BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(35003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_WC_UPDATINFO:
+                case global::BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(35004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_WC_AWARD:
+                case global::BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(35005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_WC_AWARDRECODE:
+                case global::BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(35006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_WC_MONEY_EXCHANGE_GOODS:
+                case global::BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(35007, dest);
                     break;
                 // 36000 to 36007.
-                case global::MELVANIA.ProtocolCode.CONTROL_MALL_TAB_INFO:
+                case global::BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(36000, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MALL_PROP_INFO:
+                case global::BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL:
                     ProtoBuf.ProtoWriter.WriteInt32(36001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MALL_INIT_INFO:
+                case global::BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
                     ProtoBuf.ProtoWriter.WriteInt32(36002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MALL_PROP_SHELF:
+                case global::BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(36003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MALL_PROP_INFO_BY_TYPE:
+                case global::BS.ProtocolCode.FB_UPDATASTAR_TOOBIG:
                     ProtoBuf.ProtoWriter.WriteInt32(36004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MALL_PROP_INFO_BY_GOODS_TYPE:
+                case global::BS.ProtocolCode.NA_TASK_ERROR_NODE:
                     ProtoBuf.ProtoWriter.WriteInt32(36005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MALL_PROP_INFO_EX:
+                case global::BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
                     ProtoBuf.ProtoWriter.WriteInt32(36006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_MALL_PROP_INFO_EX2:
+                case global::BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
                     ProtoBuf.ProtoWriter.WriteInt32(36007, dest);
                     break;
                 // 37000 to 37039 is one contiguous run. It is followed by a separate 371xx block.
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_PROP_CONFIG:
+                case global::BS.ProtocolCode.COMMON_ENTERING_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37000, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_GET_PROPS:
+                case global::BS.ProtocolCode.COMMON_NOT_FOUND_UUID:
                     ProtoBuf.ProtoWriter.WriteInt32(37001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_GET_USER_VIP_PROPS:
+                case global::BS.ProtocolCode.COMMON_USER_NOT_FOUND:
                     ProtoBuf.ProtoWriter.WriteInt32(37002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_OPEN_USER_VIP:
+                case global::BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
                     ProtoBuf.ProtoWriter.WriteInt32(37003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_INC_USER_SENDTIME:
+                case global::BS.ProtocolCode.COMMON_JEDIS_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(37004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_BEING_OPENED:
+                case global::BS.ProtocolCode.COMMON_DATA_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_SET_ISOPEN_USER_SHELF:
+                case global::BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
                     ProtoBuf.ProtoWriter.WriteInt32(37006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_METHOD_UPDATE:
+                case global::BS.ProtocolCode.COMMON_PROP_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(37007, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_PAY_USER:
+                case global::BS.ProtocolCode.COMMON_FUNA_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(37008, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_GET_COUNTER_OF_PROPS:
+                case global::BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32(37009, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_USE_COUNTER_OF_PROPS:
+                case global::BS.ProtocolCode.COMMON_DAO_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(37010, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_INC_USER_LEVAL:
+                case global::BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
                     ProtoBuf.ProtoWriter.WriteInt32(37011, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_GET_LEVAL:
+                case global::BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
                     ProtoBuf.ProtoWriter.WriteInt32(37012, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_GET_LEVAL_SETTING:
+                case global::BS.ProtocolCode.COMMON_ADD_ISLAND_FLY:
                     ProtoBuf.ProtoWriter.WriteInt32(37013, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_GET_LEVAL_AWARD:
+                case global::BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
                     ProtoBuf.ProtoWriter.WriteInt32(37014, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_SPREAD_REQ:
+                case global::BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
                     ProtoBuf.ProtoWriter.WriteInt32(37015, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_SPREAD_LEVEL_MONEY:
+                case global::BS.ProtocolCode.COMMON_PARSEERROR_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37016, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_SPREAD_AWARD_DRAW:
+                case global::BS.ProtocolCode.COMMON_UNVALID_FUNCTION:
                     ProtoBuf.ProtoWriter.WriteInt32(37017, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_CONSUME_DATA:
+                case global::BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
                     ProtoBuf.ProtoWriter.WriteInt32(37018, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_FOOD_BOX_PAGE:
+                case global::BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37019, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_FOOD_BOX_GET_AWARD:
+                case global::BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
                     ProtoBuf.ProtoWriter.WriteInt32(37020, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_FOOD_BOX_DRAW:
+                case global::BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32(37021, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_DAILY_CREATE_BOXTIMES_LOG:
+                case global::BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(37022, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_DROP_OPEN_REWARD_REQ:
+                case global::BS.ProtocolCode.COMMON_ORDERFULL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37023, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_USER_CONSUME_YOUMI:
+                case global::BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37024, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_SET_MARK_NUM:
+                case global::BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37025, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_SHARE_FOR_GIVE_USER_MONEY:
+                case global::BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37026, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_GET_PROPS_CONFIG:
+                case global::BS.ProtocolCode.COMMON_LACKOFMAP_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37027, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SSERVICE_HEART_BEAT:
+                case global::BS.ProtocolCode.COMMON_EMPTYCHECKINFO:
                     ProtoBuf.ProtoWriter.WriteInt32(37028, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_GET_PARTNER_INFO:
+                case global::BS.ProtocolCode.COMMON_TESTFILEGENERERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37029, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_INVITE_RELATIONSHIP:
+                case global::BS.ProtocolCode.COMMON_RECORDED_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37030, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_GET_SERVER_INFO:
+                case global::BS.ProtocolCode.COMMON_VIDEOAIR_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37031, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_INVITE_LIST:
+                case global::BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37032, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_INVITE_TIPS:
+                case global::BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37033, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_JOIN_INVITE_RELATION:
+                case global::BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37034, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SVIP_SHOW_INVITE_TIPS:
+                case global::BS.ProtocolCode.COMMON_UNKNOWN:
                     ProtoBuf.ProtoWriter.WriteInt32(37035, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_VIP_SHOP_CFG:
+                case global::BS.ProtocolCode.COMMON_VIDEOIDERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37036, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_VIP_WAK_LST_GET:
+                case global::BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
                     ProtoBuf.ProtoWriter.WriteInt32(37037, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_VIP_WAK_BUG:
+                case global::BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
                     ProtoBuf.ProtoWriter.WriteInt32(37038, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_VIP_WAK_SEND:
+                case global::BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32(37039, dest);
                     break;
                 // 37100 and 37101 form their own block, apart from the 370xx run.
-                case global::MELVANIA.ProtocolCode.CONTROL_VIP_LVL_INFO:
+                case global::BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(37100, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_VIP_LVL_CFG:
+                case global::BS.ProtocolCode.COMMON_FASHION_HAVE_DONE:
                     ProtoBuf.ProtoWriter.WriteInt32(37101, dest);
                     break;
                 // 38000 to 38009, then a separate 381xx block.
-                case global::MELVANIA.ProtocolCode.CONTROL_AUTHORITY_NOW:
+                case global::BS.ProtocolCode.FRIENDS_NOT_FOUND:
                     ProtoBuf.ProtoWriter.WriteInt32(38000, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_AUTHORITY_NEXT:
+                case global::BS.ProtocolCode.USER_OTHER_FRIENDS:
                     ProtoBuf.ProtoWriter.WriteInt32(38001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_PERSONAL_ROOM:
+                case global::BS.ProtocolCode.FRIENDS_NEW_USER:
                     ProtoBuf.ProtoWriter.WriteInt32(38002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_PERSONAL_PROFILE:
+                case global::BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(38003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_NEATEN_PROFILE:
+                case global::BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(38004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EXPECT_RANK:
+                case global::BS.ProtocolCode.RECEIVE_GIFT_MESSAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(38005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EXPECT_RANK_CHANGE:
+                case global::BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
                     ProtoBuf.ProtoWriter.WriteInt32(38006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_PLAY_DATA:
+                case global::BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(38007, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_FRIENDS_RANK:
+                case global::BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32(38008, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_EXPECT_RANK_INFO:
+                case global::BS.ProtocolCode.FRIENDS_ERROR_38009:
                     ProtoBuf.ProtoWriter.WriteInt32(38009, dest);
                     break;
                 // 38100 to 38107.
-                case global::MELVANIA.ProtocolCode.CONTROL_RANK_RQ:
+                case global::BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
                     ProtoBuf.ProtoWriter.WriteInt32(38100, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_REQ_RANK_MY:
+                case global::BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(38101, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_RANK_CHAMPION:
+                case global::BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
                     ProtoBuf.ProtoWriter.WriteInt32(38102, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_RANK_CHAMPION_RECORD:
+                case global::BS.ProtocolCode.JJ_HAVE_NO_BOX:
                     ProtoBuf.ProtoWriter.WriteInt32(38103, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_RANK_DISTRIBUTE:
+                case global::BS.ProtocolCode.JJ_SAVE_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32(38104, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_RANK_DISTRIBUTE_RECORD:
+                case global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32(38105, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_RANK_LIST:
+                case global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
                     ProtoBuf.ProtoWriter.WriteInt32(38106, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_REQ_GAME_DEFEND:
+                case global::BS.ProtocolCode.JJ_REMAININGTIME_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(38107, dest);
                     break;
                 // 39000 to 39009. The run then continues in separate hundreds blocks: 39100,
                 // 39200, 39300 and 39400.
-                case global::MELVANIA.ProtocolCode.CONTROL_BUY_HUNTING_PRIZE_TICKET:
+                case global::BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
                     ProtoBuf.ProtoWriter.WriteInt32(39000, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_HUNTING_TEASURE_RECORD:
+                case global::BS.ProtocolCode.ST_TIMEOVER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_LOGIN_HUNTING_TEASURE_GAME:
+                case global::BS.ProtocolCode.DATA_CASH_NO_RIGHT:
                     ProtoBuf.ProtoWriter.WriteInt32(39002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_HUNTING_TEASURE_WIN_TOP:
+                case global::BS.ProtocolCode.CASH_DATA_RRROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_HUNTING_TEASURE_PRIZE:
+                case global::BS.ProtocolCode.DATA_NOTSTRING:
                     ProtoBuf.ProtoWriter.WriteInt32(39004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_HUNTING_TEASURE_RANK:
+                case global::BS.ProtocolCode.NOT_JSON_STR:
                     ProtoBuf.ProtoWriter.WriteInt32(39005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_HUNTING_TEASURE_USER_WIN_MONEY:
+                case global::BS.ProtocolCode.LEGALDATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SET_HUNTING_TEASURE_RECORD_SHOW:
+                case global::BS.ProtocolCode.NOT_FAMILY:
                     ProtoBuf.ProtoWriter.WriteInt32(39007, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_HUNTING_USER_CHIPBOX_LOG:
+                case global::BS.ProtocolCode.LEFT_OVER_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32(39008, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SSERVICE_HUNTING_TEASURE_START:
+                case global::BS.ProtocolCode.NOT_SCORETYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(39009, dest);
                     break;
                 // 39100 to 39107.
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_TEASURE_RULE:
+                case global::BS.ProtocolCode.MAP_ILLIGAL:
                     ProtoBuf.ProtoWriter.WriteInt32(39100, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_TEASURE_END:
+                case global::BS.ProtocolCode.MAP_EXCHANGED:
                     ProtoBuf.ProtoWriter.WriteInt32(39101, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_TEASURE_WEEK_TASKREWARD:
+                case global::BS.ProtocolCode.CAN_NOT_EXCHANGED:
                     ProtoBuf.ProtoWriter.WriteInt32(39102, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_TEASURE_WEEK_TASKRECV:
+                case global::BS.ProtocolCode.CHANGE_IN_UNSUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(39103, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_TEASURE_USERHISTORY:
+                case global::BS.ProtocolCode.CHANGE_OUT_UNSUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(39104, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_TEASURE_USER_COUNT:
+                case global::BS.ProtocolCode.NOT_CHANGE_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(39105, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_TEASURE_COIN_INFO:
+                case global::BS.ProtocolCode.NOT_HAS_SCORE:
                     ProtoBuf.ProtoWriter.WriteInt32(39106, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_TEASURE_COIN_PRODUCTS:
+                case global::BS.ProtocolCode.PHOTO_ILLIGAL:
                     ProtoBuf.ProtoWriter.WriteInt32(39107, dest);
                     break;
                 // 39200 to 39203.
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_NEWSEVENTENER_OPEN:
+                case global::BS.ProtocolCode.NO_MONEY_FOR_PRIZE:
                     ProtoBuf.ProtoWriter.WriteInt32(39200, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_SHOWLOG:
+                case global::BS.ProtocolCode.NOT_UPMAXVERSION:
                     ProtoBuf.ProtoWriter.WriteInt32(39201, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_AWARDS:
+                case global::BS.ProtocolCode.NOT_GET_STAR:
                     ProtoBuf.ProtoWriter.WriteInt32(39202, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_GET_CD_TIME:
+                case global::BS.ProtocolCode.REQUEST_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39203, dest);
                     break;
                 // 39300 to 39307.
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_INCOME_INFO:
+                case global::BS.ProtocolCode.GET_CLIENT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39300, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_INCOME_NOTICE:
+                case global::BS.ProtocolCode.NOT_EXETED_USERDATA:
                     ProtoBuf.ProtoWriter.WriteInt32(39301, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_INCOME_NOTICE_UPDATE:
+                case global::BS.ProtocolCode.BACKOBJ_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39302, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_NEW_FOLLOWERS:
+                case global::BS.ProtocolCode.GIVE_USERSUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32(39303, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_NEW_FOLLOWER_INFO:
+                case global::BS.ProtocolCode.LOST_USER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39304, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_UP_FOLLOWER_NUMBER:
+                case global::BS.ProtocolCode.SAVE_USER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39305, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_MARQUEE_STATULE:
+                case global::BS.ProtocolCode.VERSION_NOTEXETED:
                     ProtoBuf.ProtoWriter.WriteInt32(39306, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_PAY_CHANNEL_INFO:
+                case global::BS.ProtocolCode.VERSION_RATIO:
                     ProtoBuf.ProtoWriter.WriteInt32(39307, dest);
                     break;
                 // 39400 to 39405.
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_APPLY_WITHDRAW:
+                case global::BS.ProtocolCode.CLIENTSIN_HAS:
                     ProtoBuf.ProtoWriter.WriteInt32(39400, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_WITHDRAW_CONFIG:
+                case global::BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39401, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_WITHDRAW_HISTORY:
+                case global::BS.ProtocolCode.CLIENTSIN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39402, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_SAVE_WITHDRAW_INFO:
+                case global::BS.ProtocolCode.CLIENTSIN_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39403, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_WITHDRAW_HISTORY_DETAIL:
+                case global::BS.ProtocolCode.CLIENTSIN_TIME_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(39404, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SERVICE_HUNTING_GAME_WITHDRAW_GET_SERVER_TIME:
+                case global::BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
                     ProtoBuf.ProtoWriter.WriteInt32(39405, dest);
                     break;
                 // 40001 stands alone. The next block starts at 40100.
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_FB_SHOW_PIC:
+                case global::BS.ProtocolCode.WIPE_NOT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40001, dest);
                     break;
                 // 40100 to 40105.
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_FB_COMPENSATION_LIST:
+                case global::BS.ProtocolCode.TODAY_TICKET_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32(40100, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_FB_COMPENSATION_BUY_INFO:
+                case global::BS.ProtocolCode.ARGUMENT_NULL_LUCKY:
                     ProtoBuf.ProtoWriter.WriteInt32(40101, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_FB_COMPENSATION_CANCEL:
+                case global::BS.ProtocolCode.DRAW_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40102, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_FB_COMPENSATION_DETAIL:
+                case global::BS.ProtocolCode.TICKET_NOTPURCHASE:
                     ProtoBuf.ProtoWriter.WriteInt32(40103, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_FB_COMPENSATION_ISUPDATE:
+                case global::BS.ProtocolCode.INFOENTER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40104, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_FB_COMPENSATION_LIST_ACTIVITY:
+                case global::BS.ProtocolCode.OVER_TICKET_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32(40105, dest);
                     break;
                 // 40200 and 40201.
-                case global::MELVANIA.ProtocolCode.CONTROL_CREATE_APPLEPAY_ORDER:
+                case global::BS.ProtocolCode.LUCKY_WHELL_20190117:
                     ProtoBuf.ProtoWriter.WriteInt32(40200, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_VERIFY_APPLEPAY_ORDER:
+                case global::BS.ProtocolCode.REDUNDAN_PRIZE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40201, dest);
                     break;
                 // 40300 and 40301.
-                case global::MELVANIA.ProtocolCode.CONTROL_INTEGRAL_MARKET_EXCHANGE:
+                case global::BS.ProtocolCode.NOT_VERSION_INFOENTER:
                     ProtoBuf.ProtoWriter.WriteInt32(40300, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SEARCH_INTEGRAL_MARKET_EXCHANGE_ORDER:
+                case global::BS.ProtocolCode.REWARD_ERRO:
                     ProtoBuf.ProtoWriter.WriteInt32(40301, dest);
                     break;
                 // 40400 to 40403.
-                case global::MELVANIA.ProtocolCode.CONTROL_CHECK_ZXLP_MOELL:
+                case global::BS.ProtocolCode.GET_NATIVE_BTN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40400, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_ZXLP_MOELL:
+                case global::BS.ProtocolCode.PRIZE_GET_DTN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40401, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_RETURN_ZXLP_MOELL:
+                case global::BS.ProtocolCode.DRAW_PRIZE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40402, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_ZXLP_MOELL_INE:
+                case global::BS.ProtocolCode.SAVE_PRIZE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40403, dest);
                     break;
                 // This block starts at 40500. In source order it runs 40500 to 40505, then 40510
                 // and 40511, then 40506 to 40509. The numbers are not in ascending order here, but
                 // each member still keeps its own fixed number.
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_USER_ZXLP_PROPRESS:
+                case global::BS.ProtocolCode.DEDUCTION_TICKET_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40500, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_ZXLP_COL_INFO:
+                case global::BS.ProtocolCode.READ_DATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40501, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_ADD_CUSR_TO_ZXLP_COL:
+                case global::BS.ProtocolCode.GET_MAP_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40502, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_ADD_COL_MONEY:
+                case global::BS.ProtocolCode.LOSE_PB_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40503, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_CANCEL_PRE_USER_COL:
+                case global::BS.ProtocolCode.UPDATE_DATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40504, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_PRE_COL_USE_INFO:
+                case global::BS.ProtocolCode.PAY_FEREQ_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40505, dest);
                     break;
                 // 40510 and 40511 come before 40506 to 40509 in source order. A new member in this
                 // block must avoid all of 40500 to 40511.
-                case global::MELVANIA.ProtocolCode.CONTROL_UPDATE_USER_ZXLP_WIN_TIME:
+                case global::BS.ProtocolCode.ACTIVITYTYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40510, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_ADD_USER_TIP_LEVEL:
+                case global::BS.ProtocolCode.SAVA_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40511, dest);
                     break;
                 // This case resumes at 40506, after 40511 above. The mapping is by member, so the
                 // order here changes nothing in the output.
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_USER_WIN_MONEY_INFO:
+                case global::BS.ProtocolCode.TICKETTYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40506, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_USER_OFFLINE_WIN_MONEY:
+                case global::BS.ProtocolCode.ACTIVITY_REART_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40507, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_CLEAN_USER_OFFLINE_WIN_MONEY:
+                case global::BS.ProtocolCode.COMMON_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40508, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_ADD_USER_OFFLINE_WIN_MONEY:
+                case global::BS.ProtocolCode.ONTRIAL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40509, dest);
                     break;
                 // 40610 to 40617.
-                case global::MELVANIA.ProtocolCode.CONTROL_CER_CHANNEL_UID:
+                case global::BS.ProtocolCode.ARR_LEN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40610, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_CER_GET_USER_STATE:
+                case global::BS.ProtocolCode.CURRENT_DATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40611, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_CER_GET_USER_ACCOUNT_INFO:
+                case global::BS.ProtocolCode.RECEIVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40612, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_USER_RANDPLAY_SCORE:
+                case global::BS.ProtocolCode.HAS_AWARD_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40613, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_REDUCE_USER_RANDPLAY_SCORE:
+                case global::BS.ProtocolCode.SAVE_RECEIVED_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40614, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_ADD_USER_RANDPLAY_SCORE:
+                case global::BS.ProtocolCode.COUNTER_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40615, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_USER_RANDPLAY_SCORE_Record:
+                case global::BS.ProtocolCode.PROGRESS_ARR_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40616, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_GET_RANDPLAY_SCORE_EXCHANGE_PRICE:
+                case global::BS.ProtocolCode.BARRIER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40617, dest);
                     break;
                 // 40700 and 40701.
-                case global::MELVANIA.ProtocolCode.CONTROL_LOTTERYTICKET_EXCHANGE:
+                case global::BS.ProtocolCode.OVER_DAY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40700, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_LOTTERYTICKET_EXCHANGE_INFO:
+                case global::BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40701, dest);
                     break;
                 // 40800 and 40801.
-                case global::MELVANIA.ProtocolCode.CONTROL_WX_MINI_PROGRAM_GET_OPENID:
+                case global::BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40800, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_WX_MINI_PROGRAM_GET_UNLIONID:
+                case global::BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40801, dest);
                     break;
                 // 40900 and 40901.
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_LOSS_AMOUNT:
+                case global::BS.ProtocolCode.AWARDENTRY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40900, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_REQUEST_LOSS_AMOUNT:
+                case global::BS.ProtocolCode.RECEIVED_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(40901, dest);
                     break;
                 // 41000 to 41013, contiguous.
-                case global::MELVANIA.ProtocolCode.CONTROL_QINGKONGDAN_URL:
+                case global::BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(41000, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_WALLET_CURRENCY_LIST:
+                case global::BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(41001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_WALLET_CURRENCY_TIP:
+                case global::BS.ProtocolCode.PB_DECODE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(41002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SAVE_USER_SELECT_CURRENCY:
+                case global::BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(41003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_USER_SELECT_CURRENCY:
+                case global::BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(41004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_CURRENCY_EVENT_LIST:
+                case global::BS.ProtocolCode.SIGN_LAST_WEEKERRO:
                     ProtoBuf.ProtoWriter.WriteInt32(41005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_WALLET_CURRENCY_CHECK:
+                case global::BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(41006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_WALLET_CURRENCY_CHANGE:
+                case global::BS.ProtocolCode.COULATI_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(41007, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SET_WALLET_OPEN_CURRENCY_STATE:
+                case global::BS.ProtocolCode.SAVE_ACTIVITY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(41008, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_WALLET_OPEN_CURRENCY_STATE:
+                case global::BS.ProtocolCode.NOT_COULATI_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(41009, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_SET_OPEN_AUTOMATIC_WITHDRAWAL_STATE:
+                case global::BS.ProtocolCode.NO_SING_WEEK_ERR:
                     ProtoBuf.ProtoWriter.WriteInt32(41010, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_QUERY_USER_AUTOMATIC_WITHDRAWAL_STATE:
+                case global::BS.ProtocolCode.DOOR_TERM_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(41011, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_USER_WALLET_INFO:
+                case global::BS.ProtocolCode.EXPERIENCE_DAY_SEVEN:
                     ProtoBuf.ProtoWriter.WriteInt32(41012, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.CONTROL_AREASERVER_CHECK_CODE:
+                case global::BS.ProtocolCode.WEEK_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(41013, dest);
                     break;
                 // 50001 to 50015 are the highest wire numbers in this table. They are still below
                 // 2097152, so even the largest takes three varint bytes. For example, 50006
                 // encodes as D6 86 03: 86, then 6, then 3, because 86 + 6 × 128 + 3 × 16384 =
                 // 50006.
-                case global::MELVANIA.ProtocolCode.BROADCAST_INFO:
+                case global::BS.ProtocolCode.SEARCH_BOARD_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(50001, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_USER_BUY_ITEM_INFO:
+                case global::BS.ProtocolCode.SEARCH_MAP_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(50002, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_WITHDRAW_BIG_MONEY:
+                case global::BS.ProtocolCode.SEARCH_PROP_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(50003, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_COMMON_INFO:
+                case global::BS.ProtocolCode.SEARCH_CACHE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(50004, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_ZYTG_GAME:
+                case global::BS.ProtocolCode.SEARCH_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(50005, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_CASH_OUT_SUCCESS:
+                case global::BS.ProtocolCode.SEARCH_SERVER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(50006, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_USER_CENTER_JUMP_NTIFY:
+                case global::BS.ProtocolCode.SEARCH_RECEIVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(50007, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_USER_BUY_MODEl_INFO:
+                case global::BS.ProtocolCode.SEARCH_BUYITEM_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(50008, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_LFLB_STATUS_UPDATE:
+                case global::BS.ProtocolCode.SEARCH_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(50009, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_EVIL_EGG_SCORE_UPDATE:
+                case global::BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(50010, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_EVIL_MONEY:
+                case global::BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(50011, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_LUCKYPANDA_MONEY:
+                case global::BS.ProtocolCode.SEARCH_ORDER_NULL:
                     ProtoBuf.ProtoWriter.WriteInt32(50012, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_LUCKYBREEDING_MONEY:
+                case global::BS.ProtocolCode.HAVE_SIGNED:
                     ProtoBuf.ProtoWriter.WriteInt32(50013, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_FIsHING_MONEY:
+                case global::BS.ProtocolCode.HAVE_NOTCURTYPE:
                     ProtoBuf.ProtoWriter.WriteInt32(50014, dest);
                     break;
-                case global::MELVANIA.ProtocolCode.BROADCAST_THREE_FMY_EGG:
+                case global::BS.ProtocolCode.SEARCH_OTHER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32(50015, dest);
                     break;
                 default:

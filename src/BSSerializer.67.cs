@@ -4,11 +4,11 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes one BS.Pong onto dest as protobuf fields. Field 1 (varint) holds the protocol code's
-	/// wire number and appears only when the code is not PlayerInf. Field 2 (varint) holds data and
+	/// wire number and appears only when the code is not COMMON_DUPLICATED. Field 2 (varint) holds data and
 	/// is always written. Any extension data the instance carries comes last. Example: code
-	/// HeartBeat with data 300 gives the bytes 08 01 10 AC 02. Here 08 is field 1 with wire type 0
+	/// COMMON_EXCEPTION with data 300 gives the bytes 08 01 10 AC 02. Here 08 is field 1 with wire type 0
 	/// ((1 &lt;&lt; 3) | 0) and 10 is field 2 with wire type 0 ((2 &lt;&lt; 3) | 0). The same
-	/// instance with code PlayerInf gives only 10 AC 02. A null argument throws
+	/// instance with code COMMON_DUPLICATED gives only 10 AC 02. A null argument throws
 	/// NullReferenceException at the GetType call, before anything is written.
 	/// </summary>
 	private static void Write(global::BS.Pong typed, ProtoWriter dest)
@@ -20,13 +20,13 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.Pong), typed.GetType());
 		}
-		// PlayerInf is treated as the wire default. When code holds it, field 1 is left out
+		// COMMON_DUPLICATED is treated as the wire default. When code holds it, field 1 is left out
 		// entirely and the message starts with field 2. Whatever reads these bytes has to take a
-		// missing field 1 to mean PlayerInf. A reader that fell back to the enum's zero member
-		// instead would turn every PlayerInf pong into a different code. Changing which member is
+		// missing field 1 to mean COMMON_DUPLICATED. A reader that fell back to the enum's zero member
+		// instead would turn every COMMON_DUPLICATED pong into a different code. Changing which member is
 		// compared here changes the bytes for existing messages, so the reading side has to change
 		// with it.
-		if (typed.code != global::BS.ProtocolCode.PlayerInf)
+		if (typed.code != global::BS.ProtocolCode.COMMON_DUPLICATED)
 		{
 			// The header for field 1 goes out before the switch picks the value. If the switch
 			// reaches the default branch and throws, dest already holds this header with no value
@@ -41,40 +41,40 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 			// back. A new enum member needs its own case here, or serialising it throws.
 			switch (typed.code)
 			{
-			// None is not the wire default here, so it is written out explicitly as 0 (bytes 08
-			// 00) rather than skipped. Without this case None would fall into the throwing default
+			// STATUS_OK is not the wire default here, so it is written out explicitly as 0 (bytes 08
+			// 00) rather than skipped. Without this case STATUS_OK would fall into the throwing default
 			// branch.
-			case global::BS.ProtocolCode.None:
+			case global::BS.ProtocolCode.STATUS_OK:
 			{
 				ProtoWriter.WriteInt32(0, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.HeartBeat:
+			case global::BS.ProtocolCode.COMMON_EXCEPTION:
 			{
 				ProtoWriter.WriteInt32(1, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PlayerInf:
+			case global::BS.ProtocolCode.COMMON_DUPLICATED:
 			{
 				ProtoWriter.WriteInt32(2, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Actions:
+			case global::BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
 			{
 				ProtoWriter.WriteInt32(3, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PlayerChanges:
+			case global::BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET:
 			{
 				ProtoWriter.WriteInt32(10, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.BasePlayer:
+			case global::BS.ProtocolCode.COMMON_ARGUMENT_INVALID:
 			{
 				ProtoWriter.WriteInt32(11, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PropChange:
+			case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
 			{
 				// From here on every wire number is 128 or more, so it takes two bytes as a
 				// varint. 10101 is 117 + 78 × 128, written as F5 4E. Only the codes 0 to 11 above
@@ -82,262 +82,262 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 				ProtoWriter.WriteInt32(10101, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PropChangePays:
+			case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
 			{
 				ProtoWriter.WriteInt32(10102, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Life:
+			case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
 			{
 				ProtoWriter.WriteInt32(10103, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Death:
+			case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
 			{
 				ProtoWriter.WriteInt32(10104, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.HitBack:
+			case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
 			{
 				ProtoWriter.WriteInt32(10105, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Invincible:
+			case global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
 			{
 				ProtoWriter.WriteInt32(10106, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CompleteNewbieGuild:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
 			{
 				ProtoWriter.WriteInt32(10001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CompleteFirstNewbieGuild:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
 			{
 				ProtoWriter.WriteInt32(10002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UnLockNewbieGuild:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
 			{
 				ProtoWriter.WriteInt32(10003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.WelcomeInf:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
 			{
 				ProtoWriter.WriteInt32(10004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChallangeInf:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
 			{
 				ProtoWriter.WriteInt32(10005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PlayerDead:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
 			{
 				ProtoWriter.WriteInt32(10006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.NewbieGuildInf:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
 			{
 				ProtoWriter.WriteInt32(10007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChargeMod:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
 			{
 				ProtoWriter.WriteInt32(10008, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.QuickPlay:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
 			{
 				ProtoWriter.WriteInt32(10009, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.QuickChat:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
 			{
 				ProtoWriter.WriteInt32(10010, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClientChangeTmpWeapon:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
 			{
 				ProtoWriter.WriteInt32(10011, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.DropWeapon:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
 			{
 				ProtoWriter.WriteInt32(10012, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.WeaponAudioInf:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
 			{
 				ProtoWriter.WriteInt32(10013, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.WeaponClipPos:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
 			{
 				ProtoWriter.WriteInt32(10014, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.EquipChange:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
 			{
 				ProtoWriter.WriteInt32(10015, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ConditionChange:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
 			{
 				ProtoWriter.WriteInt32(10016, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.StartPlay:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
 			{
 				ProtoWriter.WriteInt32(10017, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AvatarShow:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
 			{
 				ProtoWriter.WriteInt32(10018, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ArmChanged:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
 			{
 				ProtoWriter.WriteInt32(10019, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Respawn:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
 			{
 				ProtoWriter.WriteInt32(10020, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.EnterBattle:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
 			{
 				ProtoWriter.WriteInt32(10021, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Reloaded:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
 			{
 				ProtoWriter.WriteInt32(10022, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.InviteJoinRoom:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
 			{
 				ProtoWriter.WriteInt32(10023, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.StrongLock:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
 			{
 				ProtoWriter.WriteInt32(10024, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CarrierTransform:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
 			{
 				ProtoWriter.WriteInt32(10025, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RobotAISwitch:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
 			{
 				ProtoWriter.WriteInt32(10026, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CreateRobot:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
 			{
 				ProtoWriter.WriteInt32(10027, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RoomEvacuate:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
 			{
 				ProtoWriter.WriteInt32(10028, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.HideIcon:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
 			{
 				ProtoWriter.WriteInt32(10029, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.BombCountdown:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
 			{
 				ProtoWriter.WriteInt32(10030, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.BombHide:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
 			{
 				ProtoWriter.WriteInt32(10031, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.BattleInteract:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
 			{
 				ProtoWriter.WriteInt32(10032, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SetHandSite:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
 			{
 				ProtoWriter.WriteInt32(10033, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Reunion:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
 			{
 				ProtoWriter.WriteInt32(10034, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.EnemyWeaponMem:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
 			{
 				ProtoWriter.WriteInt32(10035, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FireImpact:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
 			{
 				ProtoWriter.WriteInt32(10036, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AddToPlayerSetting:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
 			{
 				ProtoWriter.WriteInt32(10037, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RemoveToPlayerSetting:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
 			{
 				ProtoWriter.WriteInt32(10038, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AddInitPropsLate:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
 			{
 				ProtoWriter.WriteInt32(10039, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.OtherInf:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
 			{
 				ProtoWriter.WriteInt32(10040, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RanOutOfBullet:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
 			{
 				ProtoWriter.WriteInt32(10041, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.HuntingPropVisible:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
 			{
 				ProtoWriter.WriteInt32(10042, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PropToPlayer:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
 			{
 				ProtoWriter.WriteInt32(10043, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SweetPush:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
 			{
 				ProtoWriter.WriteInt32(10044, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RedirectServerInst:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
 			{
 				ProtoWriter.WriteInt32(10045, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.HorseScore:
+			case global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
 			{
 				ProtoWriter.WriteInt32(10046, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChallengeChange:
+			case global::BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID:
 			{
 				// Numbers from 16384 up take three varint bytes. 20001 is 33 + 28 × 128 + 1 ×
 				// 16384, written as A1 9C 01. Every code from here to the end of the table costs
@@ -345,1247 +345,1247 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 				ProtoWriter.WriteInt32(20001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChallengeFinish:
+			case global::BS.ProtocolCode.MAP_NOT_EXIST:
 			{
 				ProtoWriter.WriteInt32(20002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ExpInf:
+			case global::BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
 			{
 				ProtoWriter.WriteInt32(20003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RankChg:
+			case global::BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
 			{
 				ProtoWriter.WriteInt32(20004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SkillChg:
+			case global::BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
 			{
 				ProtoWriter.WriteInt32(20005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ReconnectMsg:
+			case global::BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST:
 			{
 				ProtoWriter.WriteInt32(20006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TaskChange:
+			case global::BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
 			{
 				ProtoWriter.WriteInt32(20007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.DeliverBack:
+			case global::BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY:
 			{
 				ProtoWriter.WriteInt32(20008, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.GoldChange:
+			case global::BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
 			{
 				ProtoWriter.WriteInt32(20009, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AchievementRefresh:
+			case global::BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
 			{
 				ProtoWriter.WriteInt32(20010, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Presence:
+			case global::BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD:
 			{
 				ProtoWriter.WriteInt32(20011, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ScoreChange:
+			case global::BS.ProtocolCode.SHOP_NOT_REAL_ISLAND:
 			{
 				ProtoWriter.WriteInt32(20012, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Invite:
+			case global::BS.ProtocolCode.SHOP_ERROR_20101:
 			{
 				ProtoWriter.WriteInt32(20101, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.InviteResponse:
+			case global::BS.ProtocolCode.SHOP_ERROR_20102:
 			{
 				ProtoWriter.WriteInt32(20102, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.InviteCancel:
+			case global::BS.ProtocolCode.SHOP_ERROR_20103:
 			{
 				ProtoWriter.WriteInt32(20103, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Trade:
+			case global::BS.ProtocolCode.SHOP_ERROR_20104:
 			{
 				ProtoWriter.WriteInt32(20104, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TradeResponse:
+			case global::BS.ProtocolCode.SHOP_ERROR_20105:
 			{
 				ProtoWriter.WriteInt32(20105, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TradeCancel:
+			case global::BS.ProtocolCode.SHOP_ERROR_20106:
 			{
 				ProtoWriter.WriteInt32(20106, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.InviteResponseIM:
+			case global::BS.ProtocolCode.SHOP_ERROR_20107:
 			{
 				ProtoWriter.WriteInt32(20107, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.InviteCancelIM:
+			case global::BS.ProtocolCode.SHOP_ERROR_20108:
 			{
 				ProtoWriter.WriteInt32(20108, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TradeResponseIM:
+			case global::BS.ProtocolCode.SHOP_ERROR_20109:
 			{
 				ProtoWriter.WriteInt32(20109, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TradeCancelIM:
+			case global::BS.ProtocolCode.SHOP_ERROR_20110:
 			{
 				ProtoWriter.WriteInt32(20110, dest);
 				break;
 			}
-			// The numbers do not follow member order. AddFriend and DelFriend continue the 200xx
+			// The numbers do not follow member order. USE_SHOVEL_NOT_ENOUGH and USER_PROP_NOT_ENOUGH continue the 200xx
 			// run at 20013 and 20014, but they sit after the 201xx invitation and trade codes.
 			// When adding or checking a case, look numbers up by value, not by position in the
 			// list.
-			case global::BS.ProtocolCode.AddFriend:
+			case global::BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
 			{
 				ProtoWriter.WriteInt32(20013, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.DelFriend:
+			case global::BS.ProtocolCode.USER_PROP_NOT_ENOUGH:
 			{
 				ProtoWriter.WriteInt32(20014, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AddFriendPure:
+			case global::BS.ProtocolCode.USER_PROP_ERROR_20201:
 			{
 				ProtoWriter.WriteInt32(20201, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.DelFriendPure:
+			case global::BS.ProtocolCode.USER_PROP_ERROR_20202:
 			{
 				ProtoWriter.WriteInt32(20202, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AddClosed:
+			case global::BS.ProtocolCode.USER_PROP_ERROR_20203:
 			{
 				ProtoWriter.WriteInt32(20203, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.DelClosed:
+			case global::BS.ProtocolCode.USER_PROP_ERROR_20204:
 			{
 				ProtoWriter.WriteInt32(20204, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PackageJson:
+			case global::BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
 			{
 				ProtoWriter.WriteInt32(20015, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PackageJsonResponse:
+			case global::BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
 			{
 				ProtoWriter.WriteInt32(20016, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SlotUpdateJson:
+			case global::BS.ProtocolCode.MAP_NOT_FINISHED:
 			{
 				ProtoWriter.WriteInt32(20017, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SlotUpdateJsonResponse:
+			case global::BS.ProtocolCode.MAP_ERROR_20018:
 			{
 				ProtoWriter.WriteInt32(20018, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RoomRewardFin:
+			case global::BS.ProtocolCode.MAP_ERROR_20019:
 			{
 				ProtoWriter.WriteInt32(20019, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TradeItemInfoChange:
+			case global::BS.ProtocolCode.MAP_ERROR_20020:
 			{
 				ProtoWriter.WriteInt32(20020, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Expire:
+			case global::BS.ProtocolCode.MAP_ERROR_20021:
 			{
 				ProtoWriter.WriteInt32(20021, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Collect:
+			case global::BS.ProtocolCode.MAP_ERROR_20022:
 			{
 				ProtoWriter.WriteInt32(20022, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Upgrade:
+			case global::BS.ProtocolCode.MAP_ERROR_20023:
 			{
 				ProtoWriter.WriteInt32(20023, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.EquipChange_v2:
+			case global::BS.ProtocolCode.MAP_ERROR_20024:
 			{
 				ProtoWriter.WriteInt32(20024, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ItemUsed:
+			case global::BS.ProtocolCode.MAP_ERROR_20025:
 			{
 				ProtoWriter.WriteInt32(20025, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UnclaimedChange:
+			case global::BS.ProtocolCode.MAP_ERROR_20026:
 			{
 				ProtoWriter.WriteInt32(20026, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.HandBookChange:
+			case global::BS.ProtocolCode.MAP_ERROR_20027:
 			{
 				ProtoWriter.WriteInt32(20027, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.InventoryChanging:
+			case global::BS.ProtocolCode.MAP_ERROR_20028:
 			{
 				ProtoWriter.WriteInt32(20028, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PackChange:
+			case global::BS.ProtocolCode.MAP_ERROR_20029:
 			{
 				ProtoWriter.WriteInt32(20029, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RechargeFinish:
+			case global::BS.ProtocolCode.MAP_ERROR_20030:
 			{
 				ProtoWriter.WriteInt32(20030, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MarchChange:
+			case global::BS.ProtocolCode.MAP_ERROR_20031:
 			{
 				ProtoWriter.WriteInt32(20031, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UsedGoldInfo:
+			case global::BS.ProtocolCode.MAP_ERROR_20032:
 			{
 				ProtoWriter.WriteInt32(20032, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AdvancedEvaluation:
+			case global::BS.ProtocolCode.MAP_ERROR_20033:
 			{
 				ProtoWriter.WriteInt32(20033, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.GetRedPack:
+			case global::BS.ProtocolCode.MAP_ERROR_20034:
 			{
 				ProtoWriter.WriteInt32(20034, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MoleInfoChange:
+			case global::BS.ProtocolCode.MAP_ERROR_20035:
 			{
 				ProtoWriter.WriteInt32(20035, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MoleOpenHole:
+			case global::BS.ProtocolCode.MAP_ERROR_20036:
 			{
 				ProtoWriter.WriteInt32(20036, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MoleScore:
+			case global::BS.ProtocolCode.MAP_ERROR_20037:
 			{
 				ProtoWriter.WriteInt32(20037, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CoinFlipInvite:
+			case global::BS.ProtocolCode.MAP_ERROR_20038:
 			{
 				ProtoWriter.WriteInt32(20038, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CoinFlipInfoChange:
+			case global::BS.ProtocolCode.MAP_ERROR_20039:
 			{
 				ProtoWriter.WriteInt32(20039, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CoinFlipRandom:
+			case global::BS.ProtocolCode.MAP_ERROR_20040:
 			{
 				ProtoWriter.WriteInt32(20040, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CoinFlipPlayerResults:
+			case global::BS.ProtocolCode.MAP_ERROR_20041:
 			{
 				ProtoWriter.WriteInt32(20041, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CoinFlipActionTimeEnd:
+			case global::BS.ProtocolCode.MAP_ERROR_20042:
 			{
 				ProtoWriter.WriteInt32(20042, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CoinFlipOpenScratch:
+			case global::BS.ProtocolCode.MAP_ERROR_20043:
 			{
 				ProtoWriter.WriteInt32(20043, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CoinFlipGuessResults:
+			case global::BS.ProtocolCode.MAP_ERROR_20044:
 			{
 				ProtoWriter.WriteInt32(20044, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CoinFlipLevelUp:
+			case global::BS.ProtocolCode.MAP_ERROR_20045:
 			{
 				ProtoWriter.WriteInt32(20045, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CoinFlipReady:
+			case global::BS.ProtocolCode.MAP_ERROR_20046:
 			{
 				ProtoWriter.WriteInt32(20046, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CoinFlipSettlement:
+			case global::BS.ProtocolCode.MAP_ERROR_20047:
 			{
 				ProtoWriter.WriteInt32(20047, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CoinFlipExit:
+			case global::BS.ProtocolCode.MAP_ERROR_20048:
 			{
 				ProtoWriter.WriteInt32(20048, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AccostPlayerIM:
+			case global::BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
 			{
 				ProtoWriter.WriteInt32(20521, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AccostPlayerSystem:
+			case global::BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE:
 			{
 				ProtoWriter.WriteInt32(20522, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RandomMatchIM:
+			case global::BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
 			{
 				ProtoWriter.WriteInt32(20523, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RandomMatchSystem:
+			case global::BS.ProtocolCode.BUILDING:
 			{
 				ProtoWriter.WriteInt32(20524, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.StartGameIM:
+			case global::BS.ProtocolCode.BUILDING_ERROR_20525:
 			{
 				ProtoWriter.WriteInt32(20525, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.StartGameSystem:
+			case global::BS.ProtocolCode.BUILDING_ERROR_20526:
 			{
 				ProtoWriter.WriteInt32(20526, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MessageBoardCreate:
+			case global::BS.ProtocolCode.DONAE_PROP_GET_FAIL:
 			{
 				ProtoWriter.WriteInt32(20601, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MessageBoardCollected:
+			case global::BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
 			{
 				ProtoWriter.WriteInt32(20602, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MessageBoardCreateUser:
+			case global::BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
 			{
 				ProtoWriter.WriteInt32(20603, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MessageBoardDestroyUser:
+			case global::BS.ProtocolCode.DONAE_TASK_EXPIRED:
 			{
 				ProtoWriter.WriteInt32(20604, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MessageBoardRemind:
+			case global::BS.ProtocolCode.MAP_INVALID_FOR_MAP:
 			{
 				ProtoWriter.WriteInt32(20605, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MessageBoardCreateFaile:
+			case global::BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
 			{
 				ProtoWriter.WriteInt32(20606, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MessageBoardIsCollected:
+			case global::BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
 			{
 				ProtoWriter.WriteInt32(20607, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MessageBoardRemove:
+			case global::BS.ProtocolCode.DONAE_PROP_RECORD_FAIL:
 			{
 				ProtoWriter.WriteInt32(20608, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MessageBoardRefresh:
+			case global::BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR:
 			{
 				ProtoWriter.WriteInt32(20609, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MessageBoardDynamicDataUpdate:
+			case global::BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
 			{
 				ProtoWriter.WriteInt32(20610, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanInf:
+			case global::BS.ProtocolCode.ALREADY_CONSTRUCTION:
 			{
 				ProtoWriter.WriteInt32(20701, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Application:
+			case global::BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
 			{
 				ProtoWriter.WriteInt32(20702, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanMemberInf:
+			case global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
 			{
 				ProtoWriter.WriteInt32(20703, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MemberChange:
+			case global::BS.ProtocolCode.MAP_LCOKED:
 			{
 				ProtoWriter.WriteInt32(20704, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Announcement:
+			case global::BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
 			{
 				ProtoWriter.WriteInt32(20705, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanInficon:
+			case global::BS.ProtocolCode.TASKINDEX_ERROR:
 			{
 				ProtoWriter.WriteInt32(20706, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.OpenInf:
+			case global::BS.ProtocolCode.NA_BOARD_CONDITION_ERROR:
 			{
 				ProtoWriter.WriteInt32(20707, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Equipment:
+			case global::BS.ProtocolCode.NA_UPDATE_BOARD_FAIL:
 			{
 				ProtoWriter.WriteInt32(20708, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ResidentActivity:
+			case global::BS.ProtocolCode.NA_SUPER_LIMIT_FUNA:
 			{
 				ProtoWriter.WriteInt32(20709, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Claninfo:
+			case global::BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
 			{
 				ProtoWriter.WriteInt32(20710, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Annndata:
+			case global::BS.ProtocolCode.BOARD_ID_ALREADY_EXIST:
 			{
 				ProtoWriter.WriteInt32(20711, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Memjoind:
+			case global::BS.ProtocolCode.NA_INVALID_FOR_FUNA:
 			{
 				ProtoWriter.WriteInt32(20712, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AllieJoin:
+			case global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
 			{
 				ProtoWriter.WriteInt32(20713, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanResidentInf:
+			case global::BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA:
 			{
 				ProtoWriter.WriteInt32(20714, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanResidentInjectChanged:
+			case global::BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD:
 			{
 				ProtoWriter.WriteInt32(20715, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanResidentActivityChanged:
+			case global::BS.ProtocolCode.SHOVEL_IS_UNLOAD:
 			{
 				ProtoWriter.WriteInt32(20716, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanResidentVitalityChanged:
+			case global::BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
 			{
 				ProtoWriter.WriteInt32(20717, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanTechTree:
+			case global::BS.ProtocolCode.NA_MANY_FUNA_WORK:
 			{
 				ProtoWriter.WriteInt32(20718, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanResidentList:
+			case global::BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
 			{
 				ProtoWriter.WriteInt32(20719, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanResidentVitalityListChanged:
+			case global::BS.ProtocolCode.NA_UPDATE_BROAD_FAIL:
 			{
 				ProtoWriter.WriteInt32(20720, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RefreshUI:
+			case global::BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
 			{
 				ProtoWriter.WriteInt32(20721, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.NodeNotice:
+			case global::BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
 			{
 				ProtoWriter.WriteInt32(20722, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SettlementSeason:
+			case global::BS.ProtocolCode.NA_CLICK_SUPERVISION:
 			{
 				ProtoWriter.WriteInt32(20723, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SyncSeasonData:
+			case global::BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
 			{
 				ProtoWriter.WriteInt32(20724, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SeasonState:
+			case global::BS.ProtocolCode.NA_MAPSHOVELININVALID:
 			{
 				ProtoWriter.WriteInt32(20725, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanMemberBasicInfo:
+			case global::BS.ProtocolCode.NA_CONSTRUCTION_FAILED:
 			{
 				ProtoWriter.WriteInt32(20726, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PlayerSeasonUpgrade:
+			case global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
 			{
 				ProtoWriter.WriteInt32(20727, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RankGroup:
+			case global::BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
 			{
 				ProtoWriter.WriteInt32(20728, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SeasonTeamMemberinf:
+			case global::BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
 			{
 				ProtoWriter.WriteInt32(20729, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.EquipmentChanged:
+			case global::BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
 			{
 				ProtoWriter.WriteInt32(20730, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.EquipmentDeleted:
+			case global::BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
 			{
 				ProtoWriter.WriteInt32(20731, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanMemberOnlineState:
+			case global::BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND:
 			{
 				ProtoWriter.WriteInt32(20732, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.EvaluationData:
+			case global::BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
 			{
 				ProtoWriter.WriteInt32(20733, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanMemberDailySignDetail:
+			case global::BS.ProtocolCode.NA_MAX_ISLAND_COUNT:
 			{
 				ProtoWriter.WriteInt32(20734, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanInteractionDrawState:
+			case global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
 			{
 				ProtoWriter.WriteInt32(20735, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SlotUpgrade:
+			case global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
 			{
 				ProtoWriter.WriteInt32(20736, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SeasonContribution:
+			case global::BS.ProtocolCode.NA_MAP_ERROR:
 			{
 				ProtoWriter.WriteInt32(20737, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClanMundaneContribution:
+			case global::BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
 			{
 				ProtoWriter.WriteInt32(20738, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamInf:
+			case global::BS.ProtocolCode.COLDDOWN_DIG_FAIL:
 			{
 				ProtoWriter.WriteInt32(20801, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamTradeProtocol:
+			case global::BS.ProtocolCode.BUILDING_DAMAGED:
 			{
 				ProtoWriter.WriteInt32(20802, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamApply:
+			case global::BS.ProtocolCode.NA_MAP_DAMAGED:
 			{
 				ProtoWriter.WriteInt32(20803, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamApplyResult:
+			case global::BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
 			{
 				ProtoWriter.WriteInt32(20804, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamCreateSuccess:
+			case global::BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
 			{
 				ProtoWriter.WriteInt32(20805, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamJoinSuccessPush:
+			case global::BS.ProtocolCode.NA_SETMETA_ERROR:
 			{
 				ProtoWriter.WriteInt32(20806, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamLeaveSuccessPush:
+			case global::BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
 			{
 				ProtoWriter.WriteInt32(20807, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamInvite:
+			case global::BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
 			{
 				ProtoWriter.WriteInt32(20808, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamInviteResult:
+			case global::BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
 			{
 				ProtoWriter.WriteInt32(20809, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamFull:
+			case global::BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START:
 			{
 				ProtoWriter.WriteInt32(20810, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamFilter:
+			case global::BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
 			{
 				ProtoWriter.WriteInt32(20811, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamCannotFree:
+			case global::BS.ProtocolCode.CONSTRUCTION_BAD_INPUT:
 			{
 				ProtoWriter.WriteInt32(20812, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ProtocolParametersInvalid:
+			case global::BS.ProtocolCode.QQZone_NOT_UNLOCK:
 			{
 				ProtoWriter.WriteInt32(20813, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamSourceChange:
+			case global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
 			{
 				ProtoWriter.WriteInt32(20814, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamIsSearching:
+			case global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
 			{
 				ProtoWriter.WriteInt32(20815, dest);
 				break;
 			}
-			// CreatePartyRoom is 30000, outside the 209xx range used by the PartyRoom codes that
+			// TASK_REWARD_RRROR is 30000, outside the 209xx range used by the PartyRoom codes that
 			// follow it. 30001 onward is already taken by the Team codes further down, so the next
 			// number after this one is not free.
-			case global::BS.ProtocolCode.CreatePartyRoom:
+			case global::BS.ProtocolCode.TASK_REWARD_RRROR:
 			{
 				ProtoWriter.WriteInt32(30000, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomClose:
+			case global::BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
 			{
 				ProtoWriter.WriteInt32(20901, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomAttrSync:
+			case global::BS.ProtocolCode.NA_INVALID_FOR_OVERTIME:
 			{
 				ProtoWriter.WriteInt32(20902, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomJoinSync:
+			case global::BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP:
 			{
 				ProtoWriter.WriteInt32(20903, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomLeaveSync:
+			case global::BS.ProtocolCode.NA_INVALID_WITH_REQDATE:
 			{
 				ProtoWriter.WriteInt32(20904, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomMessage:
+			case global::BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
 			{
 				ProtoWriter.WriteInt32(20905, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomKickNotify:
+			case global::BS.ProtocolCode.NA_INVALID_WITH_JSONERROR:
 			{
 				ProtoWriter.WriteInt32(20906, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomKickDispose:
+			case global::BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
 			{
 				ProtoWriter.WriteInt32(20907, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomKickedInvite:
+			case global::BS.ProtocolCode.TASK_FINISHED_ERROR:
 			{
 				ProtoWriter.WriteInt32(20908, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomInviteReply:
+			case global::BS.ProtocolCode.NA_LEAD_GIFT_REPEAT:
 			{
 				ProtoWriter.WriteInt32(20909, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomTan90WarnPush:
+			case global::BS.ProtocolCode.NA_BOARD_COUNT_ERROR:
 			{
 				ProtoWriter.WriteInt32(20910, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomClearMsg:
+			case global::BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
 			{
 				ProtoWriter.WriteInt32(20911, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomClearMsgByList:
+			case global::BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
 			{
 				ProtoWriter.WriteInt32(20912, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomCheckGameEnv:
+			case global::BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
 			{
 				ProtoWriter.WriteInt32(20913, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomChangeSupportClan_v2:
+			case global::BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
 			{
 				ProtoWriter.WriteInt32(20914, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomChangeSupportTeam_v2:
+			case global::BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
 			{
 				ProtoWriter.WriteInt32(20915, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomPlayerSceneState:
+			case global::BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
 			{
 				ProtoWriter.WriteInt32(20916, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomDisplaySupportClan_v2:
+			case global::BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
 			{
 				ProtoWriter.WriteInt32(20917, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomDisplaySupportTeam_v2:
+			case global::BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
 			{
 				ProtoWriter.WriteInt32(20918, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomApplyRecord_v2:
+			case global::BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
 			{
 				ProtoWriter.WriteInt32(20919, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomOpFailNotice:
+			case global::BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
 			{
 				ProtoWriter.WriteInt32(20920, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomTimeMountS2C:
+			case global::BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
 			{
 				ProtoWriter.WriteInt32(20921, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomFightBeginS2C:
+			case global::BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
 			{
 				ProtoWriter.WriteInt32(20922, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomJoinVcStateInform:
+			case global::BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND:
 			{
 				ProtoWriter.WriteInt32(20923, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PartyRoomTeamJoinOptionNtf:
+			case global::BS.ProtocolCode.GIFT_SAVE_ERROR:
 			{
 				ProtoWriter.WriteInt32(20924, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamSync:
+			case global::BS.ProtocolCode.NA_SHOP_0_STARS_INVALID:
 			{
 				ProtoWriter.WriteInt32(21001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamJoin:
+			case global::BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
 			{
 				ProtoWriter.WriteInt32(21002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamLeaveTimeout:
+			case global::BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
 			{
 				ProtoWriter.WriteInt32(21003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamLeave:
+			case global::BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
 			{
 				ProtoWriter.WriteInt32(21004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamUserChange:
+			case global::BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
 			{
 				ProtoWriter.WriteInt32(21005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamUpdateInf:
+			case global::BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
 			{
 				ProtoWriter.WriteInt32(21006, dest);
 				break;
 			}
-			// After TeamUpdateInf at 21006 the numbering jumps to 30001. Team codes use both the
+			// After NA_SHOP_DINO_NOTENOUGHLEVEL at 21006 the numbering jumps to 30001. Team codes use both the
 			// 21xxx and the 30xxx runs, so check both ranges before picking a number for a new
 			// one.
-			case global::BS.ProtocolCode.TeamKickNotify:
+			case global::BS.ProtocolCode.SETTING_ERROR:
 			{
 				ProtoWriter.WriteInt32(30001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamKickDispose:
+			case global::BS.ProtocolCode.SETTING_SHARE_ERROR:
 			{
 				ProtoWriter.WriteInt32(30002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamKickedInvite:
+			case global::BS.ProtocolCode.SETTING_INFO_ERROR:
 			{
 				ProtoWriter.WriteInt32(30003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamInviteReply:
+			case global::BS.ProtocolCode.SETTING_OPENDATE_ERROR:
 			{
 				ProtoWriter.WriteInt32(30004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamTan90WarnPush:
+			case global::BS.ProtocolCode.SETTING_DOMAINREQ_ERROR:
 			{
 				ProtoWriter.WriteInt32(30005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamClearMsg:
+			case global::BS.ProtocolCode.SETTING_UPDATE_ERROR:
 			{
 				ProtoWriter.WriteInt32(30006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamClearMsgByList:
+			case global::BS.ProtocolCode.SETTING_SELECT_FAIL:
 			{
 				ProtoWriter.WriteInt32(30007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamChatIM:
+			case global::BS.ProtocolCode.SETTING_INSERT_FAIL:
 			{
 				ProtoWriter.WriteInt32(30008, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamAttr:
+			case global::BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
 			{
 				ProtoWriter.WriteInt32(30009, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamReset:
+			case global::BS.ProtocolCode.SETTING_RE_SHARE_ERROR:
 			{
 				ProtoWriter.WriteInt32(30010, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamCheckEnv:
+			case global::BS.ProtocolCode.SETTING_RE_GIFT_ERROR:
 			{
 				ProtoWriter.WriteInt32(30011, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamChangeClan:
+			case global::BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
 			{
 				ProtoWriter.WriteInt32(30012, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamChangeTeam:
+			case global::BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
 			{
 				ProtoWriter.WriteInt32(30013, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.TeamCallGame:
+			case global::BS.ProtocolCode.SETTING_RE_HOT_ERROR:
 			{
 				ProtoWriter.WriteInt32(30014, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchTarget:
+			case global::BS.ProtocolCode.AUDIT_OPEN_ERROR:
 			{
 				ProtoWriter.WriteInt32(31001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchAsk:
+			case global::BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR:
 			{
 				ProtoWriter.WriteInt32(31002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchAsyClo:
+			case global::BS.ProtocolCode.AUDIT_ADD_SHART_ERROR:
 			{
 				ProtoWriter.WriteInt32(31003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchAgree:
+			case global::BS.ProtocolCode.AUDIT_GET_SHART_ERROR:
 			{
 				ProtoWriter.WriteInt32(31004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchAskEcho:
+			case global::BS.ProtocolCode.AUDIT_DEL_SHART_ERROR:
 			{
 				ProtoWriter.WriteInt32(31005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchAsyCloEcho:
+			case global::BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR:
 			{
 				ProtoWriter.WriteInt32(31006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchRefuse:
+			case global::BS.ProtocolCode.AUDIT_GET_GIFT_ERROR:
 			{
 				ProtoWriter.WriteInt32(31007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchReady:
+			case global::BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
 			{
 				ProtoWriter.WriteInt32(31008, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchCancel:
+			case global::BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR:
 			{
 				ProtoWriter.WriteInt32(31009, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchToast:
+			case global::BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
 			{
 				ProtoWriter.WriteInt32(31010, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchEnv:
+			case global::BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
 			{
 				ProtoWriter.WriteInt32(31011, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchBreakPolicy:
+			case global::BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
 			{
 				ProtoWriter.WriteInt32(31012, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchCheck:
+			case global::BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
 			{
 				ProtoWriter.WriteInt32(31013, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchResume:
+			case global::BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
 			{
 				ProtoWriter.WriteInt32(31014, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchUnLockInvVideo:
+			case global::BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
 			{
 				ProtoWriter.WriteInt32(31015, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AutoMatchForceCancel:
+			case global::BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
 			{
 				ProtoWriter.WriteInt32(31016, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Auto_match_room_update:
+			case global::BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
 			{
 				ProtoWriter.WriteInt32(31017, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.WaveGameMatchReq:
+			case global::BS.ProtocolCode.AUDIT_YOUTUBE_INVALID:
 			{
 				ProtoWriter.WriteInt32(31018, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.WaveGameMatchAck:
+			case global::BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
 			{
 				ProtoWriter.WriteInt32(31019, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.WaveGameCancelMatchReq:
+			case global::BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
 			{
 				ProtoWriter.WriteInt32(31020, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.WaveGameCancelMatchAck:
+			case global::BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
 			{
 				ProtoWriter.WriteInt32(31021, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.WaveGameAnonymousNameNtf:
+			case global::BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
 			{
 				ProtoWriter.WriteInt32(31022, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.WaveGameQueueNumberNtf:
+			case global::BS.ProtocolCode.AUDIT_YOUTUBE_ISSET:
 			{
 				ProtoWriter.WriteInt32(31023, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.WaveGameMatchedEnemyNtf:
+			case global::BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP:
 			{
 				ProtoWriter.WriteInt32(31024, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.LeaderBoard:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
 			{
 				ProtoWriter.WriteInt32(32001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RandomName:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
 			{
 				ProtoWriter.WriteInt32(32002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CheckUsedByName:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
 			{
 				ProtoWriter.WriteInt32(32003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CheckEditorName:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
 			{
 				ProtoWriter.WriteInt32(32004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CheckLocalName:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
 			{
 				ProtoWriter.WriteInt32(32005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChangeName:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
 			{
 				ProtoWriter.WriteInt32(32006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SendPing:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
 			{
 				ProtoWriter.WriteInt32(32007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SetPlayerAttr:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
 			{
 				ProtoWriter.WriteInt32(32008, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PlayerPhotoFrameChange:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
 			{
 				ProtoWriter.WriteInt32(32009, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PhotoFrameStarFlicker:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
 			{
 				ProtoWriter.WriteInt32(32010, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AddFriendsChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
 			{
 				ProtoWriter.WriteInt32(33001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.DelFriendsChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
 			{
 				ProtoWriter.WriteInt32(33002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SynFriendsChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
 			{
 				ProtoWriter.WriteInt32(33003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChangeFriendsChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
 			{
 				ProtoWriter.WriteInt32(33004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UploadFriendsChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
 			{
 				ProtoWriter.WriteInt32(33005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.DownloadFriendsChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
 			{
 				ProtoWriter.WriteInt32(33006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UploadVoiceFriendsChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
 			{
 				ProtoWriter.WriteInt32(33007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ResetFriendsChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
 			{
 				ProtoWriter.WriteInt32(33008, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.DoubleAddFriendsChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
 			{
 				ProtoWriter.WriteInt32(33009, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.GetUploadFriendsChatToken:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
 			{
 				ProtoWriter.WriteInt32(33010, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.GetDownloadFriendsChatUrl:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
 			{
 				ProtoWriter.WriteInt32(33011, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UploadLobbyFriendsChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
 			{
 				ProtoWriter.WriteInt32(33012, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UploadPrivateFriendsChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
 			{
 				ProtoWriter.WriteInt32(33013, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UploadVoiceLobbyFriendsChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
 			{
 				ProtoWriter.WriteInt32(33014, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UploadVoicePrivateFriendsChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
 			{
 				ProtoWriter.WriteInt32(33015, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.BanReceiveFriendMsg:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
 			{
 				ProtoWriter.WriteInt32(33016, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UnBanReceiveFriendMsg:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
 			{
 				ProtoWriter.WriteInt32(33017, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ReportFriendMsg:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
 			{
 				ProtoWriter.WriteInt32(33018, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChatSyncTime:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
 			{
 				ProtoWriter.WriteInt32(33019, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SyncReadChatCount:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
 			{
 				ProtoWriter.WriteInt32(33020, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.InitChat:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
 			{
 				ProtoWriter.WriteInt32(34001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CreateChannel:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
 			{
 				ProtoWriter.WriteInt32(34002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.DestroyChannel:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
 			{
 				ProtoWriter.WriteInt32(34003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ExitChannel:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
 			{
 				ProtoWriter.WriteInt32(34004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AddMember:
+			case global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
 			{
 				ProtoWriter.WriteInt32(34005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RemoveMember:
+			case global::BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
 			{
 				ProtoWriter.WriteInt32(34006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SendChat:
+			case global::BS.ProtocolCode.STAR_PARASE_ERROR:
 			{
 				ProtoWriter.WriteInt32(34007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AddBlack:
+			case global::BS.ProtocolCode.STAR_GIFT_TYPE_ERROR:
 			{
 				ProtoWriter.WriteInt32(34008, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RemoveBlack:
+			case global::BS.ProtocolCode.STAR_GIFT_ERROR:
 			{
 				ProtoWriter.WriteInt32(34009, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.PageChat:
+			case global::BS.ProtocolCode.STAR_PROGRESS_ERROR:
 			{
 				ProtoWriter.WriteInt32(34010, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChangeChannelType:
+			case global::BS.ProtocolCode.STAR_GIFT_GETTED:
 			{
 				ProtoWriter.WriteInt32(34011, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChatText:
+			case global::BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
 			{
 				ProtoWriter.WriteInt32(34012, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChatVoice:
+			case global::BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
 			{
 				ProtoWriter.WriteInt32(34013, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChatImage:
+			case global::BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
 			{
 				ProtoWriter.WriteInt32(34014, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.GetLoudSpeakerChat:
+			case global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
 			{
 				ProtoWriter.WriteInt32(34015, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SendLoudSpeakerConsume:
+			case global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
 			{
 				ProtoWriter.WriteInt32(34016, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UseLoudSpeakerConsume:
+			case global::BS.ProtocolCode.STAR_NOT_ENOUGH:
 			{
 				ProtoWriter.WriteInt32(34017, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Declaration:
+			case global::BS.ProtocolCode.STAR_NOT_INGAME:
 			{
 				ProtoWriter.WriteInt32(34018, dest);
 				break;
@@ -1593,1010 +1593,1010 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 			// 34019 and 34020 are not mapped by any case, and neither are 34025 and 34026 further
 			// down. The chat run therefore has holes, and its next number is not simply the last
 			// one plus one.
-			case global::BS.ProtocolCode.ChatVoiceText:
+			case global::BS.ProtocolCode.STAR_ALL_ERROR:
 			{
 				ProtoWriter.WriteInt32(34021, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.OpenVoice:
+			case global::BS.ProtocolCode.STAR_JSON_ERROR:
 			{
 				ProtoWriter.WriteInt32(34022, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.LoudSpeakerMute:
+			case global::BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR:
 			{
 				ProtoWriter.WriteInt32(34023, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.DropIM:
+			case global::BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR:
 			{
 				ProtoWriter.WriteInt32(34024, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.QuickText:
+			case global::BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR:
 			{
 				ProtoWriter.WriteInt32(34027, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChatLock:
+			case global::BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
 			{
 				ProtoWriter.WriteInt32(34028, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChatShare:
+			case global::BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
 			{
 				ProtoWriter.WriteInt32(34029, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RestrictChatArea:
+			case global::BS.ProtocolCode.GIFT_CHARM_GOT_GIFT:
 			{
 				ProtoWriter.WriteInt32(34030, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ImNotifyAddFriend:
+			case global::BS.ProtocolCode.GIFT_CHARM_ALL_PRE:
 			{
 				ProtoWriter.WriteInt32(34031, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ReadChatMessages:
+			case global::BS.ProtocolCode.GIFT_CHARM_ALL_ERROR:
 			{
 				ProtoWriter.WriteInt32(34032, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ImageSends:
+			case global::BS.ProtocolCode.GIFT_CHARMTERM_ERROR:
 			{
 				ProtoWriter.WriteInt32(34033, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ImageString:
+			case global::BS.ProtocolCode.GIFT_CHARM_RETURN_99:
 			{
 				ProtoWriter.WriteInt32(34034, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ImageEnd:
+			case global::BS.ProtocolCode.GIFT_CHARM_NOT_EXIST:
 			{
 				ProtoWriter.WriteInt32(34035, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RedPoint:
+			case global::BS.ProtocolCode.GIFT_CHARM_FORMATERR:
 			{
 				ProtoWriter.WriteInt32(34036, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Sender:
+			case global::BS.ProtocolCode.GIFT_CHARM_UNKNOWN:
 			{
 				ProtoWriter.WriteInt32(34037, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.LoudSpeakerEnter:
+			case global::BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
 			{
 				ProtoWriter.WriteInt32(34038, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.LoudSpeakerExit:
+			case global::BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
 			{
 				ProtoWriter.WriteInt32(34039, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.LoudSpeakerStatus:
+			case global::BS.ProtocolCode.GIFT_CHARM_ERROR_34040:
 			{
 				ProtoWriter.WriteInt32(34040, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CreateRoom:
+			case global::BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
 			{
 				ProtoWriter.WriteInt32(35000, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.JoinRoom:
+			case global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
 			{
 				ProtoWriter.WriteInt32(35001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CloseRoom:
+			case global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
 			{
 				ProtoWriter.WriteInt32(35002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RefreshRoom:
+			case global::BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
 			{
 				ProtoWriter.WriteInt32(35003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CreatePassRoom:
+			case global::BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
 			{
 				ProtoWriter.WriteInt32(35004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChangeRoomSetting:
+			case global::BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
 			{
 				ProtoWriter.WriteInt32(35005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ForceCloseRoom:
+			case global::BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
 			{
 				ProtoWriter.WriteInt32(35006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ForceRemovePlayer:
+			case global::BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
 			{
 				ProtoWriter.WriteInt32(35007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ExitRoom:
+			case global::BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
 			{
 				ProtoWriter.WriteInt32(36000, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.BeKick:
+			case global::BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL:
 			{
 				ProtoWriter.WriteInt32(36001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.KickPlayer:
+			case global::BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
 			{
 				ProtoWriter.WriteInt32(36002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CountDown:
+			case global::BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
 			{
 				ProtoWriter.WriteInt32(36003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.GrabMap:
+			case global::BS.ProtocolCode.FB_UPDATASTAR_TOOBIG:
 			{
 				ProtoWriter.WriteInt32(36004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.GrabMapResp:
+			case global::BS.ProtocolCode.NA_TASK_ERROR_NODE:
 			{
 				ProtoWriter.WriteInt32(36005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AddRoomReward:
+			case global::BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
 			{
 				ProtoWriter.WriteInt32(36006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SaveBattleInfo:
+			case global::BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
 			{
 				ProtoWriter.WriteInt32(36007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.GetRoomListBySeverId:
+			case global::BS.ProtocolCode.COMMON_ENTERING_ERROR:
 			{
 				ProtoWriter.WriteInt32(37000, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.GetRoomListByGameMode:
+			case global::BS.ProtocolCode.COMMON_NOT_FOUND_UUID:
 			{
 				ProtoWriter.WriteInt32(37001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.GetRoomListByClanId:
+			case global::BS.ProtocolCode.COMMON_USER_NOT_FOUND:
 			{
 				ProtoWriter.WriteInt32(37002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CreateRoomRec:
+			case global::BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
 			{
 				ProtoWriter.WriteInt32(37003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CreateRoomSuc:
+			case global::BS.ProtocolCode.COMMON_JEDIS_FAIL:
 			{
 				ProtoWriter.WriteInt32(37004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CreateRoomFail:
+			case global::BS.ProtocolCode.COMMON_DATA_SAVE_ERROR:
 			{
 				ProtoWriter.WriteInt32(37005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CreateRoomCancel:
+			case global::BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
 			{
 				ProtoWriter.WriteInt32(37006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.JoinRoomRec:
+			case global::BS.ProtocolCode.COMMON_PROP_NOT_EXIST:
 			{
 				ProtoWriter.WriteInt32(37007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.JoinRoomSuc:
+			case global::BS.ProtocolCode.COMMON_FUNA_NOT_EXIST:
 			{
 				ProtoWriter.WriteInt32(37008, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.JoinRoomFail:
+			case global::BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH:
 			{
 				ProtoWriter.WriteInt32(37009, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.JoinRoomCancel:
+			case global::BS.ProtocolCode.COMMON_DAO_FAIL:
 			{
 				ProtoWriter.WriteInt32(37010, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.JoinOtherRoom:
+			case global::BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
 			{
 				ProtoWriter.WriteInt32(37011, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.JoinOtherRoomFail:
+			case global::BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
 			{
 				ProtoWriter.WriteInt32(37012, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.JoinOtherRoomSuc:
+			case global::BS.ProtocolCode.COMMON_ADD_ISLAND_FLY:
 			{
 				ProtoWriter.WriteInt32(37013, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.JoinOtherRoomCancel:
+			case global::BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
 			{
 				ProtoWriter.WriteInt32(37014, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.GetOperChestReward:
+			case global::BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
 			{
 				ProtoWriter.WriteInt32(37015, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.GetOperChestRewardFin:
+			case global::BS.ProtocolCode.COMMON_PARSEERROR_ERROR:
 			{
 				ProtoWriter.WriteInt32(37016, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.GetOperChestRewardCancel:
+			case global::BS.ProtocolCode.COMMON_UNVALID_FUNCTION:
 			{
 				ProtoWriter.WriteInt32(37017, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.OpenOperLab:
+			case global::BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
 			{
 				ProtoWriter.WriteInt32(37018, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.OpenOperLabFin:
+			case global::BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
 			{
 				ProtoWriter.WriteInt32(37019, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.OpenOperLabCancel:
+			case global::BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
 			{
 				ProtoWriter.WriteInt32(37020, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.OpenOperLabransaction:
+			case global::BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
 			{
 				ProtoWriter.WriteInt32(37021, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.OpenOperLabransactionFin:
+			case global::BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
 			{
 				ProtoWriter.WriteInt32(37022, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.OpenOperLabransactionCancel:
+			case global::BS.ProtocolCode.COMMON_ORDERFULL_ERROR:
 			{
 				ProtoWriter.WriteInt32(37023, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.LotteryStart:
+			case global::BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
 			{
 				ProtoWriter.WriteInt32(37024, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.LotteryResult:
+			case global::BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
 			{
 				ProtoWriter.WriteInt32(37025, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.LotteryFinish:
+			case global::BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR:
 			{
 				ProtoWriter.WriteInt32(37026, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.LotteryCancel:
+			case global::BS.ProtocolCode.COMMON_LACKOFMAP_ERROR:
 			{
 				ProtoWriter.WriteInt32(37027, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.EnterRoom:
+			case global::BS.ProtocolCode.COMMON_EMPTYCHECKINFO:
 			{
 				ProtoWriter.WriteInt32(37028, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.LeaveRoom:
+			case global::BS.ProtocolCode.COMMON_TESTFILEGENERERROR:
 			{
 				ProtoWriter.WriteInt32(37029, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SearchNpc:
+			case global::BS.ProtocolCode.COMMON_RECORDED_ERROR:
 			{
 				ProtoWriter.WriteInt32(37030, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AddRoomRewardCheckItem:
+			case global::BS.ProtocolCode.COMMON_VIDEOAIR_ERROR:
 			{
 				ProtoWriter.WriteInt32(37031, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.BaptizeMessageStart:
+			case global::BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
 			{
 				ProtoWriter.WriteInt32(37032, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UseBaptismalItemStart:
+			case global::BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
 			{
 				ProtoWriter.WriteInt32(37033, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UseBaptismalItemResult:
+			case global::BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
 			{
 				ProtoWriter.WriteInt32(37034, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UseBaptismalItemFinish:
+			case global::BS.ProtocolCode.COMMON_UNKNOWN:
 			{
 				ProtoWriter.WriteInt32(37035, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UseBaptismalItemCancel:
+			case global::BS.ProtocolCode.COMMON_VIDEOIDERROR:
 			{
 				ProtoWriter.WriteInt32(37036, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.UseBaptismalItemExchange:
+			case global::BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
 			{
 				ProtoWriter.WriteInt32(37037, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.BaptismalSpinResult:
+			case global::BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
 			{
 				ProtoWriter.WriteInt32(37038, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.BaptismalRoomInfoSyn:
+			case global::BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
 			{
 				ProtoWriter.WriteInt32(37039, dest);
 				break;
 			}
-			// ChangeMask starts a separate 371xx group at 37100, so the 370xx room codes above end
+			// COMMON_FASHION_RECORD_SAVE_ERROR starts a separate 371xx group at 37100, so the 370xx room codes above end
 			// at 37039 without running into it.
-			case global::BS.ProtocolCode.ChangeMask:
+			case global::BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
 			{
 				ProtoWriter.WriteInt32(37100, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CancelChangeMask:
+			case global::BS.ProtocolCode.COMMON_FASHION_HAVE_DONE:
 			{
 				ProtoWriter.WriteInt32(37101, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.InviteFriendEnterRoom:
+			case global::BS.ProtocolCode.FRIENDS_NOT_FOUND:
 			{
 				ProtoWriter.WriteInt32(38000, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.InviteFriendEnterRoomFail:
+			case global::BS.ProtocolCode.USER_OTHER_FRIENDS:
 			{
 				ProtoWriter.WriteInt32(38001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.InviteFriendEnterRoomSuc:
+			case global::BS.ProtocolCode.FRIENDS_NEW_USER:
 			{
 				ProtoWriter.WriteInt32(38002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.InviteFriendEnterRoomCancel:
+			case global::BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
 			{
 				ProtoWriter.WriteInt32(38003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendEnterRoomConf:
+			case global::BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
 			{
 				ProtoWriter.WriteInt32(38004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendEnterRoomConfSuc:
+			case global::BS.ProtocolCode.RECEIVE_GIFT_MESSAGE:
 			{
 				ProtoWriter.WriteInt32(38005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendEnterRoomConfFail:
+			case global::BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
 			{
 				ProtoWriter.WriteInt32(38006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendEnterRoomConfCancel:
+			case global::BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL:
 			{
 				ProtoWriter.WriteInt32(38007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendEnterRoomFail:
+			case global::BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
 			{
 				ProtoWriter.WriteInt32(38008, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendEnterRoomCancel:
+			case global::BS.ProtocolCode.FRIENDS_ERROR_38009:
 			{
 				ProtoWriter.WriteInt32(38009, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.NavigationHelpersSubscribe:
+			case global::BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
 			{
 				ProtoWriter.WriteInt32(38100, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.NavigationHelpersSubscribeResp:
+			case global::BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
 			{
 				ProtoWriter.WriteInt32(38101, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.NavigationHelpersSubscribeFail:
+			case global::BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
 			{
 				ProtoWriter.WriteInt32(38102, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.NavigationHelpersSubscribeFin:
+			case global::BS.ProtocolCode.JJ_HAVE_NO_BOX:
 			{
 				ProtoWriter.WriteInt32(38103, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.NavigationHelpersSubscribeCancel:
+			case global::BS.ProtocolCode.JJ_SAVE_FAIL:
 			{
 				ProtoWriter.WriteInt32(38104, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.NavigationHelpersUnsubscribe:
+			case global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
 			{
 				ProtoWriter.WriteInt32(38105, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.NavigationHelpersUnsubscribeResp:
+			case global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
 			{
 				ProtoWriter.WriteInt32(38106, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.NavigationHelpersUnsubscribeFail:
+			case global::BS.ProtocolCode.JJ_REMAININGTIME_ERROR:
 			{
 				ProtoWriter.WriteInt32(38107, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ApplyReconnect:
+			case global::BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
 			{
 				ProtoWriter.WriteInt32(39000, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ApplyReconnectFin:
+			case global::BS.ProtocolCode.ST_TIMEOVER_ERROR:
 			{
 				ProtoWriter.WriteInt32(39001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ApplyReconnectFail:
+			case global::BS.ProtocolCode.DATA_CASH_NO_RIGHT:
 			{
 				ProtoWriter.WriteInt32(39002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ApplyReconnectCancel:
+			case global::BS.ProtocolCode.CASH_DATA_RRROR:
 			{
 				ProtoWriter.WriteInt32(39003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ActiveReconnect:
+			case global::BS.ProtocolCode.DATA_NOTSTRING:
 			{
 				ProtoWriter.WriteInt32(39004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ActiveReconnectTimeOut:
+			case global::BS.ProtocolCode.NOT_JSON_STR:
 			{
 				ProtoWriter.WriteInt32(39005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ActiveReconnectFin:
+			case global::BS.ProtocolCode.LEGALDATA_ERROR:
 			{
 				ProtoWriter.WriteInt32(39006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ActiveReconnectFail:
+			case global::BS.ProtocolCode.NOT_FAMILY:
 			{
 				ProtoWriter.WriteInt32(39007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ActiveReconnectCancel:
+			case global::BS.ProtocolCode.LEFT_OVER_TIME:
 			{
 				ProtoWriter.WriteInt32(39008, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ReconnectReady:
+			case global::BS.ProtocolCode.NOT_SCORETYPE:
 			{
 				ProtoWriter.WriteInt32(39009, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SwapPlayerPrepare:
+			case global::BS.ProtocolCode.MAP_ILLIGAL:
 			{
 				ProtoWriter.WriteInt32(39100, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SwapPlayerPrepareFin:
+			case global::BS.ProtocolCode.MAP_EXCHANGED:
 			{
 				ProtoWriter.WriteInt32(39101, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SwapPlayerPrepareFail:
+			case global::BS.ProtocolCode.CAN_NOT_EXCHANGED:
 			{
 				ProtoWriter.WriteInt32(39102, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SwapPlayerPrepareSuc:
+			case global::BS.ProtocolCode.CHANGE_IN_UNSUCCESS:
 			{
 				ProtoWriter.WriteInt32(39103, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SwapPlayerPrepareCancel:
+			case global::BS.ProtocolCode.CHANGE_OUT_UNSUCCESS:
 			{
 				ProtoWriter.WriteInt32(39104, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SwapPlayerReceive:
+			case global::BS.ProtocolCode.NOT_CHANGE_TYPE:
 			{
 				ProtoWriter.WriteInt32(39105, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SwapPlayerReceiveSuc:
+			case global::BS.ProtocolCode.NOT_HAS_SCORE:
 			{
 				ProtoWriter.WriteInt32(39106, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SwapPlayerReceiveFail:
+			case global::BS.ProtocolCode.PHOTO_ILLIGAL:
 			{
 				ProtoWriter.WriteInt32(39107, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapPlayerPrepare:
+			case global::BS.ProtocolCode.NO_MONEY_FOR_PRIZE:
 			{
 				ProtoWriter.WriteInt32(39200, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapPlayerFin:
+			case global::BS.ProtocolCode.NOT_UPMAXVERSION:
 			{
 				ProtoWriter.WriteInt32(39201, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapPlayerFail:
+			case global::BS.ProtocolCode.NOT_GET_STAR:
 			{
 				ProtoWriter.WriteInt32(39202, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapPlayerCancel:
+			case global::BS.ProtocolCode.REQUEST_ERROR:
 			{
 				ProtoWriter.WriteInt32(39203, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapPlayerConfirm:
+			case global::BS.ProtocolCode.GET_CLIENT_ERROR:
 			{
 				ProtoWriter.WriteInt32(39300, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapPlayerConfirmSuc:
+			case global::BS.ProtocolCode.NOT_EXETED_USERDATA:
 			{
 				ProtoWriter.WriteInt32(39301, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapPlayerConfirmFail:
+			case global::BS.ProtocolCode.BACKOBJ_ERROR:
 			{
 				ProtoWriter.WriteInt32(39302, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapPlayerConfirmCancel:
+			case global::BS.ProtocolCode.GIVE_USERSUCCESS:
 			{
 				ProtoWriter.WriteInt32(39303, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapPlayerReceive:
+			case global::BS.ProtocolCode.LOST_USER_ERROR:
 			{
 				ProtoWriter.WriteInt32(39304, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapPlayerSuc:
+			case global::BS.ProtocolCode.SAVE_USER_ERROR:
 			{
 				ProtoWriter.WriteInt32(39305, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapPlayerFail38_1_:
+			case global::BS.ProtocolCode.VERSION_NOTEXETED:
 			{
 				ProtoWriter.WriteInt32(39306, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapPlayerFinish:
+			case global::BS.ProtocolCode.VERSION_RATIO:
 			{
 				ProtoWriter.WriteInt32(39307, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapPlayerConfirmCase:
+			case global::BS.ProtocolCode.CLIENTSIN_HAS:
 			{
 				ProtoWriter.WriteInt32(39400, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapStartGame:
+			case global::BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR:
 			{
 				ProtoWriter.WriteInt32(39401, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapExitRoom:
+			case global::BS.ProtocolCode.CLIENTSIN_ERROR:
 			{
 				ProtoWriter.WriteInt32(39402, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapExitRoomSuc:
+			case global::BS.ProtocolCode.CLIENTSIN_SAVE_ERROR:
 			{
 				ProtoWriter.WriteInt32(39403, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.FriendSwapExitRoomFail:
+			case global::BS.ProtocolCode.CLIENTSIN_TIME_ERROR:
 			{
 				ProtoWriter.WriteInt32(39404, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.JumpTCPGroupSuc:
+			case global::BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
 			{
 				ProtoWriter.WriteInt32(39405, dest);
 				break;
 			}
-			// StartMatch is the only 400xx value. The other match codes are grouped by hundreds
+			// WIPE_NOT_ERROR is the only 400xx value. The other match codes are grouped by hundreds
 			// (401xx, 402xx, 403xx, 404xx, 405xx, 406xx, 407xx, 408xx, 409xx, 410xx), and each
 			// group starts at a round number.
-			case global::BS.ProtocolCode.StartMatch:
+			case global::BS.ProtocolCode.WIPE_NOT_ERROR:
 			{
 				ProtoWriter.WriteInt32(40001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ExitMatch:
+			case global::BS.ProtocolCode.TODAY_TICKET_FULL:
 			{
 				ProtoWriter.WriteInt32(40100, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ExitMatchSuc:
+			case global::BS.ProtocolCode.ARGUMENT_NULL_LUCKY:
 			{
 				ProtoWriter.WriteInt32(40101, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ExitMatchFail:
+			case global::BS.ProtocolCode.DRAW_ERROR:
 			{
 				ProtoWriter.WriteInt32(40102, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ExitMatchCancel:
+			case global::BS.ProtocolCode.TICKET_NOTPURCHASE:
 			{
 				ProtoWriter.WriteInt32(40103, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ErrMap:
+			case global::BS.ProtocolCode.INFOENTER_ERROR:
 			{
 				ProtoWriter.WriteInt32(40104, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MatchFin:
+			case global::BS.ProtocolCode.OVER_TICKET_LIMIT:
 			{
 				ProtoWriter.WriteInt32(40105, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ReadyMatch:
+			case global::BS.ProtocolCode.LUCKY_WHELL_20190117:
 			{
 				ProtoWriter.WriteInt32(40200, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ReadyMatchCancel:
+			case global::BS.ProtocolCode.REDUNDAN_PRIZE_ERROR:
 			{
 				ProtoWriter.WriteInt32(40201, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.AdvancedMatch:
+			case global::BS.ProtocolCode.NOT_VERSION_INFOENTER:
 			{
 				ProtoWriter.WriteInt32(40300, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ExitAdvancedMatch:
+			case global::BS.ProtocolCode.REWARD_ERRO:
 			{
 				ProtoWriter.WriteInt32(40301, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MatchSuccess:
+			case global::BS.ProtocolCode.GET_NATIVE_BTN_ERROR:
 			{
 				ProtoWriter.WriteInt32(40400, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MatchFail:
+			case global::BS.ProtocolCode.PRIZE_GET_DTN_ERROR:
 			{
 				ProtoWriter.WriteInt32(40401, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MatchCanel:
+			case global::BS.ProtocolCode.DRAW_PRIZE_ERROR:
 			{
 				ProtoWriter.WriteInt32(40402, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MatchUp:
+			case global::BS.ProtocolCode.SAVE_PRIZE_ERROR:
 			{
 				ProtoWriter.WriteInt32(40403, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ConfirmAdvancedMatch:
+			case global::BS.ProtocolCode.DEDUCTION_TICKET_ERROR:
 			{
 				ProtoWriter.WriteInt32(40500, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ConfirmAdvancedMatchFin:
+			case global::BS.ProtocolCode.READ_DATA_ERROR:
 			{
 				ProtoWriter.WriteInt32(40501, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ConfirmAdvancedMatchFail:
+			case global::BS.ProtocolCode.GET_MAP_ERROR:
 			{
 				ProtoWriter.WriteInt32(40502, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ConfirmAdvancedMatchSuc:
+			case global::BS.ProtocolCode.LOSE_PB_ERROR:
 			{
 				ProtoWriter.WriteInt32(40503, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ConfirmAdvancedMatchCancel:
+			case global::BS.ProtocolCode.UPDATE_DATA_ERROR:
 			{
 				ProtoWriter.WriteInt32(40504, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ConfirmAdvancedMatchFinish:
+			case global::BS.ProtocolCode.PAY_FEREQ_ERROR:
 			{
 				ProtoWriter.WriteInt32(40505, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.StartPrepareEntrustMatch:
+			case global::BS.ProtocolCode.ACTIVITYTYPE_ERROR:
 			{
 				ProtoWriter.WriteInt32(40510, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.WaitForMatch:
+			case global::BS.ProtocolCode.SAVA_TYPE_ERROR:
 			{
 				ProtoWriter.WriteInt32(40511, dest);
 				break;
 			}
-			// MatchTimeout through MatchFinish take 40506 to 40509, yet they are listed after
+			// TICKETTYPE_ERROR through ONTRIAL_ERROR take 40506 to 40509, yet they are listed after
 			// 40510 and 40511. The 40500 to 40511 run has no gaps, so the next free number in it
 			// is 40512.
-			case global::BS.ProtocolCode.MatchTimeout:
+			case global::BS.ProtocolCode.TICKETTYPE_ERROR:
 			{
 				ProtoWriter.WriteInt32(40506, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.IsMatching:
+			case global::BS.ProtocolCode.ACTIVITY_REART_ERROR:
 			{
 				ProtoWriter.WriteInt32(40507, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MatchInformation:
+			case global::BS.ProtocolCode.COMMON_SAVE_ERROR:
 			{
 				ProtoWriter.WriteInt32(40508, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MatchFinish:
+			case global::BS.ProtocolCode.ONTRIAL_ERROR:
 			{
 				ProtoWriter.WriteInt32(40509, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ActiveReconnectEntrust:
+			case global::BS.ProtocolCode.ARR_LEN_ERROR:
 			{
 				ProtoWriter.WriteInt32(40610, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ActiveReconnectTimeOutEntrust:
+			case global::BS.ProtocolCode.CURRENT_DATA_ERROR:
 			{
 				ProtoWriter.WriteInt32(40611, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ActiveReconnectFinEntrust:
+			case global::BS.ProtocolCode.RECEIVE_ERROR:
 			{
 				ProtoWriter.WriteInt32(40612, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ActiveReconnectFailEntrust:
+			case global::BS.ProtocolCode.HAS_AWARD_ERROR:
 			{
 				ProtoWriter.WriteInt32(40613, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ActiveReconnectCancelTimeEntrust:
+			case global::BS.ProtocolCode.SAVE_RECEIVED_ERROR:
 			{
 				ProtoWriter.WriteInt32(40614, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ActiveReconnectCancelEntrust:
+			case global::BS.ProtocolCode.COUNTER_TYPE_ERROR:
 			{
 				ProtoWriter.WriteInt32(40615, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ReconnectReadyEntrust:
+			case global::BS.ProtocolCode.PROGRESS_ARR_ERROR:
 			{
 				ProtoWriter.WriteInt32(40616, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ReconnectNotifyEntrust:
+			case global::BS.ProtocolCode.BARRIER_ERROR:
 			{
 				ProtoWriter.WriteInt32(40617, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ConfirmAdvancedMatchShortorInstancepvest:
+			case global::BS.ProtocolCode.OVER_DAY_ERROR:
 			{
 				ProtoWriter.WriteInt32(40700, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.MatchResultShortorInstancepvest:
+			case global::BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR:
 			{
 				ProtoWriter.WriteInt32(40701, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CheckpointSelect:
+			case global::BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
 			{
 				ProtoWriter.WriteInt32(40800, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SelectCheckpointFin:
+			case global::BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
 			{
 				ProtoWriter.WriteInt32(40801, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CheckpointChange:
+			case global::BS.ProtocolCode.AWARDENTRY_ERROR:
 			{
 				ProtoWriter.WriteInt32(40900, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CheckpointChangeFin:
+			case global::BS.ProtocolCode.RECEIVED_ERROR:
 			{
 				ProtoWriter.WriteInt32(40901, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CheckpointVoteStart:
+			case global::BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
 			{
 				ProtoWriter.WriteInt32(41000, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CheckpointVote:
+			case global::BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR:
 			{
 				ProtoWriter.WriteInt32(41001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CheckpointVoteFin:
+			case global::BS.ProtocolCode.PB_DECODE_ERROR:
 			{
 				ProtoWriter.WriteInt32(41002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CheckpointVoteFail:
+			case global::BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
 			{
 				ProtoWriter.WriteInt32(41003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CheckpointVoteRefresh:
+			case global::BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
 			{
 				ProtoWriter.WriteInt32(41004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.CheckpointVoteCancel:
+			case global::BS.ProtocolCode.SIGN_LAST_WEEKERRO:
 			{
 				ProtoWriter.WriteInt32(41005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SwapRoleVote:
+			case global::BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR:
 			{
 				ProtoWriter.WriteInt32(41006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.SwapRoleVoteFin:
+			case global::BS.ProtocolCode.COULATI_SAVE_ERROR:
 			{
 				ProtoWriter.WriteInt32(41007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.VoteRiskControl:
+			case global::BS.ProtocolCode.SAVE_ACTIVITY_ERROR:
 			{
 				ProtoWriter.WriteInt32(41008, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.VoteRiskControlSuc:
+			case global::BS.ProtocolCode.NOT_COULATI_ERROR:
 			{
 				ProtoWriter.WriteInt32(41009, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.VoteRiskControlFail:
+			case global::BS.ProtocolCode.NO_SING_WEEK_ERR:
 			{
 				ProtoWriter.WriteInt32(41010, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.VoteRiskControlCancel:
+			case global::BS.ProtocolCode.DOOR_TERM_ERROR:
 			{
 				ProtoWriter.WriteInt32(41011, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.VoteRiskControlFinish:
+			case global::BS.ProtocolCode.EXPERIENCE_DAY_SEVEN:
 			{
 				ProtoWriter.WriteInt32(41012, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ChallengeModeVote:
+			case global::BS.ProtocolCode.WEEK_ERROR:
 			{
 				ProtoWriter.WriteInt32(41013, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Fail:
+			case global::BS.ProtocolCode.SEARCH_BOARD_ERROR:
 			{
 				ProtoWriter.WriteInt32(50001, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Error:
+			case global::BS.ProtocolCode.SEARCH_MAP_ERROR:
 			{
 				ProtoWriter.WriteInt32(50002, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Kicked:
+			case global::BS.ProtocolCode.SEARCH_PROP_ERROR:
 			{
 				ProtoWriter.WriteInt32(50003, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.OutLeave:
+			case global::BS.ProtocolCode.SEARCH_CACHE_ERROR:
 			{
 				ProtoWriter.WriteInt32(50004, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.VisionSimple:
+			case global::BS.ProtocolCode.SEARCH_SAVE_ERROR:
 			{
 				ProtoWriter.WriteInt32(50005, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.VisionFull:
+			case global::BS.ProtocolCode.SEARCH_SERVER_ERROR:
 			{
 				ProtoWriter.WriteInt32(50006, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ClientInfo:
+			case global::BS.ProtocolCode.SEARCH_RECEIVE_ERROR:
 			{
 				ProtoWriter.WriteInt32(50007, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RouteUpdate:
+			case global::BS.ProtocolCode.SEARCH_BUYITEM_ERROR:
 			{
 				ProtoWriter.WriteInt32(50008, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.Relay:
+			case global::BS.ProtocolCode.SEARCH_GIFT_ERROR:
 			{
 				ProtoWriter.WriteInt32(50009, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RelayFinish:
+			case global::BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
 			{
 				ProtoWriter.WriteInt32(50010, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RelayBroadcast:
+			case global::BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
 			{
 				ProtoWriter.WriteInt32(50011, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RouteUpdateBattle:
+			case global::BS.ProtocolCode.SEARCH_ORDER_NULL:
 			{
 				ProtoWriter.WriteInt32(50012, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.QuickUpdateBattle:
+			case global::BS.ProtocolCode.HAVE_SIGNED:
 			{
 				ProtoWriter.WriteInt32(50013, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.RelayBroadcastBattle:
+			case global::BS.ProtocolCode.HAVE_NOTCURTYPE:
 			{
 				ProtoWriter.WriteInt32(50014, dest);
 				break;
 			}
-			case global::BS.ProtocolCode.ErrorCode:
+			case global::BS.ProtocolCode.SEARCH_OTHER_ERROR:
 			{
 				// 50015 is the largest number in the table and encodes as DF 86 03. With its
 				// header byte, field 1 never takes more than four bytes for any code listed here.

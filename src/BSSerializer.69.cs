@@ -25,1610 +25,1610 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
             // The smallest value in the table. As a varint it needs one byte, so the whole field
             // is 08 00. Values 0 to 127 take one byte, 128 to 16383 take two, and 16384 to 2097151
             // take three. Every code here fits in at most three value bytes.
-            case BS.ProtocolCode.CodeHeartbeatReq:
+            case BS.ProtocolCode.STATUS_OK:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case BS.ProtocolCode.CodeHeartbeatRes:
+            case BS.ProtocolCode.COMMON_EXCEPTION:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             // The numbers from 4 to 9 are never written by this method. The next case jumps to 10,
             // so no code comes out as a value in that gap.
-            case BS.ProtocolCode.CodeFatalErrorReq:
+            case BS.ProtocolCode.COMMON_DUPLICATED:
                 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
-            case BS.ProtocolCode.CodeFatalErrorRes:
+            case BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
                 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             // Up to this point numbers are small and fit in one varint byte. The blocks below
             // start at 10001 and higher, so they cost more bytes on the wire.
-            case BS.ProtocolCode.CodeBattleWaitHeroesReq:
+            case BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET:
                 ProtoBuf.ProtoWriter.WriteInt32(10, dest);
                 break;
-            case BS.ProtocolCode.CodeBattleWaitHeroesRes:
+            case BS.ProtocolCode.COMMON_ARGUMENT_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(11, dest);
                 break;
             // These achievement codes are listed before the 10001 block but sit numerically after
             // it, at 10101 to 10106. For example, 10101 is encoded as 08 F5 4E: 10101 = 78 * 128 +
             // 117, and the low byte 117 carries the continuation bit (117 | 0x80 = 0xF5).
-            case BS.ProtocolCode.CodeAchievementInfoReq:
+            case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
                 ProtoBuf.ProtoWriter.WriteInt32(10101, dest);
                 break;
-            case BS.ProtocolCode.CodeAchievementInfoRes:
+            case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
                 ProtoBuf.ProtoWriter.WriteInt32(10102, dest);
                 break;
-            case BS.ProtocolCode.CodeAchievementListReq:
+            case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(10103, dest);
                 break;
-            case BS.ProtocolCode.CodeAchievementListRes:
+            case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
                 ProtoBuf.ProtoWriter.WriteInt32(10104, dest);
                 break;
-            case BS.ProtocolCode.CodeAchievementComplete:
+            case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(10105, dest);
                 break;
-            case BS.ProtocolCode.CodeAchievementReward:
+            case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
                 ProtoBuf.ProtoWriter.WriteInt32(10106, dest);
                 break;
             // In this block the numbers follow the listing order from 10001 to 10046, with Req
             // usually odd and its Res the next even number. That pairing is a habit of the table,
             // not a rule: later entries such as Complete, Reward and StartTime have no partner.
-            case BS.ProtocolCode.CodeActivityHeroCollectionReq:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
                 ProtoBuf.ProtoWriter.WriteInt32(10001, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityHeroCollectionRes:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(10002, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityHeroCollectionBeginReq:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
                 ProtoBuf.ProtoWriter.WriteInt32(10003, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityHeroCollectionBeginRes:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
                 ProtoBuf.ProtoWriter.WriteInt32(10004, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityHeroCollectionComplete:
+            case BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
                 ProtoBuf.ProtoWriter.WriteInt32(10005, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityHeroCollectionReward:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
                 ProtoBuf.ProtoWriter.WriteInt32(10006, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengePointsReq:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(10007, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengePointsRes:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
                 ProtoBuf.ProtoWriter.WriteInt32(10008, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengePointsBeginReq:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(10009, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengePointsBeginRes:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
                 ProtoBuf.ProtoWriter.WriteInt32(10010, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengePointsComplete:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
                 ProtoBuf.ProtoWriter.WriteInt32(10011, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengePointsReward:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
                 ProtoBuf.ProtoWriter.WriteInt32(10012, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityRechargeRankReq:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
                 ProtoBuf.ProtoWriter.WriteInt32(10013, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityRechargeRankRes:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
                 ProtoBuf.ProtoWriter.WriteInt32(10014, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityRobBeggarReq:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
                 ProtoBuf.ProtoWriter.WriteInt32(10015, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityRobBeggarRes:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
                 ProtoBuf.ProtoWriter.WriteInt32(10016, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityRobBeggarReward:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
                 ProtoBuf.ProtoWriter.WriteInt32(10017, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityRobBeggarStartTime:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
                 ProtoBuf.ProtoWriter.WriteInt32(10018, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTransformEquipReq:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
                 ProtoBuf.ProtoWriter.WriteInt32(10019, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTransformEquipRes:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
                 ProtoBuf.ProtoWriter.WriteInt32(10020, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTransformEquipReward:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
                 ProtoBuf.ProtoWriter.WriteInt32(10021, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTransformEquipBegin:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
                 ProtoBuf.ProtoWriter.WriteInt32(10022, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTransformEquipComplete:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
                 ProtoBuf.ProtoWriter.WriteInt32(10023, dest);
                 break;
             // RechargeRank uses 10013 and 10014 for Req and Res but 10024 to 10027 for its other
             // codes. Numbers for one feature are not always contiguous, so a search by feature
             // must cover the whole table.
-            case BS.ProtocolCode.CodeActivityRechargeRankComplete:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
                 ProtoBuf.ProtoWriter.WriteInt32(10024, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityRechargeRankReward:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
                 ProtoBuf.ProtoWriter.WriteInt32(10025, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityRechargeRankBegin:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
                 ProtoBuf.ProtoWriter.WriteInt32(10026, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityRechargeRankUserStartTime:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
                 ProtoBuf.ProtoWriter.WriteInt32(10027, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengeHeroSelect:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
                 ProtoBuf.ProtoWriter.WriteInt32(10028, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengeHeroCollection:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
                 ProtoBuf.ProtoWriter.WriteInt32(10029, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengeHeroCollectionBegin:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
                 ProtoBuf.ProtoWriter.WriteInt32(10030, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengeHeroCollectionReward:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
                 ProtoBuf.ProtoWriter.WriteInt32(10031, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengeHeroCollectionComplete:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
                 ProtoBuf.ProtoWriter.WriteInt32(10032, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengeHeroPointsCollection:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
                 ProtoBuf.ProtoWriter.WriteInt32(10033, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengeHeroPointsCollectionBegin:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
                 ProtoBuf.ProtoWriter.WriteInt32(10034, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengeHeroPointsCollectionComplete:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
                 ProtoBuf.ProtoWriter.WriteInt32(10035, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengeHeroPointsCollectionReward:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
                 ProtoBuf.ProtoWriter.WriteInt32(10036, dest);
                 break;
             // The StartTime codes of several activities get their own numbers, 10037 to 10041.
             // They sit apart from the other numbers of their features.
-            case BS.ProtocolCode.CodeActivityHeroCollectionStartTime:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
                 ProtoBuf.ProtoWriter.WriteInt32(10037, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengePointsStartTime:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
                 ProtoBuf.ProtoWriter.WriteInt32(10038, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTransformEquipStartTime:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
                 ProtoBuf.ProtoWriter.WriteInt32(10039, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengeHeroPointsCollectionStartTime:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
                 ProtoBuf.ProtoWriter.WriteInt32(10040, dest);
                 break;
-            case BS.ProtocolCode.CodeActivityTalentChallengeHeroCollectionStartTime:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
                 ProtoBuf.ProtoWriter.WriteInt32(10041, dest);
                 break;
-            case BS.ProtocolCode.CodeActivitySkillLineDevelopReq:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
                 ProtoBuf.ProtoWriter.WriteInt32(10042, dest);
                 break;
-            case BS.ProtocolCode.CodeActivitySkillLineDevelopRes:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
                 ProtoBuf.ProtoWriter.WriteInt32(10043, dest);
                 break;
-            case BS.ProtocolCode.CodeActivitySkillLineDevelopRewardReq:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
                 ProtoBuf.ProtoWriter.WriteInt32(10044, dest);
                 break;
-            case BS.ProtocolCode.CodeActivitySkillLineDevelopRewardRes:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
                 ProtoBuf.ProtoWriter.WriteInt32(10045, dest);
                 break;
-            case BS.ProtocolCode.CodeActivitySkillLineDevelopStartTime:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
                 ProtoBuf.ProtoWriter.WriteInt32(10046, dest);
                 break;
             // Guild codes begin at 20001. As from here, every value is 16384 or more, so each
             // takes three varint bytes, four with the header.
-            case BS.ProtocolCode.CodeGuildInfoReq:
+            case BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID:
                 ProtoBuf.ProtoWriter.WriteInt32(20001, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildInfoRes:
+            case BS.ProtocolCode.MAP_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20002, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildMemberListReq:
+            case BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
                 ProtoBuf.ProtoWriter.WriteInt32(20003, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildMemberListRes:
+            case BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20004, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildCreateReq:
+            case BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(20005, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildCreateRes:
+            case BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20006, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildIconReq:
+            case BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
                 ProtoBuf.ProtoWriter.WriteInt32(20007, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildIconRes:
+            case BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY:
                 ProtoBuf.ProtoWriter.WriteInt32(20008, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildIconChangeReq:
+            case BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20009, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildIconChangeRes:
+            case BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(20010, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildChatReq:
+            case BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD:
                 ProtoBuf.ProtoWriter.WriteInt32(20011, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildChatRes:
+            case BS.ProtocolCode.SHOP_NOT_REAL_ISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(20012, dest);
                 break;
             // A second guild range from 20101 to 20110 sits in the middle of the listing. The
             // cases that follow return to 20013, so the listing does not run in numeric order.
-            case BS.ProtocolCode.CodeGuildMemberContributionPushReq:
+            case BS.ProtocolCode.SHOP_ERROR_20101:
                 ProtoBuf.ProtoWriter.WriteInt32(20101, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildMemberContributionPushRes:
+            case BS.ProtocolCode.SHOP_ERROR_20102:
                 ProtoBuf.ProtoWriter.WriteInt32(20102, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildMemberContributionBuyReq:
+            case BS.ProtocolCode.SHOP_ERROR_20103:
                 ProtoBuf.ProtoWriter.WriteInt32(20103, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildMemberContributionBuyRes:
+            case BS.ProtocolCode.SHOP_ERROR_20104:
                 ProtoBuf.ProtoWriter.WriteInt32(20104, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildRankReq:
+            case BS.ProtocolCode.SHOP_ERROR_20105:
                 ProtoBuf.ProtoWriter.WriteInt32(20105, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildRankRes:
+            case BS.ProtocolCode.SHOP_ERROR_20106:
                 ProtoBuf.ProtoWriter.WriteInt32(20106, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildResetTimes:
+            case BS.ProtocolCode.SHOP_ERROR_20107:
                 ProtoBuf.ProtoWriter.WriteInt32(20107, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildPeachReceiveTimes:
+            case BS.ProtocolCode.SHOP_ERROR_20108:
                 ProtoBuf.ProtoWriter.WriteInt32(20108, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildMemberContributionUpdatePush:
+            case BS.ProtocolCode.SHOP_ERROR_20109:
                 ProtoBuf.ProtoWriter.WriteInt32(20109, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildTotalContributionUpdatePush:
+            case BS.ProtocolCode.SHOP_ERROR_20110:
                 ProtoBuf.ProtoWriter.WriteInt32(20110, dest);
                 break;
             // This continues 20001 to 20012 with 20013 and 20014, even though it comes after 20110
             // in the listing. To find a free number, check the whole table, not only the
             // neighbouring cases.
-            case BS.ProtocolCode.CodeGuildPributionItemListReq:
+            case BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20013, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildPributionItemListRes:
+            case BS.ProtocolCode.USER_PROP_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20014, dest);
                 break;
             // A third guild range from 20201 to 20204 is only as long as these four codes.
-            case BS.ProtocolCode.CodeGuildRecommendListReq:
+            case BS.ProtocolCode.USER_PROP_ERROR_20201:
                 ProtoBuf.ProtoWriter.WriteInt32(20201, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildRecommendListRes:
+            case BS.ProtocolCode.USER_PROP_ERROR_20202:
                 ProtoBuf.ProtoWriter.WriteInt32(20202, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildRequestReq:
+            case BS.ProtocolCode.USER_PROP_ERROR_20203:
                 ProtoBuf.ProtoWriter.WriteInt32(20203, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildRequestRes:
+            case BS.ProtocolCode.USER_PROP_ERROR_20204:
                 ProtoBuf.ProtoWriter.WriteInt32(20204, dest);
                 break;
             // The numbering picks up again at 20015 and runs unbroken to 20048 through the cases
             // that follow.
-            case BS.ProtocolCode.CodeGuildResponseRequestReq:
+            case BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20015, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildResponseRequestRes:
+            case BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
                 ProtoBuf.ProtoWriter.WriteInt32(20016, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildRecruitReq:
+            case BS.ProtocolCode.MAP_NOT_FINISHED:
                 ProtoBuf.ProtoWriter.WriteInt32(20017, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildRecruitRes:
+            case BS.ProtocolCode.MAP_ERROR_20018:
                 ProtoBuf.ProtoWriter.WriteInt32(20018, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildRecruitDisableReq:
+            case BS.ProtocolCode.MAP_ERROR_20019:
                 ProtoBuf.ProtoWriter.WriteInt32(20019, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildRecruitDisableRes:
+            case BS.ProtocolCode.MAP_ERROR_20020:
                 ProtoBuf.ProtoWriter.WriteInt32(20020, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildRequestUpdatePush:
+            case BS.ProtocolCode.MAP_ERROR_20021:
                 ProtoBuf.ProtoWriter.WriteInt32(20021, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildMemberUpdatePush:
+            case BS.ProtocolCode.MAP_ERROR_20022:
                 ProtoBuf.ProtoWriter.WriteInt32(20022, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildKickOutNotificationPush:
+            case BS.ProtocolCode.MAP_ERROR_20023:
                 ProtoBuf.ProtoWriter.WriteInt32(20023, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildInfoUpdatePush:
+            case BS.ProtocolCode.MAP_ERROR_20024:
                 ProtoBuf.ProtoWriter.WriteInt32(20024, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossScorePush:
+            case BS.ProtocolCode.MAP_ERROR_20025:
                 ProtoBuf.ProtoWriter.WriteInt32(20025, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildKickOutReq:
+            case BS.ProtocolCode.MAP_ERROR_20026:
                 ProtoBuf.ProtoWriter.WriteInt32(20026, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildKickOutRes:
+            case BS.ProtocolCode.MAP_ERROR_20027:
                 ProtoBuf.ProtoWriter.WriteInt32(20027, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildDutyUpdatePush:
+            case BS.ProtocolCode.MAP_ERROR_20028:
                 ProtoBuf.ProtoWriter.WriteInt32(20028, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildResourcesUpdatePush:
+            case BS.ProtocolCode.MAP_ERROR_20029:
                 ProtoBuf.ProtoWriter.WriteInt32(20029, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildSolarTermsReq:
+            case BS.ProtocolCode.MAP_ERROR_20030:
                 ProtoBuf.ProtoWriter.WriteInt32(20030, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildSolarTermsRes:
+            case BS.ProtocolCode.MAP_ERROR_20031:
                 ProtoBuf.ProtoWriter.WriteInt32(20031, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildSolarTermsInterruptPush:
+            case BS.ProtocolCode.MAP_ERROR_20032:
                 ProtoBuf.ProtoWriter.WriteInt32(20032, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossReq:
+            case BS.ProtocolCode.MAP_ERROR_20033:
                 ProtoBuf.ProtoWriter.WriteInt32(20033, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossRes:
+            case BS.ProtocolCode.MAP_ERROR_20034:
                 ProtoBuf.ProtoWriter.WriteInt32(20034, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossHeroListReq:
+            case BS.ProtocolCode.MAP_ERROR_20035:
                 ProtoBuf.ProtoWriter.WriteInt32(20035, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossHeroListRes:
+            case BS.ProtocolCode.MAP_ERROR_20036:
                 ProtoBuf.ProtoWriter.WriteInt32(20036, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossBattleReq:
+            case BS.ProtocolCode.MAP_ERROR_20037:
                 ProtoBuf.ProtoWriter.WriteInt32(20037, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossBattleRes:
+            case BS.ProtocolCode.MAP_ERROR_20038:
                 ProtoBuf.ProtoWriter.WriteInt32(20038, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossBattleHistoryReq:
+            case BS.ProtocolCode.MAP_ERROR_20039:
                 ProtoBuf.ProtoWriter.WriteInt32(20039, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossBattleHistoryRes:
+            case BS.ProtocolCode.MAP_ERROR_20040:
                 ProtoBuf.ProtoWriter.WriteInt32(20040, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossRankReq:
+            case BS.ProtocolCode.MAP_ERROR_20041:
                 ProtoBuf.ProtoWriter.WriteInt32(20041, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossRankRes:
+            case BS.ProtocolCode.MAP_ERROR_20042:
                 ProtoBuf.ProtoWriter.WriteInt32(20042, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossFightCurrent:
+            case BS.ProtocolCode.MAP_ERROR_20043:
                 ProtoBuf.ProtoWriter.WriteInt32(20043, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossFightStart:
+            case BS.ProtocolCode.MAP_ERROR_20044:
                 ProtoBuf.ProtoWriter.WriteInt32(20044, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossLocalcfgReq:
+            case BS.ProtocolCode.MAP_ERROR_20045:
                 ProtoBuf.ProtoWriter.WriteInt32(20045, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossLocalcfgRes:
+            case BS.ProtocolCode.MAP_ERROR_20046:
                 ProtoBuf.ProtoWriter.WriteInt32(20046, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildDetailReq:
+            case BS.ProtocolCode.MAP_ERROR_20047:
                 ProtoBuf.ProtoWriter.WriteInt32(20047, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildDetailRes:
+            case BS.ProtocolCode.MAP_ERROR_20048:
                 ProtoBuf.ProtoWriter.WriteInt32(20048, dest);
                 break;
             // Guild boss and Banque codes start a new range at 20521. Nothing in this table is
             // numbered from 20049 to 20520.
-            case BS.ProtocolCode.CodeGuildBossActivitySuspendReq:
+            case BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20521, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBossActivitySuspendRes:
+            case BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(20522, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueListReq:
+            case BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
                 ProtoBuf.ProtoWriter.WriteInt32(20523, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueListRes:
+            case BS.ProtocolCode.BUILDING:
                 ProtoBuf.ProtoWriter.WriteInt32(20524, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueDeskListReq:
+            case BS.ProtocolCode.BUILDING_ERROR_20525:
                 ProtoBuf.ProtoWriter.WriteInt32(20525, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueDeskListRes:
+            case BS.ProtocolCode.BUILDING_ERROR_20526:
                 ProtoBuf.ProtoWriter.WriteInt32(20526, dest);
                 break;
             // Banque codes continue in a separate range from 20601 to 20610.
-            case BS.ProtocolCode.CodeGuildBanqueTreasureBuyReq:
+            case BS.ProtocolCode.DONAE_PROP_GET_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20601, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueTreasureBuyRes:
+            case BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
                 ProtoBuf.ProtoWriter.WriteInt32(20602, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueRobReq:
+            case BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
                 ProtoBuf.ProtoWriter.WriteInt32(20603, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueRobRes:
+            case BS.ProtocolCode.DONAE_TASK_EXPIRED:
                 ProtoBuf.ProtoWriter.WriteInt32(20604, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueAuditReq:
+            case BS.ProtocolCode.MAP_INVALID_FOR_MAP:
                 ProtoBuf.ProtoWriter.WriteInt32(20605, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueAuditRes:
+            case BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20606, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueBuffListReq:
+            case BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20607, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueBuffListRes:
+            case BS.ProtocolCode.DONAE_PROP_RECORD_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20608, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueEquipListReq:
+            case BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20609, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueEquipListRes:
+            case BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
                 ProtoBuf.ProtoWriter.WriteInt32(20610, dest);
                 break;
             // A further Banque range runs from 20701 to 20738. It ends with four Push codes that
             // have no Req or Res partner.
-            case BS.ProtocolCode.CodeGuildBanqueBuyStatusReq:
+            case BS.ProtocolCode.ALREADY_CONSTRUCTION:
                 ProtoBuf.ProtoWriter.WriteInt32(20701, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueBuyStatusRes:
+            case BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
                 ProtoBuf.ProtoWriter.WriteInt32(20702, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueRobInfoReq:
+            case BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(20703, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueRobInfoRes:
+            case BS.ProtocolCode.MAP_LCOKED:
                 ProtoBuf.ProtoWriter.WriteInt32(20704, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueRobListReq:
+            case BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20705, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueRobListRes:
+            case BS.ProtocolCode.TASKINDEX_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20706, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueLogListReq:
+            case BS.ProtocolCode.NA_BOARD_CONDITION_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20707, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueLogListRes:
+            case BS.ProtocolCode.NA_UPDATE_BOARD_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20708, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueAssignListReq:
+            case BS.ProtocolCode.NA_SUPER_LIMIT_FUNA:
                 ProtoBuf.ProtoWriter.WriteInt32(20709, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueAssignListRes:
+            case BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
                 ProtoBuf.ProtoWriter.WriteInt32(20710, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueMissionsReq:
+            case BS.ProtocolCode.BOARD_ID_ALREADY_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20711, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueMissionsRes:
+            case BS.ProtocolCode.NA_INVALID_FOR_FUNA:
                 ProtoBuf.ProtoWriter.WriteInt32(20712, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueStartReq:
+            case BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
                 ProtoBuf.ProtoWriter.WriteInt32(20713, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueStartRes:
+            case BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA:
                 ProtoBuf.ProtoWriter.WriteInt32(20714, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueDoneReq:
+            case BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD:
                 ProtoBuf.ProtoWriter.WriteInt32(20715, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueDoneRes:
+            case BS.ProtocolCode.SHOVEL_IS_UNLOAD:
                 ProtoBuf.ProtoWriter.WriteInt32(20716, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueUpdateListReq:
+            case BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20717, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueUpdateListRes:
+            case BS.ProtocolCode.NA_MANY_FUNA_WORK:
                 ProtoBuf.ProtoWriter.WriteInt32(20718, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueMissionAcceptReq:
+            case BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
                 ProtoBuf.ProtoWriter.WriteInt32(20719, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueMissionAcceptRes:
+            case BS.ProtocolCode.NA_UPDATE_BROAD_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20720, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueMissionRewardReq:
+            case BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20721, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueMissionRewardRes:
+            case BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20722, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueSpeedUpReq:
+            case BS.ProtocolCode.NA_CLICK_SUPERVISION:
                 ProtoBuf.ProtoWriter.WriteInt32(20723, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueSpeedUpRes:
+            case BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20724, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueMissionRefreshReq:
+            case BS.ProtocolCode.NA_MAPSHOVELININVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(20725, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueMissionRefreshRes:
+            case BS.ProtocolCode.NA_CONSTRUCTION_FAILED:
                 ProtoBuf.ProtoWriter.WriteInt32(20726, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueMissionFinishReq:
+            case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
                 ProtoBuf.ProtoWriter.WriteInt32(20727, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueMissionFinishRes:
+            case BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(20728, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueBanditListReq:
+            case BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
                 ProtoBuf.ProtoWriter.WriteInt32(20729, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueBanditListRes:
+            case BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20730, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueMemberDenyReq:
+            case BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
                 ProtoBuf.ProtoWriter.WriteInt32(20731, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueMemberDenyRes:
+            case BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(20732, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueDenyReportReq:
+            case BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(20733, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueDenyReportRes:
+            case BS.ProtocolCode.NA_MAX_ISLAND_COUNT:
                 ProtoBuf.ProtoWriter.WriteInt32(20734, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueLockStatusPush:
+            case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(20735, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueListPush:
+            case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(20736, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueDeskListPush:
+            case BS.ProtocolCode.NA_MAP_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20737, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildBanqueBanditListPush:
+            case BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(20738, dest);
                 break;
             // GuildActivityTalentChallenge codes run from 20801 to 20815.
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengePushReq:
+            case BS.ProtocolCode.COLDDOWN_DIG_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20801, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengePushRes:
+            case BS.ProtocolCode.BUILDING_DAMAGED:
                 ProtoBuf.ProtoWriter.WriteInt32(20802, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeMemberBeginReq:
+            case BS.ProtocolCode.NA_MAP_DAMAGED:
                 ProtoBuf.ProtoWriter.WriteInt32(20803, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeMemberBeginRes:
+            case BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
                 ProtoBuf.ProtoWriter.WriteInt32(20804, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeMemberCommitReq:
+            case BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(20805, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeMemberCommitRes:
+            case BS.ProtocolCode.NA_SETMETA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20806, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeMemberInfoReq:
+            case BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
                 ProtoBuf.ProtoWriter.WriteInt32(20807, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeMemberInfoRes:
+            case BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20808, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeMemberListReq:
+            case BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
                 ProtoBuf.ProtoWriter.WriteInt32(20809, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeMemberListRes:
+            case BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START:
                 ProtoBuf.ProtoWriter.WriteInt32(20810, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeTeamCreateReq:
+            case BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
                 ProtoBuf.ProtoWriter.WriteInt32(20811, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeTeamCreateRes:
+            case BS.ProtocolCode.CONSTRUCTION_BAD_INPUT:
                 ProtoBuf.ProtoWriter.WriteInt32(20812, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeSelfUpgradeReq:
+            case BS.ProtocolCode.QQZone_NOT_UNLOCK:
                 ProtoBuf.ProtoWriter.WriteInt32(20813, dest);
                 break;
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeSelfUpgradeRes:
+            case BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20814, dest);
                 break;
             // A push code with no Req in the range. It takes the next free number, 20815.
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeSelfUpgradePush:
+            case BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20815, dest);
                 break;
             // This StartTime code is written as 30000, outside its 208xx group and next to the
             // 30001 to 30014 codes used by MidautumnScene. Logic that sorts codes into features by
             // numeric range must treat it as an exception.
-            case BS.ProtocolCode.CodeGuildActivityTalentChallengeStartTime:
+            case BS.ProtocolCode.TASK_REWARD_RRROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30000, dest);
                 break;
             // Hotwar codes run from 20901 to 20924. From here on, Req and Res pairs are odd then
             // even, and some Push codes stand alone.
-            case BS.ProtocolCode.CodeHotwarCurrentReq:
+            case BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
                 ProtoBuf.ProtoWriter.WriteInt32(20901, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarCurrentRes:
+            case BS.ProtocolCode.NA_INVALID_FOR_OVERTIME:
                 ProtoBuf.ProtoWriter.WriteInt32(20902, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarFightStartPush:
+            case BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP:
                 ProtoBuf.ProtoWriter.WriteInt32(20903, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusInfoReq:
+            case BS.ProtocolCode.NA_INVALID_WITH_REQDATE:
                 ProtoBuf.ProtoWriter.WriteInt32(20904, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusInfoRes:
+            case BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(20905, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusGuildListReq:
+            case BS.ProtocolCode.NA_INVALID_WITH_JSONERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20906, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusGuildListRes:
+            case BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(20907, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusBattleReq:
+            case BS.ProtocolCode.TASK_FINISHED_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20908, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusBattleRes:
+            case BS.ProtocolCode.NA_LEAD_GIFT_REPEAT:
                 ProtoBuf.ProtoWriter.WriteInt32(20909, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusDefLogReq:
+            case BS.ProtocolCode.NA_BOARD_COUNT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20910, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusDefLogRes:
+            case BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20911, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusAttLogReq:
+            case BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20912, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusAttLogRes:
+            case BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20913, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusRoundStartPush:
+            case BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20914, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusRankReq:
+            case BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20915, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusRankRes:
+            case BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20916, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusCrossGuildListPush:
+            case BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
                 ProtoBuf.ProtoWriter.WriteInt32(20917, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarNPlusMaxDamageRankPush:
+            case BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
                 ProtoBuf.ProtoWriter.WriteInt32(20918, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarTGuildRankReq:
+            case BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(20919, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarTGuildRankRes:
+            case BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(20920, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarTPersonRankReq:
+            case BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(20921, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarTPersonRankRes:
+            case BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
                 ProtoBuf.ProtoWriter.WriteInt32(20922, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarTAllGuildRankPush:
+            case BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND:
                 ProtoBuf.ProtoWriter.WriteInt32(20923, dest);
                 break;
-            case BS.ProtocolCode.CodeHotwarTAllPersonRankPush:
+            case BS.ProtocolCode.GIFT_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(20924, dest);
                 break;
             // MidautumnScene Req and Res codes use 21001 to 21006. Its remaining codes continue at
             // 30001, not at 21007.
-            case BS.ProtocolCode.CodeMidautumnSceneInfoReq:
+            case BS.ProtocolCode.NA_SHOP_0_STARS_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(21001, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneInfoRes:
+            case BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
                 ProtoBuf.ProtoWriter.WriteInt32(21002, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneSingleBattleReq:
+            case BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
                 ProtoBuf.ProtoWriter.WriteInt32(21003, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneSingleBattleRes:
+            case BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(21004, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneBossBattleReq:
+            case BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
                 ProtoBuf.ProtoWriter.WriteInt32(21005, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneBossBattleRes:
+            case BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(21006, dest);
                 break;
             // This push and the MidautumnScene codes after it use 30001 to 30014. They share one
             // feature name with the 210xx codes above but not their range.
-            case BS.ProtocolCode.CodeMidautumnSceneAddTimesFromMemberPush:
+            case BS.ProtocolCode.SETTING_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30001, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneOpponentsReq:
+            case BS.ProtocolCode.SETTING_SHARE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30002, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneOpponentsRes:
+            case BS.ProtocolCode.SETTING_INFO_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30003, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneBossActivityActReq:
+            case BS.ProtocolCode.SETTING_OPENDATE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30004, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneBossActivityActRes:
+            case BS.ProtocolCode.SETTING_DOMAINREQ_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30005, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneBossActivityReq:
+            case BS.ProtocolCode.SETTING_UPDATE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30006, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneBossActivityRes:
+            case BS.ProtocolCode.SETTING_SELECT_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(30007, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneBossActivityBossMenuReq:
+            case BS.ProtocolCode.SETTING_INSERT_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(30008, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneBossActivityBossMenuRes:
+            case BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(30009, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneBossActivityBossInfoReq:
+            case BS.ProtocolCode.SETTING_RE_SHARE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30010, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneBossActivityBossInfoRes:
+            case BS.ProtocolCode.SETTING_RE_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30011, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneBossActivityBossRankReq:
+            case BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30012, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneBossActivityBossRankRes:
+            case BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30013, dest);
                 break;
-            case BS.ProtocolCode.CodeMidautumnSceneBossActivityStatusPush:
+            case BS.ProtocolCode.SETTING_RE_HOT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(30014, dest);
                 break;
             // Arena entry codes run from 31001 to 31024.
-            case BS.ProtocolCode.CodeSportsArenaEntryInfoReq:
+            case BS.ProtocolCode.AUDIT_OPEN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31001, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryInfoRes:
+            case BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31002, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntrySingUpReq:
+            case BS.ProtocolCode.AUDIT_ADD_SHART_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31003, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntrySingUpRes:
+            case BS.ProtocolCode.AUDIT_GET_SHART_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31004, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryBattleReq:
+            case BS.ProtocolCode.AUDIT_DEL_SHART_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31005, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryBattleRes:
+            case BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31006, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryScoreReq:
+            case BS.ProtocolCode.AUDIT_GET_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31007, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryScoreRes:
+            case BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31008, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryRankReq:
+            case BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31009, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryRankRes:
+            case BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31010, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryStageHeroesReq:
+            case BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31011, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryStageHeroesRes:
+            case BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31012, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryStageHeroesSetReq:
+            case BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31013, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryStageHeroesSetRes:
+            case BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31014, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryRankListReq:
+            case BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31015, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryRankListRes:
+            case BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31016, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryNoticePush:
+            case BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31017, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryStatusReq:
+            case BS.ProtocolCode.AUDIT_YOUTUBE_INVALID:
                 ProtoBuf.ProtoWriter.WriteInt32(31018, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryStatusRes:
+            case BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
                 ProtoBuf.ProtoWriter.WriteInt32(31019, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryTitleReq:
+            case BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
                 ProtoBuf.ProtoWriter.WriteInt32(31020, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryTitleRes:
+            case BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31021, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryTitleSetReq:
+            case BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(31022, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaEntryTitleSetRes:
+            case BS.ProtocolCode.AUDIT_YOUTUBE_ISSET:
                 ProtoBuf.ProtoWriter.WriteInt32(31023, dest);
                 break;
             // 31024 has no matching Res case in this table, and the next number used is 32001.
-            case BS.ProtocolCode.CodeSportsArenaEntryChampionRankReq:
+            case BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP:
                 ProtoBuf.ProtoWriter.WriteInt32(31024, dest);
                 break;
             // Arena title codes run from 32001 to 32010. The last two are Push codes.
-            case BS.ProtocolCode.CodeSportsArenaTitlesReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
                 ProtoBuf.ProtoWriter.WriteInt32(32001, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaTitlesRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(32002, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaTitlesTrainReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(32003, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaTitlesTrainRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(32004, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaTitlesTrainSpeedUpReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
                 ProtoBuf.ProtoWriter.WriteInt32(32005, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaTitlesTrainSpeedUpRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
                 ProtoBuf.ProtoWriter.WriteInt32(32006, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaTitlesTrainGiveupReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(32007, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaTitlesTrainGiveupRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
                 ProtoBuf.ProtoWriter.WriteInt32(32008, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaTitlesPush:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(32009, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaTitlesClearPush:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(32010, dest);
                 break;
             // Arena stage codes run from 33001 to 33020.
-            case BS.ProtocolCode.CodeSportsArenaStageInfoReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
                 ProtoBuf.ProtoWriter.WriteInt32(33001, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageInfoRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(33002, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageRoundInfoReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(33003, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageRoundInfoRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
                 ProtoBuf.ProtoWriter.WriteInt32(33004, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageRoundWaitPush:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(33005, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageCrossScoreReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(33006, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageCrossScoreRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
                 ProtoBuf.ProtoWriter.WriteInt32(33007, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageCrossRankReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33008, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageCrossRankRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33009, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageCrossBattleReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33010, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageCrossBattleRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33011, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageVsBattleReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
                 ProtoBuf.ProtoWriter.WriteInt32(33012, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageVsBattleRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
                 ProtoBuf.ProtoWriter.WriteInt32(33013, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageChampionRankReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
                 ProtoBuf.ProtoWriter.WriteInt32(33014, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageChampionRankRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33015, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageStageStatusReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
                 ProtoBuf.ProtoWriter.WriteInt32(33016, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageStageStatusRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
                 ProtoBuf.ProtoWriter.WriteInt32(33017, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageAutoOfferStatusReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33018, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageAutoOfferStatusRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(33019, dest);
                 break;
-            case BS.ProtocolCode.CodeSportsArenaStageNoticePush:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
                 ProtoBuf.ProtoWriter.WriteInt32(33020, dest);
                 break;
             // EndlessTower codes start at 34001 and run without gaps to 34018.
-            case BS.ProtocolCode.CodeEndlessTowerInfoReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
                 ProtoBuf.ProtoWriter.WriteInt32(34001, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerInfoRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(34002, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerRankReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(34003, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerRankRes:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(34004, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerBuyAttackTimesReq:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(34005, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerBuyAttackTimesRes:
+            case BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34006, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerBuyRefreshTimesReq:
+            case BS.ProtocolCode.STAR_PARASE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34007, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerBuyRefreshTimesRes:
+            case BS.ProtocolCode.STAR_GIFT_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34008, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerShopItemListReq:
+            case BS.ProtocolCode.STAR_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34009, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerShopItemListRes:
+            case BS.ProtocolCode.STAR_PROGRESS_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34010, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerShopItemBuyReq:
+            case BS.ProtocolCode.STAR_GIFT_GETTED:
                 ProtoBuf.ProtoWriter.WriteInt32(34011, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerShopItemBuyRes:
+            case BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34012, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerShopItemSellReq:
+            case BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34013, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerShopItemSellRes:
+            case BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
                 ProtoBuf.ProtoWriter.WriteInt32(34014, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerShopRefreshReq:
+            case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34015, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerShopRefreshRes:
+            case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34016, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerUpdateShopItemPush:
+            case BS.ProtocolCode.STAR_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(34017, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerNoticePush:
+            case BS.ProtocolCode.STAR_NOT_INGAME:
                 ProtoBuf.ProtoWriter.WriteInt32(34018, dest);
                 break;
             // 34019 and 34020 are skipped. The knockout codes start at 34021, so this method never
             // writes those two numbers.
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutInfoReq:
+            case BS.ProtocolCode.STAR_ALL_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34021, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutInfoRes:
+            case BS.ProtocolCode.STAR_JSON_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34022, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutBattleReq:
+            case BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34023, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutBattleRes:
+            case BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34024, dest);
                 break;
             // 34025 and 34026 are skipped as well. The knockout numbering continues at 34027.
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutChampionRankReq:
+            case BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34027, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutChampionRankRes:
+            case BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34028, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutStatusReq:
+            case BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34029, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutStatusRes:
+            case BS.ProtocolCode.GIFT_CHARM_GOT_GIFT:
                 ProtoBuf.ProtoWriter.WriteInt32(34030, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutJoinReq:
+            case BS.ProtocolCode.GIFT_CHARM_ALL_PRE:
                 ProtoBuf.ProtoWriter.WriteInt32(34031, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutJoinRes:
+            case BS.ProtocolCode.GIFT_CHARM_ALL_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34032, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutCancelReq:
+            case BS.ProtocolCode.GIFT_CHARMTERM_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34033, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutCancelRes:
+            case BS.ProtocolCode.GIFT_CHARM_RETURN_99:
                 ProtoBuf.ProtoWriter.WriteInt32(34034, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutNoticePush:
+            case BS.ProtocolCode.GIFT_CHARM_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(34035, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutStageUpdatePush:
+            case BS.ProtocolCode.GIFT_CHARM_FORMATERR:
                 ProtoBuf.ProtoWriter.WriteInt32(34036, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutStageStatusReq:
+            case BS.ProtocolCode.GIFT_CHARM_UNKNOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(34037, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutStageStatusRes:
+            case BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34038, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutStageRanksReq:
+            case BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(34039, dest);
                 break;
-            case BS.ProtocolCode.CodeEndlessTowerKnockoutStageRanksRes:
+            case BS.ProtocolCode.GIFT_CHARM_ERROR_34040:
                 ProtoBuf.ProtoWriter.WriteInt32(34040, dest);
                 break;
             // This range starts at 35000, not 35001, so here Req gets the even number and Res the
             // odd one that follows. The same holds for the 36000, 37000, 38000 and 39000 blocks
             // below.
-            case BS.ProtocolCode.CodeCrossRaceCurrentReq:
+            case BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35000, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceCurrentRes:
+            case BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35001, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceRankReq:
+            case BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35002, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceRankRes:
+            case BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35003, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceBattleReq:
+            case BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35004, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceBattleRes:
+            case BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35005, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceBattleChallengerPush:
+            case BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35006, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceBattleCombatAndMoralePush:
+            case BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(35007, dest);
                 break;
             // The Duanwu variant copies the layout of the 35000 block at 36000 to 36007: the same
             // last digit for the same kind of message.
-            case BS.ProtocolCode.CodeCrossRaceDuanwuCurrentReq:
+            case BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(36000, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceDuanwuCurrentRes:
+            case BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL:
                 ProtoBuf.ProtoWriter.WriteInt32(36001, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceDuanwuRankReq:
+            case BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
                 ProtoBuf.ProtoWriter.WriteInt32(36002, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceDuanwuRankRes:
+            case BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(36003, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceDuanwuBattleReq:
+            case BS.ProtocolCode.FB_UPDATASTAR_TOOBIG:
                 ProtoBuf.ProtoWriter.WriteInt32(36004, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceDuanwuBattleRes:
+            case BS.ProtocolCode.NA_TASK_ERROR_NODE:
                 ProtoBuf.ProtoWriter.WriteInt32(36005, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceDuanwuBattleChallengerPush:
+            case BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
                 ProtoBuf.ProtoWriter.WriteInt32(36006, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceDuanwuBattleCombatAndMoralePush:
+            case BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
                 ProtoBuf.ProtoWriter.WriteInt32(36007, dest);
                 break;
             // The Midautumn variant starts the same way at 37000 and then grows to 37039 in this
             // range.
-            case BS.ProtocolCode.CodeCrossRaceMidautumnCurrentReq:
+            case BS.ProtocolCode.COMMON_ENTERING_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37000, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnCurrentRes:
+            case BS.ProtocolCode.COMMON_NOT_FOUND_UUID:
                 ProtoBuf.ProtoWriter.WriteInt32(37001, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnRankReq:
+            case BS.ProtocolCode.COMMON_USER_NOT_FOUND:
                 ProtoBuf.ProtoWriter.WriteInt32(37002, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnRankRes:
+            case BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
                 ProtoBuf.ProtoWriter.WriteInt32(37003, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBattleReq:
+            case BS.ProtocolCode.COMMON_JEDIS_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(37004, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBattleRes:
+            case BS.ProtocolCode.COMMON_DATA_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37005, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossBattleReq:
+            case BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
                 ProtoBuf.ProtoWriter.WriteInt32(37006, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossBattleRes:
+            case BS.ProtocolCode.COMMON_PROP_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(37007, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBattleChallengerPush:
+            case BS.ProtocolCode.COMMON_FUNA_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(37008, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBattleCombatAndMoralePush:
+            case BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH:
                 ProtoBuf.ProtoWriter.WriteInt32(37009, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBattleBossSelfPush:
+            case BS.ProtocolCode.COMMON_DAO_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(37010, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBattleBossChallengerPush:
+            case BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
                 ProtoBuf.ProtoWriter.WriteInt32(37011, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBattleBossCombatAndMoralePush:
+            case BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
                 ProtoBuf.ProtoWriter.WriteInt32(37012, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnScoreReq:
+            case BS.ProtocolCode.COMMON_ADD_ISLAND_FLY:
                 ProtoBuf.ProtoWriter.WriteInt32(37013, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnScoreRes:
+            case BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
                 ProtoBuf.ProtoWriter.WriteInt32(37014, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnFightAgainstReq:
+            case BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
                 ProtoBuf.ProtoWriter.WriteInt32(37015, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnFightAgainstRes:
+            case BS.ProtocolCode.COMMON_PARSEERROR_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37016, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossFightAgainstReq:
+            case BS.ProtocolCode.COMMON_UNVALID_FUNCTION:
                 ProtoBuf.ProtoWriter.WriteInt32(37017, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossFightAgainstRes:
+            case BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
                 ProtoBuf.ProtoWriter.WriteInt32(37018, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnFightAgainstChallengerPush:
+            case BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37019, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnFightAgainstCombatAndMoralePush:
+            case BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
                 ProtoBuf.ProtoWriter.WriteInt32(37020, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossFightAgainstSelfPush:
+            case BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
                 ProtoBuf.ProtoWriter.WriteInt32(37021, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossFightAgainstChallengerPush:
+            case BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(37022, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossFightAgainstCombatAndMoralePush:
+            case BS.ProtocolCode.COMMON_ORDERFULL_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37023, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnFightAgainstBattleReq:
+            case BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37024, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnFightAgainstBattleRes:
+            case BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37025, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnFightAgainstBattleChallengerPush:
+            case BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37026, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnFightAgainstBattleCombatAndMoralePush:
+            case BS.ProtocolCode.COMMON_LACKOFMAP_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37027, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnFightAgainstBattleSelfPush:
+            case BS.ProtocolCode.COMMON_EMPTYCHECKINFO:
                 ProtoBuf.ProtoWriter.WriteInt32(37028, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnFightAgainstBattleDeadPartnersPush:
+            case BS.ProtocolCode.COMMON_TESTFILEGENERERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37029, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossFightAgainstBattlePartnerDetailReq:
+            case BS.ProtocolCode.COMMON_RECORDED_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37030, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossFightAgainstBattlePartnerDetailRes:
+            case BS.ProtocolCode.COMMON_VIDEOAIR_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37031, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossFightAgainstBattleDeleteCdTimeReq:
+            case BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37032, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossFightAgainstBattleDeleteCdTimeRes:
+            case BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37033, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossFightChallengerPartnerStatusPush:
+            case BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37034, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossFightAgainstBattleRevivePush:
+            case BS.ProtocolCode.COMMON_UNKNOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(37035, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossFightAgainstBattleRebornPush:
+            case BS.ProtocolCode.COMMON_VIDEOIDERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37036, dest);
                 break;
             // Reborn Res codes 37037 and 37038 have no Req case in this table.
-            case BS.ProtocolCode.CodeCrossRaceMidautumnFightAgainstBattleRebornRes:
+            case BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
                 ProtoBuf.ProtoWriter.WriteInt32(37037, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnBossFightAgainstBattleRebornRes:
+            case BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
                 ProtoBuf.ProtoWriter.WriteInt32(37038, dest);
                 break;
             // CreateBattleReq is 37039, but its Res jumps to 37100 and its Push to 37101. Req and
             // Res numbers are not always adjacent, so no code can work out a Res number from its
             // Req by adding one.
-            case BS.ProtocolCode.CodeCrossRaceMidautumnCreateBattleReq:
+            case BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
                 ProtoBuf.ProtoWriter.WriteInt32(37039, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnCreateBattleRes:
+            case BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(37100, dest);
                 break;
-            case BS.ProtocolCode.CodeCrossRaceMidautumnCreateBattlePush:
+            case BS.ProtocolCode.COMMON_FASHION_HAVE_DONE:
                 ProtoBuf.ProtoWriter.WriteInt32(37101, dest);
                 break;
             // Kvk activity codes use 38000 to 38009 and a second range from 38100 to 38107.
-            case BS.ProtocolCode.CodeKvkActivityCurrentReq:
+            case BS.ProtocolCode.FRIENDS_NOT_FOUND:
                 ProtoBuf.ProtoWriter.WriteInt32(38000, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityCurrentRes:
+            case BS.ProtocolCode.USER_OTHER_FRIENDS:
                 ProtoBuf.ProtoWriter.WriteInt32(38001, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityRankReq:
+            case BS.ProtocolCode.FRIENDS_NEW_USER:
                 ProtoBuf.ProtoWriter.WriteInt32(38002, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityRankRes:
+            case BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(38003, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityBattleReq:
+            case BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(38004, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityBattleRes:
+            case BS.ProtocolCode.RECEIVE_GIFT_MESSAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(38005, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityBattleChallengerPush:
+            case BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
                 ProtoBuf.ProtoWriter.WriteInt32(38006, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityBattleCombatAndMoralePush:
+            case BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(38007, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityProcessPush:
+            case BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
                 ProtoBuf.ProtoWriter.WriteInt32(38008, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityUpdatePush:
+            case BS.ProtocolCode.FRIENDS_ERROR_38009:
                 ProtoBuf.ProtoWriter.WriteInt32(38009, dest);
                 break;
             // The second Kvk range begins here at 38100. Nothing in this table is numbered from
             // 38010 to 38099.
-            case BS.ProtocolCode.CodeKvkActivityCreateBattleReq:
+            case BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
                 ProtoBuf.ProtoWriter.WriteInt32(38100, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityCreateBattleRes:
+            case BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(38101, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityCreateBattlePush:
+            case BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
                 ProtoBuf.ProtoWriter.WriteInt32(38102, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityRightBattleScorePush:
+            case BS.ProtocolCode.JJ_HAVE_NO_BOX:
                 ProtoBuf.ProtoWriter.WriteInt32(38103, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityReplyBattleToPersonalInfoReq:
+            case BS.ProtocolCode.JJ_SAVE_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32(38104, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityReplyBattleToPersonalInfoRes:
+            case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
                 ProtoBuf.ProtoWriter.WriteInt32(38105, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityReplyBattleToGuildInfoReq:
+            case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
                 ProtoBuf.ProtoWriter.WriteInt32(38106, dest);
                 break;
-            case BS.ProtocolCode.CodeKvkActivityReplyBattleToGuildInfoRes:
+            case BS.ProtocolCode.JJ_REMAININGTIME_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(38107, dest);
                 break;
             // FiftyBattle codes use 39000 to 39009. The 39000s are then split into blocks of a
             // hundred for different features.
-            case BS.ProtocolCode.CodeFiftyBattleCurrentReq:
+            case BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
                 ProtoBuf.ProtoWriter.WriteInt32(39000, dest);
                 break;
-            case BS.ProtocolCode.CodeFiftyBattleCurrentRes:
+            case BS.ProtocolCode.ST_TIMEOVER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39001, dest);
                 break;
-            case BS.ProtocolCode.CodeFiftyBattleRankReq:
+            case BS.ProtocolCode.DATA_CASH_NO_RIGHT:
                 ProtoBuf.ProtoWriter.WriteInt32(39002, dest);
                 break;
-            case BS.ProtocolCode.CodeFiftyBattleRankRes:
+            case BS.ProtocolCode.CASH_DATA_RRROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39003, dest);
                 break;
-            case BS.ProtocolCode.CodeFiftyBattleRobotReq:
+            case BS.ProtocolCode.DATA_NOTSTRING:
                 ProtoBuf.ProtoWriter.WriteInt32(39004, dest);
                 break;
-            case BS.ProtocolCode.CodeFiftyBattleRobotRes:
+            case BS.ProtocolCode.NOT_JSON_STR:
                 ProtoBuf.ProtoWriter.WriteInt32(39005, dest);
                 break;
-            case BS.ProtocolCode.CodeFiftyBattleSelfChallengeBeginReq:
+            case BS.ProtocolCode.LEGALDATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39006, dest);
                 break;
-            case BS.ProtocolCode.CodeFiftyBattleSelfChallengeBeginRes:
+            case BS.ProtocolCode.NOT_FAMILY:
                 ProtoBuf.ProtoWriter.WriteInt32(39007, dest);
                 break;
-            case BS.ProtocolCode.CodeFiftyBattleChallengerChallengeBeginPush:
+            case BS.ProtocolCode.LEFT_OVER_TIME:
                 ProtoBuf.ProtoWriter.WriteInt32(39008, dest);
                 break;
-            case BS.ProtocolCode.CodeFiftyBattleChallengerCombatAndMoralePush:
+            case BS.ProtocolCode.NOT_SCORETYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(39009, dest);
                 break;
             // Roulette codes use 39100 to 39107.
-            case BS.ProtocolCode.CodeRoulettePlayReq:
+            case BS.ProtocolCode.MAP_ILLIGAL:
                 ProtoBuf.ProtoWriter.WriteInt32(39100, dest);
                 break;
-            case BS.ProtocolCode.CodeRoulettePlayRes:
+            case BS.ProtocolCode.MAP_EXCHANGED:
                 ProtoBuf.ProtoWriter.WriteInt32(39101, dest);
                 break;
-            case BS.ProtocolCode.CodeRouletteInfoReq:
+            case BS.ProtocolCode.CAN_NOT_EXCHANGED:
                 ProtoBuf.ProtoWriter.WriteInt32(39102, dest);
                 break;
-            case BS.ProtocolCode.CodeRouletteInfoRes:
+            case BS.ProtocolCode.CHANGE_IN_UNSUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(39103, dest);
                 break;
-            case BS.ProtocolCode.CodeRouletteRankReq:
+            case BS.ProtocolCode.CHANGE_OUT_UNSUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(39104, dest);
                 break;
-            case BS.ProtocolCode.CodeRouletteRankRes:
+            case BS.ProtocolCode.NOT_CHANGE_TYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(39105, dest);
                 break;
-            case BS.ProtocolCode.CodeRouletteOneRewardReq:
+            case BS.ProtocolCode.NOT_HAS_SCORE:
                 ProtoBuf.ProtoWriter.WriteInt32(39106, dest);
                 break;
-            case BS.ProtocolCode.CodeRouletteOneRewardRes:
+            case BS.ProtocolCode.PHOTO_ILLIGAL:
                 ProtoBuf.ProtoWriter.WriteInt32(39107, dest);
                 break;
             // LanternRidddle codes use 39200 to 39203.
-            case BS.ProtocolCode.CodeLanternRidddleInfoReq:
+            case BS.ProtocolCode.NO_MONEY_FOR_PRIZE:
                 ProtoBuf.ProtoWriter.WriteInt32(39200, dest);
                 break;
-            case BS.ProtocolCode.CodeLanternRidddleInfoRes:
+            case BS.ProtocolCode.NOT_UPMAXVERSION:
                 ProtoBuf.ProtoWriter.WriteInt32(39201, dest);
                 break;
-            case BS.ProtocolCode.CodeLanternRidddleFightReq:
+            case BS.ProtocolCode.NOT_GET_STAR:
                 ProtoBuf.ProtoWriter.WriteInt32(39202, dest);
                 break;
-            case BS.ProtocolCode.CodeLanternRidddleFightRes:
+            case BS.ProtocolCode.REQUEST_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39203, dest);
                 break;
             // WhiteDay codes use 39300 to 39307. The last two are Push codes.
-            case BS.ProtocolCode.CodeWhiteDayEvalReq:
+            case BS.ProtocolCode.GET_CLIENT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39300, dest);
                 break;
-            case BS.ProtocolCode.CodeWhiteDayEvalRes:
+            case BS.ProtocolCode.NOT_EXETED_USERDATA:
                 ProtoBuf.ProtoWriter.WriteInt32(39301, dest);
                 break;
-            case BS.ProtocolCode.CodeWhiteDayMatchReq:
+            case BS.ProtocolCode.BACKOBJ_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39302, dest);
                 break;
-            case BS.ProtocolCode.CodeWhiteDayMatchRes:
+            case BS.ProtocolCode.GIVE_USERSUCCESS:
                 ProtoBuf.ProtoWriter.WriteInt32(39303, dest);
                 break;
-            case BS.ProtocolCode.CodeWhiteDayRankReq:
+            case BS.ProtocolCode.LOST_USER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39304, dest);
                 break;
-            case BS.ProtocolCode.CodeWhiteDayRankRes:
+            case BS.ProtocolCode.SAVE_USER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39305, dest);
                 break;
-            case BS.ProtocolCode.CodeWhiteDayRankNoticePush:
+            case BS.ProtocolCode.VERSION_NOTEXETED:
                 ProtoBuf.ProtoWriter.WriteInt32(39306, dest);
                 break;
-            case BS.ProtocolCode.CodeWhiteDayPersonalInfoPush:
+            case BS.ProtocolCode.VERSION_RATIO:
                 ProtoBuf.ProtoWriter.WriteInt32(39307, dest);
                 break;
             // PickClasp codes use 39400 to 39405.
-            case BS.ProtocolCode.CodePickClaspReq:
+            case BS.ProtocolCode.CLIENTSIN_HAS:
                 ProtoBuf.ProtoWriter.WriteInt32(39400, dest);
                 break;
-            case BS.ProtocolCode.CodePickClaspRes:
+            case BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39401, dest);
                 break;
-            case BS.ProtocolCode.CodePickClaspTeamInfoReq:
+            case BS.ProtocolCode.CLIENTSIN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39402, dest);
                 break;
-            case BS.ProtocolCode.CodePickClaspTeamInfoRes:
+            case BS.ProtocolCode.CLIENTSIN_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39403, dest);
                 break;
-            case BS.ProtocolCode.CodePickClaspInfoReq:
+            case BS.ProtocolCode.CLIENTSIN_TIME_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(39404, dest);
                 break;
-            case BS.ProtocolCode.CodePickClaspInfoRes:
+            case BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
                 ProtoBuf.ProtoWriter.WriteInt32(39405, dest);
                 break;
             // Tutorial codes start at 40001 with a single push code. The other tutorial features
             // use blocks starting at 40100, 40200 and so on.
-            case BS.ProtocolCode.CodeTutorialFormationUnLockPush:
+            case BS.ProtocolCode.WIPE_NOT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40001, dest);
                 break;
             // The dungeon codes take 40100 to 40105.
-            case BS.ProtocolCode.CodeTutorialDungeonInfoReq:
+            case BS.ProtocolCode.TODAY_TICKET_FULL:
                 ProtoBuf.ProtoWriter.WriteInt32(40100, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialDungeonInfoRes:
+            case BS.ProtocolCode.ARGUMENT_NULL_LUCKY:
                 ProtoBuf.ProtoWriter.WriteInt32(40101, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialDungeonBossReq:
+            case BS.ProtocolCode.DRAW_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40102, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialDungeonBossRes:
+            case BS.ProtocolCode.TICKET_NOTPURCHASE:
                 ProtoBuf.ProtoWriter.WriteInt32(40103, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialDungeonBossChallengeBeginReq:
+            case BS.ProtocolCode.INFOENTER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40104, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialDungeonBossChallengeBeginRes:
+            case BS.ProtocolCode.OVER_TICKET_LIMIT:
                 ProtoBuf.ProtoWriter.WriteInt32(40105, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialMallInfoReq:
+            case BS.ProtocolCode.LUCKY_WHELL_20190117:
                 ProtoBuf.ProtoWriter.WriteInt32(40200, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialMallInfoRes:
+            case BS.ProtocolCode.REDUNDAN_PRIZE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40201, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialStageInfoReq:
+            case BS.ProtocolCode.NOT_VERSION_INFOENTER:
                 ProtoBuf.ProtoWriter.WriteInt32(40300, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialStageInfoRes:
+            case BS.ProtocolCode.REWARD_ERRO:
                 ProtoBuf.ProtoWriter.WriteInt32(40301, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialEquipInfoReq:
+            case BS.ProtocolCode.GET_NATIVE_BTN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40400, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialEquipInfoRes:
+            case BS.ProtocolCode.PRIZE_GET_DTN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40401, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialEquipStoreReq:
+            case BS.ProtocolCode.DRAW_PRIZE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40402, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialEquipStoreRes:
+            case BS.ProtocolCode.SAVE_PRIZE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40403, dest);
                 break;
             // The talent codes take 40500 to 40505 and, further down, 40510 and 40511.
-            case BS.ProtocolCode.CodeTutorialTalentInfoReq:
+            case BS.ProtocolCode.DEDUCTION_TICKET_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40500, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialTalentInfoRes:
+            case BS.ProtocolCode.READ_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40501, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialTalentAddPointReq:
+            case BS.ProtocolCode.GET_MAP_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40502, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialTalentAddPointRes:
+            case BS.ProtocolCode.LOSE_PB_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40503, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialTalentResetReq:
+            case BS.ProtocolCode.UPDATE_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40504, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialTalentResetRes:
+            case BS.ProtocolCode.PAY_FEREQ_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40505, dest);
                 break;
             // 40510 and 40511 are listed before 40506 to 40509. Case order and numeric order
             // differ here too.
-            case BS.ProtocolCode.CodeTutorialTalentAddOnceReq:
+            case BS.ProtocolCode.ACTIVITYTYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40510, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialTalentAddOnceRes:
+            case BS.ProtocolCode.SAVA_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40511, dest);
                 break;
             // Rampart codes fill 40506 to 40509, the gap between the talent reset codes and 40510.
-            case BS.ProtocolCode.CodeTutorialRampartReq:
+            case BS.ProtocolCode.TICKETTYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40506, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialRampartRes:
+            case BS.ProtocolCode.ACTIVITY_REART_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40507, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialRampartBuildReq:
+            case BS.ProtocolCode.COMMON_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40508, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialRampartBuildRes:
+            case BS.ProtocolCode.ONTRIAL_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40509, dest);
                 break;
             // Equip codes continue in the 40600 block at 40610 to 40617. No case here writes 40600
             // to 40609.
-            case BS.ProtocolCode.CodeTutorialEquipRestrainReq:
+            case BS.ProtocolCode.ARR_LEN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40610, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialEquipRestrainRes:
+            case BS.ProtocolCode.CURRENT_DATA_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40611, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialEquipScrollDecomposeReq:
+            case BS.ProtocolCode.RECEIVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40612, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialEquipScrollDecomposeRes:
+            case BS.ProtocolCode.HAS_AWARD_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40613, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialEquipScrollSynthesisReq:
+            case BS.ProtocolCode.SAVE_RECEIVED_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40614, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialEquipScrollSynthesisRes:
+            case BS.ProtocolCode.COUNTER_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40615, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialEquipSynthesisReq:
+            case BS.ProtocolCode.PROGRESS_ARR_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40616, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialEquipSynthesisRes:
+            case BS.ProtocolCode.BARRIER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40617, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialQuickAttackReq:
+            case BS.ProtocolCode.OVER_DAY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40700, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialQuickAttackRes:
+            case BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40701, dest);
                 break;
             // Batch push codes use 40800 and 40801, apart from the 40700 QuickAttack pair.
-            case BS.ProtocolCode.CodeTutorialQuickAttackBatchPush:
+            case BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40800, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialFreeQuickAttackBatchPush:
+            case BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40801, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroCollectionInfoReq:
+            case BS.ProtocolCode.AWARDENTRY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40900, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroCollectionInfoRes:
+            case BS.ProtocolCode.RECEIVED_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(40901, dest);
                 break;
             // Hero collection battle codes start at 41000 and run to 41013.
-            case BS.ProtocolCode.CodeTutorialHeroCollectionBattleReq:
+            case BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41000, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroCollectionBattleRes:
+            case BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41001, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroActionAddReq:
+            case BS.ProtocolCode.PB_DECODE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41002, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroActionAddRes:
+            case BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41003, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroActionUseReq:
+            case BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41004, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroActionUseRes:
+            case BS.ProtocolCode.SIGN_LAST_WEEKERRO:
                 ProtoBuf.ProtoWriter.WriteInt32(41005, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroCollectionRewardReq:
+            case BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41006, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroCollectionRewardRes:
+            case BS.ProtocolCode.COULATI_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41007, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroEquipCheckGemRedDotReq:
+            case BS.ProtocolCode.SAVE_ACTIVITY_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41008, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroEquipCheckGemRedDotRes:
+            case BS.ProtocolCode.NOT_COULATI_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41009, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroAweReq:
+            case BS.ProtocolCode.NO_SING_WEEK_ERR:
                 ProtoBuf.ProtoWriter.WriteInt32(41010, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroAweRes:
+            case BS.ProtocolCode.DOOR_TERM_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41011, dest);
                 break;
-            case BS.ProtocolCode.CodeTutorialHeroAddTimesPush:
+            case BS.ProtocolCode.EXPERIENCE_DAY_SEVEN:
                 ProtoBuf.ProtoWriter.WriteInt32(41012, dest);
                 break;
             // 41013 has no Res case in this table.
-            case BS.ProtocolCode.CodeTutorialDrawReq:
+            case BS.ProtocolCode.WEEK_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(41013, dest);
                 break;
             // Account codes start at 50001. For example, 50015 is encoded as 08 DF 86 03: 50015 =
             // 3 * 16384 + 6 * 128 + 95, written low group first, with the continuation bit on
             // every byte but the last.
-            case BS.ProtocolCode.CodeAccountLoginReq:
+            case BS.ProtocolCode.SEARCH_BOARD_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50001, dest);
                 break;
-            case BS.ProtocolCode.CodeAccountLoginRes:
+            case BS.ProtocolCode.SEARCH_MAP_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50002, dest);
                 break;
-            case BS.ProtocolCode.CodeAccountTokenReq:
+            case BS.ProtocolCode.SEARCH_PROP_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50003, dest);
                 break;
-            case BS.ProtocolCode.CodeAccountTokenRes:
+            case BS.ProtocolCode.SEARCH_CACHE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50004, dest);
                 break;
-            case BS.ProtocolCode.CodeAccountCreateReq:
+            case BS.ProtocolCode.SEARCH_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50005, dest);
                 break;
-            case BS.ProtocolCode.CodeAccountCreateRes:
+            case BS.ProtocolCode.SEARCH_SERVER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50006, dest);
                 break;
-            case BS.ProtocolCode.CodeAccountSessionReq:
+            case BS.ProtocolCode.SEARCH_RECEIVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50007, dest);
                 break;
-            case BS.ProtocolCode.CodeAccountSessionRes:
+            case BS.ProtocolCode.SEARCH_BUYITEM_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50008, dest);
                 break;
             // The notice and shutdown codes use 50009 to 50012, inside the account range.
-            case BS.ProtocolCode.CodeGameNoticeReq:
+            case BS.ProtocolCode.SEARCH_GIFT_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50009, dest);
                 break;
-            case BS.ProtocolCode.CodeGameNoticeRes:
+            case BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50010, dest);
                 break;
-            case BS.ProtocolCode.CodeShutdownServerReq:
+            case BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50011, dest);
                 break;
-            case BS.ProtocolCode.CodeShutdownServerRes:
+            case BS.ProtocolCode.SEARCH_ORDER_NULL:
                 ProtoBuf.ProtoWriter.WriteInt32(50012, dest);
                 break;
-            case BS.ProtocolCode.CodeAccountCheckLoginStateReq:
+            case BS.ProtocolCode.HAVE_SIGNED:
                 ProtoBuf.ProtoWriter.WriteInt32(50013, dest);
                 break;
-            case BS.ProtocolCode.CodeAccountCheckLoginStateRes:
+            case BS.ProtocolCode.HAVE_NOTCURTYPE:
                 ProtoBuf.ProtoWriter.WriteInt32(50014, dest);
                 break;
             // 50015 is the largest number in this table, well inside the Int32 range accepted by
             // WriteInt32. No value here is negative, so none takes the ten-byte varint form that
             // WriteInt32 uses for negatives.
-            case BS.ProtocolCode.CodeTelecomLaunchLoginReq:
+            case BS.ProtocolCode.SEARCH_OTHER_ERROR:
                 ProtoBuf.ProtoWriter.WriteInt32(50015, dest);
                 break;
             // Any value with no case lands here. That covers an integer cast to ProtocolCode that

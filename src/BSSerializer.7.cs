@@ -90,1540 +90,1540 @@ public sealed partial class BSSerializer : TypeModel
 				// case that names the matching enum member.
 				switch (num)
 				{
-				// Zero maps to Success. Zero is also the varint default, so a sender that writes
-				// field 1 explicitly with value 0 still decodes to Success here.
+				// Zero maps to STATUS_OK. Zero is also the varint default, so a sender that writes
+				// field 1 explicitly with value 0 still decodes to STATUS_OK here.
 				case 0:
-					code = BS.ProtocolCode.Success;
+					code = BS.ProtocolCode.STATUS_OK;
 					break;
 				case 1:
-					code = BS.ProtocolCode.LoginServerNotExist;
+					code = BS.ProtocolCode.COMMON_EXCEPTION;
 					break;
 				case 2:
-					code = BS.ProtocolCode.LoginTokenError;
+					code = BS.ProtocolCode.COMMON_DUPLICATED;
 					break;
 				case 3:
-					code = BS.ProtocolCode.LoginServerExpire;
+					code = BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN;
 					break;
 				case 10:
-					code = BS.ProtocolCode.CharacterStrLenOver;
+					code = BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET;
 					break;
 				case 11:
-					code = BS.ProtocolCode.CharacterNameUsed;
+					code = BS.ProtocolCode.COMMON_ARGUMENT_INVALID;
 					break;
 				// The 10101 to 10106 block is listed ahead of 10001 to 10046 but is otherwise
 				// independent of it.
 				case 10101:
-					code = BS.ProtocolCode.CharacterLevelNotEnough;
+					code = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER;
 					break;
 				case 10102:
-					code = BS.ProtocolCode.ResourceNotEnough;
+					code = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED;
 					break;
 				case 10103:
-					code = BS.ProtocolCode.TransferConditionNotEnough;
+					code = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST;
 					break;
 				case 10104:
-					code = BS.ProtocolCode.ModifyCostRUMBAError;
+					code = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER;
 					break;
 				case 10105:
-					code = BS.ProtocolCode.TransferSiegeOccupied;
+					code = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL;
 					break;
 				case 10106:
-					code = BS.ProtocolCode.TransferBattleScoreInvalid;
+					code = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER;
 					break;
 				case 10001:
-					code = BS.ProtocolCode.CharacterNotExit;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED;
 					break;
 				case 10002:
-					code = BS.ProtocolCode.CharacterZoneConfilict;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY;
 					break;
 				case 10003:
-					code = BS.ProtocolCode.CharacterAdminPrivilegeLow;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER;
 					break;
 				case 10004:
-					code = BS.ProtocolCode.CharacterLevelNotUpgrade;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM;
 					break;
 				case 10005:
-					code = BS.ProtocolCode.CharacterSkillAlreadyGain;
+					code = BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER;
 					break;
 				case 10006:
-					code = BS.ProtocolCode.CharacterLevelError;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM;
 					break;
 				case 10007:
-					code = BS.ProtocolCode.CharacterNotEnoughLvl;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL;
 					break;
 				case 10008:
-					code = BS.ProtocolCode.CharacterInvitingLimit;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES;
 					break;
 				case 10009:
-					code = BS.ProtocolCode.GuildMaxError;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE;
 					break;
 				case 10010:
-					code = BS.ProtocolCode.CheatSuspeced;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED;
 					break;
 				case 10011:
-					code = BS.ProtocolCode.DigLayerExcess;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE;
 					break;
 				case 10012:
-					code = BS.ProtocolCode.NoCardToRenew;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL;
 					break;
 				case 10013:
-					code = BS.ProtocolCode.NoEnoughCash;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER;
 					break;
 				case 10014:
-					code = BS.ProtocolCode.LackStrengthCount;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS;
 					break;
 				case 10015:
-					code = BS.ProtocolCode.ElitemonsterCountMax;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM;
 					break;
 				case 10016:
-					code = BS.ProtocolCode.NotInWorkingState;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016;
 					break;
 				case 10017:
-					code = BS.ProtocolCode.NotInFightState;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017;
 					break;
 				case 10018:
-					code = BS.ProtocolCode.CharacterHasFinish;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018;
 					break;
 				case 10019:
-					code = BS.ProtocolCode.CharacterItemNotExit;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019;
 					break;
 				case 10020:
-					code = BS.ProtocolCode.btnClickCountMax;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020;
 					break;
 				case 10021:
-					code = BS.ProtocolCode.btnBuyCountMax;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021;
 					break;
 				case 10022:
-					code = BS.ProtocolCode.CharacterDepartErr;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022;
 					break;
 				case 10023:
-					code = BS.ProtocolCode.NoTwiceRefine;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023;
 					break;
 				case 10024:
-					code = BS.ProtocolCode.NameExistError;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024;
 					break;
 				case 10025:
-					code = BS.ProtocolCode.ItemCountErr;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025;
 					break;
 				case 10026:
-					code = BS.ProtocolCode.ItemNoCount;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026;
 					break;
 				case 10027:
-					code = BS.ProtocolCode.GoldNotEnough;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027;
 					break;
 				case 10028:
-					code = BS.ProtocolCode.BattleTimeNotYet;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028;
 					break;
 				case 10029:
-					code = BS.ProtocolCode.DragonBallEnough;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029;
 					break;
 				case 10030:
-					code = BS.ProtocolCode.DestinyGuildChangeErr;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030;
 					break;
 				case 10031:
-					code = BS.ProtocolCode.DestinyGuildBuyNumLimit;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031;
 					break;
 				case 10032:
-					code = BS.ProtocolCode.DestinyGuildExchangBoxMaxErr;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032;
 					break;
 				case 10033:
-					code = BS.ProtocolCode.DestinyGuildQueryBoxNotExit;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033;
 					break;
 				case 10034:
-					code = BS.ProtocolCode.CharacterGotAward;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034;
 					break;
 				case 10035:
-					code = BS.ProtocolCode.DestinyGuildExchangeBoxMax;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035;
 					break;
 				case 10036:
-					code = BS.ProtocolCode.EnergergyNotEnough;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036;
 					break;
 				case 10037:
-					code = BS.ProtocolCode.CharacterDegreeNotEnough;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037;
 					break;
 				case 10038:
-					code = BS.ProtocolCode.OtherGuildOccupy;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038;
 					break;
 				case 10039:
-					code = BS.ProtocolCode.GuildPreparingNotEnough;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039;
 					break;
 				case 10040:
-					code = BS.ProtocolCode.DestinyGuildGiveNumMax;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040;
 					break;
 				case 10041:
-					code = BS.ProtocolCode.NoDestinyGuildRecord;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041;
 					break;
 				case 10042:
-					code = BS.ProtocolCode.DestinyGuildSearchNumLimtError;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042;
 					break;
 				case 10043:
-					code = BS.ProtocolCode.GuildCopyMapError;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043;
 					break;
 				case 10044:
-					code = BS.ProtocolCode.LuckyBoxNumNotEnough;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044;
 					break;
 				case 10045:
-					code = BS.ProtocolCode.GuildPlaceNotEnough;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
 					break;
 				case 10046:
-					code = BS.ProtocolCode.GroupStatusNotProtectStatus;
+					code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046;
 					break;
 				// Codes from 20001 upward are mostly item, task, NPC and friend outcomes. The
 				// numbering skips within this range, for example from 20048 to 20521 and from
 				// 20738 to 20801.
 				case 20001:
-					code = BS.ProtocolCode.ItemLevelNotEnough;
+					code = BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID;
 					break;
 				case 20002:
-					code = BS.ProtocolCode.MapNoneMonster;
+					code = BS.ProtocolCode.MAP_NOT_EXIST;
 					break;
 				case 20003:
-					code = BS.ProtocolCode.ItemIndexError;
+					code = BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY;
 					break;
 				case 20004:
-					code = BS.ProtocolCode.ItemNumNotEnough;
+					code = BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH;
 					break;
 				case 20005:
-					code = BS.ProtocolCode.ItemNotExist;
+					code = BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE;
 					break;
 				case 20006:
-					code = BS.ProtocolCode.ItemCannotDig;
+					code = BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST;
 					break;
 				case 20007:
-					code = BS.ProtocolCode.ItemCannotTake;
+					code = BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS;
 					break;
 				case 20008:
-					code = BS.ProtocolCode.RefreshNotTimeYet;
+					code = BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY;
 					break;
 				case 20009:
-					code = BS.ProtocolCode.NotOpened;
+					code = BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH;
 					break;
 				case 20010:
-					code = BS.ProtocolCode.PassDateNotYet;
+					code = BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND;
 					break;
 				case 20011:
-					code = BS.ProtocolCode.AlreadyDig;
+					code = BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD;
 					break;
 				case 20012:
-					code = BS.ProtocolCode.TimeNotYet;
+					code = BS.ProtocolCode.SHOP_NOT_REAL_ISLAND;
 					break;
 				case 20101:
-					code = BS.ProtocolCode.PackageNotEnoughSpace;
+					code = BS.ProtocolCode.SHOP_ERROR_20101;
 					break;
 				case 20102:
-					code = BS.ProtocolCode.ItemNotExit;
+					code = BS.ProtocolCode.SHOP_ERROR_20102;
 					break;
 				case 20103:
-					code = BS.ProtocolCode.SlotNotExit;
+					code = BS.ProtocolCode.SHOP_ERROR_20103;
 					break;
 				case 20104:
-					code = BS.ProtocolCode.NoGoldEquipExit;
+					code = BS.ProtocolCode.SHOP_ERROR_20104;
 					break;
 				case 20105:
-					code = BS.ProtocolCode.MaterialNotEnough;
+					code = BS.ProtocolCode.SHOP_ERROR_20105;
 					break;
 				case 20106:
-					code = BS.ProtocolCode.GetRandomWeaponNoNum;
+					code = BS.ProtocolCode.SHOP_ERROR_20106;
 					break;
 				case 20107:
-					code = BS.ProtocolCode.GetRandomWeaponNumClearError;
+					code = BS.ProtocolCode.SHOP_ERROR_20107;
 					break;
 				case 20108:
-					code = BS.ProtocolCode.PerfectAgmenoError;
+					code = BS.ProtocolCode.SHOP_ERROR_20108;
 					break;
 				case 20109:
-					code = BS.ProtocolCode.CharacterCodeDis;
+					code = BS.ProtocolCode.SHOP_ERROR_20109;
 					break;
 				case 20110:
-					code = BS.ProtocolCode.JinyanTime;
+					code = BS.ProtocolCode.SHOP_ERROR_20110;
 					break;
 				case 20013:
-					code = BS.ProtocolCode.TaskNotFinish;
+					code = BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH;
 					break;
 				case 20014:
-					code = BS.ProtocolCode.NoneCantTakeTalk;
+					code = BS.ProtocolCode.USER_PROP_NOT_ENOUGH;
 					break;
 				case 20201:
-					code = BS.ProtocolCode.ConfigError;
+					code = BS.ProtocolCode.USER_PROP_ERROR_20201;
 					break;
 				case 20202:
-					code = BS.ProtocolCode.NpcNotFind;
+					code = BS.ProtocolCode.USER_PROP_ERROR_20202;
 					break;
 				case 20203:
-					code = BS.ProtocolCode.MapNotFindNpc;
+					code = BS.ProtocolCode.USER_PROP_ERROR_20203;
 					break;
 				case 20204:
-					code = BS.ProtocolCode.NpcFunctionOff;
+					code = BS.ProtocolCode.USER_PROP_ERROR_20204;
 					break;
 				case 20015:
-					code = BS.ProtocolCode.NoFriend;
+					code = BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH;
 					break;
 				case 20016:
-					code = BS.ProtocolCode.AlreadyInBlackList;
+					code = BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK;
 					break;
 				case 20017:
-					code = BS.ProtocolCode.AlreadyBeFriend;
+					code = BS.ProtocolCode.MAP_NOT_FINISHED;
 					break;
 				case 20018:
-					code = BS.ProtocolCode.InviteAlready;
+					code = BS.ProtocolCode.MAP_ERROR_20018;
 					break;
 				case 20019:
-					code = BS.ProtocolCode.ListTooLong;
+					code = BS.ProtocolCode.MAP_ERROR_20019;
 					break;
 				case 20020:
-					code = BS.ProtocolCode.RefuseApply;
+					code = BS.ProtocolCode.MAP_ERROR_20020;
 					break;
 				case 20021:
-					code = BS.ProtocolCode.Onlie;
+					code = BS.ProtocolCode.MAP_ERROR_20021;
 					break;
 				case 20022:
-					code = BS.ProtocolCode.OnBlackList;
+					code = BS.ProtocolCode.MAP_ERROR_20022;
 					break;
 				case 20023:
-					code = BS.ProtocolCode.OtherBlackList;
+					code = BS.ProtocolCode.MAP_ERROR_20023;
 					break;
 				case 20024:
-					code = BS.ProtocolCode.FriendRejectApply;
+					code = BS.ProtocolCode.MAP_ERROR_20024;
 					break;
 				case 20025:
-					code = BS.ProtocolCode.SamePlayer;
+					code = BS.ProtocolCode.MAP_ERROR_20025;
 					break;
 				case 20026:
-					code = BS.ProtocolCode.NickNameUesd;
+					code = BS.ProtocolCode.MAP_ERROR_20026;
 					break;
 				case 20027:
-					code = BS.ProtocolCode.HaveApply;
+					code = BS.ProtocolCode.MAP_ERROR_20027;
 					break;
 				case 20028:
-					code = BS.ProtocolCode.IsAlreadyDnum;
+					code = BS.ProtocolCode.MAP_ERROR_20028;
 					break;
 				case 20029:
-					code = BS.ProtocolCode.AshasInBlackList;
+					code = BS.ProtocolCode.MAP_ERROR_20029;
 					break;
 				case 20030:
-					code = BS.ProtocolCode.RefuseApplyRe;
+					code = BS.ProtocolCode.MAP_ERROR_20030;
 					break;
 				case 20031:
-					code = BS.ProtocolCode.SameTags;
+					code = BS.ProtocolCode.MAP_ERROR_20031;
 					break;
 				case 20032:
-					code = BS.ProtocolCode.AshasInAll;
+					code = BS.ProtocolCode.MAP_ERROR_20032;
 					break;
 				case 20033:
-					code = BS.ProtocolCode.TargetInBlackList;
+					code = BS.ProtocolCode.MAP_ERROR_20033;
 					break;
 				case 20034:
-					code = BS.ProtocolCode.TargetRejectApply;
+					code = BS.ProtocolCode.MAP_ERROR_20034;
 					break;
 				case 20035:
-					code = BS.ProtocolCode.TagActiveAlarm;
+					code = BS.ProtocolCode.MAP_ERROR_20035;
 					break;
 				case 20036:
-					code = BS.ProtocolCode.TagTargetAlarm;
+					code = BS.ProtocolCode.MAP_ERROR_20036;
 					break;
 				case 20037:
-					code = BS.ProtocolCode.TagNotActive;
+					code = BS.ProtocolCode.MAP_ERROR_20037;
 					break;
 				case 20038:
-					code = BS.ProtocolCode.NotReqVoice;
+					code = BS.ProtocolCode.MAP_ERROR_20038;
 					break;
 				case 20039:
-					code = BS.ProtocolCode.ReqVoiceTime;
+					code = BS.ProtocolCode.MAP_ERROR_20039;
 					break;
 				case 20040:
-					code = BS.ProtocolCode.VoiceNotComplete;
+					code = BS.ProtocolCode.MAP_ERROR_20040;
 					break;
 				case 20041:
-					code = BS.ProtocolCode.NoWorldPassword;
+					code = BS.ProtocolCode.MAP_ERROR_20041;
 					break;
 				case 20042:
-					code = BS.ProtocolCode.NotIsNew;
+					code = BS.ProtocolCode.MAP_ERROR_20042;
 					break;
 				case 20043:
-					code = BS.ProtocolCode.LimitLong;
+					code = BS.ProtocolCode.MAP_ERROR_20043;
 					break;
 				case 20044:
-					code = BS.ProtocolCode.MaxLevelGift;
+					code = BS.ProtocolCode.MAP_ERROR_20044;
 					break;
 				case 20045:
-					code = BS.ProtocolCode.OfflineGift;
+					code = BS.ProtocolCode.MAP_ERROR_20045;
 					break;
 				case 20046:
-					code = BS.ProtocolCode.LevelGift;
+					code = BS.ProtocolCode.MAP_ERROR_20046;
 					break;
 				case 20047:
-					code = BS.ProtocolCode.SameIP;
+					code = BS.ProtocolCode.MAP_ERROR_20047;
 					break;
 				case 20048:
-					code = BS.ProtocolCode.LoginTooMuch;
+					code = BS.ProtocolCode.MAP_ERROR_20048;
 					break;
 				case 20521:
-					code = BS.ProtocolCode.GuildStatusError;
+					code = BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH;
 					break;
 				case 20522:
-					code = BS.ProtocolCode.NoInvited;
+					code = BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE;
 					break;
 				case 20523:
-					code = BS.ProtocolCode.AlreadyInGuild;
+					code = BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK;
 					break;
 				case 20524:
-					code = BS.ProtocolCode.MemberMax;
+					code = BS.ProtocolCode.BUILDING;
 					break;
 				case 20525:
-					code = BS.ProtocolCode.SkillMaxLevel;
+					code = BS.ProtocolCode.BUILDING_ERROR_20525;
 					break;
 				case 20526:
-					code = BS.ProtocolCode.OtherApproveRefuse;
+					code = BS.ProtocolCode.BUILDING_ERROR_20526;
 					break;
 				case 20601:
-					code = BS.ProtocolCode.GuildNameExist;
+					code = BS.ProtocolCode.DONAE_PROP_GET_FAIL;
 					break;
 				case 20602:
-					code = BS.ProtocolCode.GuildJobCountMax;
+					code = BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO;
 					break;
 				case 20603:
-					code = BS.ProtocolCode.NotEnoughMoney;
+					code = BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG;
 					break;
 				case 20604:
-					code = BS.ProtocolCode.TimerIsInvalid;
+					code = BS.ProtocolCode.DONAE_TASK_EXPIRED;
 					break;
 				case 20605:
-					code = BS.ProtocolCode.DuplicationJobName;
+					code = BS.ProtocolCode.MAP_INVALID_FOR_MAP;
 					break;
 				case 20606:
-					code = BS.ProtocolCode.InvalidJob;
+					code = BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST;
 					break;
 				case 20607:
-					code = BS.ProtocolCode.CannotQuitGuild;
+					code = BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL;
 					break;
 				case 20608:
-					code = BS.ProtocolCode.GuildNotFound;
+					code = BS.ProtocolCode.DONAE_PROP_RECORD_FAIL;
 					break;
 				case 20609:
-					code = BS.ProtocolCode.HasInvitedJoinGuild;
+					code = BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR;
 					break;
 				case 20610:
-					code = BS.ProtocolCode.OtherUnion;
+					code = BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE;
 					break;
 				case 20701:
-					code = BS.ProtocolCode.InfoNull;
+					code = BS.ProtocolCode.ALREADY_CONSTRUCTION;
 					break;
 				case 20702:
-					code = BS.ProtocolCode.InfoTooLen;
+					code = BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD;
 					break;
 				case 20703:
-					code = BS.ProtocolCode.InfoNameUesd;
+					code = BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND;
 					break;
 				case 20704:
-					code = BS.ProtocolCode.InfoSave;
+					code = BS.ProtocolCode.MAP_LCOKED;
 					break;
 				case 20705:
-					code = BS.ProtocolCode.InfoIsHave;
+					code = BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST;
 					break;
 				case 20706:
-					code = BS.ProtocolCode.CannotChangeName;
+					code = BS.ProtocolCode.TASKINDEX_ERROR;
 					break;
 				case 20707:
-					code = BS.ProtocolCode.NoReputation;
+					code = BS.ProtocolCode.NA_BOARD_CONDITION_ERROR;
 					break;
 				case 20708:
-					code = BS.ProtocolCode.IsNoSummon;
+					code = BS.ProtocolCode.NA_UPDATE_BOARD_FAIL;
 					break;
 				case 20709:
-					code = BS.ProtocolCode.SoulIsNotEnough;
+					code = BS.ProtocolCode.NA_SUPER_LIMIT_FUNA;
 					break;
 				case 20710:
-					code = BS.ProtocolCode.MasterIsLevelMax;
+					code = BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER;
 					break;
 				case 20711:
-					code = BS.ProtocolCode.PetLimitLowerStart;
+					code = BS.ProtocolCode.BOARD_ID_ALREADY_EXIST;
 					break;
 				case 20712:
-					code = BS.ProtocolCode.SkillIsLevelMax;
+					code = BS.ProtocolCode.NA_INVALID_FOR_FUNA;
 					break;
 				case 20713:
-					code = BS.ProtocolCode.PetMasterIsNoExist;
+					code = BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP;
 					break;
 				case 20714:
-					code = BS.ProtocolCode.AppreciationNoCard;
+					code = BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA;
 					break;
 				case 20715:
-					code = BS.ProtocolCode.ShopNoExist;
+					code = BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD;
 					break;
 				case 20716:
-					code = BS.ProtocolCode.MasterkeyCountNotEnough;
+					code = BS.ProtocolCode.SHOVEL_IS_UNLOAD;
 					break;
 				case 20717:
-					code = BS.ProtocolCode.NoChatIndex;
+					code = BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL;
 					break;
 				case 20718:
-					code = BS.ProtocolCode.NotDrop;
+					code = BS.ProtocolCode.NA_MANY_FUNA_WORK;
 					break;
 				case 20719:
-					code = BS.ProtocolCode.NoRegexCharacterNanme;
+					code = BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE;
 					break;
 				case 20720:
-					code = BS.ProtocolCode.InvalidChinesegoshin;
+					code = BS.ProtocolCode.NA_UPDATE_BROAD_FAIL;
 					break;
 				case 20721:
-					code = BS.ProtocolCode.NameChange;
+					code = BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL;
 					break;
 				case 20722:
-					code = BS.ProtocolCode.BattlePointMax;
+					code = BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH;
 					break;
 				case 20723:
-					code = BS.ProtocolCode.BattlePointSellIsNotEmpty;
+					code = BS.ProtocolCode.NA_CLICK_SUPERVISION;
 					break;
 				case 20724:
-					code = BS.ProtocolCode.BattlePointBuyIsNotEmpty;
+					code = BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH;
 					break;
 				case 20725:
-					code = BS.ProtocolCode.BuyMax;
+					code = BS.ProtocolCode.NA_MAPSHOVELININVALID;
 					break;
 				case 20726:
-					code = BS.ProtocolCode.SysStop;
+					code = BS.ProtocolCode.NA_CONSTRUCTION_FAILED;
 					break;
 				case 20727:
-					code = BS.ProtocolCode.StarNotChange;
+					code = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE;
 					break;
 				case 20728:
-					code = BS.ProtocolCode.BattlePointNoSetCount;
+					code = BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ;
 					break;
 				case 20729:
-					code = BS.ProtocolCode.HookNotStart;
+					code = BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ;
 					break;
 				case 20730:
-					code = BS.ProtocolCode.CharNotExist;
+					code = BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST;
 					break;
 				case 20731:
-					code = BS.ProtocolCode.BattlePointInvalidFile;
+					code = BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE;
 					break;
 				case 20732:
-					code = BS.ProtocolCode.BattlePointTradeStart;
+					code = BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND;
 					break;
 				case 20733:
-					code = BS.ProtocolCode.BattlePointPriceChange;
+					code = BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL;
 					break;
 				case 20734:
-					code = BS.ProtocolCode.OriginalPriceChange;
+					code = BS.ProtocolCode.NA_MAX_ISLAND_COUNT;
 					break;
 				case 20735:
-					code = BS.ProtocolCode.NotInSamePag;
+					code = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND;
 					break;
 				case 20736:
-					code = BS.ProtocolCode.NotInSameBox;
+					code = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND;
 					break;
 				case 20737:
-					code = BS.ProtocolCode.BrotherhalfEmpty;
+					code = BS.ProtocolCode.NA_MAP_ERROR;
 					break;
 				case 20738:
-					code = BS.ProtocolCode.SendMailInfoLack;
+					code = BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME;
 					break;
 				case 20801:
-					code = BS.ProtocolCode.TeamExist;
+					code = BS.ProtocolCode.COLDDOWN_DIG_FAIL;
 					break;
 				case 20802:
-					code = BS.ProtocolCode.GroupMemberMax;
+					code = BS.ProtocolCode.BUILDING_DAMAGED;
 					break;
 				case 20803:
-					code = BS.ProtocolCode.TeamMemberMax;
+					code = BS.ProtocolCode.NA_MAP_DAMAGED;
 					break;
 				case 20804:
-					code = BS.ProtocolCode.LevelLess;
+					code = BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA;
 					break;
 				case 20805:
-					code = BS.ProtocolCode.BeenInGroup;
+					code = BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE;
 					break;
 				case 20806:
-					code = BS.ProtocolCode.LeaderMustOnline;
+					code = BS.ProtocolCode.NA_SETMETA_ERROR;
 					break;
 				case 20807:
-					code = BS.ProtocolCode.OnlySameMap;
+					code = BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING;
 					break;
 				case 20808:
-					code = BS.ProtocolCode.OtherLimit;
+					code = BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR;
 					break;
 				case 20809:
-					code = BS.ProtocolCode.NotInGroup;
+					code = BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25;
 					break;
 				case 20810:
-					code = BS.ProtocolCode.NotLeader;
+					code = BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START;
 					break;
 				case 20811:
-					code = BS.ProtocolCode.AlreadInvited;
+					code = BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION;
 					break;
 				case 20812:
-					code = BS.ProtocolCode.NotInvolved;
+					code = BS.ProtocolCode.CONSTRUCTION_BAD_INPUT;
 					break;
 				case 20813:
-					code = BS.ProtocolCode.GroupRefused;
+					code = BS.ProtocolCode.QQZone_NOT_UNLOCK;
 					break;
 				case 20814:
-					code = BS.ProtocolCode.NotGroupApply;
+					code = BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;
 					break;
 				case 20815:
-					code = BS.ProtocolCode.InOtherGroup;
+					code = BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
 					break;
-				// 30000 maps to EmptyFriend. It is listed here even though the 30001 block comes
+				// 30000 maps to TASK_REWARD_RRROR. It is listed here even though the 30001 block comes
 				// later; only the numeric value matters for the match.
 				case 30000:
-					code = BS.ProtocolCode.EmptyFriend;
+					code = BS.ProtocolCode.TASK_REWARD_RRROR;
 					break;
 				case 20901:
-					code = BS.ProtocolCode.NotInDuels;
+					code = BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD;
 					break;
 				case 20902:
-					code = BS.ProtocolCode.InTime;
+					code = BS.ProtocolCode.NA_INVALID_FOR_OVERTIME;
 					break;
 				case 20903:
-					code = BS.ProtocolCode.MasterPetIsNotEuip;
+					code = BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP;
 					break;
 				case 20904:
-					code = BS.ProtocolCode.HasSucess;
+					code = BS.ProtocolCode.NA_INVALID_WITH_REQDATE;
 					break;
 				case 20905:
-					code = BS.ProtocolCode.HasInBlackList;
+					code = BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH;
 					break;
 				case 20906:
-					code = BS.ProtocolCode.NoBattlePoint;
+					code = BS.ProtocolCode.NA_INVALID_WITH_JSONERROR;
 					break;
 				case 20907:
-					code = BS.ProtocolCode.TodayEnough;
+					code = BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL;
 					break;
 				case 20908:
-					code = BS.ProtocolCode.BeBlack;
+					code = BS.ProtocolCode.TASK_FINISHED_ERROR;
 					break;
 				case 20909:
-					code = BS.ProtocolCode.AshasInBeBlackList;
+					code = BS.ProtocolCode.NA_LEAD_GIFT_REPEAT;
 					break;
 				case 20910:
-					code = BS.ProtocolCode.InBlackList;
+					code = BS.ProtocolCode.NA_BOARD_COUNT_ERROR;
 					break;
 				case 20911:
-					code = BS.ProtocolCode.AshaveBePoint;
+					code = BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR;
 					break;
 				case 20912:
-					code = BS.ProtocolCode.BeingChallenged;
+					code = BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR;
 					break;
 				case 20913:
-					code = BS.ProtocolCode.BlackFull;
+					code = BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL;
 					break;
 				case 20914:
-					code = BS.ProtocolCode.TooManybussies;
+					code = BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST;
 					break;
 				case 20915:
-					code = BS.ProtocolCode.UnFind;
+					code = BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR;
 					break;
 				case 20916:
-					code = BS.ProtocolCode.SameIPAdress;
+					code = BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL;
 					break;
 				case 20917:
-					code = BS.ProtocolCode.TargetCharidNot;
+					code = BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE;
 					break;
 				case 20918:
-					code = BS.ProtocolCode.TargetNoPoint;
+					code = BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD;
 					break;
 				case 20919:
-					code = BS.ProtocolCode.AshasInAllReq;
+					code = BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE;
 					break;
 				case 20920:
-					code = BS.ProtocolCode.OldPetNotEquip;
+					code = BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL;
 					break;
 				case 20921:
-					code = BS.ProtocolCode.OtherPetNotEquip;
+					code = BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST;
 					break;
 				case 20922:
-					code = BS.ProtocolCode.HaveSucess;
+					code = BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP;
 					break;
 				case 20923:
-					code = BS.ProtocolCode.HaveInBlack;
+					code = BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND;
 					break;
 				case 20924:
-					code = BS.ProtocolCode.ChallengeBetable;
+					code = BS.ProtocolCode.GIFT_SAVE_ERROR;
 					break;
 				case 21001:
-					code = BS.ProtocolCode.NotMeetingTime;
+					code = BS.ProtocolCode.NA_SHOP_0_STARS_INVALID;
 					break;
 				case 21002:
-					code = BS.ProtocolCode.HasJoinMeeting;
+					code = BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS;
 					break;
 				case 21003:
-					code = BS.ProtocolCode.Nogift;
+					code = BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP;
 					break;
 				case 21004:
-					code = BS.ProtocolCode.NoWorldMeetingAnswer;
+					code = BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL;
 					break;
 				case 21005:
-					code = BS.ProtocolCode.WorldMeetingCampAlready;
+					code = BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;
 					break;
 				case 21006:
-					code = BS.ProtocolCode.WorldMeetingNormalLimit;
+					code = BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;
 					break;
 				case 30001:
-					code = BS.ProtocolCode.FriendLowState;
+					code = BS.ProtocolCode.SETTING_ERROR;
 					break;
 				case 30002:
-					code = BS.ProtocolCode.FriendHighState;
+					code = BS.ProtocolCode.SETTING_SHARE_ERROR;
 					break;
 				case 30003:
-					code = BS.ProtocolCode.DestinyMatchingNotLimitLevel;
+					code = BS.ProtocolCode.SETTING_INFO_ERROR;
 					break;
 				case 30004:
-					code = BS.ProtocolCode.DestinyMatchingNotData;
+					code = BS.ProtocolCode.SETTING_OPENDATE_ERROR;
 					break;
 				case 30005:
-					code = BS.ProtocolCode.DestinyMatchingNoMember;
+					code = BS.ProtocolCode.SETTING_DOMAINREQ_ERROR;
 					break;
 				case 30006:
-					code = BS.ProtocolCode.DestinyNotStart;
+					code = BS.ProtocolCode.SETTING_UPDATE_ERROR;
 					break;
 				case 30007:
-					code = BS.ProtocolCode.DestinyNotOpenGuildNullContinue;
+					code = BS.ProtocolCode.SETTING_SELECT_FAIL;
 					break;
 				case 30008:
-					code = BS.ProtocolCode.CrackBoxDatetime;
+					code = BS.ProtocolCode.SETTING_INSERT_FAIL;
 					break;
 				case 30009:
-					code = BS.ProtocolCode.CrackBoxTotalNum;
+					code = BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL;
 					break;
 				case 30010:
-					code = BS.ProtocolCode.CrackBoxNum;
+					code = BS.ProtocolCode.SETTING_RE_SHARE_ERROR;
 					break;
 				case 30011:
-					code = BS.ProtocolCode.CrackBoxCell;
+					code = BS.ProtocolCode.SETTING_RE_GIFT_ERROR;
 					break;
 				case 30012:
-					code = BS.ProtocolCode.LuckyBoxMax;
+					code = BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR;
 					break;
 				case 30013:
-					code = BS.ProtocolCode.LuckyBoxState;
+					code = BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR;
 					break;
 				case 30014:
-					code = BS.ProtocolCode.LuckyBoxSave;
+					code = BS.ProtocolCode.SETTING_RE_HOT_ERROR;
 					break;
 				case 31001:
-					code = BS.ProtocolCode.GuildSiegeNotStart;
+					code = BS.ProtocolCode.AUDIT_OPEN_ERROR;
 					break;
 				case 31002:
-					code = BS.ProtocolCode.GuildSiegeStart;
+					code = BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR;
 					break;
 				case 31003:
-					code = BS.ProtocolCode.GuildSiegeOver;
+					code = BS.ProtocolCode.AUDIT_ADD_SHART_ERROR;
 					break;
 				case 31004:
-					code = BS.ProtocolCode.GuildIsNotSiegeSearch;
+					code = BS.ProtocolCode.AUDIT_GET_SHART_ERROR;
 					break;
 				case 31005:
-					code = BS.ProtocolCode.GuildSiegeOtherGuildInvasion;
+					code = BS.ProtocolCode.AUDIT_DEL_SHART_ERROR;
 					break;
 				case 31006:
-					code = BS.ProtocolCode.GuildSiegeCallMonsterTimesOut;
+					code = BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR;
 					break;
 				case 31007:
-					code = BS.ProtocolCode.GuildGetBattleBallRewardError;
+					code = BS.ProtocolCode.AUDIT_GET_GIFT_ERROR;
 					break;
 				case 31008:
-					code = BS.ProtocolCode.SiegeOccupied;
+					code = BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR;
 					break;
 				case 31009:
-					code = BS.ProtocolCode.SiegePreparingNotEnough;
+					code = BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR;
 					break;
 				case 31010:
-					code = BS.ProtocolCode.CopyMapError;
+					code = BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR;
 					break;
 				case 31011:
-					code = BS.ProtocolCode.NoCopyType;
+					code = BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR;
 					break;
 				case 31012:
-					code = BS.ProtocolCode.BattleScoreInvalid;
+					code = BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR;
 					break;
 				case 31013:
-					code = BS.ProtocolCode.BusinessCaravanNotOpen;
+					code = BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR;
 					break;
 				case 31014:
-					code = BS.ProtocolCode.HaveReceiveTask;
+					code = BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR;
 					break;
 				case 31015:
-					code = BS.ProtocolCode.NoReceiveTask;
+					code = BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR;
 					break;
 				case 31016:
-					code = BS.ProtocolCode.NotRequestItem;
+					code = BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR;
 					break;
 				case 31017:
-					code = BS.ProtocolCode.NoBusinessCaravan;
+					code = BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR;
 					break;
 				case 31018:
-					code = BS.ProtocolCode.NotInGuild;
+					code = BS.ProtocolCode.AUDIT_YOUTUBE_INVALID;
 					break;
 				case 31019:
-					code = BS.ProtocolCode.ProtectWait;
+					code = BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID;
 					break;
 				case 31020:
-					code = BS.ProtocolCode.MapIDError;
+					code = BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS;
 					break;
 				case 31021:
-					code = BS.ProtocolCode.EscortTasksNP;
+					code = BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR;
 					break;
 				case 31022:
-					code = BS.ProtocolCode.EscortTasksPP;
+					code = BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR;
 					break;
 				case 31023:
-					code = BS.ProtocolCode.EscortTasksSP;
+					code = BS.ProtocolCode.AUDIT_YOUTUBE_ISSET;
 					break;
 				case 31024:
-					code = BS.ProtocolCode.NotInSelfGuildMap;
+					code = BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP;
 					break;
 				case 32001:
-					code = BS.ProtocolCode.SkillType_Error;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED;
 					break;
 				case 32002:
-					code = BS.ProtocolCode.Inherit_NoSKill;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN;
 					break;
 				case 32003:
-					code = BS.ProtocolCode.NotBeFriend;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY;
 					break;
 				case 32004:
-					code = BS.ProtocolCode.InheritRecordOver;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR;
 					break;
 				case 32005:
-					code = BS.ProtocolCode.FriendInheritRecordOver;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED;
 					break;
 				case 32006:
-					code = BS.ProtocolCode.Improve_Max;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL;
 					break;
 				case 32007:
-					code = BS.ProtocolCode.IsNoPlan;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR;
 					break;
 				case 32008:
-					code = BS.ProtocolCode.HasExemption;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED;
 					break;
 				case 32009:
-					code = BS.ProtocolCode.NeverPlan;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN;
 					break;
 				case 32010:
-					code = BS.ProtocolCode.SkillGroupNotMach;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR;
 					break;
 				case 33001:
-					code = BS.ProtocolCode.GuildActivityClose;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED;
 					break;
 				case 33002:
-					code = BS.ProtocolCode.NotCaptain;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY;
 					break;
 				case 33003:
-					code = BS.ProtocolCode.NotInTeam;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY;
 					break;
 				case 33004:
-					code = BS.ProtocolCode.CanNotFindCharacter;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD;
 					break;
 				case 33005:
-					code = BS.ProtocolCode.CanNotFindIndex;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY;
 					break;
 				case 33006:
-					code = BS.ProtocolCode.IsKingGod;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY;
 					break;
 				case 33007:
-					code = BS.ProtocolCode.CanNotFindType;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY;
 					break;
 				case 33008:
-					code = BS.ProtocolCode.HasInAllFixed;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR;
 					break;
 				case 33009:
-					code = BS.ProtocolCode.ShopCanNotFind;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR;
 					break;
 				case 33010:
-					code = BS.ProtocolCode.ShopCanNotDef;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR;
 					break;
 				case 33011:
-					code = BS.ProtocolCode.ShopNotSaleTime;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR;
 					break;
 				case 33012:
-					code = BS.ProtocolCode.ShopTabNotRight;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED;
 					break;
 				case 33013:
-					code = BS.ProtocolCode.ShopCanNotDark;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE;
 					break;
 				case 33014:
-					code = BS.ProtocolCode.ShopClosed;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK;
 					break;
 				case 33015:
-					code = BS.ProtocolCode.ShopNotSale;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR;
 					break;
 				case 33016:
-					code = BS.ProtocolCode.ShopRewardNotEnough;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED;
 					break;
 				case 33017:
-					code = BS.ProtocolCode.HasOpenFixed;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL;
 					break;
 				case 33018:
-					code = BS.ProtocolCode.CloseFixed;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR;
 					break;
 				case 33019:
-					code = BS.ProtocolCode.InFixing;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR;
 					break;
 				case 33020:
-					code = BS.ProtocolCode.ShopReleased;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED;
 					break;
 				case 34001:
-					code = BS.ProtocolCode.MealNotEnough;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW;
 					break;
 				case 34002:
-					code = BS.ProtocolCode.PossessNotEnough;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL;
 					break;
 				case 34003:
-					code = BS.ProtocolCode.FriendShipNotEnough;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL;
 					break;
 				case 34004:
-					code = BS.ProtocolCode.ThankLimit;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL;
 					break;
 				case 34005:
-					code = BS.ProtocolCode.ThanksNEither;
+					code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL;
 					break;
 				case 34006:
-					code = BS.ProtocolCode.ThanksNotQuestioned;
+					code = BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR;
 					break;
 				case 34007:
-					code = BS.ProtocolCode.BugAlreadyExist;
+					code = BS.ProtocolCode.STAR_PARASE_ERROR;
 					break;
 				case 34008:
-					code = BS.ProtocolCode.AlreadyAddFriend;
+					code = BS.ProtocolCode.STAR_GIFT_TYPE_ERROR;
 					break;
 				case 34009:
-					code = BS.ProtocolCode.MealNotObtain;
+					code = BS.ProtocolCode.STAR_GIFT_ERROR;
 					break;
 				case 34010:
-					code = BS.ProtocolCode.Level45AboveDrug;
+					code = BS.ProtocolCode.STAR_PROGRESS_ERROR;
 					break;
 				case 34011:
-					code = BS.ProtocolCode.LevelSealed;
+					code = BS.ProtocolCode.STAR_GIFT_GETTED;
 					break;
 				case 34012:
-					code = BS.ProtocolCode.FriendResistance;
+					code = BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR;
 					break;
 				case 34013:
-					code = BS.ProtocolCode.HaveBeenBornFriend;
+					code = BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR;
 					break;
 				case 34014:
-					code = BS.ProtocolCode.AlreadyBeFriendAttack;
+					code = BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK;
 					break;
 				case 34015:
-					code = BS.ProtocolCode.OnlyBornSamesex;
+					code = BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR;
 					break;
 				case 34016:
-					code = BS.ProtocolCode.HetenotJurisdictionLevel;
+					code = BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR;
 					break;
 				case 34017:
-					code = BS.ProtocolCode.ShintenAgainNotEnough;
+					code = BS.ProtocolCode.STAR_NOT_ENOUGH;
 					break;
 				case 34018:
-					code = BS.ProtocolCode.BeGifted;
+					code = BS.ProtocolCode.STAR_NOT_INGAME;
 					break;
 				// 34019, 34020, 34025 and 34026 have no case, so those values throw like any other
 				// unknown code.
 				case 34021:
-					code = BS.ProtocolCode.BornOnlyMasterAndParent;
+					code = BS.ProtocolCode.STAR_ALL_ERROR;
 					break;
 				case 34022:
-					code = BS.ProtocolCode.FriendBornLevelNotEnough;
+					code = BS.ProtocolCode.STAR_JSON_ERROR;
 					break;
 				case 34023:
-					code = BS.ProtocolCode.FriendIsBorning;
+					code = BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR;
 					break;
 				case 34024:
-					code = BS.ProtocolCode.OfflineTimerResetError;
+					code = BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR;
 					break;
 				case 34027:
-					code = BS.ProtocolCode.BeTaskFriendHasDraw;
+					code = BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR;
 					break;
 				case 34028:
-					code = BS.ProtocolCode.HasNoTaskFriendRecord;
+					code = BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR;
 					break;
 				case 34029:
-					code = BS.ProtocolCode.TaskFriendTounRanking;
+					code = BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR;
 					break;
 				case 34030:
-					code = BS.ProtocolCode.HasHadFriendGift;
+					code = BS.ProtocolCode.GIFT_CHARM_GOT_GIFT;
 					break;
 				case 34031:
-					code = BS.ProtocolCode.CantDorenewalHetemeal;
+					code = BS.ProtocolCode.GIFT_CHARM_ALL_PRE;
 					break;
 				case 34032:
-					code = BS.ProtocolCode.FriendDrugItemError;
+					code = BS.ProtocolCode.GIFT_CHARM_ALL_ERROR;
 					break;
 				case 34033:
-					code = BS.ProtocolCode.FriendDrugOutMiaoshu;
+					code = BS.ProtocolCode.GIFT_CHARMTERM_ERROR;
 					break;
 				case 34034:
-					code = BS.ProtocolCode.FriendDrugMonstersDamageRecordError;
+					code = BS.ProtocolCode.GIFT_CHARM_RETURN_99;
 					break;
 				case 34035:
-					code = BS.ProtocolCode.BuyItemCountNotEnoughItemCount;
+					code = BS.ProtocolCode.GIFT_CHARM_NOT_EXIST;
 					break;
 				case 34036:
-					code = BS.ProtocolCode.BuyCountAndBuyItemCountNotEnough;
+					code = BS.ProtocolCode.GIFT_CHARM_FORMATERR;
 					break;
 				case 34037:
-					code = BS.ProtocolCode.NotBuyCount;
+					code = BS.ProtocolCode.GIFT_CHARM_UNKNOWN;
 					break;
 				case 34038:
-					code = BS.ProtocolCode.NotBuyItemCount;
+					code = BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR;
 					break;
 				case 34039:
-					code = BS.ProtocolCode.FriedGiftIsEmpty;
+					code = BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR;
 					break;
 				case 34040:
-					code = BS.ProtocolCode.ItemNumIsFull;
+					code = BS.ProtocolCode.GIFT_CHARM_ERROR_34040;
 					break;
 				case 35000:
-					code = BS.ProtocolCode.OpenEna_NotFixed;
+					code = BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR;
 					break;
 				case 35001:
-					code = BS.ProtocolCode.NotCanMoveEna;
+					code = BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR;
 					break;
 				case 35002:
-					code = BS.ProtocolCode.ReplaceError;
+					code = BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR;
 					break;
 				case 35003:
-					code = BS.ProtocolCode.EngravedAlreadyUnlocked;
+					code = BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR;
 					break;
 				case 35004:
-					code = BS.ProtocolCode.EngravedGroupfull;
+					code = BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR;
 					break;
 				case 35005:
-					code = BS.ProtocolCode.StoneAlreadyPut;
+					code = BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR;
 					break;
 				case 35006:
-					code = BS.ProtocolCode.NoPutDownstone;
+					code = BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR;
 					break;
 				case 35007:
-					code = BS.ProtocolCode.NoGroup;
+					code = BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR;
 					break;
 				case 36000:
-					code = BS.ProtocolCode.NotOnCompetitionTime;
+					code = BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE;
 					break;
 				case 36001:
-					code = BS.ProtocolCode.FullCompetitionNumbers;
+					code = BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL;
 					break;
 				case 36002:
-					code = BS.ProtocolCode.NotCompetitionRankingTime;
+					code = BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE;
 					break;
 				case 36003:
-					code = BS.ProtocolCode.InTheXianQucNotExit;
+					code = BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST;
 					break;
 				case 36004:
-					code = BS.ProtocolCode.BeOnCompetition;
+					code = BS.ProtocolCode.FB_UPDATASTAR_TOOBIG;
 					break;
 				case 36005:
-					code = BS.ProtocolCode.CompetitionTimesNotEnough;
+					code = BS.ProtocolCode.NA_TASK_ERROR_NODE;
 					break;
 				case 36006:
-					code = BS.ProtocolCode.RankingIdDoesNotExist;
+					code = BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS;
 					break;
 				case 36007:
-					code = BS.ProtocolCode.NotInCompetitionList;
+					code = BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP;
 					break;
 				case 37000:
-					code = BS.ProtocolCode.InvitationWrong;
+					code = BS.ProtocolCode.COMMON_ENTERING_ERROR;
 					break;
 				case 37001:
-					code = BS.ProtocolCode.AnArgumentgTeamMaxLevelError;
+					code = BS.ProtocolCode.COMMON_NOT_FOUND_UUID;
 					break;
 				case 37002:
-					code = BS.ProtocolCode.NotAddStandardTime;
+					code = BS.ProtocolCode.COMMON_USER_NOT_FOUND;
 					break;
 				case 37003:
-					code = BS.ProtocolCode.AddStandardTimeOut;
+					code = BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED;
 					break;
 				case 37004:
-					code = BS.ProtocolCode.MaxWaitTimeOut;
+					code = BS.ProtocolCode.COMMON_JEDIS_FAIL;
 					break;
 				case 37005:
-					code = BS.ProtocolCode.AlreadyInGrouping;
+					code = BS.ProtocolCode.COMMON_DATA_SAVE_ERROR;
 					break;
 				case 37006:
-					code = BS.ProtocolCode.GroupingMapError;
+					code = BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP;
 					break;
 				case 37007:
-					code = BS.ProtocolCode.SideRoleOver;
+					code = BS.ProtocolCode.COMMON_PROP_NOT_EXIST;
 					break;
 				case 37008:
-					code = BS.ProtocolCode.OanSideRoleOver;
+					code = BS.ProtocolCode.COMMON_FUNA_NOT_EXIST;
 					break;
 				case 37009:
-					code = BS.ProtocolCode.AnSideSearchGroupDestory;
+					code = BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH;
 					break;
 				case 37010:
-					code = BS.ProtocolCode.OpenGroupUnusual;
+					code = BS.ProtocolCode.COMMON_DAO_FAIL;
 					break;
 				case 37011:
-					code = BS.ProtocolCode.NotAddStandard;
+					code = BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION;
 					break;
 				case 37012:
-					code = BS.ProtocolCode.AlreadyEntry;
+					code = BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE;
 					break;
 				case 37013:
-					code = BS.ProtocolCode.RefreshGroupUnusual;
+					code = BS.ProtocolCode.COMMON_ADD_ISLAND_FLY;
 					break;
 				case 37014:
-					code = BS.ProtocolCode.SearchGroupDestory;
+					code = BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION;
 					break;
 				case 37015:
-					code = BS.ProtocolCode.NotFindPlayer;
+					code = BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE;
 					break;
 				case 37016:
-					code = BS.ProtocolCode.NotRefreshGroup;
+					code = BS.ProtocolCode.COMMON_PARSEERROR_ERROR;
 					break;
 				case 37017:
-					code = BS.ProtocolCode.UnusualTeamStarWait;
+					code = BS.ProtocolCode.COMMON_UNVALID_FUNCTION;
 					break;
 				case 37018:
-					code = BS.ProtocolCode.NotFindTeam;
+					code = BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW;
 					break;
 				case 37019:
-					code = BS.ProtocolCode.NotAddStandardTeam;
+					code = BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR;
 					break;
 				case 37020:
-					code = BS.ProtocolCode.NotInTeamPlayer;
+					code = BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE;
 					break;
 				case 37021:
-					code = BS.ProtocolCode.UnusualTeamEntry;
+					code = BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND;
 					break;
 				case 37022:
-					code = BS.ProtocolCode.TeamMaxNumerError;
+					code = BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL;
 					break;
 				case 37023:
-					code = BS.ProtocolCode.NotCreateTeam;
+					code = BS.ProtocolCode.COMMON_ORDERFULL_ERROR;
 					break;
 				case 37024:
-					code = BS.ProtocolCode.NotAddStandardExit;
+					code = BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR;
 					break;
 				case 37025:
-					code = BS.ProtocolCode.UnusualTeamExit;
+					code = BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR;
 					break;
 				case 37026:
-					code = BS.ProtocolCode.UnusualCancelGrouping;
+					code = BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR;
 					break;
 				case 37027:
-					code = BS.ProtocolCode.NotCancelTeam;
+					code = BS.ProtocolCode.COMMON_LACKOFMAP_ERROR;
 					break;
 				case 37028:
-					code = BS.ProtocolCode.OtherAlreadyEntry;
+					code = BS.ProtocolCode.COMMON_EMPTYCHECKINFO;
 					break;
 				case 37029:
-					code = BS.ProtocolCode.BeDelPlayerNotFind;
+					code = BS.ProtocolCode.COMMON_TESTFILEGENERERROR;
 					break;
 				case 37030:
-					code = BS.ProtocolCode.TeamMastRefreshNotFind;
+					code = BS.ProtocolCode.COMMON_RECORDED_ERROR;
 					break;
 				case 37031:
-					code = BS.ProtocolCode.SideRoleStart;
+					code = BS.ProtocolCode.COMMON_VIDEOAIR_ERROR;
 					break;
 				case 37032:
-					code = BS.ProtocolCode.OtherNotConfimationGrouping;
+					code = BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR;
 					break;
 				case 37033:
-					code = BS.ProtocolCode.NotLeaderPermission;
+					code = BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR;
 					break;
 				case 37034:
-					code = BS.ProtocolCode.GroupingRefreshTimesUse;
+					code = BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR;
 					break;
 				case 37035:
-					code = BS.ProtocolCode.NotInRoom;
+					code = BS.ProtocolCode.COMMON_UNKNOWN;
 					break;
 				case 37036:
-					code = BS.ProtocolCode.TimeToStart;
+					code = BS.ProtocolCode.COMMON_VIDEOIDERROR;
 					break;
 				case 37037:
-					code = BS.ProtocolCode.NotFindRoomPlayer;
+					code = BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND;
 					break;
 				case 37038:
-					code = BS.ProtocolCode.OtherNotInRoom;
+					code = BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET;
 					break;
 				case 37039:
-					code = BS.ProtocolCode.NotStartGroup;
+					code = BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA;
 					break;
 				// 37100 and 37101 follow the 37000 to 37039 block with a gap; values from 37040 to
 				// 37099 are rejected.
 				case 37100:
-					code = BS.ProtocolCode.TeamUnknown;
+					code = BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR;
 					break;
 				case 37101:
-					code = BS.ProtocolCode.PlayerUnknown;
+					code = BS.ProtocolCode.COMMON_FASHION_HAVE_DONE;
 					break;
 				case 38000:
-					code = BS.ProtocolCode.LdHasStart;
+					code = BS.ProtocolCode.FRIENDS_NOT_FOUND;
 					break;
 				case 38001:
-					code = BS.ProtocolCode.HaveInGroup;
+					code = BS.ProtocolCode.USER_OTHER_FRIENDS;
 					break;
 				case 38002:
-					code = BS.ProtocolCode.HasInvite;
+					code = BS.ProtocolCode.FRIENDS_NEW_USER;
 					break;
 				case 38003:
-					code = BS.ProtocolCode.SeverDoNotExist;
+					code = BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS;
 					break;
 				case 38004:
-					code = BS.ProtocolCode.PlayerNotInGroup;
+					code = BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE;
 					break;
 				case 38005:
-					code = BS.ProtocolCode.NotRank;
+					code = BS.ProtocolCode.RECEIVE_GIFT_MESSAGE;
 					break;
 				case 38006:
-					code = BS.ProtocolCode.SelfNotInGroup;
+					code = BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE;
 					break;
 				case 38007:
-					code = BS.ProtocolCode.NotInvitePlayers;
+					code = BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL;
 					break;
 				case 38008:
-					code = BS.ProtocolCode.AlradyInGroup;
+					code = BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO;
 					break;
 				case 38009:
-					code = BS.ProtocolCode.TargetHaveInGroup;
+					code = BS.ProtocolCode.FRIENDS_ERROR_38009;
 					break;
 				case 38100:
-					code = BS.ProtocolCode.CannotFindActivity;
+					code = BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA;
 					break;
 				case 38101:
-					code = BS.ProtocolCode.TimeIsUp;
+					code = BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR;
 					break;
 				case 38102:
-					code = BS.ProtocolCode.ChatLimit;
+					code = BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI;
 					break;
 				case 38103:
-					code = BS.ProtocolCode.NotReachLevel;
+					code = BS.ProtocolCode.JJ_HAVE_NO_BOX;
 					break;
 				case 38104:
-					code = BS.ProtocolCode.PlayerNotReady;
+					code = BS.ProtocolCode.JJ_SAVE_FAIL;
 					break;
 				case 38105:
-					code = BS.ProtocolCode.RoomPlayerCountNotEnough;
+					code = BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST;
 					break;
 				case 38106:
-					code = BS.ProtocolCode.PlayerHaveBeenCallback;
+					code = BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU;
 					break;
 				case 38107:
-					code = BS.ProtocolCode.SameChannel;
+					code = BS.ProtocolCode.JJ_REMAININGTIME_ERROR;
 					break;
 				case 39000:
-					code = BS.ProtocolCode.IsExistAGuild;
+					code = BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART;
 					break;
 				case 39001:
-					code = BS.ProtocolCode.UnionApplyNotTime;
+					code = BS.ProtocolCode.ST_TIMEOVER_ERROR;
 					break;
 				case 39002:
-					code = BS.ProtocolCode.IsNotUnionCaptain;
+					code = BS.ProtocolCode.DATA_CASH_NO_RIGHT;
 					break;
 				case 39003:
-					code = BS.ProtocolCode.UnionApplyTimeNotUp;
+					code = BS.ProtocolCode.CASH_DATA_RRROR;
 					break;
 				case 39004:
-					code = BS.ProtocolCode.NotInUnionApplyListMode;
+					code = BS.ProtocolCode.DATA_NOTSTRING;
 					break;
 				case 39005:
-					code = BS.ProtocolCode.IsExistAUnion;
+					code = BS.ProtocolCode.NOT_JSON_STR;
 					break;
 				case 39006:
-					code = BS.ProtocolCode.NotInApproveListMode;
+					code = BS.ProtocolCode.LEGALDATA_ERROR;
 					break;
 				case 39007:
-					code = BS.ProtocolCode.GuildApproveIsNotStart;
+					code = BS.ProtocolCode.NOT_FAMILY;
 					break;
 				case 39008:
-					code = BS.ProtocolCode.IsNotGuildApproveTime;
+					code = BS.ProtocolCode.LEFT_OVER_TIME;
 					break;
 				case 39009:
-					code = BS.ProtocolCode.IsExistAUnionExtend;
+					code = BS.ProtocolCode.NOT_SCORETYPE;
 					break;
 				case 39100:
-					code = BS.ProtocolCode.OffCannonMetalLimitNot;
+					code = BS.ProtocolCode.MAP_ILLIGAL;
 					break;
 				case 39101:
-					code = BS.ProtocolCode.OffCannonMetalWho;
+					code = BS.ProtocolCode.MAP_EXCHANGED;
 					break;
 				case 39102:
-					code = BS.ProtocolCode.OffCannonMetalFull;
+					code = BS.ProtocolCode.CAN_NOT_EXCHANGED;
 					break;
 				case 39103:
-					code = BS.ProtocolCode.OffCannonMetalStatusOff;
+					code = BS.ProtocolCode.CHANGE_IN_UNSUCCESS;
 					break;
 				case 39104:
-					code = BS.ProtocolCode.OffMetalForgeNOTOpen;
+					code = BS.ProtocolCode.CHANGE_OUT_UNSUCCESS;
 					break;
 				case 39105:
-					code = BS.ProtocolCode.OffMetalCannonIsNotDo;
+					code = BS.ProtocolCode.NOT_CHANGE_TYPE;
 					break;
 				case 39106:
-					code = BS.ProtocolCode.OffMetalCannonStatusRite;
+					code = BS.ProtocolCode.NOT_HAS_SCORE;
 					break;
 				case 39107:
-					code = BS.ProtocolCode.OffCannonNotFri;
+					code = BS.ProtocolCode.PHOTO_ILLIGAL;
 					break;
 				case 39200:
-					code = BS.ProtocolCode.OffMetalConsortiumMaxLevel;
+					code = BS.ProtocolCode.NO_MONEY_FOR_PRIZE;
 					break;
 				case 39201:
-					code = BS.ProtocolCode.ConsortiumMetalValueNotEnough;
+					code = BS.ProtocolCode.NOT_UPMAXVERSION;
 					break;
 				case 39202:
-					code = BS.ProtocolCode.ConSortiumZEROValue;
+					code = BS.ProtocolCode.NOT_GET_STAR;
 					break;
 				case 39203:
-					code = BS.ProtocolCode.MetalContributionLackness;
+					code = BS.ProtocolCode.REQUEST_ERROR;
 					break;
 				case 39300:
-					code = BS.ProtocolCode.OffMetalConsortiumMaxContribution;
+					code = BS.ProtocolCode.GET_CLIENT_ERROR;
 					break;
 				case 39301:
-					code = BS.ProtocolCode.OffMetalContributionLackness;
+					code = BS.ProtocolCode.NOT_EXETED_USERDATA;
 					break;
 				case 39302:
-					code = BS.ProtocolCode.OffManufacture;
+					code = BS.ProtocolCode.BACKOBJ_ERROR;
 					break;
 				case 39303:
-					code = BS.ProtocolCode.EquipmentcannotBCursed;
+					code = BS.ProtocolCode.GIVE_USERSUCCESS;
 					break;
 				case 39304:
-					code = BS.ProtocolCode.NotManufacture;
+					code = BS.ProtocolCode.LOST_USER_ERROR;
 					break;
 				case 39305:
-					code = BS.ProtocolCode.NOCanneccessCursed;
+					code = BS.ProtocolCode.SAVE_USER_ERROR;
 					break;
 				case 39306:
-					code = BS.ProtocolCode.NoEquipment;
+					code = BS.ProtocolCode.VERSION_NOTEXETED;
 					break;
 				case 39307:
-					code = BS.ProtocolCode.NoPage;
+					code = BS.ProtocolCode.VERSION_RATIO;
 					break;
 				case 39400:
-					code = BS.ProtocolCode.NoEquipPage;
+					code = BS.ProtocolCode.CLIENTSIN_HAS;
 					break;
 				case 39401:
-					code = BS.ProtocolCode.IsAllparastatus;
+					code = BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR;
 					break;
 				case 39402:
-					code = BS.ProtocolCode.NoCharacter;
+					code = BS.ProtocolCode.CLIENTSIN_ERROR;
 					break;
 				case 39403:
-					code = BS.ProtocolCode.SelectItems;
+					code = BS.ProtocolCode.CLIENTSIN_SAVE_ERROR;
 					break;
 				case 39404:
-					code = BS.ProtocolCode.ExchangMaxLimit;
+					code = BS.ProtocolCode.CLIENTSIN_TIME_ERROR;
 					break;
 				case 39405:
-					code = BS.ProtocolCode.ExchangMinimum;
+					code = BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP;
 					break;
 				case 40001:
-					code = BS.ProtocolCode.BossLimitLevel;
+					code = BS.ProtocolCode.WIPE_NOT_ERROR;
 					break;
 				case 40100:
-					code = BS.ProtocolCode.NoDayao;
+					code = BS.ProtocolCode.TODAY_TICKET_FULL;
 					break;
 				case 40101:
-					code = BS.ProtocolCode.DayaoQueRen;
+					code = BS.ProtocolCode.ARGUMENT_NULL_LUCKY;
 					break;
 				case 40102:
-					code = BS.ProtocolCode.DayaoScoreNotEnough;
+					code = BS.ProtocolCode.DRAW_ERROR;
 					break;
 				case 40103:
-					code = BS.ProtocolCode.DayaoMulitiTimer;
+					code = BS.ProtocolCode.TICKET_NOTPURCHASE;
 					break;
 				case 40104:
-					code = BS.ProtocolCode.DayaoInvite;
+					code = BS.ProtocolCode.INFOENTER_ERROR;
 					break;
 				case 40105:
-					code = BS.ProtocolCode.DayaoError;
+					code = BS.ProtocolCode.OVER_TICKET_LIMIT;
 					break;
 				case 40200:
-					code = BS.ProtocolCode.TalkActivity;
+					code = BS.ProtocolCode.LUCKY_WHELL_20190117;
 					break;
 				case 40201:
-					code = BS.ProtocolCode.ShowActivity;
+					code = BS.ProtocolCode.REDUNDAN_PRIZE_ERROR;
 					break;
 				case 40300:
-					code = BS.ProtocolCode.NoExReward;
+					code = BS.ProtocolCode.NOT_VERSION_INFOENTER;
 					break;
 				case 40301:
-					code = BS.ProtocolCode.NoExStage;
+					code = BS.ProtocolCode.REWARD_ERRO;
 					break;
 				case 40400:
-					code = BS.ProtocolCode.LogActivityItemNotEnough;
+					code = BS.ProtocolCode.GET_NATIVE_BTN_ERROR;
 					break;
 				case 40401:
-					code = BS.ProtocolCode.LogActivityPoint;
+					code = BS.ProtocolCode.PRIZE_GET_DTN_ERROR;
 					break;
 				case 40402:
-					code = BS.ProtocolCode.LogActivityOk;
+					code = BS.ProtocolCode.DRAW_PRIZE_ERROR;
 					break;
 				case 40403:
-					code = BS.ProtocolCode.LogActivityTimerNotEnter;
+					code = BS.ProtocolCode.SAVE_PRIZE_ERROR;
 					break;
 				case 40500:
-					code = BS.ProtocolCode.WCWNOOPEN;
+					code = BS.ProtocolCode.DEDUCTION_TICKET_ERROR;
 					break;
 				case 40501:
-					code = BS.ProtocolCode.WCWNONAME;
+					code = BS.ProtocolCode.READ_DATA_ERROR;
 					break;
 				case 40502:
-					code = BS.ProtocolCode.WCWNOPLAYER;
+					code = BS.ProtocolCode.GET_MAP_ERROR;
 					break;
 				case 40503:
-					code = BS.ProtocolCode.WCWNONONE;
+					code = BS.ProtocolCode.LOSE_PB_ERROR;
 					break;
 				case 40504:
-					code = BS.ProtocolCode.WCWHAVEINFO;
+					code = BS.ProtocolCode.UPDATE_DATA_ERROR;
 					break;
 				case 40505:
-					code = BS.ProtocolCode.NOSTAT;
+					code = BS.ProtocolCode.PAY_FEREQ_ERROR;
 					break;
 				// 40510 and 40511 are listed before 40506 to 40509. Together they cover 40500 to
 				// 40511 except nothing is missing in that run.
 				case 40510:
-					code = BS.ProtocolCode.IsContainNoFirst;
+					code = BS.ProtocolCode.ACTIVITYTYPE_ERROR;
 					break;
 				case 40511:
-					code = BS.ProtocolCode.EncroachTimeChange;
+					code = BS.ProtocolCode.SAVA_TYPE_ERROR;
 					break;
 				case 40506:
-					code = BS.ProtocolCode.ExpFullByStop;
+					code = BS.ProtocolCode.TICKETTYPE_ERROR;
 					break;
 				case 40507:
-					code = BS.ProtocolCode.ExpFullByUser;
+					code = BS.ProtocolCode.ACTIVITY_REART_ERROR;
 					break;
 				case 40508:
-					code = BS.ProtocolCode.ThatIsMyPet;
+					code = BS.ProtocolCode.COMMON_SAVE_ERROR;
 					break;
 				case 40509:
-					code = BS.ProtocolCode.ThatIsMyRide;
+					code = BS.ProtocolCode.ONTRIAL_ERROR;
 					break;
 				case 40610:
-					code = BS.ProtocolCode.ActivityBossLevel;
+					code = BS.ProtocolCode.ARR_LEN_ERROR;
 					break;
 				case 40611:
-					code = BS.ProtocolCode.ActiveNoExist;
+					code = BS.ProtocolCode.CURRENT_DATA_ERROR;
 					break;
 				case 40612:
-					code = BS.ProtocolCode.ActivityRecordFailed;
+					code = BS.ProtocolCode.RECEIVE_ERROR;
 					break;
 				case 40613:
-					code = BS.ProtocolCode.ActivityNoTakeTimes;
+					code = BS.ProtocolCode.HAS_AWARD_ERROR;
 					break;
 				case 40614:
-					code = BS.ProtocolCode.ActivityOverCount;
+					code = BS.ProtocolCode.SAVE_RECEIVED_ERROR;
 					break;
 				case 40615:
-					code = BS.ProtocolCode.ActivityDecorateMax;
+					code = BS.ProtocolCode.COUNTER_TYPE_ERROR;
 					break;
 				case 40616:
-					code = BS.ProtocolCode.ActivityCountLimit;
+					code = BS.ProtocolCode.PROGRESS_ARR_ERROR;
 					break;
 				case 40617:
-					code = BS.ProtocolCode.ActivityIncorrectGrade;
+					code = BS.ProtocolCode.BARRIER_ERROR;
 					break;
 				case 40700:
-					code = BS.ProtocolCode.NoGuide;
+					code = BS.ProtocolCode.OVER_DAY_ERROR;
 					break;
 				case 40701:
-					code = BS.ProtocolCode.HasReward;
+					code = BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR;
 					break;
 				case 40800:
-					code = BS.ProtocolCode.NoComboSkillMaterial;
+					code = BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR;
 					break;
 				case 40801:
-					code = BS.ProtocolCode.ComboSkillNoActivation;
+					code = BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR;
 					break;
 				case 40900:
-					code = BS.ProtocolCode.NotWorldbossWanted;
+					code = BS.ProtocolCode.AWARDENTRY_ERROR;
 					break;
 				case 40901:
-					code = BS.ProtocolCode.GiveUpCountIsZero;
+					code = BS.ProtocolCode.RECEIVED_ERROR;
 					break;
 				case 41000:
-					code = BS.ProtocolCode.PlayerNotExits;
+					code = BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
 					break;
 				case 41001:
-					code = BS.ProtocolCode.IllegalStage;
+					code = BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR;
 					break;
 				case 41002:
-					code = BS.ProtocolCode.IllegalQuestIndex;
+					code = BS.ProtocolCode.PB_DECODE_ERROR;
 					break;
 				case 41003:
-					code = BS.ProtocolCode.NoneCanMove;
+					code = BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR;
 					break;
 				case 41004:
-					code = BS.ProtocolCode.MoveTimeLimited;
+					code = BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR;
 					break;
 				case 41005:
-					code = BS.ProtocolCode.PositionInfoDoNotExits;
+					code = BS.ProtocolCode.SIGN_LAST_WEEKERRO;
 					break;
 				case 41006:
-					code = BS.ProtocolCode.PositionInfoIsOutDate;
+					code = BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR;
 					break;
 				case 41007:
-					code = BS.ProtocolCode.ThreeChallengeFailToAdvanceClassIII;
+					code = BS.ProtocolCode.COULATI_SAVE_ERROR;
 					break;
 				case 41008:
-					code = BS.ProtocolCode.IsNotMaterial;
+					code = BS.ProtocolCode.SAVE_ACTIVITY_ERROR;
 					break;
 				case 41009:
-					code = BS.ProtocolCode.EitemNotExist;
+					code = BS.ProtocolCode.NOT_COULATI_ERROR;
 					break;
 				case 41010:
-					code = BS.ProtocolCode.EitemOverZero;
+					code = BS.ProtocolCode.NO_SING_WEEK_ERR;
 					break;
 				case 41011:
-					code = BS.ProtocolCode.EitemNoBuild;
+					code = BS.ProtocolCode.DOOR_TERM_ERROR;
 					break;
 				case 41012:
-					code = BS.ProtocolCode.EitemTimeNotStart;
+					code = BS.ProtocolCode.EXPERIENCE_DAY_SEVEN;
 					break;
 				case 41013:
-					code = BS.ProtocolCode.EitemCannotSell;
+					code = BS.ProtocolCode.WEEK_ERROR;
 					break;
 				// The 50001 to 50015 block is the highest range accepted. Any larger value, and
 				// any value not listed above, reaches the default case.
 				case 50001:
-					code = BS.ProtocolCode.BaiShi_CanNotFind;
+					code = BS.ProtocolCode.SEARCH_BOARD_ERROR;
 					break;
 				case 50002:
-					code = BS.ProtocolCode.ShiDiZiHasBeUseLess;
+					code = BS.ProtocolCode.SEARCH_MAP_ERROR;
 					break;
 				case 50003:
-					code = BS.ProtocolCode.BaiShiTimeIsNotArrive;
+					code = BS.ProtocolCode.SEARCH_PROP_ERROR;
 					break;
 				case 50004:
-					code = BS.ProtocolCode.ShiDiHasBeFull;
+					code = BS.ProtocolCode.SEARCH_CACHE_ERROR;
 					break;
 				case 50005:
-					code = BS.ProtocolCode.EnterShiDiChanel;
+					code = BS.ProtocolCode.SEARCH_SAVE_ERROR;
 					break;
 				case 50006:
-					code = BS.ProtocolCode.ShiKeHasShiFu;
+					code = BS.ProtocolCode.SEARCH_SERVER_ERROR;
 					break;
 				case 50007:
-					code = BS.ProtocolCode.ShiFuHasShiZi;
+					code = BS.ProtocolCode.SEARCH_RECEIVE_ERROR;
 					break;
 				case 50008:
-					code = BS.ProtocolCode.NotInSameteam;
+					code = BS.ProtocolCode.SEARCH_BUYITEM_ERROR;
 					break;
 				case 50009:
-					code = BS.ProtocolCode.ShiDiFightIsStart;
+					code = BS.ProtocolCode.SEARCH_GIFT_ERROR;
 					break;
 				case 50010:
-					code = BS.ProtocolCode.NotInFight;
+					code = BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
 					break;
 				case 50011:
-					code = BS.ProtocolCode.NotInKillingCount;
+					code = BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR;
 					break;
 				case 50012:
-					code = BS.ProtocolCode.BaiShiSuccessfullyRead;
+					code = BS.ProtocolCode.SEARCH_ORDER_NULL;
 					break;
 				case 50013:
-					code = BS.ProtocolCode.NotFindTargetName;
+					code = BS.ProtocolCode.HAVE_SIGNED;
 					break;
 				case 50014:
-					code = BS.ProtocolCode.ShiFuNotOnLine;
+					code = BS.ProtocolCode.HAVE_NOTCURTYPE;
 					break;
 				case 50015:
-					code = BS.ProtocolCode.RelationshipNotBaiShi;
+					code = BS.ProtocolCode.SEARCH_OTHER_ERROR;
 					break;
 				// An unrecognised status number is treated as a malformed message.
 				// ThrowEnumException raises a protobuf-net exception that names the enum type and

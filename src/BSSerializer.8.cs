@@ -6,13 +6,13 @@ using ProtoBuf.Meta;
 /// are what the receiving side decodes, so any change to a field number or a case value below
 /// changes the bytes on the wire.
 /// </summary>
-public sealed class BSSerializer : TypeModel
+public sealed partial class BSSerializer : TypeModel
 {
 	/// <summary>
 	/// Writes one AckCheckSID in three parts. Field 1 holds the code as a varint and is left out
-	/// when the code is NotifyCheckSID. Field 2 holds exist as a varint and is always written. Any
-	/// extension data comes last. For example, code ReqCheckSID (20034) with exist true gives the
-	/// six bytes 08 C2 9C 01 10 01, while NotifyCheckSID with exist false gives only 10 00.
+	/// when the code is COMMON_PLATFORM_EXCEPTION_10028. Field 2 holds exist as a varint and is always written. Any
+	/// extension data comes last. For example, code MAP_ERROR_20034 (20034) with exist true gives the
+	/// six bytes 08 C2 9C 01 10 01, while COMMON_PLATFORM_EXCEPTION_10028 with exist false gives only 10 00.
 	/// </summary>
 	private static void Write(BS.AckCheckSID a, ProtoWriter b)
 	{
@@ -25,16 +25,16 @@ public sealed class BSSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckCheckSID), a.GetType());
 		}
 		BS.ProtocolCode code = a.code;
-		// NotifyCheckSID is treated as the default value of field 1 and is never written. That
+		// COMMON_PLATFORM_EXCEPTION_10028 is treated as the default value of field 1 and is never written. That
 		// saves 3 bytes: one tag byte plus two varint bytes for 10028. A reader has to take a
-		// missing field 1 as NotifyCheckSID, so changing which member is skipped here changes what
+		// missing field 1 as COMMON_PLATFORM_EXCEPTION_10028, so changing which member is skipped here changes what
 		// an absent field means.
-		if (code != BS.ProtocolCode.NotifyCheckSID)
+		if (code != BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028)
 		{
 			// The tag for field 1 with wire type varint is the single byte 0x08, computed as (1 <<
 			// 3) | 0. It is written before the switch picks a value, so an unmapped code throws
 			// after this byte is already in the output.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 			// Each case sets its wire number explicitly, and the method never reads the enum's
 			// underlying value. Case order does not follow number order: 20013 comes after 20110,
 			// 30000 before 20901, and 40510 before 40506. Before giving a new member a number,
@@ -44,1581 +44,1572 @@ public sealed class BSSerializer : TypeModel
 			{
 			// Values 0 to 11 are below 128 and fit in one varint byte. No case here writes 4
 			// through 9.
-			case BS.ProtocolCode.ReqPingPong:
+			case BS.ProtocolCode.STATUS_OK:
 				ProtoWriter.WriteInt32(0, b);
                 break;
-            case BS.ProtocolCode.GameState:
+            case BS.ProtocolCode.COMMON_EXCEPTION:
                 ProtoWriter.WriteInt32(1, b);
                 break;
-            case BS.ProtocolCode.NotifyLogined:
+            case BS.ProtocolCode.COMMON_DUPLICATED:
                 ProtoWriter.WriteInt32(2, b);
                 break;
-            case BS.ProtocolCode.ReqLogin:
+            case BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
                 ProtoWriter.WriteInt32(3, b);
                 break;
-            case BS.ProtocolCode.NotifyPlayerCoinChange:
+            case BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET:
                 ProtoWriter.WriteInt32(10, b);
                 break;
-            case BS.ProtocolCode.NotifyPlayerDataChange:
+            case BS.ProtocolCode.COMMON_ARGUMENT_INVALID:
                 ProtoWriter.WriteInt32(11, b);
                 break;
             // The 10101 to 10106 block is separate from the 10001 to 10046 run below. Every value
             // from 128 to 16383 takes two varint bytes, so both blocks cost 3 bytes including the
             // tag.
-            case BS.ProtocolCode.NotifyMsgUpdate:
+            case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
                 ProtoWriter.WriteInt32(10101, b);
                 break;
-            case BS.ProtocolCode.NotifyGameFlowState:
+            case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
                 ProtoWriter.WriteInt32(10102, b);
                 break;
-            case BS.ProtocolCode.NotifyGamingOtherMutex:
+            case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
                 ProtoWriter.WriteInt32(10103, b);
                 break;
-            case BS.ProtocolCode.NotifyDisplay:
+            case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
                 ProtoWriter.WriteInt32(10104, b);
                 break;
-            case BS.ProtocolCode.NotifyTerminalLockMap:
+            case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
                 ProtoWriter.WriteInt32(10105, b);
                 break;
-            case BS.ProtocolCode.NotifyTerminalState:
+            case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
                 ProtoWriter.WriteInt32(10106, b);
                 break;
             // From here, 10001 through 10046 run without gaps, one member per number.
-            case BS.ProtocolCode.NotifyPlayerSpecialCoin:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
                 ProtoWriter.WriteInt32(10001, b);
                 break;
-            case BS.ProtocolCode.NotifyGlobalStatus:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
                 ProtoWriter.WriteInt32(10002, b);
                 break;
-            // Member names do not follow the number blocks. ReqJoinGame sits among the 100xx
-            // notifications, so find a member by its number, not its prefix.
-            case BS.ProtocolCode.ReqJoinGame:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
                 ProtoWriter.WriteInt32(10003, b);
                 break;
-            case BS.ProtocolCode.NotifyTerminalRelease:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
                 ProtoWriter.WriteInt32(10004, b);
                 break;
-            case BS.ProtocolCode.NotifyGraphCtrlMsg:
+            case BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
                 ProtoWriter.WriteInt32(10005, b);
                 break;
-            case BS.ProtocolCode.NotifyUnregisterGame:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
                 ProtoWriter.WriteInt32(10006, b);
                 break;
-            case BS.ProtocolCode.NotifyPlayerItemTips:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
                 ProtoWriter.WriteInt32(10007, b);
                 break;
-            case BS.ProtocolCode.NotifyTerminalInit:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
                 ProtoWriter.WriteInt32(10008, b);
                 break;
-            case BS.ProtocolCode.NotifyGamePlaySpotUpdate:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
                 ProtoWriter.WriteInt32(10009, b);
                 break;
-            case BS.ProtocolCode.NotifyGamePlayArrangedSpotUpdate:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
                 ProtoWriter.WriteInt32(10010, b);
                 break;
-            case BS.ProtocolCode.NotifyGameData:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
                 ProtoWriter.WriteInt32(10011, b);
                 break;
-            case BS.ProtocolCode.NotifyTerminalCoinInOut:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
                 ProtoWriter.WriteInt32(10012, b);
                 break;
-            case BS.ProtocolCode.NotifyRecycleTerminalCoinIn:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
                 ProtoWriter.WriteInt32(10013, b);
                 break;
-            case BS.ProtocolCode.NotifyTerminalTransInTip:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
                 ProtoWriter.WriteInt32(10014, b);
                 break;
-            case BS.ProtocolCode.NotifyPlayerCoinIn:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
                 ProtoWriter.WriteInt32(10015, b);
                 break;
-            case BS.ProtocolCode.NotifySyncSpot:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
                 ProtoWriter.WriteInt32(10016, b);
                 break;
-            case BS.ProtocolCode.NotifyLobbyBet:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
                 ProtoWriter.WriteInt32(10017, b);
                 break;
-            case BS.ProtocolCode.NotifyGameEvent:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
                 ProtoWriter.WriteInt32(10018, b);
                 break;
-            case BS.ProtocolCode.NotifySwitchTerminalMode:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
                 ProtoWriter.WriteInt32(10019, b);
                 break;
-            case BS.ProtocolCode.NotifyGameAreaBetCoinUpdate:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
                 ProtoWriter.WriteInt32(10020, b);
                 break;
-            case BS.ProtocolCode.NotifySwitchRainbowType:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
                 ProtoWriter.WriteInt32(10021, b);
                 break;
-            case BS.ProtocolCode.NotifyPlayerRainbow:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
                 ProtoWriter.WriteInt32(10022, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateLoginData:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
                 ProtoWriter.WriteInt32(10023, b);
                 break;
-            case BS.ProtocolCode.NotifyShowTourmentRank:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
                 ProtoWriter.WriteInt32(10024, b);
                 break;
-            case BS.ProtocolCode.NotifyTerminalLogout:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
                 ProtoWriter.WriteInt32(10025, b);
                 break;
-            case BS.ProtocolCode.NotifyIdleCoinOut:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
                 ProtoWriter.WriteInt32(10026, b);
                 break;
-            case BS.ProtocolCode.NotifyTerminalTimeoutTip:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
                 ProtoWriter.WriteInt32(10027, b);
                 break;
-            case BS.ProtocolCode.NotifyCheckSID:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
                 ProtoWriter.WriteInt32(10028, b);
                 break;
-            case BS.ProtocolCode.NotifyTerminalState2:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
                 ProtoWriter.WriteInt32(10029, b);
                 break;
-            case BS.ProtocolCode.NotifyTerminalInit2:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
                 ProtoWriter.WriteInt32(10030, b);
                 break;
-            case BS.ProtocolCode.NotifyMemCardUnbindSuccess:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
                 ProtoWriter.WriteInt32(10031, b);
                 break;
-            case BS.ProtocolCode.NotifyPlayerCoinInOut:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
                 ProtoWriter.WriteInt32(10032, b);
                 break;
-            case BS.ProtocolCode.NotifyEnableScore:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
                 ProtoWriter.WriteInt32(10033, b);
                 break;
-            case BS.ProtocolCode.NotifyPlayerExchangeCoinSuccess:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
                 ProtoWriter.WriteInt32(10034, b);
                 break;
-            case BS.ProtocolCode.NotifyPlayerCoinOut:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
                 ProtoWriter.WriteInt32(10035, b);
                 break;
-            case BS.ProtocolCode.NotifyGameMessage:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
                 ProtoWriter.WriteInt32(10036, b);
                 break;
-            case BS.ProtocolCode.NotifyRepeatLogin:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
                 ProtoWriter.WriteInt32(10037, b);
                 break;
-            case BS.ProtocolCode.NotifyWaterMarkMessage:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
                 ProtoWriter.WriteInt32(10038, b);
                 break;
-            case BS.ProtocolCode.NotifyZooMessage:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
                 ProtoWriter.WriteInt32(10039, b);
                 break;
-            case BS.ProtocolCode.NotifyGdfsMessage:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
                 ProtoWriter.WriteInt32(10040, b);
                 break;
-            case BS.ProtocolCode.NotifyShowVideoMessage:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
                 ProtoWriter.WriteInt32(10041, b);
                 break;
-            case BS.ProtocolCode.NotifyDollQueueMessage:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
                 ProtoWriter.WriteInt32(10042, b);
                 break;
-            case BS.ProtocolCode.NotifyAngryMessage:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
                 ProtoWriter.WriteInt32(10043, b);
                 break;
-            case BS.ProtocolCode.NotifyBackStageProgress:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
                 ProtoWriter.WriteInt32(10044, b);
                 break;
-            case BS.ProtocolCode.NotifyDisplayGlobalAngryPanel:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
                 ProtoWriter.WriteInt32(10045, b);
                 break;
-            case BS.ProtocolCode.NotifyRefreshRecentWinner:
+            case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
                 ProtoWriter.WriteInt32(10046, b);
                 break;
             // Every value from 20001 up is at least 16384 (2^14), so it needs three varint bytes,
             // and field 1 then costs 4 bytes with its tag. The largest value here, 50015, is still
             // below 2097152 (2^21), so no case needs a fourth byte.
-            case BS.ProtocolCode.ReqSetTerminalMode:
+            case BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID:
                 ProtoWriter.WriteInt32(20001, b);
                 break;
-            case BS.ProtocolCode.ReqStartSingleGame:
+            case BS.ProtocolCode.MAP_NOT_EXIST:
                 ProtoWriter.WriteInt32(20002, b);
                 break;
-            case BS.ProtocolCode.ReqLogout:
+            case BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
                 ProtoWriter.WriteInt32(20003, b);
                 break;
-            case BS.ProtocolCode.ReqPlayerClickBtn:
+            case BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(20004, b);
                 break;
-            case BS.ProtocolCode.ReqGameAreaBets:
+            case BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
                 ProtoWriter.WriteInt32(20005, b);
                 break;
-            case BS.ProtocolCode.ReqPlayerRelease:
+            case BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST:
                 ProtoWriter.WriteInt32(20006, b);
                 break;
-            case BS.ProtocolCode.ReqPlayerExchangeCoin:
+            case BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
                 ProtoWriter.WriteInt32(20007, b);
                 break;
-            case BS.ProtocolCode.ReqTerminalGameHeartBeat:
+            case BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY:
                 ProtoWriter.WriteInt32(20008, b);
                 break;
-            case BS.ProtocolCode.ReqRepeatLogin:
+            case BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(20009, b);
                 break;
-            case BS.ProtocolCode.ReqClientUpdateServerTime:
+            case BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
                 ProtoWriter.WriteInt32(20010, b);
                 break;
-            case BS.ProtocolCode.ReqMuliGameClickEvent:
+            case BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD:
                 ProtoWriter.WriteInt32(20011, b);
                 break;
-            case BS.ProtocolCode.ReqTerminalEvent:
+            case BS.ProtocolCode.SHOP_NOT_REAL_ISLAND:
                 ProtoWriter.WriteInt32(20012, b);
                 break;
             // This 20101 to 20110 block is placed in the middle of the 200xx request run. The run
             // picks up again at 20013 after it.
-            case BS.ProtocolCode.ReqTerminalGameHeartBeatNoReply:
+            case BS.ProtocolCode.SHOP_ERROR_20101:
                 ProtoWriter.WriteInt32(20101, b);
                 break;
-            case BS.ProtocolCode.ReqLoginTerminal:
+            case BS.ProtocolCode.SHOP_ERROR_20102:
                 ProtoWriter.WriteInt32(20102, b);
                 break;
-            case BS.ProtocolCode.ReqLoginTerminalByAccount:
+            case BS.ProtocolCode.SHOP_ERROR_20103:
                 ProtoWriter.WriteInt32(20103, b);
                 break;
-            case BS.ProtocolCode.ReqLoginTerminalBySecret:
+            case BS.ProtocolCode.SHOP_ERROR_20104:
                 ProtoWriter.WriteInt32(20104, b);
                 break;
-            case BS.ProtocolCode.ReqLogoutTerminal:
+            case BS.ProtocolCode.SHOP_ERROR_20105:
                 ProtoWriter.WriteInt32(20105, b);
                 break;
-            case BS.ProtocolCode.ReqTerminalAnnounceState:
+            case BS.ProtocolCode.SHOP_ERROR_20106:
                 ProtoWriter.WriteInt32(20106, b);
                 break;
-            case BS.ProtocolCode.ReqUpdateTerminalTransment:
+            case BS.ProtocolCode.SHOP_ERROR_20107:
                 ProtoWriter.WriteInt32(20107, b);
                 break;
-            case BS.ProtocolCode.ReqPlatformHeartBeatNoReply:
+            case BS.ProtocolCode.SHOP_ERROR_20108:
                 ProtoWriter.WriteInt32(20108, b);
                 break;
-            case BS.ProtocolCode.ReqResetGlobalLock:
+            case BS.ProtocolCode.SHOP_ERROR_20109:
                 ProtoWriter.WriteInt32(20109, b);
                 break;
-            case BS.ProtocolCode.ReqTerminalRemoteCtrlWallFail:
+            case BS.ProtocolCode.SHOP_ERROR_20110:
                 ProtoWriter.WriteInt32(20110, b);
                 break;
             // 20013 and 20014 continue the 20001 to 20012 run even though they come after the
             // 201xx block. 20015 onward follows the 20201 to 20204 block below.
-            case BS.ProtocolCode.ReqChangerCoin:
+            case BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(20013, b);
                 break;
-            case BS.ProtocolCode.ReqUpdateGame:
+            case BS.ProtocolCode.USER_PROP_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(20014, b);
                 break;
-            case BS.ProtocolCode.ReqTerminalUseCoin:
+            case BS.ProtocolCode.USER_PROP_ERROR_20201:
                 ProtoWriter.WriteInt32(20201, b);
                 break;
-            case BS.ProtocolCode.ReqTerminalRecoverCoin:
+            case BS.ProtocolCode.USER_PROP_ERROR_20202:
                 ProtoWriter.WriteInt32(20202, b);
                 break;
-            case BS.ProtocolCode.ReqTerminalChangeGame:
+            case BS.ProtocolCode.USER_PROP_ERROR_20203:
                 ProtoWriter.WriteInt32(20203, b);
                 break;
-            case BS.ProtocolCode.ReqTerminalDeclarePriceType:
+            case BS.ProtocolCode.USER_PROP_ERROR_20204:
                 ProtoWriter.WriteInt32(20204, b);
                 break;
             // This resumes the 200xx run at 20015 and continues without gaps to 20048.
-            case BS.ProtocolCode.ReqStartFoodGame:
+            case BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
                 ProtoWriter.WriteInt32(20015, b);
                 break;
-            case BS.ProtocolCode.ReqStartOrderFoodGame:
+            case BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
                 ProtoWriter.WriteInt32(20016, b);
                 break;
-            case BS.ProtocolCode.ReqShowProbability:
+            case BS.ProtocolCode.MAP_NOT_FINISHED:
                 ProtoWriter.WriteInt32(20017, b);
                 break;
-            case BS.ProtocolCode.ReqFoodOption:
+            case BS.ProtocolCode.MAP_ERROR_20018:
                 ProtoWriter.WriteInt32(20018, b);
                 break;
-            case BS.ProtocolCode.ReqRepeatStartSingleGame:
+            case BS.ProtocolCode.MAP_ERROR_20019:
                 ProtoWriter.WriteInt32(20019, b);
                 break;
-            case BS.ProtocolCode.ReqEndSingleGame:
+            case BS.ProtocolCode.MAP_ERROR_20020:
                 ProtoWriter.WriteInt32(20020, b);
                 break;
-            case BS.ProtocolCode.ReqChangeGameMode:
+            case BS.ProtocolCode.MAP_ERROR_20021:
                 ProtoWriter.WriteInt32(20021, b);
                 break;
-            case BS.ProtocolCode.ReqShowGlobalAngry:
+            case BS.ProtocolCode.MAP_ERROR_20022:
                 ProtoWriter.WriteInt32(20022, b);
                 break;
-            case BS.ProtocolCode.ReqSwitchServer:
+            case BS.ProtocolCode.MAP_ERROR_20023:
                 ProtoWriter.WriteInt32(20023, b);
                 break;
-            case BS.ProtocolCode.ReqChangerCoinNew:
+            case BS.ProtocolCode.MAP_ERROR_20024:
                 ProtoWriter.WriteInt32(20024, b);
                 break;
-            case BS.ProtocolCode.ReqTodayRank:
+            case BS.ProtocolCode.MAP_ERROR_20025:
                 ProtoWriter.WriteInt32(20025, b);
                 break;
-            case BS.ProtocolCode.ReqTicketMachineState:
+            case BS.ProtocolCode.MAP_ERROR_20026:
                 ProtoWriter.WriteInt32(20026, b);
                 break;
-            case BS.ProtocolCode.ReqCommonEvent:
+            case BS.ProtocolCode.MAP_ERROR_20027:
                 ProtoWriter.WriteInt32(20027, b);
                 break;
-            // A Notify member holds 20028 inside the request run. Searching by prefix would miss
-            // it when checking for a free number.
-            case BS.ProtocolCode.NotifyPlayerWallet:
+            case BS.ProtocolCode.MAP_ERROR_20028:
                 ProtoWriter.WriteInt32(20028, b);
                 break;
-            case BS.ProtocolCode.ReqSwitchTerminalLock:
+            case BS.ProtocolCode.MAP_ERROR_20029:
                 ProtoWriter.WriteInt32(20029, b);
                 break;
-            case BS.ProtocolCode.ReqGameSettleOption:
+            case BS.ProtocolCode.MAP_ERROR_20030:
                 ProtoWriter.WriteInt32(20030, b);
                 break;
-            case BS.ProtocolCode.ReqUpdateLoginData:
+            case BS.ProtocolCode.MAP_ERROR_20031:
                 ProtoWriter.WriteInt32(20031, b);
                 break;
-            case BS.ProtocolCode.ReqIdleCoinOut:
+            case BS.ProtocolCode.MAP_ERROR_20032:
                 ProtoWriter.WriteInt32(20032, b);
                 break;
-            case BS.ProtocolCode.ReqTerminalTimeoutTip:
+            case BS.ProtocolCode.MAP_ERROR_20033:
                 ProtoWriter.WriteInt32(20033, b);
                 break;
-            case BS.ProtocolCode.ReqCheckSID:
+            case BS.ProtocolCode.MAP_ERROR_20034:
                 ProtoWriter.WriteInt32(20034, b);
                 break;
-            case BS.ProtocolCode.ReqTerminalWiatTip:
+            case BS.ProtocolCode.MAP_ERROR_20035:
                 ProtoWriter.WriteInt32(20035, b);
                 break;
-            case BS.ProtocolCode.ReqSetTerminalBottomType:
+            case BS.ProtocolCode.MAP_ERROR_20036:
                 ProtoWriter.WriteInt32(20036, b);
                 break;
-            case BS.ProtocolCode.ReqPlatformPickBtn:
+            case BS.ProtocolCode.MAP_ERROR_20037:
                 ProtoWriter.WriteInt32(20037, b);
                 break;
-            case BS.ProtocolCode.ReqMemCardUnbind:
+            case BS.ProtocolCode.MAP_ERROR_20038:
                 ProtoWriter.WriteInt32(20038, b);
                 break;
-            case BS.ProtocolCode.ReqAddPlayerWallet:
+            case BS.ProtocolCode.MAP_ERROR_20039:
                 ProtoWriter.WriteInt32(20039, b);
                 break;
-            case BS.ProtocolCode.ReqModifyPlayerInfo:
+            case BS.ProtocolCode.MAP_ERROR_20040:
                 ProtoWriter.WriteInt32(20040, b);
                 break;
-            case BS.ProtocolCode.ReqHome:
+            case BS.ProtocolCode.MAP_ERROR_20041:
                 ProtoWriter.WriteInt32(20041, b);
                 break;
-            case BS.ProtocolCode.ReqWishList:
+            case BS.ProtocolCode.MAP_ERROR_20042:
                 ProtoWriter.WriteInt32(20042, b);
                 break;
-            case BS.ProtocolCode.ReqWishEn:
+            case BS.ProtocolCode.MAP_ERROR_20043:
                 ProtoWriter.WriteInt32(20043, b);
                 break;
-            case BS.ProtocolCode.ReqWishRank:
+            case BS.ProtocolCode.MAP_ERROR_20044:
                 ProtoWriter.WriteInt32(20044, b);
                 break;
-            case BS.ProtocolCode.ReqEnableScore:
+            case BS.ProtocolCode.MAP_ERROR_20045:
                 ProtoWriter.WriteInt32(20045, b);
                 break;
-            case BS.ProtocolCode.ReqResultScoreInfo:
+            case BS.ProtocolCode.MAP_ERROR_20046:
                 ProtoWriter.WriteInt32(20046, b);
                 break;
-            case BS.ProtocolCode.ReqPlatformScoreCtrl:
+            case BS.ProtocolCode.MAP_ERROR_20047:
                 ProtoWriter.WriteInt32(20047, b);
                 break;
-            case BS.ProtocolCode.ReqRepeatCoinOut:
+            case BS.ProtocolCode.MAP_ERROR_20048:
                 ProtoWriter.WriteInt32(20048, b);
                 break;
             // 20521 to 20526 form their own block. Nothing between 20049 and 20520 is written by
             // this switch.
-            case BS.ProtocolCode.ReqCRTerminalLatitude:
+            case BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(20521, b);
                 break;
-            case BS.ProtocolCode.ReqTerminalSwitchServer:
+            case BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE:
                 ProtoWriter.WriteInt32(20522, b);
                 break;
-            case BS.ProtocolCode.ReqCancelQueueJoinTerminal:
+            case BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
                 ProtoWriter.WriteInt32(20523, b);
                 break;
-            case BS.ProtocolCode.ReqGlobalWithdraltStatus:
+            case BS.ProtocolCode.BUILDING:
                 ProtoWriter.WriteInt32(20524, b);
                 break;
-            case BS.ProtocolCode.ReqManualCoinIn:
+            case BS.ProtocolCode.BUILDING_ERROR_20525:
                 ProtoWriter.WriteInt32(20525, b);
                 break;
-            case BS.ProtocolCode.ReqUseTL:
+            case BS.ProtocolCode.BUILDING_ERROR_20526:
                 ProtoWriter.WriteInt32(20526, b);
                 break;
-            case BS.ProtocolCode.ReqBossItemConvert:
+            case BS.ProtocolCode.DONAE_PROP_GET_FAIL:
                 ProtoWriter.WriteInt32(20601, b);
                 break;
-            case BS.ProtocolCode.ReqBuriedPointEvent:
+            case BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
                 ProtoWriter.WriteInt32(20602, b);
                 break;
-            case BS.ProtocolCode.ReqStartBossMode:
+            case BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
                 ProtoWriter.WriteInt32(20603, b);
                 break;
-            case BS.ProtocolCode.ReqSetDeclarer:
+            case BS.ProtocolCode.DONAE_TASK_EXPIRED:
                 ProtoWriter.WriteInt32(20604, b);
                 break;
-            case BS.ProtocolCode.ReqCheckDeclare:
+            case BS.ProtocolCode.MAP_INVALID_FOR_MAP:
                 ProtoWriter.WriteInt32(20605, b);
                 break;
-            case BS.ProtocolCode.ReqBuySnaekSpot:
+            case BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
                 ProtoWriter.WriteInt32(20606, b);
                 break;
-            case BS.ProtocolCode.ReqShowCoinLog:
+            case BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
                 ProtoWriter.WriteInt32(20607, b);
                 break;
-            case BS.ProtocolCode.ReqCoinLog:
+            case BS.ProtocolCode.DONAE_PROP_RECORD_FAIL:
                 ProtoWriter.WriteInt32(20608, b);
                 break;
-            case BS.ProtocolCode.ReqManualScoreTransIn:
+            case BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR:
                 ProtoWriter.WriteInt32(20609, b);
                 break;
-            case BS.ProtocolCode.ReqPlayerAgreeProbablilty:
+            case BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
                 ProtoWriter.WriteInt32(20610, b);
                 break;
             // The door and box requests use 20701 to 20738, and the next block starts at 20801.
             // The hundreds digit separates the two groups.
-            case BS.ProtocolCode.ReqDoorControl:
+            case BS.ProtocolCode.ALREADY_CONSTRUCTION:
                 ProtoWriter.WriteInt32(20701, b);
                 break;
-            case BS.ProtocolCode.ReqViewDoorControl:
+            case BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
                 ProtoWriter.WriteInt32(20702, b);
                 break;
-            case BS.ProtocolCode.ReqTerminalLocateBoxReport:
+            case BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
                 ProtoWriter.WriteInt32(20703, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxAreaId:
+            case BS.ProtocolCode.MAP_LCOKED:
                 ProtoWriter.WriteInt32(20704, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxReportProp:
+            case BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
                 ProtoWriter.WriteInt32(20705, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxReportStart:
+            case BS.ProtocolCode.TASKINDEX_ERROR:
                 ProtoWriter.WriteInt32(20706, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxReportStop:
+            case BS.ProtocolCode.NA_BOARD_CONDITION_ERROR:
                 ProtoWriter.WriteInt32(20707, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxReportProp:
+            case BS.ProtocolCode.NA_UPDATE_BOARD_FAIL:
                 ProtoWriter.WriteInt32(20708, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxReportStart:
+            case BS.ProtocolCode.NA_SUPER_LIMIT_FUNA:
                 ProtoWriter.WriteInt32(20709, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxReportStop:
+            case BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
                 ProtoWriter.WriteInt32(20710, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxBasicProp:
+            case BS.ProtocolCode.BOARD_ID_ALREADY_EXIST:
                 ProtoWriter.WriteInt32(20711, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxBasic:
+            case BS.ProtocolCode.NA_INVALID_FOR_FUNA:
                 ProtoWriter.WriteInt32(20712, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxProductionProp:
+            case BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
                 ProtoWriter.WriteInt32(20713, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxProductionProp:
+            case BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA:
                 ProtoWriter.WriteInt32(20714, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxHeartbeatProp:
+            case BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD:
                 ProtoWriter.WriteInt32(20715, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxHeartbeatProp:
+            case BS.ProtocolCode.SHOVEL_IS_UNLOAD:
                 ProtoWriter.WriteInt32(20716, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxBatteryBasic:
+            case BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
                 ProtoWriter.WriteInt32(20717, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxBatteryBasic:
+            case BS.ProtocolCode.NA_MANY_FUNA_WORK:
                 ProtoWriter.WriteInt32(20718, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxNetBasic:
+            case BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
                 ProtoWriter.WriteInt32(20719, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxNetBasic:
+            case BS.ProtocolCode.NA_UPDATE_BROAD_FAIL:
                 ProtoWriter.WriteInt32(20720, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxMonitorType:
+            case BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
                 ProtoWriter.WriteInt32(20721, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxMonitorType:
+            case BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
                 ProtoWriter.WriteInt32(20722, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxRfidBind:
+            case BS.ProtocolCode.NA_CLICK_SUPERVISION:
                 ProtoWriter.WriteInt32(20723, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxUserId:
+            case BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(20724, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxRfidLimit:
+            case BS.ProtocolCode.NA_MAPSHOVELININVALID:
                 ProtoWriter.WriteInt32(20725, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxRfidAuth:
+            case BS.ProtocolCode.NA_CONSTRUCTION_FAILED:
                 ProtoWriter.WriteInt32(20726, b);
                 break;
-            case BS.ProtocolCode.ReqViewBox4GBasic:
+            case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
                 ProtoWriter.WriteInt32(20727, b);
                 break;
-            case BS.ProtocolCode.ReqSetBox4GBasic:
+            case BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
                 ProtoWriter.WriteInt32(20728, b);
                 break;
-            case BS.ProtocolCode.ReqViewHandleSetProp:
+            case BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
                 ProtoWriter.WriteInt32(20729, b);
                 break;
-            case BS.ProtocolCode.ReqSetHandleSetProp:
+            case BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
                 ProtoWriter.WriteInt32(20730, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxCabinetTagId:
+            case BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
                 ProtoWriter.WriteInt32(20731, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxCabinetTagId:
+            case BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND:
                 ProtoWriter.WriteInt32(20732, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxUserId:
+            case BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
                 ProtoWriter.WriteInt32(20733, b);
                 break;
-            case BS.ProtocolCode.ReqViewHandleMedia:
+            case BS.ProtocolCode.NA_MAX_ISLAND_COUNT:
                 ProtoWriter.WriteInt32(20734, b);
                 break;
-            case BS.ProtocolCode.ReqSetHandleMedia:
+            case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
                 ProtoWriter.WriteInt32(20735, b);
                 break;
-            case BS.ProtocolCode.ReqViewBoxIcFirst:
+            case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
                 ProtoWriter.WriteInt32(20736, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxIcFirst:
+            case BS.ProtocolCode.NA_MAP_ERROR:
                 ProtoWriter.WriteInt32(20737, b);
                 break;
-            case BS.ProtocolCode.ReqSetBoxResetAutoServer:
+            case BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
                 ProtoWriter.WriteInt32(20738, b);
                 break;
-            case BS.ProtocolCode.ReqStartDoor:
+            case BS.ProtocolCode.COLDDOWN_DIG_FAIL:
                 ProtoWriter.WriteInt32(20801, b);
                 break;
-            case BS.ProtocolCode.ReqEndDoor:
+            case BS.ProtocolCode.BUILDING_DAMAGED:
                 ProtoWriter.WriteInt32(20802, b);
                 break;
-            case BS.ProtocolCode.ReqBillInToDoor:
+            case BS.ProtocolCode.NA_MAP_DAMAGED:
                 ProtoWriter.WriteInt32(20803, b);
                 break;
-            case BS.ProtocolCode.ReqBillOutToDoor:
+            case BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
                 ProtoWriter.WriteInt32(20804, b);
                 break;
-            case BS.ProtocolCode.ReqDoorTicketMoveOverInAccountEd:
+            case BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
                 ProtoWriter.WriteInt32(20805, b);
                 break;
-            case BS.ProtocolCode.ReqTicketToDoorOut:
+            case BS.ProtocolCode.NA_SETMETA_ERROR:
                 ProtoWriter.WriteInt32(20806, b);
                 break;
-            case BS.ProtocolCode.ReqUpdateFailDoorTicketInfo:
+            case BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
                 ProtoWriter.WriteInt32(20807, b);
                 break;
-            case BS.ProtocolCode.ReqEvaluationDoor:
+            case BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
                 ProtoWriter.WriteInt32(20808, b);
                 break;
-            case BS.ProtocolCode.ReqOutByDoorSingleSend:
+            case BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
                 ProtoWriter.WriteInt32(20809, b);
                 break;
-            case BS.ProtocolCode.ReqOutByDoorNormalSend:
+            case BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START:
                 ProtoWriter.WriteInt32(20810, b);
                 break;
-            case BS.ProtocolCode.ReqCheckBillSuccess:
+            case BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
                 ProtoWriter.WriteInt32(20811, b);
                 break;
-            case BS.ProtocolCode.ReqSetTicketState:
+            case BS.ProtocolCode.CONSTRUCTION_BAD_INPUT:
                 ProtoWriter.WriteInt32(20812, b);
                 break;
-            case BS.ProtocolCode.ReqTicketMachineBasicInfo:
+            case BS.ProtocolCode.QQZone_NOT_UNLOCK:
                 ProtoWriter.WriteInt32(20813, b);
                 break;
-            case BS.ProtocolCode.ReqSetTicketMachineBasicInfo:
+            case BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
                 ProtoWriter.WriteInt32(20814, b);
                 break;
-            case BS.ProtocolCode.ReqAlertSelfInspection:
+            case BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
                 ProtoWriter.WriteInt32(20815, b);
                 break;
-            // RepPingPong's 30000 is listed before the 209xx acks, but numerically it belongs with
+            // TASK_REWARD_RRROR's 30000 is listed before the 209xx acks, but numerically it belongs with
             // the 300xx replies further down.
-            case BS.ProtocolCode.RepPingPong:
+            case BS.ProtocolCode.TASK_REWARD_RRROR:
                 ProtoWriter.WriteInt32(30000, b);
                 break;
-            // The acks use 20901 to 20924 and then jump to 21001 to 21006 for the AckReq members.
-            case BS.ProtocolCode.AckSetTerminalMode:
+            // The acks use 20901 to 20924 and then jump to 21001 to 21006.
+            case BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
                 ProtoWriter.WriteInt32(20901, b);
                 break;
-            case BS.ProtocolCode.AckStartSingleGame:
+            case BS.ProtocolCode.NA_INVALID_FOR_OVERTIME:
                 ProtoWriter.WriteInt32(20902, b);
                 break;
-            case BS.ProtocolCode.AckLogout:
+            case BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP:
                 ProtoWriter.WriteInt32(20903, b);
                 break;
-            case BS.ProtocolCode.AckPlayerClickBtn:
+            case BS.ProtocolCode.NA_INVALID_WITH_REQDATE:
                 ProtoWriter.WriteInt32(20904, b);
                 break;
-            case BS.ProtocolCode.AckGameAreaBets:
+            case BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
                 ProtoWriter.WriteInt32(20905, b);
                 break;
-            case BS.ProtocolCode.AckPlayerRelease:
+            case BS.ProtocolCode.NA_INVALID_WITH_JSONERROR:
                 ProtoWriter.WriteInt32(20906, b);
                 break;
-            case BS.ProtocolCode.AckPlayerExchangeCoin:
+            case BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
                 ProtoWriter.WriteInt32(20907, b);
                 break;
-            case BS.ProtocolCode.AckTerminalGameHeartBeat:
+            case BS.ProtocolCode.TASK_FINISHED_ERROR:
                 ProtoWriter.WriteInt32(20908, b);
                 break;
-            case BS.ProtocolCode.AckRepeatLogin:
+            case BS.ProtocolCode.NA_LEAD_GIFT_REPEAT:
                 ProtoWriter.WriteInt32(20909, b);
                 break;
-            case BS.ProtocolCode.AckClientUpdateServerTime:
+            case BS.ProtocolCode.NA_BOARD_COUNT_ERROR:
                 ProtoWriter.WriteInt32(20910, b);
                 break;
-            case BS.ProtocolCode.AckMuliGameClickEvent:
+            case BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
                 ProtoWriter.WriteInt32(20911, b);
                 break;
-            case BS.ProtocolCode.AckTerminalEvent:
+            case BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
                 ProtoWriter.WriteInt32(20912, b);
                 break;
-            case BS.ProtocolCode.AckChangerCoin:
+            case BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
                 ProtoWriter.WriteInt32(20913, b);
                 break;
-            case BS.ProtocolCode.AckUpdateGame:
+            case BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
                 ProtoWriter.WriteInt32(20914, b);
                 break;
-            case BS.ProtocolCode.AckStartFoodGame:
+            case BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
                 ProtoWriter.WriteInt32(20915, b);
                 break;
-            case BS.ProtocolCode.AckStartOrderFoodGame:
+            case BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
                 ProtoWriter.WriteInt32(20916, b);
                 break;
-            case BS.ProtocolCode.AckShowProbability:
+            case BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
                 ProtoWriter.WriteInt32(20917, b);
                 break;
-            case BS.ProtocolCode.AckFoodOption:
+            case BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
                 ProtoWriter.WriteInt32(20918, b);
                 break;
-            case BS.ProtocolCode.AckRepeatStartSingleGame:
+            case BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
                 ProtoWriter.WriteInt32(20919, b);
                 break;
-            case BS.ProtocolCode.AckEndSingleGame:
+            case BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
                 ProtoWriter.WriteInt32(20920, b);
                 break;
-            case BS.ProtocolCode.AckChangeGameMode:
+            case BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
                 ProtoWriter.WriteInt32(20921, b);
                 break;
-            case BS.ProtocolCode.AckShowGlobalAngry:
+            case BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
                 ProtoWriter.WriteInt32(20922, b);
                 break;
-            case BS.ProtocolCode.AckSwitchServer:
+            case BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND:
                 ProtoWriter.WriteInt32(20923, b);
                 break;
-            case BS.ProtocolCode.AckChangerCoinNew:
+            case BS.ProtocolCode.GIFT_SAVE_ERROR:
                 ProtoWriter.WriteInt32(20924, b);
                 break;
-            case BS.ProtocolCode.AckReqTodayRank:
+            case BS.ProtocolCode.NA_SHOP_0_STARS_INVALID:
                 ProtoWriter.WriteInt32(21001, b);
                 break;
-            case BS.ProtocolCode.AckReqTicketMachineState:
+            case BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
                 ProtoWriter.WriteInt32(21002, b);
                 break;
-            case BS.ProtocolCode.AckReqCommonEvent:
+            case BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
                 ProtoWriter.WriteInt32(21003, b);
                 break;
-            case BS.ProtocolCode.AckReqSwitchTerminalLock:
+            case BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
                 ProtoWriter.WriteInt32(21004, b);
                 break;
-            case BS.ProtocolCode.AckReqGameSettleOption:
+            case BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
                 ProtoWriter.WriteInt32(21005, b);
                 break;
-            case BS.ProtocolCode.AckReqModifyPlayerInfo:
+            case BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
                 ProtoWriter.WriteInt32(21006, b);
                 break;
-            // The 300xx replies start at 30001 because 30000 is already taken by RepPingPong
+            // The 300xx replies start at 30001 because 30000 is already taken by TASK_REWARD_RRROR
             // above.
-            case BS.ProtocolCode.RepTerminalGameHeartBeat:
+            case BS.ProtocolCode.SETTING_ERROR:
                 ProtoWriter.WriteInt32(30001, b);
                 break;
-            case BS.ProtocolCode.RepLoginTerminal:
+            case BS.ProtocolCode.SETTING_SHARE_ERROR:
                 ProtoWriter.WriteInt32(30002, b);
                 break;
-            case BS.ProtocolCode.RepLoginTerminalByAccount:
+            case BS.ProtocolCode.SETTING_INFO_ERROR:
                 ProtoWriter.WriteInt32(30003, b);
                 break;
-            case BS.ProtocolCode.RepLoginTerminalBySecret:
+            case BS.ProtocolCode.SETTING_OPENDATE_ERROR:
                 ProtoWriter.WriteInt32(30004, b);
                 break;
-            case BS.ProtocolCode.RepLogoutTerminal:
+            case BS.ProtocolCode.SETTING_DOMAINREQ_ERROR:
                 ProtoWriter.WriteInt32(30005, b);
                 break;
-            case BS.ProtocolCode.RepTerminalAnnounceState:
+            case BS.ProtocolCode.SETTING_UPDATE_ERROR:
                 ProtoWriter.WriteInt32(30006, b);
                 break;
-            case BS.ProtocolCode.RepUpdateTerminalTransment:
+            case BS.ProtocolCode.SETTING_SELECT_FAIL:
                 ProtoWriter.WriteInt32(30007, b);
                 break;
-            case BS.ProtocolCode.RepPlatformHeartBeat:
+            case BS.ProtocolCode.SETTING_INSERT_FAIL:
                 ProtoWriter.WriteInt32(30008, b);
                 break;
-            case BS.ProtocolCode.RepResetGlobalLock:
+            case BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
                 ProtoWriter.WriteInt32(30009, b);
                 break;
-            case BS.ProtocolCode.RepTerminalRemoteCtrlWallFail:
+            case BS.ProtocolCode.SETTING_RE_SHARE_ERROR:
                 ProtoWriter.WriteInt32(30010, b);
                 break;
-            // An AckReq member takes 30011 inside the Rep run, so this run mixes both prefixes.
-            case BS.ProtocolCode.AckReqCRTerminalLatitude:
+            case BS.ProtocolCode.SETTING_RE_GIFT_ERROR:
                 ProtoWriter.WriteInt32(30011, b);
                 break;
-            case BS.ProtocolCode.RepReqTerminalSwitchServer:
+            case BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
                 ProtoWriter.WriteInt32(30012, b);
                 break;
-            case BS.ProtocolCode.RepReqCancelQueueJoinTerminal:
+            case BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
                 ProtoWriter.WriteInt32(30013, b);
                 break;
-            case BS.ProtocolCode.RepGlobalWithdraltStatus:
+            case BS.ProtocolCode.SETTING_RE_HOT_ERROR:
                 ProtoWriter.WriteInt32(30014, b);
                 break;
-            // 31001 to 31024 form one run that mixes Ack and Rep members.
-            case BS.ProtocolCode.AckReqMemCardUnbind:
+            // 31001 to 31024 form one run.
+            case BS.ProtocolCode.AUDIT_OPEN_ERROR:
                 ProtoWriter.WriteInt32(31001, b);
                 break;
-            case BS.ProtocolCode.AckReqAddPlayerWallet:
+            case BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR:
                 ProtoWriter.WriteInt32(31002, b);
                 break;
-            case BS.ProtocolCode.RepReqBossItemConvert:
+            case BS.ProtocolCode.AUDIT_ADD_SHART_ERROR:
                 ProtoWriter.WriteInt32(31003, b);
                 break;
-            case BS.ProtocolCode.RepReqBuriedPointEvent:
+            case BS.ProtocolCode.AUDIT_GET_SHART_ERROR:
                 ProtoWriter.WriteInt32(31004, b);
                 break;
-            case BS.ProtocolCode.RepReqStartBossMode:
+            case BS.ProtocolCode.AUDIT_DEL_SHART_ERROR:
                 ProtoWriter.WriteInt32(31005, b);
                 break;
-            case BS.ProtocolCode.RepReqHome:
+            case BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR:
                 ProtoWriter.WriteInt32(31006, b);
                 break;
-            case BS.ProtocolCode.RepWishList:
+            case BS.ProtocolCode.AUDIT_GET_GIFT_ERROR:
                 ProtoWriter.WriteInt32(31007, b);
                 break;
-            case BS.ProtocolCode.RepWishEn:
+            case BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
                 ProtoWriter.WriteInt32(31008, b);
                 break;
-            case BS.ProtocolCode.RepReqWishRank:
+            case BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR:
                 ProtoWriter.WriteInt32(31009, b);
                 break;
-            case BS.ProtocolCode.RepReqEnableScore:
+            case BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
                 ProtoWriter.WriteInt32(31010, b);
                 break;
-            case BS.ProtocolCode.RepReqResultScoreInfo:
+            case BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
                 ProtoWriter.WriteInt32(31011, b);
                 break;
-            case BS.ProtocolCode.RepReqPlatformScoreCtrl:
+            case BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
                 ProtoWriter.WriteInt32(31012, b);
                 break;
-            case BS.ProtocolCode.RepReqRepeatCoinOut:
+            case BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
                 ProtoWriter.WriteInt32(31013, b);
                 break;
-            case BS.ProtocolCode.RepReqSetDeclarer:
+            case BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
                 ProtoWriter.WriteInt32(31014, b);
                 break;
-            case BS.ProtocolCode.RepReqCheckDeclare:
+            case BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
                 ProtoWriter.WriteInt32(31015, b);
                 break;
-            case BS.ProtocolCode.RepReqBuySnaekSpot:
+            case BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
                 ProtoWriter.WriteInt32(31016, b);
                 break;
-            case BS.ProtocolCode.RepReqShowCoinLog:
+            case BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
                 ProtoWriter.WriteInt32(31017, b);
                 break;
-            case BS.ProtocolCode.AckReqCoinLog:
+            case BS.ProtocolCode.AUDIT_YOUTUBE_INVALID:
                 ProtoWriter.WriteInt32(31018, b);
                 break;
-            case BS.ProtocolCode.RepReqManualScoreTransIn:
+            case BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
                 ProtoWriter.WriteInt32(31019, b);
                 break;
-            case BS.ProtocolCode.RepReqManualCoinIn:
+            case BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
                 ProtoWriter.WriteInt32(31020, b);
                 break;
-            case BS.ProtocolCode.RepReqChangerCoin:
+            case BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
                 ProtoWriter.WriteInt32(31021, b);
                 break;
-            case BS.ProtocolCode.RepPlayerAgreeProbablilty:
+            case BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
                 ProtoWriter.WriteInt32(31022, b);
                 break;
-            case BS.ProtocolCode.RepStartSingleGame:
+            case BS.ProtocolCode.AUDIT_YOUTUBE_ISSET:
                 ProtoWriter.WriteInt32(31023, b);
                 break;
-            case BS.ProtocolCode.RepIdleCoinOut:
+            case BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP:
                 ProtoWriter.WriteInt32(31024, b);
                 break;
             // The 32001 to 32010 door acks are a separate block from the 33xxx and 34xxx box
             // replies.
-            case BS.ProtocolCode.AckDoorControl:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
                 ProtoWriter.WriteInt32(32001, b);
                 break;
-            case BS.ProtocolCode.AckViewDoorControl:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
                 ProtoWriter.WriteInt32(32002, b);
                 break;
-            case BS.ProtocolCode.AckBillInToDoor:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
                 ProtoWriter.WriteInt32(32003, b);
                 break;
-            case BS.ProtocolCode.AckBillOutToDoor:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
                 ProtoWriter.WriteInt32(32004, b);
                 break;
-            case BS.ProtocolCode.AckTicketToDoorOut:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
                 ProtoWriter.WriteInt32(32005, b);
                 break;
-            case BS.ProtocolCode.AckEvaluationDoor:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
                 ProtoWriter.WriteInt32(32006, b);
                 break;
-            case BS.ProtocolCode.AckOutByDoorSingleSend:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
                 ProtoWriter.WriteInt32(32007, b);
                 break;
-            case BS.ProtocolCode.AckOutByDoorNormalSend:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
                 ProtoWriter.WriteInt32(32008, b);
                 break;
-            case BS.ProtocolCode.AckCheckBillSuccess:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
                 ProtoWriter.WriteInt32(32009, b);
                 break;
-            case BS.ProtocolCode.AckSetTicketState:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
                 ProtoWriter.WriteInt32(32010, b);
                 break;
             // This run goes from 33001 to 33020, and the next case jumps to 34001. No case writes
             // 33021 through 34000.
-            case BS.ProtocolCode.RepTerminalLocateBoxReport:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
                 ProtoWriter.WriteInt32(33001, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxReportProp:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
                 ProtoWriter.WriteInt32(33002, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxReportStart:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
                 ProtoWriter.WriteInt32(33003, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxReportStop:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
                 ProtoWriter.WriteInt32(33004, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxReportProp:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
                 ProtoWriter.WriteInt32(33005, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxReportStart:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
                 ProtoWriter.WriteInt32(33006, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxReportStop:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
                 ProtoWriter.WriteInt32(33007, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxProductionProp:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
                 ProtoWriter.WriteInt32(33008, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxProductionProp:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
                 ProtoWriter.WriteInt32(33009, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxHeartbeatProp:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
                 ProtoWriter.WriteInt32(33010, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxHeartbeatProp:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
                 ProtoWriter.WriteInt32(33011, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxBasic:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
                 ProtoWriter.WriteInt32(33012, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxBasic:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
                 ProtoWriter.WriteInt32(33013, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxBatteryBasic:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
                 ProtoWriter.WriteInt32(33014, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxBatteryBasic:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
                 ProtoWriter.WriteInt32(33015, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxNetBasic:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
                 ProtoWriter.WriteInt32(33016, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxNetBasic:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
                 ProtoWriter.WriteInt32(33017, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxMonitorType:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
                 ProtoWriter.WriteInt32(33018, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxMonitorType:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
                 ProtoWriter.WriteInt32(33019, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxRfidBind:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
                 ProtoWriter.WriteInt32(33020, b);
                 break;
-            // RepSetBoxRfidBind starts the 34xxx run at 34001 even though its View counterpart is
+            // AUDIT_ACTIVITY_STAR_NOT_NOW starts the 34xxx run at 34001, right after
             // 33020.
-            case BS.ProtocolCode.RepSetBoxRfidBind:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
                 ProtoWriter.WriteInt32(34001, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxRfidLimit:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
                 ProtoWriter.WriteInt32(34002, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxRfidLimit:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
                 ProtoWriter.WriteInt32(34003, b);
                 break;
-            case BS.ProtocolCode.RepViewBox4GBasic:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
                 ProtoWriter.WriteInt32(34004, b);
                 break;
-            case BS.ProtocolCode.RepSetBox4GBasic:
+            case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
                 ProtoWriter.WriteInt32(34005, b);
                 break;
-            case BS.ProtocolCode.RepViewHandleSetProp:
+            case BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
                 ProtoWriter.WriteInt32(34006, b);
                 break;
-            case BS.ProtocolCode.RepSetHandleSetProp:
+            case BS.ProtocolCode.STAR_PARASE_ERROR:
                 ProtoWriter.WriteInt32(34007, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxCabinetTagId:
+            case BS.ProtocolCode.STAR_GIFT_TYPE_ERROR:
                 ProtoWriter.WriteInt32(34008, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxCabinetTagId:
+            case BS.ProtocolCode.STAR_GIFT_ERROR:
                 ProtoWriter.WriteInt32(34009, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxUserId:
+            case BS.ProtocolCode.STAR_PROGRESS_ERROR:
                 ProtoWriter.WriteInt32(34010, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxUserId:
+            case BS.ProtocolCode.STAR_GIFT_GETTED:
                 ProtoWriter.WriteInt32(34011, b);
                 break;
-            case BS.ProtocolCode.RepViewHandleMedia:
+            case BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
                 ProtoWriter.WriteInt32(34012, b);
                 break;
-            case BS.ProtocolCode.RepSetHandleMedia:
+            case BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
                 ProtoWriter.WriteInt32(34013, b);
                 break;
-            case BS.ProtocolCode.RepViewBoxIcFirst:
+            case BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
                 ProtoWriter.WriteInt32(34014, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxIcFirst:
+            case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
                 ProtoWriter.WriteInt32(34015, b);
                 break;
-            case BS.ProtocolCode.RepSetBoxResetAutoServer:
+            case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
                 ProtoWriter.WriteInt32(34016, b);
                 break;
-            case BS.ProtocolCode.RepSetTicketMachineBasicInfo:
+            case BS.ProtocolCode.STAR_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(34017, b);
                 break;
-            case BS.ProtocolCode.RepAlertSelfInspection:
+            case BS.ProtocolCode.STAR_NOT_INGAME:
                 ProtoWriter.WriteInt32(34018, b);
                 break;
             // 34019 and 34020 are not written by any case. The notifications start again at 34021.
-            case BS.ProtocolCode.NotifyUpdateTerminalAnnounce:
+            case BS.ProtocolCode.STAR_ALL_ERROR:
                 ProtoWriter.WriteInt32(34021, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateScreenState:
+            case BS.ProtocolCode.STAR_JSON_ERROR:
                 ProtoWriter.WriteInt32(34022, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateGpsTransment:
+            case BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR:
                 ProtoWriter.WriteInt32(34023, b);
                 break;
-            case BS.ProtocolCode.NotifyHeartBeat4G:
+            case BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR:
                 ProtoWriter.WriteInt32(34024, b);
                 break;
             // The numbering jumps from 34024 to 34027, and no case writes 34025 or 34026.
-            case BS.ProtocolCode.NotifyStartBVConfig:
+            case BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR:
                 ProtoWriter.WriteInt32(34027, b);
                 break;
-            case BS.ProtocolCode.NotifyBVConfigReportProp:
+            case BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
                 ProtoWriter.WriteInt32(34028, b);
                 break;
-            case BS.ProtocolCode.NotifyEndBVConfig:
+            case BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
                 ProtoWriter.WriteInt32(34029, b);
                 break;
-            case BS.ProtocolCode.NotifyAlertSelfInspectResult:
+            case BS.ProtocolCode.GIFT_CHARM_GOT_GIFT:
                 ProtoWriter.WriteInt32(34030, b);
                 break;
-            case BS.ProtocolCode.NotifyTicketMachineCoinInfo:
+            case BS.ProtocolCode.GIFT_CHARM_ALL_PRE:
                 ProtoWriter.WriteInt32(34031, b);
                 break;
-            case BS.ProtocolCode.NotifyTicketMachineCoinLogNotice:
+            case BS.ProtocolCode.GIFT_CHARM_ALL_ERROR:
                 ProtoWriter.WriteInt32(34032, b);
                 break;
-            case BS.ProtocolCode.NotifyTicketMachineNoticeStae:
+            case BS.ProtocolCode.GIFT_CHARMTERM_ERROR:
                 ProtoWriter.WriteInt32(34033, b);
                 break;
-            case BS.ProtocolCode.NotifyTicketMachineState:
+            case BS.ProtocolCode.GIFT_CHARM_RETURN_99:
                 ProtoWriter.WriteInt32(34034, b);
                 break;
-            case BS.ProtocolCode.NotifyTicketMachineTransState:
+            case BS.ProtocolCode.GIFT_CHARM_NOT_EXIST:
                 ProtoWriter.WriteInt32(34035, b);
                 break;
-            case BS.ProtocolCode.NotifyExChangeRate:
+            case BS.ProtocolCode.GIFT_CHARM_FORMATERR:
                 ProtoWriter.WriteInt32(34036, b);
                 break;
-            case BS.ProtocolCode.NotifyCurrentProbabilityInfo:
+            case BS.ProtocolCode.GIFT_CHARM_UNKNOWN:
                 ProtoWriter.WriteInt32(34037, b);
                 break;
-            case BS.ProtocolCode.NotifyLobbyNoProbabilityInfo:
+            case BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
                 ProtoWriter.WriteInt32(34038, b);
                 break;
-            case BS.ProtocolCode.NotifyOpenProbabilityBox:
+            case BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
                 ProtoWriter.WriteInt32(34039, b);
                 break;
-            case BS.ProtocolCode.NotifyCloseProbabilityBox:
+            case BS.ProtocolCode.GIFT_CHARM_ERROR_34040:
                 ProtoWriter.WriteInt32(34040, b);
                 break;
-            // The 35000 block is laid out as Stop, Start, DealTicketProp, DealCoinProp,
-            // DealCoinEnd, CoinInSuccess, CoinInFailAndMove and CoinOutSuccess at offsets 0 to 7.
-            case BS.ProtocolCode.NotifyReqStopNewDoor:
+            case BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
                 ProtoWriter.WriteInt32(35000, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStartNewDoor:
+            case BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
                 ProtoWriter.WriteInt32(35001, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketProp:
+            case BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
                 ProtoWriter.WriteInt32(35002, b);
                 break;
-            case BS.ProtocolCode.NotifyDealCoinProp:
+            case BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
                 ProtoWriter.WriteInt32(35003, b);
                 break;
-            case BS.ProtocolCode.NotifyDealCoinEnd:
+            case BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
                 ProtoWriter.WriteInt32(35004, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInSuccess:
+            case BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
                 ProtoWriter.WriteInt32(35005, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInFailAndMove:
+            case BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
                 ProtoWriter.WriteInt32(35006, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinOutSuccess:
+            case BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
                 ProtoWriter.WriteInt32(35007, b);
                 break;
-            // The 36000 block repeats the 35000 layout offset for offset under the 5W suffix.
-            // 36000 is Stop and 36007 is CoinOutSuccess.
-            case BS.ProtocolCode.NotifyReqStopNewDoor5W:
+            case BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
                 ProtoWriter.WriteInt32(36000, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStartNewDoor5W:
+            case BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL:
                 ProtoWriter.WriteInt32(36001, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketProp5W:
+            case BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
                 ProtoWriter.WriteInt32(36002, b);
                 break;
-            case BS.ProtocolCode.NotifyDealCoinProp5W:
+            case BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
                 ProtoWriter.WriteInt32(36003, b);
                 break;
-            case BS.ProtocolCode.NotifyDealCoinEnd5W:
+            case BS.ProtocolCode.FB_UPDATASTAR_TOOBIG:
                 ProtoWriter.WriteInt32(36004, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInSuccess5W:
+            case BS.ProtocolCode.NA_TASK_ERROR_NODE:
                 ProtoWriter.WriteInt32(36005, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInFailAndMove5W:
+            case BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
                 ProtoWriter.WriteInt32(36006, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinOutSuccess5W:
+            case BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
                 ProtoWriter.WriteInt32(36007, b);
                 break;
             // The 37000 block does not follow that eight-member layout. It runs from 37000 to
             // 37039 with its own members.
-            case BS.ProtocolCode.NotifyReqStopNewDoor7W:
+            case BS.ProtocolCode.COMMON_ENTERING_ERROR:
                 ProtoWriter.WriteInt32(37000, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStartNewDoor7W:
+            case BS.ProtocolCode.COMMON_NOT_FOUND_UUID:
                 ProtoWriter.WriteInt32(37001, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketProp7W:
+            case BS.ProtocolCode.COMMON_USER_NOT_FOUND:
                 ProtoWriter.WriteInt32(37002, b);
                 break;
-            case BS.ProtocolCode.NotifyTicketMoveOver7W:
+            case BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
                 ProtoWriter.WriteInt32(37003, b);
                 break;
-            case BS.ProtocolCode.NotifyTicketOutING7W:
+            case BS.ProtocolCode.COMMON_JEDIS_FAIL:
                 ProtoWriter.WriteInt32(37004, b);
                 break;
-            case BS.ProtocolCode.NotifyCheckBillEnd7W:
+            case BS.ProtocolCode.COMMON_DATA_SAVE_ERROR:
                 ProtoWriter.WriteInt32(37005, b);
                 break;
-            case BS.ProtocolCode.NotifyCheckBillSuccess7W:
+            case BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
                 ProtoWriter.WriteInt32(37006, b);
                 break;
-            case BS.ProtocolCode.NotifyCheckBillFail7W:
+            case BS.ProtocolCode.COMMON_PROP_NOT_EXIST:
                 ProtoWriter.WriteInt32(37007, b);
                 break;
-            case BS.ProtocolCode.NotifyEndDyqQueue7W:
+            case BS.ProtocolCode.COMMON_FUNA_NOT_EXIST:
                 ProtoWriter.WriteInt32(37008, b);
                 break;
-            case BS.ProtocolCode.NotifyGiftReport7W:
+            case BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH:
                 ProtoWriter.WriteInt32(37009, b);
                 break;
-            case BS.ProtocolCode.NotifyCheckInitCoins7W:
+            case BS.ProtocolCode.COMMON_DAO_FAIL:
                 ProtoWriter.WriteInt32(37010, b);
                 break;
-            case BS.ProtocolCode.NotifyRecoverDoorState7W:
+            case BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
                 ProtoWriter.WriteInt32(37011, b);
                 break;
-            case BS.ProtocolCode.NotifyTicketOutPause7W:
+            case BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
                 ProtoWriter.WriteInt32(37012, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateCoinState7W:
+            case BS.ProtocolCode.COMMON_ADD_ISLAND_FLY:
                 ProtoWriter.WriteInt32(37013, b);
                 break;
-            case BS.ProtocolCode.NotifyCloseTicketOutWithUI7W:
+            case BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
                 ProtoWriter.WriteInt32(37014, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateTicketMachineCoin7W:
+            case BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
                 ProtoWriter.WriteInt32(37015, b);
                 break;
-            case BS.ProtocolCode.NotifyDDStart7W:
+            case BS.ProtocolCode.COMMON_PARSEERROR_ERROR:
                 ProtoWriter.WriteInt32(37016, b);
                 break;
-            case BS.ProtocolCode.NotifyDDFinish7W:
+            case BS.ProtocolCode.COMMON_UNVALID_FUNCTION:
                 ProtoWriter.WriteInt32(37017, b);
                 break;
-            case BS.ProtocolCode.NotifyDisableCoinIn7W:
+            case BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
                 ProtoWriter.WriteInt32(37018, b);
                 break;
-            case BS.ProtocolCode.NotifyResetIdleTime7W:
+            case BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
                 ProtoWriter.WriteInt32(37019, b);
                 break;
-            case BS.ProtocolCode.NotifyShowAlertPanel7W:
+            case BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
                 ProtoWriter.WriteInt32(37020, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInSuccess7W:
+            case BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
                 ProtoWriter.WriteInt32(37021, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInFailAndMove7W:
+            case BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
                 ProtoWriter.WriteInt32(37022, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinOutSuccess7W:
+            case BS.ProtocolCode.COMMON_ORDERFULL_ERROR:
                 ProtoWriter.WriteInt32(37023, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateTicketOutTip:
+            case BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
                 ProtoWriter.WriteInt32(37024, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateDoorOpenState:
+            case BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
                 ProtoWriter.WriteInt32(37025, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateTicketProduceResult:
+            case BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR:
                 ProtoWriter.WriteInt32(37026, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInMotoFail:
+            case BS.ProtocolCode.COMMON_LACKOFMAP_ERROR:
                 ProtoWriter.WriteInt32(37027, b);
                 break;
-            case BS.ProtocolCode.NotifyMechanicMove:
+            case BS.ProtocolCode.COMMON_EMPTYCHECKINFO:
                 ProtoWriter.WriteInt32(37028, b);
                 break;
-            case BS.ProtocolCode.NotifyMechanicMoveBlock:
+            case BS.ProtocolCode.COMMON_TESTFILEGENERERROR:
                 ProtoWriter.WriteInt32(37029, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketQueueReport:
+            case BS.ProtocolCode.COMMON_RECORDED_ERROR:
                 ProtoWriter.WriteInt32(37030, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketQueueState:
+            case BS.ProtocolCode.COMMON_VIDEOAIR_ERROR:
                 ProtoWriter.WriteInt32(37031, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketQueueResult:
+            case BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
                 ProtoWriter.WriteInt32(37032, b);
                 break;
-            case BS.ProtocolCode.NotifyTerminalLocalHeartBeat:
+            case BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
                 ProtoWriter.WriteInt32(37033, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateBillValidatorDeviceState:
+            case BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
                 ProtoWriter.WriteInt32(37034, b);
                 break;
-            case BS.ProtocolCode.NotifyTicketQueueState:
+            case BS.ProtocolCode.COMMON_UNKNOWN:
                 ProtoWriter.WriteInt32(37035, b);
                 break;
-            case BS.ProtocolCode.NotifyMechanicTaskState:
+            case BS.ProtocolCode.COMMON_VIDEOIDERROR:
                 ProtoWriter.WriteInt32(37036, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInFinish:
+            case BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
                 ProtoWriter.WriteInt32(37037, b);
                 break;
-            case BS.ProtocolCode.NotifyGateFail:
+            case BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
                 ProtoWriter.WriteInt32(37038, b);
                 break;
-            case BS.ProtocolCode.NotifyDealCoinEnd7W:
+            case BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
                 ProtoWriter.WriteInt32(37039, b);
                 break;
             // After 37039 the numbering jumps to 37100 and 37101. No case writes 37040 through
             // 37099.
-            case BS.ProtocolCode.NotifyCoinChange7W:
+            case BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
                 ProtoWriter.WriteInt32(37100, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateTemperatureHumidity7W:
+            case BS.ProtocolCode.COMMON_FASHION_HAVE_DONE:
                 ProtoWriter.WriteInt32(37101, b);
                 break;
-            // The TD block takes 38000 to 38009. DealTicketProp7WTD then jumps to 38100 instead of
+            // This block takes 38000 to 38009. The next case then jumps to 38100 instead of
             // continuing at 38010.
-            case BS.ProtocolCode.NotifyReqStopNewDoorTD:
+            case BS.ProtocolCode.FRIENDS_NOT_FOUND:
                 ProtoWriter.WriteInt32(38000, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStartNewDoorTD:
+            case BS.ProtocolCode.USER_OTHER_FRIENDS:
                 ProtoWriter.WriteInt32(38001, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketPropTD:
+            case BS.ProtocolCode.FRIENDS_NEW_USER:
                 ProtoWriter.WriteInt32(38002, b);
                 break;
-            case BS.ProtocolCode.NotifyDealCoinPropTD:
+            case BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
                 ProtoWriter.WriteInt32(38003, b);
                 break;
-            case BS.ProtocolCode.NotifyDealCoinEndTD:
+            case BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
                 ProtoWriter.WriteInt32(38004, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInSuccessTD:
+            case BS.ProtocolCode.RECEIVE_GIFT_MESSAGE:
                 ProtoWriter.WriteInt32(38005, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInFailAndMoveTD:
+            case BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
                 ProtoWriter.WriteInt32(38006, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinOutSuccessTD:
+            case BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL:
                 ProtoWriter.WriteInt32(38007, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStopNewDoor7WTD:
+            case BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
                 ProtoWriter.WriteInt32(38008, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStartNewDoor7WTD:
+            case BS.ProtocolCode.FRIENDS_ERROR_38009:
                 ProtoWriter.WriteInt32(38009, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketProp7WTD:
+            case BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
                 ProtoWriter.WriteInt32(38100, b);
                 break;
-            case BS.ProtocolCode.NotifyTicketMoveOver7WTD:
+            case BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
                 ProtoWriter.WriteInt32(38101, b);
                 break;
-            case BS.ProtocolCode.NotifyTicketOutING7WTD:
+            case BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
                 ProtoWriter.WriteInt32(38102, b);
                 break;
-            case BS.ProtocolCode.NotifyCheckBillEnd7WTD:
+            case BS.ProtocolCode.JJ_HAVE_NO_BOX:
                 ProtoWriter.WriteInt32(38103, b);
                 break;
-            case BS.ProtocolCode.NotifyCheckBillSuccess7WTD:
+            case BS.ProtocolCode.JJ_SAVE_FAIL:
                 ProtoWriter.WriteInt32(38104, b);
                 break;
-            case BS.ProtocolCode.NotifyCheckBillFail7WTD:
+            case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
                 ProtoWriter.WriteInt32(38105, b);
                 break;
-            case BS.ProtocolCode.NotifyEndDyqQueue7WTD:
+            case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
                 ProtoWriter.WriteInt32(38106, b);
                 break;
-            case BS.ProtocolCode.NotifyGiftReport7WTD:
+            case BS.ProtocolCode.JJ_REMAININGTIME_ERROR:
                 ProtoWriter.WriteInt32(38107, b);
                 break;
-            // The 39000 block starts with the TD7W members and continues up to 39009.
-            case BS.ProtocolCode.NotifyDealCoinEndTD7W:
+            // The 39000 block continues up to 39009.
+            case BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
                 ProtoWriter.WriteInt32(39000, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinChangeTD7W:
+            case BS.ProtocolCode.ST_TIMEOVER_ERROR:
                 ProtoWriter.WriteInt32(39001, b);
                 break;
-            case BS.ProtocolCode.NotifyCloseGloabAlert:
+            case BS.ProtocolCode.DATA_CASH_NO_RIGHT:
                 ProtoWriter.WriteInt32(39002, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStopGiftGame:
+            case BS.ProtocolCode.CASH_DATA_RRROR:
                 ProtoWriter.WriteInt32(39003, b);
                 break;
-            case BS.ProtocolCode.NotifyOpenGiftMode:
+            case BS.ProtocolCode.DATA_NOTSTRING:
                 ProtoWriter.WriteInt32(39004, b);
                 break;
-            case BS.ProtocolCode.NotifyCloseGiftMode:
+            case BS.ProtocolCode.NOT_JSON_STR:
                 ProtoWriter.WriteInt32(39005, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateTDProduceResult7WTD:
+            case BS.ProtocolCode.LEGALDATA_ERROR:
                 ProtoWriter.WriteInt32(39006, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateTDTicketMachineCoin7WTD:
+            case BS.ProtocolCode.NOT_FAMILY:
                 ProtoWriter.WriteInt32(39007, b);
                 break;
-            case BS.ProtocolCode.NotifyEndTDDoor:
+            case BS.ProtocolCode.LEFT_OVER_TIME:
                 ProtoWriter.WriteInt32(39008, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateTDDoorOpenState:
+            case BS.ProtocolCode.NOT_SCORETYPE:
                 ProtoWriter.WriteInt32(39009, b);
                 break;
-            // From here the hundreds digit picks the variant: 39100 is SC, 39200 is SCTD, 39300 is
-            // 7WSC and 39400 is 7WTDSC.
-            case BS.ProtocolCode.NotifyReqStopNewDoorSC:
+            // From here the hundreds digit picks the block: 39100, 39200, 39300
+            // and 39400.
+            case BS.ProtocolCode.MAP_ILLIGAL:
                 ProtoWriter.WriteInt32(39100, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStartNewDoorSC:
+            case BS.ProtocolCode.MAP_EXCHANGED:
                 ProtoWriter.WriteInt32(39101, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketPropSC:
+            case BS.ProtocolCode.CAN_NOT_EXCHANGED:
                 ProtoWriter.WriteInt32(39102, b);
                 break;
-            case BS.ProtocolCode.NotifyDealCoinPropSC:
+            case BS.ProtocolCode.CHANGE_IN_UNSUCCESS:
                 ProtoWriter.WriteInt32(39103, b);
                 break;
-            case BS.ProtocolCode.NotifyDealCoinEndSC:
+            case BS.ProtocolCode.CHANGE_OUT_UNSUCCESS:
                 ProtoWriter.WriteInt32(39104, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInSuccessSC:
+            case BS.ProtocolCode.NOT_CHANGE_TYPE:
                 ProtoWriter.WriteInt32(39105, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInFailAndMoveSC:
+            case BS.ProtocolCode.NOT_HAS_SCORE:
                 ProtoWriter.WriteInt32(39106, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinOutSuccessSC:
+            case BS.ProtocolCode.PHOTO_ILLIGAL:
                 ProtoWriter.WriteInt32(39107, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStopNewDoorSCTD:
+            case BS.ProtocolCode.NO_MONEY_FOR_PRIZE:
                 ProtoWriter.WriteInt32(39200, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStartNewDoorSCTD:
+            case BS.ProtocolCode.NOT_UPMAXVERSION:
                 ProtoWriter.WriteInt32(39201, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketPropSCTD:
+            case BS.ProtocolCode.NOT_GET_STAR:
                 ProtoWriter.WriteInt32(39202, b);
                 break;
-            // The SCTD block stops at 39203, and the next case starts the 7WSC block at 39300.
-            case BS.ProtocolCode.NotifyDealCoinEndSCTD:
+            // The 392xx block stops at 39203, and the next case starts the 393xx block at 39300.
+            case BS.ProtocolCode.REQUEST_ERROR:
                 ProtoWriter.WriteInt32(39203, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStopNewDoor7WSC:
+            case BS.ProtocolCode.GET_CLIENT_ERROR:
                 ProtoWriter.WriteInt32(39300, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStartNewDoor7WSC:
+            case BS.ProtocolCode.NOT_EXETED_USERDATA:
                 ProtoWriter.WriteInt32(39301, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketProp7WSC:
+            case BS.ProtocolCode.BACKOBJ_ERROR:
                 ProtoWriter.WriteInt32(39302, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketMove7WSC:
+            case BS.ProtocolCode.GIVE_USERSUCCESS:
                 ProtoWriter.WriteInt32(39303, b);
                 break;
-            case BS.ProtocolCode.NotifyDisableCoinIn7WSC:
+            case BS.ProtocolCode.LOST_USER_ERROR:
                 ProtoWriter.WriteInt32(39304, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateTicketOutTip7WSC:
+            case BS.ProtocolCode.SAVE_USER_ERROR:
                 ProtoWriter.WriteInt32(39305, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateGiftReport7WSC:
+            case BS.ProtocolCode.VERSION_NOTEXETED:
                 ProtoWriter.WriteInt32(39306, b);
                 break;
-            case BS.ProtocolCode.NotifyCloseGiftMode7WSC:
+            case BS.ProtocolCode.VERSION_RATIO:
                 ProtoWriter.WriteInt32(39307, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStopNewDoor7WTDSC:
+            case BS.ProtocolCode.CLIENTSIN_HAS:
                 ProtoWriter.WriteInt32(39400, b);
                 break;
-            case BS.ProtocolCode.NotifyReqStartNewDoor7WTDSC:
+            case BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR:
                 ProtoWriter.WriteInt32(39401, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketProp7WTDSC:
+            case BS.ProtocolCode.CLIENTSIN_ERROR:
                 ProtoWriter.WriteInt32(39402, b);
                 break;
-            case BS.ProtocolCode.NotifyDealTicketMove7WTDSC:
+            case BS.ProtocolCode.CLIENTSIN_SAVE_ERROR:
                 ProtoWriter.WriteInt32(39403, b);
                 break;
-            case BS.ProtocolCode.NotifyDisableCoinIn7WTDSC:
+            case BS.ProtocolCode.CLIENTSIN_TIME_ERROR:
                 ProtoWriter.WriteInt32(39404, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateTicketOutTip7WTDSC:
+            case BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
                 ProtoWriter.WriteInt32(39405, b);
                 break;
             // 40001 is the only value written in the 400xx range below 40100.
-            case BS.ProtocolCode.AckCheckBillSuccessSC:
+            case BS.ProtocolCode.WIPE_NOT_ERROR:
                 ProtoWriter.WriteInt32(40001, b);
                 break;
-            case BS.ProtocolCode.NotifyBVConfigStart:
+            case BS.ProtocolCode.TODAY_TICKET_FULL:
                 ProtoWriter.WriteInt32(40100, b);
                 break;
-            case BS.ProtocolCode.NotifyBVConfigStop:
+            case BS.ProtocolCode.ARGUMENT_NULL_LUCKY:
                 ProtoWriter.WriteInt32(40101, b);
                 break;
-            case BS.ProtocolCode.NotifyBVConfigDoorState:
+            case BS.ProtocolCode.DRAW_ERROR:
                 ProtoWriter.WriteInt32(40102, b);
                 break;
-            case BS.ProtocolCode.NotifyBVConfigTicketState:
+            case BS.ProtocolCode.TICKET_NOTPURCHASE:
                 ProtoWriter.WriteInt32(40103, b);
                 break;
-            case BS.ProtocolCode.NotifyBVConfigCoinInState:
+            case BS.ProtocolCode.INFOENTER_ERROR:
                 ProtoWriter.WriteInt32(40104, b);
                 break;
-            case BS.ProtocolCode.NotifyBVConfigCoinOutState:
+            case BS.ProtocolCode.OVER_TICKET_LIMIT:
                 ProtoWriter.WriteInt32(40105, b);
                 break;
-            case BS.ProtocolCode.NotifyAlertSelfInspectStart:
+            case BS.ProtocolCode.LUCKY_WHELL_20190117:
                 ProtoWriter.WriteInt32(40200, b);
                 break;
-            case BS.ProtocolCode.NotifyAlertSelfInspectEnd:
+            case BS.ProtocolCode.REDUNDAN_PRIZE_ERROR:
                 ProtoWriter.WriteInt32(40201, b);
                 break;
-            case BS.ProtocolCode.NotifyTicketMachineFault:
+            case BS.ProtocolCode.NOT_VERSION_INFOENTER:
                 ProtoWriter.WriteInt32(40300, b);
                 break;
-            case BS.ProtocolCode.NotifyTicketMachineTask:
+            case BS.ProtocolCode.REWARD_ERRO:
                 ProtoWriter.WriteInt32(40301, b);
                 break;
-            case BS.ProtocolCode.NotifyInitCoinState:
+            case BS.ProtocolCode.GET_NATIVE_BTN_ERROR:
                 ProtoWriter.WriteInt32(40400, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInState:
+            case BS.ProtocolCode.PRIZE_GET_DTN_ERROR:
                 ProtoWriter.WriteInt32(40401, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInStateStepOne:
+            case BS.ProtocolCode.DRAW_PRIZE_ERROR:
                 ProtoWriter.WriteInt32(40402, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInStateStepTwo:
+            case BS.ProtocolCode.SAVE_PRIZE_ERROR:
                 ProtoWriter.WriteInt32(40403, b);
                 break;
-            // StepThree jumps to 40500 while steps one and two are 40402 and 40403. CoinOutState
+            // This case jumps to 40500 while the two before it are 40402 and 40403. The next
             // then continues at 40501.
-            case BS.ProtocolCode.NotifyCoinInStateStepThree:
+            case BS.ProtocolCode.DEDUCTION_TICKET_ERROR:
                 ProtoWriter.WriteInt32(40500, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinOutState:
+            case BS.ProtocolCode.READ_DATA_ERROR:
                 ProtoWriter.WriteInt32(40501, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinOutStateStepOne:
+            case BS.ProtocolCode.GET_MAP_ERROR:
                 ProtoWriter.WriteInt32(40502, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinOutStateStepTwo:
+            case BS.ProtocolCode.LOSE_PB_ERROR:
                 ProtoWriter.WriteInt32(40503, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinOutStateStepThree:
+            case BS.ProtocolCode.UPDATE_DATA_ERROR:
                 ProtoWriter.WriteInt32(40504, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinOutStateStepFour:
+            case BS.ProtocolCode.PAY_FEREQ_ERROR:
                 ProtoWriter.WriteInt32(40505, b);
                 break;
             // 40510 and 40511 are listed before 40506 to 40509. As elsewhere, the case order is
             // not numeric.
-            case BS.ProtocolCode.NotifySwitchDoorMotorAndGateMotor:
+            case BS.ProtocolCode.ACTIVITYTYPE_ERROR:
                 ProtoWriter.WriteInt32(40510, b);
                 break;
-            case BS.ProtocolCode.NotifySingleSendDoorState:
+            case BS.ProtocolCode.SAVA_TYPE_ERROR:
                 ProtoWriter.WriteInt32(40511, b);
                 break;
-            case BS.ProtocolCode.NotifyBillValidatorDeviceState:
+            case BS.ProtocolCode.TICKETTYPE_ERROR:
                 ProtoWriter.WriteInt32(40506, b);
                 break;
-            case BS.ProtocolCode.NotifyCardReaderDeviceState:
+            case BS.ProtocolCode.ACTIVITY_REART_ERROR:
                 ProtoWriter.WriteInt32(40507, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinInGateState:
+            case BS.ProtocolCode.COMMON_SAVE_ERROR:
                 ProtoWriter.WriteInt32(40508, b);
                 break;
-            case BS.ProtocolCode.NotifyWarehouseGateState:
+            case BS.ProtocolCode.ONTRIAL_ERROR:
                 ProtoWriter.WriteInt32(40509, b);
                 break;
-            // The BVD members start at 40610, and no case writes 40600 through 40609.
-            case BS.ProtocolCode.NotifyBVDLogAllDev:
+            // These members start at 40610, and no case writes 40600 through 40609.
+            case BS.ProtocolCode.ARR_LEN_ERROR:
                 ProtoWriter.WriteInt32(40610, b);
                 break;
-            case BS.ProtocolCode.NotifyBVDDebugLogUpdate:
+            case BS.ProtocolCode.CURRENT_DATA_ERROR:
                 ProtoWriter.WriteInt32(40611, b);
                 break;
-            case BS.ProtocolCode.NotifyBVDAuth:
+            case BS.ProtocolCode.RECEIVE_ERROR:
                 ProtoWriter.WriteInt32(40612, b);
                 break;
-            case BS.ProtocolCode.NotifyBVDAuthResult:
+            case BS.ProtocolCode.HAS_AWARD_ERROR:
                 ProtoWriter.WriteInt32(40613, b);
                 break;
-            case BS.ProtocolCode.NotifyBVDSet:
+            case BS.ProtocolCode.SAVE_RECEIVED_ERROR:
                 ProtoWriter.WriteInt32(40614, b);
                 break;
-            case BS.ProtocolCode.NotifyBVDRest:
+            case BS.ProtocolCode.COUNTER_TYPE_ERROR:
                 ProtoWriter.WriteInt32(40615, b);
                 break;
-            case BS.ProtocolCode.NotifyBVDClearRfid:
+            case BS.ProtocolCode.PROGRESS_ARR_ERROR:
                 ProtoWriter.WriteInt32(40616, b);
                 break;
-            case BS.ProtocolCode.NotifyBVDResetMoney:
+            case BS.ProtocolCode.BARRIER_ERROR:
                 ProtoWriter.WriteInt32(40617, b);
                 break;
-            case BS.ProtocolCode.NotifyDoorControlPanel:
+            case BS.ProtocolCode.OVER_DAY_ERROR:
                 ProtoWriter.WriteInt32(40700, b);
                 break;
-            case BS.ProtocolCode.NotifyDoorToggle:
+            case BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR:
                 ProtoWriter.WriteInt32(40701, b);
                 break;
-            case BS.ProtocolCode.NotifyCoinPSRefresh:
+            case BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
                 ProtoWriter.WriteInt32(40800, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpPrintStart:
+            case BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
                 ProtoWriter.WriteInt32(40801, b);
                 break;
-            case BS.ProtocolCode.NotifyMoveToScoreHisToggle:
+            case BS.ProtocolCode.AWARDENTRY_ERROR:
                 ProtoWriter.WriteInt32(40900, b);
                 break;
-            case BS.ProtocolCode.NotifyMoveToScoreHisResult:
+            case BS.ProtocolCode.RECEIVED_ERROR:
                 ProtoWriter.WriteInt32(40901, b);
                 break;
-            // The BillOp members are split into two places: 40801 is written above, and 41000 to
+            // This group is split into two places: 40801 is written above, and 41000 to
             // 41013 are written here.
-            case BS.ProtocolCode.NotifyBillOpToggle:
+            case BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
                 ProtoWriter.WriteInt32(41000, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpPause:
+            case BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR:
                 ProtoWriter.WriteInt32(41001, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpRefresh:
+            case BS.ProtocolCode.PB_DECODE_ERROR:
                 ProtoWriter.WriteInt32(41002, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpDoStep:
+            case BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
                 ProtoWriter.WriteInt32(41003, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpDoAck:
+            case BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
                 ProtoWriter.WriteInt32(41004, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpSpot:
+            case BS.ProtocolCode.SIGN_LAST_WEEKERRO:
                 ProtoWriter.WriteInt32(41005, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpAlert:
+            case BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR:
                 ProtoWriter.WriteInt32(41006, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpCoinOut:
+            case BS.ProtocolCode.COULATI_SAVE_ERROR:
                 ProtoWriter.WriteInt32(41007, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpCoinQueryState:
+            case BS.ProtocolCode.SAVE_ACTIVITY_ERROR:
                 ProtoWriter.WriteInt32(41008, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpRelieveQueue:
+            case BS.ProtocolCode.NOT_COULATI_ERROR:
                 ProtoWriter.WriteInt32(41009, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpMoveTicket:
+            case BS.ProtocolCode.NO_SING_WEEK_ERR:
                 ProtoWriter.WriteInt32(41010, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpTicketBlock:
+            case BS.ProtocolCode.DOOR_TERM_ERROR:
                 ProtoWriter.WriteInt32(41011, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpOutTicket:
+            case BS.ProtocolCode.EXPERIENCE_DAY_SEVEN:
                 ProtoWriter.WriteInt32(41012, b);
                 break;
-            case BS.ProtocolCode.NotifyBillOpGateLiftTool:
+            case BS.ProtocolCode.WEEK_ERROR:
                 ProtoWriter.WriteInt32(41013, b);
                 break;
             // The 500xx block holds the highest values written, 50001 to 50015. Each still needs
             // three varint bytes.
-            case BS.ProtocolCode.NotifyAppError:
+            case BS.ProtocolCode.SEARCH_BOARD_ERROR:
                 ProtoWriter.WriteInt32(50001, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdate:
+            case BS.ProtocolCode.SEARCH_MAP_ERROR:
                 ProtoWriter.WriteInt32(50002, b);
                 break;
-            case BS.ProtocolCode.NotifyReboot:
+            case BS.ProtocolCode.SEARCH_PROP_ERROR:
                 ProtoWriter.WriteInt32(50003, b);
                 break;
-            case BS.ProtocolCode.NotifyPowerOff:
+            case BS.ProtocolCode.SEARCH_CACHE_ERROR:
                 ProtoWriter.WriteInt32(50004, b);
                 break;
-            case BS.ProtocolCode.NotifyResetData:
+            case BS.ProtocolCode.SEARCH_SAVE_ERROR:
                 ProtoWriter.WriteInt32(50005, b);
                 break;
-            case BS.ProtocolCode.NotifyAge21Cert:
+            case BS.ProtocolCode.SEARCH_SERVER_ERROR:
                 ProtoWriter.WriteInt32(50006, b);
                 break;
-            case BS.ProtocolCode.NotifyCitySwitch:
+            case BS.ProtocolCode.SEARCH_RECEIVE_ERROR:
                 ProtoWriter.WriteInt32(50007, b);
                 break;
-            case BS.ProtocolCode.NotifyReloadConfig:
+            case BS.ProtocolCode.SEARCH_BUYITEM_ERROR:
                 ProtoWriter.WriteInt32(50008, b);
                 break;
-            case BS.ProtocolCode.NotifyGetLog:
+            case BS.ProtocolCode.SEARCH_GIFT_ERROR:
                 ProtoWriter.WriteInt32(50009, b);
                 break;
-            case BS.ProtocolCode.NotifyUpdateLuaScript:
+            case BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
                 ProtoWriter.WriteInt32(50010, b);
                 break;
-            case BS.ProtocolCode.NotifyAtlasSwitch:
+            case BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
                 ProtoWriter.WriteInt32(50011, b);
                 break;
-            case BS.ProtocolCode.NotifyAtlasBrowser:
+            case BS.ProtocolCode.SEARCH_ORDER_NULL:
                 ProtoWriter.WriteInt32(50012, b);
                 break;
-            case BS.ProtocolCode.NotifyBackGdfsToggle:
+            case BS.ProtocolCode.HAVE_SIGNED:
                 ProtoWriter.WriteInt32(50013, b);
                 break;
-            case BS.ProtocolCode.NotifySwitchServerIP:
+            case BS.ProtocolCode.HAVE_NOTCURTYPE:
                 ProtoWriter.WriteInt32(50014, b);
                 break;
-            case BS.ProtocolCode.NotifyBackConfig:
+            case BS.ProtocolCode.SEARCH_OTHER_ERROR:
                 ProtoWriter.WriteInt32(50015, b);
                 break;
             // Any member without a case, or any integer cast to ProtocolCode that matches no
@@ -1635,7 +1626,7 @@ public sealed class BSSerializer : TypeModel
 		// The tag for field 2 with wire type varint is 0x10, computed as (2 << 3) | 0. Together
 		// with the value 0 or 1, field 2 always costs 2 bytes. Fields go out in ascending number
 		// order, 1 then 2, which is the order protobuf encoders normally use.
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 		ProtoWriter.WriteBoolean(exist, b);
 		// This comes after the known fields and appends extension data held by a, which therefore
 		// has to implement IExtensible. Fields captured when the message was read, but not

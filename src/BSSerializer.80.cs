@@ -110,4 +110,46 @@ public sealed partial class BSSerializer : TypeModel
         // Extension data follows the known fields, so it is written after fields 1 to 3.
         ProtoWriter.AppendExtensionData((IExtensible)value, writer);
     }
+
+    private static ReqConnectGuestToPlatform Read(ReqConnectGuestToPlatform value, ProtoReader reader)
+    {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
+        {
+            if (value == null)
+            {
+                value = new ReqConnectGuestToPlatform();
+                ProtoReader.NoteObject(value, reader);
+            }
+            switch (field)
+            {
+                case 1:
+                    int code = reader.ReadInt32();
+                    if (KnownProtocolCodes.Contains(code))
+                    {
+                        value.code = (ProtocolCode)code;
+                    }
+                    else
+                    {
+                        reader.ThrowEnumException(typeof(ProtocolCode), code);
+                    }
+                    break;
+                case 2:
+                    value.pid = reader.ReadString();
+                    break;
+                case 3:
+                    value.zat = reader.ReadString();
+                    break;
+                default:
+                    reader.AppendExtensionData(value);
+                    break;
+            }
+        }
+        if (value == null)
+        {
+            value = new ReqConnectGuestToPlatform();
+            ProtoReader.NoteObject(value, reader);
+        }
+        return value;
+    }
 }

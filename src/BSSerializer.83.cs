@@ -27,14 +27,14 @@ public sealed partial class BSSerializer : TypeModel
             // at its own default, so a round trip only restores this value if the reader's default
             // is also op_get_user_base_information. If the default changes on either side, this
             // comparison has to change in step, or that code is silently lost on the wire.
-            if (tmp != BS.ProtocolCode.op_get_user_base_information)
+            if (tmp != BS.ProtocolCode.STATUS_OK)
             switch(tmp)
             {
                 // Every listed case does the same thing: header, then the int value. The list
                 // exists so that known codes are written directly, without the Enum.IsDefined
                 // check in the default branch. Removing a case here does not stop that code being
                 // sent; it just moves it onto the slower checked path.
-                case BS.ProtocolCode.op_unknown:
+                case BS.ProtocolCode.STATUS_OK:
                     // Each case writes its own header rather than writing one before the switch.
                     // This is because the whole switch is skipped for the default code, and the
                     // header must only appear when a value follows. 0x08 is field 1 shifted left
@@ -47,807 +47,807 @@ public sealed partial class BSSerializer : TypeModel
                     // bytes and a final 0x01.
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_heartbeat:
+                case BS.ProtocolCode.COMMON_EXCEPTION:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_auth_platform:
+                case BS.ProtocolCode.COMMON_DUPLICATED:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_uid_select_platform:
+                case BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_buttons:
+                case BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_activities:
+                case BS.ProtocolCode.COMMON_ARGUMENT_INVALID:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_notices:
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_reddot_num:
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_jump_confnews:
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_jump_gacc:
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_jump_items:
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_mall_update:
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_query_check_list:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_view_jump_module:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_view_jump_info:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_new_author_bonus:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_recommended_novel:
+                case BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_sign_award:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_sign_rule_distoken:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_sign_rule_giftlog:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_sign_gift_distribute:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_get_totalsignday_distribute:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_distribute_type_info:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_sign_rule_dicts_info:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_random_mall:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_is_mall_open:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_add_bearpaw:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_purchase_by_distoken:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_subscription_recommend_info:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_subscription_manager_info:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_subscription_change:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_mininv_info:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_fresh:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_record:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_song_list_record:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_role_role_info:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_oss_upload:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_collexer_setting_notify:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_game_service_by_beans:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_activity_info:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_topics:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_read_wrapNovel_info:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_read_wrapNovel_share:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_record_for_admin:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_read_joinedwarm_novel:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_read_joinedwarm_novel_list:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_request_distribute_record:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_redeem_mall_detail:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_hot_rec_content:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_backcontent:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_recorder_list:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_recorder_book_list:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_recorder_ticket_rank:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_working_user_list:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_working_user_book_list:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_working_user_ticket_rank:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_rec_new_list:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_common_columns_v2:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_get_mnocspl_count:
+                case BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_get_mnocspl:
+                case BS.ProtocolCode.MAP_NOT_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_mobile_recommend_book_list:
+                case BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_mobile_section:
+                case BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_movieList:
+                case BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_movieListBanner:
+                case BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_getscreeninfo:
+                case BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_newwork_get_comment_list:
+                case BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_newwork_post_comment:
+                case BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_common_paragrah_comments:
+                case BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_common_comments_roomWithBooks:
+                case BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_writer_circle_detail:
+                case BS.ProtocolCode.SHOP_NOT_REAL_ISLAND:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_circle_new_post:
+                case BS.ProtocolCode.SHOP_ERROR_20101:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_common_detail:
+                case BS.ProtocolCode.SHOP_ERROR_20102:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_common_detail_for_admin:
+                case BS.ProtocolCode.SHOP_ERROR_20103:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_read_novel_catalog:
+                case BS.ProtocolCode.SHOP_ERROR_20104:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_read_record_check_lock:
+                case BS.ProtocolCode.SHOP_ERROR_20105:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_single_chapter_content:
+                case BS.ProtocolCode.SHOP_ERROR_20106:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_upload_resource_url:
+                case BS.ProtocolCode.SHOP_ERROR_20107:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_node_num_list:
+                case BS.ProtocolCode.SHOP_ERROR_20108:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_tag_home_bookroom:
+                case BS.ProtocolCode.SHOP_ERROR_20109:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_bookone_category:
+                case BS.ProtocolCode.SHOP_ERROR_20110:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_filter_hall:
+                case BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_hallc_filter_hall:
+                case BS.ProtocolCode.USER_PROP_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_newsign_hot_list:
+                case BS.ProtocolCode.USER_PROP_ERROR_20201:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_newsign_custommods_hot_list:
+                case BS.ProtocolCode.USER_PROP_ERROR_20202:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_newcustom_hot_list:
+                case BS.ProtocolCode.USER_PROP_ERROR_20203:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_newsign_hot_list_m:
+                case BS.ProtocolCode.USER_PROP_ERROR_20204:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_newhot_list:
+                case BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_newhot_list_m:
+                case BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_newsign_category_list:
+                case BS.ProtocolCode.MAP_NOT_FINISHED:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_newcustom_category_list:
+                case BS.ProtocolCode.MAP_ERROR_20018:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_newsing_category_list_m:
+                case BS.ProtocolCode.MAP_ERROR_20019:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_recommend_novel_list:
+                case BS.ProtocolCode.MAP_ERROR_20020:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_recommend_novel_collect:
+                case BS.ProtocolCode.MAP_ERROR_20021:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_recommend_novel_collect_v2:
+                case BS.ProtocolCode.MAP_ERROR_20022:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_recommend_novel_collect_v3:
+                case BS.ProtocolCode.MAP_ERROR_20023:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_hall_recommend_novel_list:
+                case BS.ProtocolCode.MAP_ERROR_20024:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_new_hall_recommend_novel_list_m:
+                case BS.ProtocolCode.MAP_ERROR_20025:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_writer_list:
+                case BS.ProtocolCode.MAP_ERROR_20026:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_writer_bonus_list:
+                case BS.ProtocolCode.MAP_ERROR_20027:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_hallc_writer_list:
+                case BS.ProtocolCode.MAP_ERROR_20028:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_specified_bonus_list_info:
+                case BS.ProtocolCode.MAP_ERROR_20029:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_search_books:
+                case BS.ProtocolCode.MAP_ERROR_20030:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_search_club_by_nid:
+                case BS.ProtocolCode.MAP_ERROR_20031:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_hallio_banner_info:
+                case BS.ProtocolCode.MAP_ERROR_20032:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_hallio_banner_info_v5:
+                case BS.ProtocolCode.MAP_ERROR_20033:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_hallio_tag_info:
+                case BS.ProtocolCode.MAP_ERROR_20034:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_hall_writer_follow_list:
+                case BS.ProtocolCode.MAP_ERROR_20035:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_hall_category_list:
+                case BS.ProtocolCode.MAP_ERROR_20036:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_hall_category_list_v3:
+                case BS.ProtocolCode.MAP_ERROR_20037:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_type_column_list:
+                case BS.ProtocolCode.MAP_ERROR_20038:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_category_list:
+                case BS.ProtocolCode.MAP_ERROR_20039:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_weight_list:
+                case BS.ProtocolCode.MAP_ERROR_20040:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_workroom_tabs_v2:
+                case BS.ProtocolCode.MAP_ERROR_20041:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_sub_list:
+                case BS.ProtocolCode.MAP_ERROR_20042:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_add_sub_book:
+                case BS.ProtocolCode.MAP_ERROR_20043:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_read_history:
+                case BS.ProtocolCode.MAP_ERROR_20044:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_read_history_with_hot:
+                case BS.ProtocolCode.MAP_ERROR_20045:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_return_wishing_wall:
+                case BS.ProtocolCode.MAP_ERROR_20046:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_give_chance:
+                case BS.ProtocolCode.MAP_ERROR_20047:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_pay_exchange:
+                case BS.ProtocolCode.MAP_ERROR_20048:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_get_tagList:
+                case BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_get_bookKindList:
+                case BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_get_tagListV2:
+                case BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_get_bookKindListV2:
+                case BS.ProtocolCode.BUILDING:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_update_book_to_tag_v2:
+                case BS.ProtocolCode.BUILDING_ERROR_20525:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_update_book_to_tag:
+                case BS.ProtocolCode.BUILDING_ERROR_20526:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_update_book_to_tag_v2_M:
+                case BS.ProtocolCode.DONAE_PROP_GET_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_get_book_by_tag_v2_M:
+                case BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_kind_info:
+                case BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_select_kind_info:
+                case BS.ProtocolCode.DONAE_TASK_EXPIRED:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_get_books_by_edit_recommend:
+                case BS.ProtocolCode.MAP_INVALID_FOR_MAP:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_book_clubs:
+                case BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_get_club_columns:
+                case BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_get_book_top_column:
+                case BS.ProtocolCode.DONAE_PROP_RECORD_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_get_book_column_by_id:
+                case BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_got_cat_top_hot_tags_v3:
+                case BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_get_recommendkind_top_hot_tags_v3:
+                case BS.ProtocolCode.ALREADY_CONSTRUCTION:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_collect_book:
+                case BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_uncollect_book:
+                case BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_collect_list:
+                case BS.ProtocolCode.MAP_LCOKED:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_read_history_all:
+                case BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_home_page:
+                case BS.ProtocolCode.TASKINDEX_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_tabbar_list:
+                case BS.ProtocolCode.NA_BOARD_CONDITION_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_review_detail:
+                case BS.ProtocolCode.NA_UPDATE_BOARD_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_topic_to_book_v2:
+                case BS.ProtocolCode.NA_SUPER_LIMIT_FUNA:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_topic_to_book_v3:
+                case BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_topic_to_book_detail:
+                case BS.ProtocolCode.BOARD_ID_ALREADY_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_topic_like:
+                case BS.ProtocolCode.NA_INVALID_FOR_FUNA:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_topic_cancle_like:
+                case BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_topic_list:
+                case BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_comment_reply_list:
+                case BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_comment_new:
+                case BS.ProtocolCode.SHOVEL_IS_UNLOAD:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_comment_delete:
+                case BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_my_comment_detail:
+                case BS.ProtocolCode.NA_MANY_FUNA_WORK:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_comment_clickLike:
+                case BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_comment_cancel_like:
+                case BS.ProtocolCode.NA_UPDATE_BROAD_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_get_comment_list:
+                case BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_search_list:
+                case BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_search_cat_list:
+                case BS.ProtocolCode.NA_CLICK_SUPERVISION:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_search_cat_tag_list:
+                case BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_all_cat_tag_list:
+                case BS.ProtocolCode.NA_MAPSHOVELININVALID:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_search_kind_list:
+                case BS.ProtocolCode.NA_CONSTRUCTION_FAILED:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_search_content:
+                case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_search_select:
+                case BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_search_advance:
+                case BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_search_tag_words:
+                case BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_search_cat_more:
+                case BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_no_delete_book:
+                case BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_check_system_tip_new:
+                case BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_set_system_tip_touched_new:
+                case BS.ProtocolCode.NA_MAX_ISLAND_COUNT:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_check_version:
+                case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_find_version_info_with_window:
+                case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_batch_query_name:
+                case BS.ProtocolCode.NA_MAP_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_batch_query_name_info:
+                case BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_batch_get_name_info_v3:
+                case BS.ProtocolCode.COLDDOWN_DIG_FAIL:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_get_account_info:
+                case BS.ProtocolCode.BUILDING_DAMAGED:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_get_rubbish_words:
+                case BS.ProtocolCode.NA_MAP_DAMAGED:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_batch_mvip_form_user:
+                case BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_user_subscription:
+                case BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_get_distoken_by_client:
+                case BS.ProtocolCode.NA_SETMETA_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_hb_page_info:
+                case BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_hb_waist_info:
+                case BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_hb_waist_book_list:
+                case BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_hb_waist_old_info:
+                case BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_single_waist_info:
+                case BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_waist_publishMsg:
+                case BS.ProtocolCode.CONSTRUCTION_BAD_INPUT:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_waist_imAccount:
+                case BS.ProtocolCode.QQZone_NOT_UNLOCK:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_subscription_manager_book:
+                case BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_cancel_subscription:
+                case BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_subscription_recommend_book:
+                case BS.ProtocolCode.TASK_REWARD_RRROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_record_page_info:
+                case BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_frequently_used_books:
+                case BS.ProtocolCode.NA_INVALID_FOR_OVERTIME:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_frequently_used_applications:
+                case BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_add_frequently_used_books:
+                case BS.ProtocolCode.NA_INVALID_WITH_REQDATE:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_add_frequently_used_applications:
+                case BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_delete_frequently_used_books:
+                case BS.ProtocolCode.NA_INVALID_WITH_JSONERROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_delete_frequently_used_applications:
+                case BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_shelf_favorites:
+                case BS.ProtocolCode.TASK_FINISHED_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_shelf_records_v2:
+                case BS.ProtocolCode.NA_LEAD_GIFT_REPEAT:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_user_choices:
+                case BS.ProtocolCode.NA_BOARD_COUNT_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_update_user_choices:
+                case BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.ProtocolCode.op_req_channel_map_v2:
+                case BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
@@ -897,25 +897,25 @@ public sealed partial class BSSerializer : TypeModel
             {
                 // NONE is an ordinary value here. It is written explicitly rather than left out,
                 // so the reader always receives field 2 whatever platform is set.
-                case BS.Platform.NONE:
+                case BS.Platform.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.Platform.ANDROID_MZ:
+                case BS.Platform.IOS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.Platform.ANDROID_HW:
+                case BS.Platform.Google:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.Platform.ANDROID_OPPO:
+                case BS.Platform.Qihu:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.Platform.ANDROID_XIAOMI:
+                case BS.Platform.LieBao:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.Platform.ANDROID_VIVO:
+                case BS.Platform.Huawei:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
-                case BS.Platform.ANDROID_CTCCBook:
+                case BS.Platform.TouristIOS:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);
                     break;
                 // Unlike the code field, there is no Enum.IsDefined fallback here. Any Platform

@@ -1,7 +1,7 @@
 using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class BSSerializer : TypeModel
+public sealed partial class BSSerializer : TypeModel
 {
 /// <summary>
 /// Fills the given instance, or creates one when value is null; an empty stream still returns a new
@@ -28,13 +28,13 @@ int __rawPlatform = source.ReadInt32();
 // member also needs a case here.
 switch(__rawPlatform)
 	{
-case (int)BS.Platform.kWeChat: __authPlatform = (BS.Platform)BS.Platform.kWeChat; break;
-case (int)BS.Platform.kAlipay: __authPlatform = (BS.Platform)BS.Platform.kAlipay; break;
-case (int)BS.Platform.kQQ: __authPlatform = (BS.Platform)BS.Platform.kQQ; break;
-case (int)BS.Platform.kUnionPay: __authPlatform = (BS.Platform)BS.Platform.kUnionPay; break;
-case (int)BS.Platform.kFaceBookTourist: __authPlatform = (BS.Platform)BS.Platform.kFaceBookTourist; break;
-case (int)BS.Platform.kGooglePlayGames: __authPlatform = (BS.Platform)BS.Platform.kGooglePlayGames; break;
-case (int)BS.Platform.kAppleGameCenter: __authPlatform = (BS.Platform)BS.Platform.kAppleGameCenter; break;
+case (int)BS.Platform.None: __authPlatform = (BS.Platform)BS.Platform.None; break;
+case (int)BS.Platform.IOS: __authPlatform = (BS.Platform)BS.Platform.IOS; break;
+case (int)BS.Platform.Google: __authPlatform = (BS.Platform)BS.Platform.Google; break;
+case (int)BS.Platform.Qihu: __authPlatform = (BS.Platform)BS.Platform.Qihu; break;
+case (int)BS.Platform.LieBao: __authPlatform = (BS.Platform)BS.Platform.LieBao; break;
+case (int)BS.Platform.Huawei: __authPlatform = (BS.Platform)BS.Platform.Huawei; break;
+case (int)BS.Platform.TouristIOS: __authPlatform = (BS.Platform)BS.Platform.TouristIOS; break;
 
 default: source.ThrowEnumException(typeof(BS.Platform), __rawPlatform); break;
 	} value.authPlatform = __authPlatform;

@@ -34,10 +34,10 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
         return false;
     }
 
-    private static void Write(global::MELVANIA.ReqGetPushOption obj, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::BS.ReqGetPushOption obj, global::ProtoBuf.ProtoWriter dest)
     {
         // Only the exact type may be written; any subtype throws.
-        if(obj.GetType() != typeof(global::MELVANIA.ReqGetPushOption)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::MELVANIA.ReqGetPushOption), obj.GetType());
+        if(obj.GetType() != typeof(global::BS.ReqGetPushOption)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqGetPushOption), obj.GetType());
         // The default code is left off the wire, so a reader that finds no field 1 must take it as
         // 39400. The default is itself in the allowed list.
         if((int)obj.code != ReqGetPushOptionDefaultCode)

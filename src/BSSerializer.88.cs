@@ -1,6 +1,6 @@
 using BS;
 
-public sealed class BSSerializer : ProtoBuf.Meta.TypeModel
+public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Reads one ReqGetPushOption from a protobuf stream. When instance is null a new object is
@@ -45,1522 +45,1522 @@ public sealed class BSSerializer : ProtoBuf.Meta.TypeModel
                         // codes. Values 100xx and 101xx cover connection and login. Values from
                         // 20001 upward are gameplay codes, grouped by hundreds and thousands.
                         case 0:
-                            token = BS.ProtocolCode.HeartBeatReq;
+                            token = BS.ProtocolCode.STATUS_OK;
                             break;
                         case 1:
-                            token = BS.ProtocolCode.HeartBeatRsp;
+                            token = BS.ProtocolCode.COMMON_EXCEPTION;
                             break;
                         case 2:
-                            token = BS.ProtocolCode.ConnectReq;
+                            token = BS.ProtocolCode.COMMON_DUPLICATED;
                             break;
                         case 3:
-                            token = BS.ProtocolCode.ConnectRsp;
+                            token = BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN;
                             break;
                         case 10:
-                            token = BS.ProtocolCode.AllOnlineGatewayNotify;
+                            token = BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET;
                             break;
                         case 11:
-                            token = BS.ProtocolCode.OnlineGatewayNotify;
+                            token = BS.ProtocolCode.COMMON_ARGUMENT_INVALID;
                             break;
                         case 10101:
-                            token = BS.ProtocolCode.CliSvrConnectReq;
+                            token = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER;
                             break;
                         case 10102:
-                            token = BS.ProtocolCode.CliSvrConnectRsp;
+                            token = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED;
                             break;
                         case 10103:
-                            token = BS.ProtocolCode.CliSvrHeatbeatReq;
+                            token = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST;
                             break;
                         case 10104:
-                            token = BS.ProtocolCode.CliSvrHeatbeatRsp;
+                            token = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER;
                             break;
                         case 10105:
-                            token = BS.ProtocolCode.CliSvrHandshakeReq;
+                            token = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL;
                             break;
                         case 10106:
-                            token = BS.ProtocolCode.CliSvrHandshakeRsp;
+                            token = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER;
                             break;
                         case 10001:
-                            token = BS.ProtocolCode.ClientLoginReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED;
                             break;
                         case 10002:
-                            token = BS.ProtocolCode.ClientLoginRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY;
                             break;
                         case 10003:
-                            token = BS.ProtocolCode.LoginSvrLoginReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER;
                             break;
                         case 10004:
-                            token = BS.ProtocolCode.LoginSvrLoginRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM;
                             break;
                         case 10005:
-                            token = BS.ProtocolCode.GateSvrLoginReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER;
                             break;
                         case 10006:
-                            token = BS.ProtocolCode.GateSvrLoginRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM;
                             break;
                         case 10007:
-                            token = BS.ProtocolCode.AccountVerifyNoticeNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL;
                             break;
                         case 10008:
-                            token = BS.ProtocolCode.AccountVerifyReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES;
                             break;
                         case 10009:
-                            token = BS.ProtocolCode.AccountVerifyRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE;
                             break;
                         case 10010:
-                            token = BS.ProtocolCode.AccountLoginReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED;
                             break;
                         case 10011:
-                            token = BS.ProtocolCode.AccountLoginRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE;
                             break;
                         case 10012:
-                            token = BS.ProtocolCode.AccountKickNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL;
                             break;
                         case 10013:
-                            token = BS.ProtocolCode.AccountGSChangeNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER;
                             break;
                         case 10014:
-                            token = BS.ProtocolCode.LoginSvrKickReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS;
                             break;
                         case 10015:
-                            token = BS.ProtocolCode.LoginSvrKickRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM;
                             break;
                         case 10016:
-                            token = BS.ProtocolCode.GateSvrKickReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016;
                             break;
                         case 10017:
-                            token = BS.ProtocolCode.GateSvrKickRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017;
                             break;
                         case 10018:
-                            token = BS.ProtocolCode.GSKickPlayerReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018;
                             break;
                         case 10019:
-                            token = BS.ProtocolCode.GSKickPlayerRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019;
                             break;
                         case 10020:
-                            token = BS.ProtocolCode.LoginSvrAddGateSvrNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020;
                             break;
                         case 10021:
-                            token = BS.ProtocolCode.GateSvrAddLoginSvrNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021;
                             break;
                         case 10022:
-                            token = BS.ProtocolCode.GateSvrDelLoginSvrNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022;
                             break;
                         case 10023:
-                            token = BS.ProtocolCode.LoginSvrDelGateSvrNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023;
                             break;
                         case 10024:
-                            token = BS.ProtocolCode.LoginSvrAddConcurrentNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024;
                             break;
                         case 10025:
-                            token = BS.ProtocolCode.LoginSvrConcurrentReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025;
                             break;
                         case 10026:
-                            token = BS.ProtocolCode.LoginSvrConcurrentRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026;
                             break;
                         case 10027:
-                            token = BS.ProtocolCode.LoginSvrKickClientReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027;
                             break;
                         case 10028:
-                            token = BS.ProtocolCode.LoginSvrKickClientRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028;
                             break;
                         case 10029:
-                            token = BS.ProtocolCode.GateSvrKickClientReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029;
                             break;
                         case 10030:
-                            token = BS.ProtocolCode.GateSvrKickClientRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030;
                             break;
                         case 10031:
-                            token = BS.ProtocolCode.LoginSvrKickAccountNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031;
                             break;
                         case 10032:
-                            token = BS.ProtocolCode.GateSvrKickAccountNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032;
                             break;
                         case 10033:
-                            token = BS.ProtocolCode.SessionKickSessionReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033;
                             break;
                         case 10034:
-                            token = BS.ProtocolCode.SessionKickSessionRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034;
                             break;
                         case 10035:
-                            token = BS.ProtocolCode.SessionKickSessionNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035;
                             break;
                         case 10036:
-                            token = BS.ProtocolCode.BanAccountNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036;
                             break;
                         case 10037:
-                            token = BS.ProtocolCode.LoginSvrKickSessionNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037;
                             break;
                         case 10038:
-                            token = BS.ProtocolCode.GSClientHandshakeReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038;
                             break;
                         case 10039:
-                            token = BS.ProtocolCode.GSClientHandshakeRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039;
                             break;
                         case 10040:
-                            token = BS.ProtocolCode.RegisterGSReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040;
                             break;
                         case 10041:
-                            token = BS.ProtocolCode.RegisterGSRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041;
                             break;
                         case 10042:
-                            token = BS.ProtocolCode.RegisterSceneNodeReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042;
                             break;
                         case 10043:
-                            token = BS.ProtocolCode.RegisterSceneNodeRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043;
                             break;
                         case 10044:
-                            token = BS.ProtocolCode.GateSvrKickSessionNtf;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044;
                             break;
                         case 10045:
-                            token = BS.ProtocolCode.RegisterDataManagerReq;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
                             break;
                         case 10046:
-                            token = BS.ProtocolCode.RegisterDataManagerRsp;
+                            token = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046;
                             break;
                         case 20001:
-                            token = BS.ProtocolCode.CreatePlayerReq;
+                            token = BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID;
                             break;
                         case 20002:
-                            token = BS.ProtocolCode.CreatePlayerRsp;
+                            token = BS.ProtocolCode.MAP_NOT_EXIST;
                             break;
                         case 20003:
-                            token = BS.ProtocolCode.DelPlayerReq;
+                            token = BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY;
                             break;
                         case 20004:
-                            token = BS.ProtocolCode.DelPlayerRsp;
+                            token = BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH;
                             break;
                         case 20005:
-                            token = BS.ProtocolCode.PlayerListReq;
+                            token = BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE;
                             break;
                         case 20006:
-                            token = BS.ProtocolCode.PlayerListRsp;
+                            token = BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST;
                             break;
                         case 20007:
-                            token = BS.ProtocolCode.SelectPlayerReq;
+                            token = BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS;
                             break;
                         case 20008:
-                            token = BS.ProtocolCode.SelectPlayerRsp;
+                            token = BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY;
                             break;
                         case 20009:
-                            token = BS.ProtocolCode.PlayerLeaveReq;
+                            token = BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH;
                             break;
                         case 20010:
-                            token = BS.ProtocolCode.PlayerLeaveRsp;
+                            token = BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND;
                             break;
                         case 20011:
-                            token = BS.ProtocolCode.PlayerLeaveNtf;
+                            token = BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD;
                             break;
                         case 20012:
-                            token = BS.ProtocolCode.EnterGameReq;
+                            token = BS.ProtocolCode.SHOP_NOT_REAL_ISLAND;
                             break;
                         case 20101:
-                            token = BS.ProtocolCode.PlayerInitNtf;
+                            token = BS.ProtocolCode.SHOP_ERROR_20101;
                             break;
                         case 20102:
-                            token = BS.ProtocolCode.PlayerOfflineNtf;
+                            token = BS.ProtocolCode.SHOP_ERROR_20102;
                             break;
                         case 20103:
-                            token = BS.ProtocolCode.OtherPlayerEnterSight;
+                            token = BS.ProtocolCode.SHOP_ERROR_20103;
                             break;
                         case 20104:
-                            token = BS.ProtocolCode.OtherPlayerLeaveSight;
+                            token = BS.ProtocolCode.SHOP_ERROR_20104;
                             break;
                         case 20105:
-                            token = BS.ProtocolCode.ChangeMoveStateReq;
+                            token = BS.ProtocolCode.SHOP_ERROR_20105;
                             break;
                         case 20106:
-                            token = BS.ProtocolCode.ChangeMoveStateRsp;
+                            token = BS.ProtocolCode.SHOP_ERROR_20106;
                             break;
                         case 20107:
-                            token = BS.ProtocolCode.MoveToReq;
+                            token = BS.ProtocolCode.SHOP_ERROR_20107;
                             break;
                         case 20108:
-                            token = BS.ProtocolCode.MoveToRsp;
+                            token = BS.ProtocolCode.SHOP_ERROR_20108;
                             break;
                         case 20109:
-                            token = BS.ProtocolCode.OtherMoveStateNtf;
+                            token = BS.ProtocolCode.SHOP_ERROR_20109;
                             break;
                         case 20110:
-                            token = BS.ProtocolCode.OtherMoveToNtf;
+                            token = BS.ProtocolCode.SHOP_ERROR_20110;
                             break;
                         case 20013:
-                            token = BS.ProtocolCode.PlayerUpdateNtf;
+                            token = BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH;
                             break;
                         case 20014:
-                            token = BS.ProtocolCode.RevivalReq;
+                            token = BS.ProtocolCode.USER_PROP_NOT_ENOUGH;
                             break;
                         case 20201:
-                            token = BS.ProtocolCode.SelectTargetReq;
+                            token = BS.ProtocolCode.USER_PROP_ERROR_20201;
                             break;
                         case 20202:
-                            token = BS.ProtocolCode.SelectTargetRsp;
+                            token = BS.ProtocolCode.USER_PROP_ERROR_20202;
                             break;
                         case 20203:
-                            token = BS.ProtocolCode.EnterVisionNtf;
+                            token = BS.ProtocolCode.USER_PROP_ERROR_20203;
                             break;
                         case 20204:
-                            token = BS.ProtocolCode.LeaveVisionNtf;
+                            token = BS.ProtocolCode.USER_PROP_ERROR_20204;
                             break;
                         case 20015:
-                            token = BS.ProtocolCode.GameServerInfoNtf;
+                            token = BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH;
                             break;
                         case 20016:
-                            token = BS.ProtocolCode.VisualUpdateNtf;
+                            token = BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK;
                             break;
                         case 20017:
-                            token = BS.ProtocolCode.ChangeReq;
+                            token = BS.ProtocolCode.MAP_NOT_FINISHED;
                             break;
                         case 20018:
-                            token = BS.ProtocolCode.ChangeRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20018;
                             break;
                         case 20019:
-                            token = BS.ProtocolCode.GetRevivalInfoReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20019;
                             break;
                         case 20020:
-                            token = BS.ProtocolCode.GetRevivalInfoRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20020;
                             break;
                         case 20021:
-                            token = BS.ProtocolCode.GetPlayerFashionReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20021;
                             break;
                         case 20022:
-                            token = BS.ProtocolCode.GetPlayerFashionRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20022;
                             break;
                         case 20023:
-                            token = BS.ProtocolCode.UpdatePlayerFashionReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20023;
                             break;
                         case 20024:
-                            token = BS.ProtocolCode.UpdatePlayerFashionRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20024;
                             break;
                         case 20025:
-                            token = BS.ProtocolCode.UpdatePlayerFashionNtf;
+                            token = BS.ProtocolCode.MAP_ERROR_20025;
                             break;
                         case 20026:
-                            token = BS.ProtocolCode.GetOtherPlayerFashionReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20026;
                             break;
                         case 20027:
-                            token = BS.ProtocolCode.GetOtherPlayerFashionRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20027;
                             break;
                         case 20028:
-                            token = BS.ProtocolCode.OtherPlayerFashionUpdateNtf;
+                            token = BS.ProtocolCode.MAP_ERROR_20028;
                             break;
                         case 20029:
-                            token = BS.ProtocolCode.UpgradeSkillReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20029;
                             break;
                         case 20030:
-                            token = BS.ProtocolCode.UpgradeSkillRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20030;
                             break;
                         case 20031:
-                            token = BS.ProtocolCode.GetPlayerSkillInfoReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20031;
                             break;
                         case 20032:
-                            token = BS.ProtocolCode.GetPlayerSkillInfoRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20032;
                             break;
                         case 20033:
-                            token = BS.ProtocolCode.LearnSkillReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20033;
                             break;
                         case 20034:
-                            token = BS.ProtocolCode.LearnSkillRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20034;
                             break;
                         case 20035:
-                            token = BS.ProtocolCode.SetToolbarSkillReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20035;
                             break;
                         case 20036:
-                            token = BS.ProtocolCode.SetToolbarSkillRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20036;
                             break;
                         case 20037:
-                            token = BS.ProtocolCode.ForgetSkillReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20037;
                             break;
                         case 20038:
-                            token = BS.ProtocolCode.ForgetSkillRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20038;
                             break;
                         case 20039:
-                            token = BS.ProtocolCode.UpdateSkillOneNtf;
+                            token = BS.ProtocolCode.MAP_ERROR_20039;
                             break;
                         case 20040:
-                            token = BS.ProtocolCode.BuyPackNumReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20040;
                             break;
                         case 20041:
-                            token = BS.ProtocolCode.BuyPackNumRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20041;
                             break;
                         case 20042:
-                            token = BS.ProtocolCode.SetSkillCursorReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20042;
                             break;
                         case 20043:
-                            token = BS.ProtocolCode.SetSkillCursorRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20043;
                             break;
                         case 20044:
-                            token = BS.ProtocolCode.GetPlayerSkillPacksInfoReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20044;
                             break;
                         case 20045:
-                            token = BS.ProtocolCode.GetPlayerSkillPacksInfoRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20045;
                             break;
                         case 20046:
-                            token = BS.ProtocolCode.ChangePackNameReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20046;
                             break;
                         case 20047:
-                            token = BS.ProtocolCode.ChangePackNameRsp;
+                            token = BS.ProtocolCode.MAP_ERROR_20047;
                             break;
                         case 20048:
-                            token = BS.ProtocolCode.FunctionActionReq;
+                            token = BS.ProtocolCode.MAP_ERROR_20048;
                             break;
                         case 20521:
-                            token = BS.ProtocolCode.GetPlayerMonsterCardInfoReq;
+                            token = BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH;
                             break;
                         case 20522:
-                            token = BS.ProtocolCode.GetPlayerMonsterCardInfoRsp;
+                            token = BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE;
                             break;
                         case 20523:
-                            token = BS.ProtocolCode.PutOnMonsterCardReq;
+                            token = BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK;
                             break;
                         case 20524:
-                            token = BS.ProtocolCode.PutOnMonsterCardRsp;
+                            token = BS.ProtocolCode.BUILDING;
                             break;
                         case 20525:
-                            token = BS.ProtocolCode.TakeOffMonsterCardReq;
+                            token = BS.ProtocolCode.BUILDING_ERROR_20525;
                             break;
                         case 20526:
-                            token = BS.ProtocolCode.TakeOffMonsterCardRsp;
+                            token = BS.ProtocolCode.BUILDING_ERROR_20526;
                             break;
                         case 20601:
-                            token = BS.ProtocolCode.GetPlayerTitlesInfoReq;
+                            token = BS.ProtocolCode.DONAE_PROP_GET_FAIL;
                             break;
                         case 20602:
-                            token = BS.ProtocolCode.GetPlayerTitlesInfoRsp;
+                            token = BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO;
                             break;
                         case 20603:
-                            token = BS.ProtocolCode.PutOnTitleReq;
+                            token = BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG;
                             break;
                         case 20604:
-                            token = BS.ProtocolCode.PutOnTitleRsp;
+                            token = BS.ProtocolCode.DONAE_TASK_EXPIRED;
                             break;
                         case 20605:
-                            token = BS.ProtocolCode.TakeOffTitleReq;
+                            token = BS.ProtocolCode.MAP_INVALID_FOR_MAP;
                             break;
                         case 20606:
-                            token = BS.ProtocolCode.TakeOffTitleRsp;
+                            token = BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST;
                             break;
                         case 20607:
-                            token = BS.ProtocolCode.SetTitleAttrReq;
+                            token = BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL;
                             break;
                         case 20608:
-                            token = BS.ProtocolCode.SetTitleAttrRsp;
+                            token = BS.ProtocolCode.DONAE_PROP_RECORD_FAIL;
                             break;
                         case 20609:
-                            token = BS.ProtocolCode.GetTitleAttrReq;
+                            token = BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR;
                             break;
                         case 20610:
-                            token = BS.ProtocolCode.GetTitleAttrRsp;
+                            token = BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE;
                             break;
                         case 20701:
-                            token = BS.ProtocolCode.GetPlayerBaseAttrReq;
+                            token = BS.ProtocolCode.ALREADY_CONSTRUCTION;
                             break;
                         case 20702:
-                            token = BS.ProtocolCode.GetPlayerBaseAttrRsp;
+                            token = BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD;
                             break;
                         case 20703:
-                            token = BS.ProtocolCode.GetPlayerExAttrReq;
+                            token = BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND;
                             break;
                         case 20704:
-                            token = BS.ProtocolCode.GetPlayerExAttrRsp;
+                            token = BS.ProtocolCode.MAP_LCOKED;
                             break;
                         case 20705:
-                            token = BS.ProtocolCode.UpdatePointReq;
+                            token = BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST;
                             break;
                         case 20706:
-                            token = BS.ProtocolCode.UpdatePointRsp;
+                            token = BS.ProtocolCode.TASKINDEX_ERROR;
                             break;
                         case 20707:
-                            token = BS.ProtocolCode.WashPointReq;
+                            token = BS.ProtocolCode.NA_BOARD_CONDITION_ERROR;
                             break;
                         case 20708:
-                            token = BS.ProtocolCode.WashPointRsp;
+                            token = BS.ProtocolCode.NA_UPDATE_BOARD_FAIL;
                             break;
                         case 20709:
-                            token = BS.ProtocolCode.PointPlanSaveReq;
+                            token = BS.ProtocolCode.NA_SUPER_LIMIT_FUNA;
                             break;
                         case 20710:
-                            token = BS.ProtocolCode.PointPlanSaveRsp;
+                            token = BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER;
                             break;
                         case 20711:
-                            token = BS.ProtocolCode.PointPlanEditReq;
+                            token = BS.ProtocolCode.BOARD_ID_ALREADY_EXIST;
                             break;
                         case 20712:
-                            token = BS.ProtocolCode.PointPlanEditRsp;
+                            token = BS.ProtocolCode.NA_INVALID_FOR_FUNA;
                             break;
                         case 20713:
-                            token = BS.ProtocolCode.GetPlayerPointAttrReq;
+                            token = BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP;
                             break;
                         case 20714:
-                            token = BS.ProtocolCode.GetPlayerPointAttrRsp;
+                            token = BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA;
                             break;
                         case 20715:
-                            token = BS.ProtocolCode.UsePointPlanReq;
+                            token = BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD;
                             break;
                         case 20716:
-                            token = BS.ProtocolCode.UsePointPlanRsp;
+                            token = BS.ProtocolCode.SHOVEL_IS_UNLOAD;
                             break;
                         case 20717:
-                            token = BS.ProtocolCode.FreeGiveBackPointReq;
+                            token = BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL;
                             break;
                         case 20718:
-                            token = BS.ProtocolCode.FreeGiveBackPointRsp;
+                            token = BS.ProtocolCode.NA_MANY_FUNA_WORK;
                             break;
                         case 20719:
-                            token = BS.ProtocolCode.RandomHeroReq;
+                            token = BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE;
                             break;
                         case 20720:
-                            token = BS.ProtocolCode.RandomHeroRsp;
+                            token = BS.ProtocolCode.NA_UPDATE_BROAD_FAIL;
                             break;
                         case 20721:
-                            token = BS.ProtocolCode.GetBaseAttrReq;
+                            token = BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL;
                             break;
                         case 20722:
-                            token = BS.ProtocolCode.GetBaseAttrRsp;
+                            token = BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH;
                             break;
                         case 20723:
-                            token = BS.ProtocolCode.GetAttributeAttrReq;
+                            token = BS.ProtocolCode.NA_CLICK_SUPERVISION;
                             break;
                         case 20724:
-                            token = BS.ProtocolCode.GetAttributeAttrRsp;
+                            token = BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH;
                             break;
                         case 20725:
-                            token = BS.ProtocolCode.AddExpReq;
+                            token = BS.ProtocolCode.NA_MAPSHOVELININVALID;
                             break;
                         case 20726:
-                            token = BS.ProtocolCode.AddExpRsp;
+                            token = BS.ProtocolCode.NA_CONSTRUCTION_FAILED;
                             break;
                         case 20727:
-                            token = BS.ProtocolCode.PointWashAutoReq;
+                            token = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE;
                             break;
                         case 20728:
-                            token = BS.ProtocolCode.PointWashAutoRsp;
+                            token = BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ;
                             break;
                         case 20729:
-                            token = BS.ProtocolCode.PointAchieveSaveReq;
+                            token = BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ;
                             break;
                         case 20730:
-                            token = BS.ProtocolCode.PointAchieveSaveRsp;
+                            token = BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST;
                             break;
                         case 20731:
-                            token = BS.ProtocolCode.RandomHeroRaceReq;
+                            token = BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE;
                             break;
                         case 20732:
-                            token = BS.ProtocolCode.RandomHeroRaceRsp;
+                            token = BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND;
                             break;
                         case 20733:
-                            token = BS.ProtocolCode.RandomHeroJobReq;
+                            token = BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL;
                             break;
                         case 20734:
-                            token = BS.ProtocolCode.RandomHeroJobRsp;
+                            token = BS.ProtocolCode.NA_MAX_ISLAND_COUNT;
                             break;
                         case 20735:
-                            token = BS.ProtocolCode.RandomHeroSexReq;
+                            token = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND;
                             break;
                         case 20736:
-                            token = BS.ProtocolCode.RandomHeroSexRsp;
+                            token = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND;
                             break;
                         case 20737:
-                            token = BS.ProtocolCode.ChangeHeroNameReq;
+                            token = BS.ProtocolCode.NA_MAP_ERROR;
                             break;
                         case 20738:
-                            token = BS.ProtocolCode.ChangeHeroNameRsp;
+                            token = BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME;
                             break;
                         case 20801:
-                            token = BS.ProtocolCode.ItemUseReq;
+                            token = BS.ProtocolCode.COLDDOWN_DIG_FAIL;
                             break;
                         case 20802:
-                            token = BS.ProtocolCode.ItemUseRsp;
+                            token = BS.ProtocolCode.BUILDING_DAMAGED;
                             break;
                         case 20803:
-                            token = BS.ProtocolCode.ReqPutOnEquip;
+                            token = BS.ProtocolCode.NA_MAP_DAMAGED;
                             break;
                         case 20804:
-                            token = BS.ProtocolCode.RspPutOnEquip;
+                            token = BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA;
                             break;
                         case 20805:
-                            token = BS.ProtocolCode.EquipSuitActiveUpdate;
+                            token = BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE;
                             break;
                         case 20806:
-                            token = BS.ProtocolCode.ReqShowEquipNotify;
+                            token = BS.ProtocolCode.NA_SETMETA_ERROR;
                             break;
                         case 20807:
-                            token = BS.ProtocolCode.RspShowEquipNotify;
+                            token = BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING;
                             break;
                         case 20808:
-                            token = BS.ProtocolCode.ReqPutOnFashion;
+                            token = BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR;
                             break;
                         case 20809:
-                            token = BS.ProtocolCode.RspPutOnFashion;
+                            token = BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25;
                             break;
                         case 20810:
-                            token = BS.ProtocolCode.ReqShowFashionNotify;
+                            token = BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START;
                             break;
                         case 20811:
-                            token = BS.ProtocolCode.RspShowFashionNotify;
+                            token = BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION;
                             break;
                         case 20812:
-                            token = BS.ProtocolCode.ReqTakeOffEquip;
+                            token = BS.ProtocolCode.CONSTRUCTION_BAD_INPUT;
                             break;
                         case 20813:
-                            token = BS.ProtocolCode.RspTakeOffEquip;
+                            token = BS.ProtocolCode.QQZone_NOT_UNLOCK;
                             break;
                         case 20814:
-                            token = BS.ProtocolCode.ReqTakeOffFashion;
+                            token = BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;
                             break;
                         case 20815:
-                            token = BS.ProtocolCode.RspTakeOffFashion;
+                            token = BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
                             break;
                         case 30000:
-                            token = BS.ProtocolCode.ReplyRequestInfoCatch;
+                            token = BS.ProtocolCode.TASK_REWARD_RRROR;
                             break;
                         case 20901:
-                            token = BS.ProtocolCode.ChatReq;
+                            token = BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD;
                             break;
                         case 20902:
-                            token = BS.ProtocolCode.ChatRsp;
+                            token = BS.ProtocolCode.NA_INVALID_FOR_OVERTIME;
                             break;
                         case 20903:
-                            token = BS.ProtocolCode.ChatNotify;
+                            token = BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP;
                             break;
                         case 20904:
-                            token = BS.ProtocolCode.VoiceChatReq;
+                            token = BS.ProtocolCode.NA_INVALID_WITH_REQDATE;
                             break;
                         case 20905:
-                            token = BS.ProtocolCode.VoiceChatRsp;
+                            token = BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH;
                             break;
                         case 20906:
-                            token = BS.ProtocolCode.VoiceChatNotify;
+                            token = BS.ProtocolCode.NA_INVALID_WITH_JSONERROR;
                             break;
                         case 20907:
-                            token = BS.ProtocolCode.VoiceChatPullReq;
+                            token = BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL;
                             break;
                         case 20908:
-                            token = BS.ProtocolCode.VoiceChatPullRsp;
+                            token = BS.ProtocolCode.TASK_FINISHED_ERROR;
                             break;
                         case 20909:
-                            token = BS.ProtocolCode.NewFriendNotify;
+                            token = BS.ProtocolCode.NA_LEAD_GIFT_REPEAT;
                             break;
                         case 20910:
-                            token = BS.ProtocolCode.ClearFriendNotify;
+                            token = BS.ProtocolCode.NA_BOARD_COUNT_ERROR;
                             break;
                         case 20911:
-                            token = BS.ProtocolCode.AddFriendReq;
+                            token = BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR;
                             break;
                         case 20912:
-                            token = BS.ProtocolCode.AddFriendRsp;
+                            token = BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR;
                             break;
                         case 20913:
-                            token = BS.ProtocolCode.DeleteFriendReq;
+                            token = BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL;
                             break;
                         case 20914:
-                            token = BS.ProtocolCode.DeleteFriendRsp;
+                            token = BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST;
                             break;
                         case 20915:
-                            token = BS.ProtocolCode.SetBlackListReq;
+                            token = BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR;
                             break;
                         case 20916:
-                            token = BS.ProtocolCode.SetBlackListRsp;
+                            token = BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL;
                             break;
                         case 20917:
-                            token = BS.ProtocolCode.GetBlackListReq;
+                            token = BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE;
                             break;
                         case 20918:
-                            token = BS.ProtocolCode.GetBlackListRsp;
+                            token = BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD;
                             break;
                         case 20919:
-                            token = BS.ProtocolCode.FindFriendReq;
+                            token = BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE;
                             break;
                         case 20920:
-                            token = BS.ProtocolCode.FindFriendRsp;
+                            token = BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL;
                             break;
                         case 20921:
-                            token = BS.ProtocolCode.SetRenameReq;
+                            token = BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST;
                             break;
                         case 20922:
-                            token = BS.ProtocolCode.SetRenameRsp;
+                            token = BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP;
                             break;
                         case 20923:
-                            token = BS.ProtocolCode.VShowChatReq;
+                            token = BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND;
                             break;
                         case 20924:
-                            token = BS.ProtocolCode.VShowChatRsp;
+                            token = BS.ProtocolCode.GIFT_SAVE_ERROR;
                             break;
                         case 21001:
-                            token = BS.ProtocolCode.GetScenePortalReq;
+                            token = BS.ProtocolCode.NA_SHOP_0_STARS_INVALID;
                             break;
                         case 21002:
-                            token = BS.ProtocolCode.GetScenePortalRsp;
+                            token = BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS;
                             break;
                         case 21003:
-                            token = BS.ProtocolCode.UsePortalReq;
+                            token = BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP;
                             break;
                         case 21004:
-                            token = BS.ProtocolCode.UsePortalRsp;
+                            token = BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL;
                             break;
                         case 21005:
-                            token = BS.ProtocolCode.GetPlayerPositionReq;
+                            token = BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;
                             break;
                         case 21006:
-                            token = BS.ProtocolCode.GetPlayerPositionRsp;
+                            token = BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;
                             break;
                         case 30001:
-                            token = BS.ProtocolCode.SyncTimeReq;
+                            token = BS.ProtocolCode.SETTING_ERROR;
                             break;
                         case 30002:
-                            token = BS.ProtocolCode.SyncTimeRsp;
+                            token = BS.ProtocolCode.SETTING_SHARE_ERROR;
                             break;
                         case 30003:
-                            token = BS.ProtocolCode.ReqLinedUpStatusReq;
+                            token = BS.ProtocolCode.SETTING_INFO_ERROR;
                             break;
                         case 30004:
-                            token = BS.ProtocolCode.ReqLinedUpStatusRsp;
+                            token = BS.ProtocolCode.SETTING_OPENDATE_ERROR;
                             break;
                         case 30005:
-                            token = BS.ProtocolCode.SetSwitchReq;
+                            token = BS.ProtocolCode.SETTING_DOMAINREQ_ERROR;
                             break;
                         case 30006:
-                            token = BS.ProtocolCode.SetSwitchRsp;
+                            token = BS.ProtocolCode.SETTING_UPDATE_ERROR;
                             break;
                         case 30007:
-                            token = BS.ProtocolCode.ReqPlayerSysInfoReq;
+                            token = BS.ProtocolCode.SETTING_SELECT_FAIL;
                             break;
                         case 30008:
-                            token = BS.ProtocolCode.ReqPlayerSysInfoRsp;
+                            token = BS.ProtocolCode.SETTING_INSERT_FAIL;
                             break;
                         case 30009:
-                            token = BS.ProtocolCode.SendBulletReq;
+                            token = BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL;
                             break;
                         case 30010:
-                            token = BS.ProtocolCode.SendBulletRsp;
+                            token = BS.ProtocolCode.SETTING_RE_SHARE_ERROR;
                             break;
                         case 30011:
-                            token = BS.ProtocolCode.ServerBulletRsp;
+                            token = BS.ProtocolCode.SETTING_RE_GIFT_ERROR;
                             break;
                         case 30012:
-                            token = BS.ProtocolCode.ShowNPCFaceReq;
+                            token = BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR;
                             break;
                         case 30013:
-                            token = BS.ProtocolCode.ShowNPCFaceRsp;
+                            token = BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR;
                             break;
                         case 30014:
-                            token = BS.ProtocolCode.HandleFlyPathReq;
+                            token = BS.ProtocolCode.SETTING_RE_HOT_ERROR;
                             break;
                         case 31001:
-                            token = BS.ProtocolCode.ReqQuestions;
+                            token = BS.ProtocolCode.AUDIT_OPEN_ERROR;
                             break;
                         case 31002:
-                            token = BS.ProtocolCode.RspQuestions;
+                            token = BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR;
                             break;
                         case 31003:
-                            token = BS.ProtocolCode.ReqCompleteQuestion;
+                            token = BS.ProtocolCode.AUDIT_ADD_SHART_ERROR;
                             break;
                         case 31004:
-                            token = BS.ProtocolCode.RspCompleteQuestion;
+                            token = BS.ProtocolCode.AUDIT_GET_SHART_ERROR;
                             break;
                         case 31005:
-                            token = BS.ProtocolCode.ReqEarlyComplete;
+                            token = BS.ProtocolCode.AUDIT_DEL_SHART_ERROR;
                             break;
                         case 31006:
-                            token = BS.ProtocolCode.RspEarlyComplete;
+                            token = BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR;
                             break;
                         case 31007:
-                            token = BS.ProtocolCode.ReqTriggerQuests;
+                            token = BS.ProtocolCode.AUDIT_GET_GIFT_ERROR;
                             break;
                         case 31008:
-                            token = BS.ProtocolCode.RspTriggerQuests;
+                            token = BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR;
                             break;
                         case 31009:
-                            token = BS.ProtocolCode.ReqInitQuests;
+                            token = BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR;
                             break;
                         case 31010:
-                            token = BS.ProtocolCode.RspInitQuests;
+                            token = BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR;
                             break;
                         case 31011:
-                            token = BS.ProtocolCode.ReqRecycleQuest;
+                            token = BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR;
                             break;
                         case 31012:
-                            token = BS.ProtocolCode.RspRecycleQuest;
+                            token = BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR;
                             break;
                         case 31013:
-                            token = BS.ProtocolCode.ReqUseQuestItem;
+                            token = BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR;
                             break;
                         case 31014:
-                            token = BS.ProtocolCode.RspUseQuestItem;
+                            token = BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR;
                             break;
                         case 31015:
-                            token = BS.ProtocolCode.LogicEventReq;
+                            token = BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR;
                             break;
                         case 31016:
-                            token = BS.ProtocolCode.LogicEventRsp;
+                            token = BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR;
                             break;
                         case 31017:
-                            token = BS.ProtocolCode.ClientLogicEventTriggerReq;
+                            token = BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR;
                             break;
                         case 31018:
-                            token = BS.ProtocolCode.ClientLogicEventTriggerRsp;
+                            token = BS.ProtocolCode.AUDIT_YOUTUBE_INVALID;
                             break;
                         case 31019:
-                            token = BS.ProtocolCode.ReqGetQuestReward;
+                            token = BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID;
                             break;
                         case 31020:
-                            token = BS.ProtocolCode.RspGetQuestRewar;
+                            token = BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS;
                             break;
                         case 31021:
-                            token = BS.ProtocolCode.ReqTrackQuest;
+                            token = BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR;
                             break;
                         case 31022:
-                            token = BS.ProtocolCode.RspTrackQuest;
+                            token = BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR;
                             break;
                         case 31023:
-                            token = BS.ProtocolCode.ReqQuestTeleport;
+                            token = BS.ProtocolCode.AUDIT_YOUTUBE_ISSET;
                             break;
                         case 31024:
-                            token = BS.ProtocolCode.RspQuestTeleport;
+                            token = BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP;
                             break;
                         case 32001:
-                            token = BS.ProtocolCode.ReqBrowseOthers;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED;
                             break;
                         case 32002:
-                            token = BS.ProtocolCode.RspBrowseOthers;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN;
                             break;
                         case 32003:
-                            token = BS.ProtocolCode.ReqYourHeroBrowsed;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY;
                             break;
                         case 32004:
-                            token = BS.ProtocolCode.RspYourHeroBrowsed;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR;
                             break;
                         case 32005:
-                            token = BS.ProtocolCode.ReqCompareHeroScore;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED;
                             break;
                         case 32006:
-                            token = BS.ProtocolCode.RspCompareHeroScore;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL;
                             break;
                         case 32007:
-                            token = BS.ProtocolCode.ReqHeroScore;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR;
                             break;
                         case 32008:
-                            token = BS.ProtocolCode.RspHeroScore;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED;
                             break;
                         case 32009:
-                            token = BS.ProtocolCode.ReqHeroHonor;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN;
                             break;
                         case 32010:
-                            token = BS.ProtocolCode.RspHeroHonor;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR;
                             break;
                         case 33001:
-                            token = BS.ProtocolCode.DevelopLifeSkillReq;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED;
                             break;
                         case 33002:
-                            token = BS.ProtocolCode.DevelopLifeSkillRsp;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY;
                             break;
                         case 33003:
-                            token = BS.ProtocolCode.GetAllLifeSkillInfoReq;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY;
                             break;
                         case 33004:
-                            token = BS.ProtocolCode.GetAllLifeSkillInfoRsp;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD;
                             break;
                         case 33005:
-                            token = BS.ProtocolCode.AddLifeSkillExpReq;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY;
                             break;
                         case 33006:
-                            token = BS.ProtocolCode.AddLifeSkillExpRsp;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY;
                             break;
                         case 33007:
-                            token = BS.ProtocolCode.UnlockLifeSkillReq;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY;
                             break;
                         case 33008:
-                            token = BS.ProtocolCode.UnlockLifeSkillRsp;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR;
                             break;
                         case 33009:
-                            token = BS.ProtocolCode.AddLifeSkillSceneRsp;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR;
                             break;
                         case 33010:
-                            token = BS.ProtocolCode.ReqLearnLifeSkill;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR;
                             break;
                         case 33011:
-                            token = BS.ProtocolCode.RspLearnLifeSkill;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR;
                             break;
                         case 33012:
-                            token = BS.ProtocolCode.ReqForgetLifeSkill;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED;
                             break;
                         case 33013:
-                            token = BS.ProtocolCode.RspForgetLifeSkill;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE;
                             break;
                         case 33014:
-                            token = BS.ProtocolCode.ReqLifeSkillRecommend;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK;
                             break;
                         case 33015:
-                            token = BS.ProtocolCode.RspLifeSkillRecommend;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR;
                             break;
                         case 33016:
-                            token = BS.ProtocolCode.ReqCraftLifeSkill;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED;
                             break;
                         case 33017:
-                            token = BS.ProtocolCode.RspCraftLifeSkill;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL;
                             break;
                         case 33018:
-                            token = BS.ProtocolCode.ReqLootResource;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR;
                             break;
                         case 33019:
-                            token = BS.ProtocolCode.RspLootResource;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR;
                             break;
                         case 33020:
-                            token = BS.ProtocolCode.ReqStudLifeSkill;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED;
                             break;
                         case 34001:
-                            token = BS.ProtocolCode.ReqShopBuy;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW;
                             break;
                         case 34002:
-                            token = BS.ProtocolCode.RspShopBuy;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL;
                             break;
                         case 34003:
-                            token = BS.ProtocolCode.ReqShopSell;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL;
                             break;
                         case 34004:
-                            token = BS.ProtocolCode.RspShopSell;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL;
                             break;
                         case 34005:
-                            token = BS.ProtocolCode.ReqSevenShopList;
+                            token = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL;
                             break;
                         case 34006:
-                            token = BS.ProtocolCode.RspSevenShopList;
+                            token = BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR;
                             break;
                         case 34007:
-                            token = BS.ProtocolCode.ReqServerBuy;
+                            token = BS.ProtocolCode.STAR_PARASE_ERROR;
                             break;
                         case 34008:
-                            token = BS.ProtocolCode.RspServerBuy;
+                            token = BS.ProtocolCode.STAR_GIFT_TYPE_ERROR;
                             break;
                         case 34009:
-                            token = BS.ProtocolCode.ReqServerSell;
+                            token = BS.ProtocolCode.STAR_GIFT_ERROR;
                             break;
                         case 34010:
-                            token = BS.ProtocolCode.RspServerSell;
+                            token = BS.ProtocolCode.STAR_PROGRESS_ERROR;
                             break;
                         case 34011:
-                            token = BS.ProtocolCode.ReqServerShopList;
+                            token = BS.ProtocolCode.STAR_GIFT_GETTED;
                             break;
                         case 34012:
-                            token = BS.ProtocolCode.RspServerShopList;
+                            token = BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR;
                             break;
                         case 34013:
-                            token = BS.ProtocolCode.ReqServerBack;
+                            token = BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR;
                             break;
                         case 34014:
-                            token = BS.ProtocolCode.RspServerBack;
+                            token = BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK;
                             break;
                         case 34015:
-                            token = BS.ProtocolCode.ReqServerRecords;
+                            token = BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR;
                             break;
                         case 34016:
-                            token = BS.ProtocolCode.RspServerRecords;
+                            token = BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR;
                             break;
                         case 34017:
-                            token = BS.ProtocolCode.NtfUpdateServerShop;
+                            token = BS.ProtocolCode.STAR_NOT_ENOUGH;
                             break;
                         case 34018:
-                            token = BS.ProtocolCode.ReqPointShop;
+                            token = BS.ProtocolCode.STAR_NOT_INGAME;
                             break;
                         case 34021:
-                            token = BS.ProtocolCode.ReqBoothBuy;
+                            token = BS.ProtocolCode.STAR_ALL_ERROR;
                             break;
                         case 34022:
-                            token = BS.ProtocolCode.RspBoothBuy;
+                            token = BS.ProtocolCode.STAR_JSON_ERROR;
                             break;
                         case 34023:
-                            token = BS.ProtocolCode.ReqBoothSell;
+                            token = BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR;
                             break;
                         case 34024:
-                            token = BS.ProtocolCode.RspBoothSell;
+                            token = BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR;
                             break;
                         case 34027:
-                            token = BS.ProtocolCode.ReqSetMoneyPW;
+                            token = BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR;
                             break;
                         case 34028:
-                            token = BS.ProtocolCode.RspSetMoneyPW;
+                            token = BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR;
                             break;
                         case 34029:
-                            token = BS.ProtocolCode.ReqCheckMoneyPW;
+                            token = BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR;
                             break;
                         case 34030:
-                            token = BS.ProtocolCode.RspCheckMoneyPW;
+                            token = BS.ProtocolCode.GIFT_CHARM_GOT_GIFT;
                             break;
                         case 34031:
-                            token = BS.ProtocolCode.ReqChangeMoneyPW;
+                            token = BS.ProtocolCode.GIFT_CHARM_ALL_PRE;
                             break;
                         case 34032:
-                            token = BS.ProtocolCode.RspChangeMoneyPW;
+                            token = BS.ProtocolCode.GIFT_CHARM_ALL_ERROR;
                             break;
                         case 34033:
-                            token = BS.ProtocolCode.ReqTakeOutMoneyPW;
+                            token = BS.ProtocolCode.GIFT_CHARMTERM_ERROR;
                             break;
                         case 34034:
-                            token = BS.ProtocolCode.RspTakeOutMoneyPW;
+                            token = BS.ProtocolCode.GIFT_CHARM_RETURN_99;
                             break;
                         case 34035:
-                            token = BS.ProtocolCode.ReqResetMoneyPW;
+                            token = BS.ProtocolCode.GIFT_CHARM_NOT_EXIST;
                             break;
                         case 34036:
-                            token = BS.ProtocolCode.RspResetMoneyPW;
+                            token = BS.ProtocolCode.GIFT_CHARM_FORMATERR;
                             break;
                         case 34037:
-                            token = BS.ProtocolCode.ReqHistoryOrders;
+                            token = BS.ProtocolCode.GIFT_CHARM_UNKNOWN;
                             break;
                         case 34038:
-                            token = BS.ProtocolCode.RspHistoryOrders;
+                            token = BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR;
                             break;
                         case 34039:
-                            token = BS.ProtocolCode.ReqCheckMoney;
+                            token = BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR;
                             break;
                         case 34040:
-                            token = BS.ProtocolCode.RspCheckMoney;
+                            token = BS.ProtocolCode.GIFT_CHARM_ERROR_34040;
                             break;
                         case 35000:
-                            token = BS.ProtocolCode.ReqTradingValid;
+                            token = BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR;
                             break;
                         case 35001:
-                            token = BS.ProtocolCode.RspTradingValid;
+                            token = BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR;
                             break;
                         case 35002:
-                            token = BS.ProtocolCode.ReqTradingInvite;
+                            token = BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR;
                             break;
                         case 35003:
-                            token = BS.ProtocolCode.RspTradingInviteNotify;
+                            token = BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR;
                             break;
                         case 35004:
-                            token = BS.ProtocolCode.ReqTradingInvitedAnswer;
+                            token = BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR;
                             break;
                         case 35005:
-                            token = BS.ProtocolCode.RspTradingInvitedAnswerRet;
+                            token = BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR;
                             break;
                         case 35006:
-                            token = BS.ProtocolCode.ReqTradingProcess;
+                            token = BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR;
                             break;
                         case 35007:
-                            token = BS.ProtocolCode.RspTradingProcessNotify;
+                            token = BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR;
                             break;
                         case 36000:
-                            token = BS.ProtocolCode.ReqCreateTeam;
+                            token = BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE;
                             break;
                         case 36001:
-                            token = BS.ProtocolCode.RspCreateTeam;
+                            token = BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL;
                             break;
                         case 36002:
-                            token = BS.ProtocolCode.ReqJoinTeam;
+                            token = BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE;
                             break;
                         case 36003:
-                            token = BS.ProtocolCode.ReqTeamApply;
+                            token = BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST;
                             break;
                         case 36004:
-                            token = BS.ProtocolCode.ReqHandleTeamInvite;
+                            token = BS.ProtocolCode.FB_UPDATASTAR_TOOBIG;
                             break;
                         case 36005:
-                            token = BS.ProtocolCode.ReqLeaveTeam;
+                            token = BS.ProtocolCode.NA_TASK_ERROR_NODE;
                             break;
                         case 36006:
-                            token = BS.ProtocolCode.ReqKickOutTeam;
+                            token = BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS;
                             break;
                         case 36007:
-                            token = BS.ProtocolCode.ReqSetTeamLeader;
+                            token = BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP;
                             break;
                         case 37000:
-                            token = BS.ProtocolCode.ReqCreateBattle;
+                            token = BS.ProtocolCode.COMMON_ENTERING_ERROR;
                             break;
                         case 37001:
-                            token = BS.ProtocolCode.RspCreateBattle;
+                            token = BS.ProtocolCode.COMMON_NOT_FOUND_UUID;
                             break;
                         case 37002:
-                            token = BS.ProtocolCode.ReqJoinBattle;
+                            token = BS.ProtocolCode.COMMON_USER_NOT_FOUND;
                             break;
                         case 37003:
-                            token = BS.ProtocolCode.RspJoinBattle;
+                            token = BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED;
                             break;
                         case 37004:
-                            token = BS.ProtocolCode.ReqBattleReady;
+                            token = BS.ProtocolCode.COMMON_JEDIS_FAIL;
                             break;
                         case 37005:
-                            token = BS.ProtocolCode.RspBattleReady;
+                            token = BS.ProtocolCode.COMMON_DATA_SAVE_ERROR;
                             break;
                         case 37006:
-                            token = BS.ProtocolCode.ReqCancelReady;
+                            token = BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP;
                             break;
                         case 37007:
-                            token = BS.ProtocolCode.RspCancelReady;
+                            token = BS.ProtocolCode.COMMON_PROP_NOT_EXIST;
                             break;
                         case 37008:
-                            token = BS.ProtocolCode.ReqBattleStart;
+                            token = BS.ProtocolCode.COMMON_FUNA_NOT_EXIST;
                             break;
                         case 37009:
-                            token = BS.ProtocolCode.RspBattleStart;
+                            token = BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH;
                             break;
                         case 37010:
-                            token = BS.ProtocolCode.ReqExitBattle;
+                            token = BS.ProtocolCode.COMMON_DAO_FAIL;
                             break;
                         case 37011:
-                            token = BS.ProtocolCode.RspExitBattle;
+                            token = BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION;
                             break;
                         case 37012:
-                            token = BS.ProtocolCode.ReqKickOut;
+                            token = BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE;
                             break;
                         case 37013:
-                            token = BS.ProtocolCode.RspKickOut;
+                            token = BS.ProtocolCode.COMMON_ADD_ISLAND_FLY;
                             break;
                         case 37014:
-                            token = BS.ProtocolCode.ReqChangeBattleTeam;
+                            token = BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION;
                             break;
                         case 37015:
-                            token = BS.ProtocolCode.RspChangeBattleTeam;
+                            token = BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE;
                             break;
                         case 37016:
-                            token = BS.ProtocolCode.ReqOnlineInvite;
+                            token = BS.ProtocolCode.COMMON_PARSEERROR_ERROR;
                             break;
                         case 37017:
-                            token = BS.ProtocolCode.RspOnlineInvite;
+                            token = BS.ProtocolCode.COMMON_UNVALID_FUNCTION;
                             break;
                         case 37018:
-                            token = BS.ProtocolCode.NtfOnlineInvite;
+                            token = BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW;
                             break;
                         case 37019:
-                            token = BS.ProtocolCode.ReqReplyOnlineInvite;
+                            token = BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR;
                             break;
                         case 37020:
-                            token = BS.ProtocolCode.NtfReplyOnlineInvite;
+                            token = BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE;
                             break;
                         case 37021:
-                            token = BS.ProtocolCode.ReqBattleInvite;
+                            token = BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND;
                             break;
                         case 37022:
-                            token = BS.ProtocolCode.RspBattleInvite;
+                            token = BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL;
                             break;
                         case 37023:
-                            token = BS.ProtocolCode.NtfBattleInvitation;
+                            token = BS.ProtocolCode.COMMON_ORDERFULL_ERROR;
                             break;
                         case 37024:
-                            token = BS.ProtocolCode.ReqBattleInviteReply;
+                            token = BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR;
                             break;
                         case 37025:
-                            token = BS.ProtocolCode.RspBattleInviteNotify;
+                            token = BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR;
                             break;
                         case 37026:
-                            token = BS.ProtocolCode.NtfBattleReadyNotify;
+                            token = BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR;
                             break;
                         case 37027:
-                            token = BS.ProtocolCode.NtfGetBattleInfo;
+                            token = BS.ProtocolCode.COMMON_LACKOFMAP_ERROR;
                             break;
                         case 37028:
-                            token = BS.ProtocolCode.ReqSwitchTeam;
+                            token = BS.ProtocolCode.COMMON_EMPTYCHECKINFO;
                             break;
                         case 37029:
-                            token = BS.ProtocolCode.RspSwitchTeam;
+                            token = BS.ProtocolCode.COMMON_TESTFILEGENERERROR;
                             break;
                         case 37030:
-                            token = BS.ProtocolCode.ReqChangeTeamMember;
+                            token = BS.ProtocolCode.COMMON_RECORDED_ERROR;
                             break;
                         case 37031:
-                            token = BS.ProtocolCode.RspChangeTeamMember;
+                            token = BS.ProtocolCode.COMMON_VIDEOAIR_ERROR;
                             break;
                         case 37032:
-                            token = BS.ProtocolCode.ReqChangeBattleMode;
+                            token = BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR;
                             break;
                         case 37033:
-                            token = BS.ProtocolCode.RspChangeBattleMode;
+                            token = BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR;
                             break;
                         case 37034:
-                            token = BS.ProtocolCode.ReqGetBattleSetting;
+                            token = BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR;
                             break;
                         case 37035:
-                            token = BS.ProtocolCode.RspGetBattleSetting;
+                            token = BS.ProtocolCode.COMMON_UNKNOWN;
                             break;
                         case 37036:
-                            token = BS.ProtocolCode.NtfBattleResult;
+                            token = BS.ProtocolCode.COMMON_VIDEOIDERROR;
                             break;
                         case 37037:
-                            token = BS.ProtocolCode.BattleInteractionReq;
+                            token = BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND;
                             break;
                         case 37038:
-                            token = BS.ProtocolCode.BattleInteractionRsp;
+                            token = BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET;
                             break;
                         case 37039:
-                            token = BS.ProtocolCode.BattleInteractionNtf;
+                            token = BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA;
                             break;
                         case 37100:
-                            token = BS.ProtocolCode.ReqCreateSeabattle;
+                            token = BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR;
                             break;
                         case 37101:
-                            token = BS.ProtocolCode.RspCreateSeabattle;
+                            token = BS.ProtocolCode.COMMON_FASHION_HAVE_DONE;
                             break;
                         case 38000:
-                            token = BS.ProtocolCode.ReqBattleSign;
+                            token = BS.ProtocolCode.FRIENDS_NOT_FOUND;
                             break;
                         case 38001:
-                            token = BS.ProtocolCode.RspBattleSign;
+                            token = BS.ProtocolCode.USER_OTHER_FRIENDS;
                             break;
                         case 38002:
-                            token = BS.ProtocolCode.ReqContestPosRank;
+                            token = BS.ProtocolCode.FRIENDS_NEW_USER;
                             break;
                         case 38003:
-                            token = BS.ProtocolCode.RspContestPosRank;
+                            token = BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS;
                             break;
                         case 38004:
-                            token = BS.ProtocolCode.ReqLadderScore;
+                            token = BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE;
                             break;
                         case 38005:
-                            token = BS.ProtocolCode.RspLadderScore;
+                            token = BS.ProtocolCode.RECEIVE_GIFT_MESSAGE;
                             break;
                         case 38006:
-                            token = BS.ProtocolCode.ReqBattleSignCancel;
+                            token = BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE;
                             break;
                         case 38007:
-                            token = BS.ProtocolCode.RspBattleSignCancel;
+                            token = BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL;
                             break;
                         case 38008:
-                            token = BS.ProtocolCode.ReqGetRankLadderInfo;
+                            token = BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO;
                             break;
                         case 38009:
-                            token = BS.ProtocolCode.RspGetRankLadderInfo;
+                            token = BS.ProtocolCode.FRIENDS_ERROR_38009;
                             break;
                         case 38100:
-                            token = BS.ProtocolCode.ReqSignAutoMatching;
+                            token = BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA;
                             break;
                         case 38101:
-                            token = BS.ProtocolCode.RspSignAutoMatching;
+                            token = BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR;
                             break;
                         case 38102:
-                            token = BS.ProtocolCode.ReqCancelAutoMatching;
+                            token = BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI;
                             break;
                         case 38103:
-                            token = BS.ProtocolCode.RspCancelAutoMatching;
+                            token = BS.ProtocolCode.JJ_HAVE_NO_BOX;
                             break;
                         case 38104:
-                            token = BS.ProtocolCode.AutoMatchingSuccess;
+                            token = BS.ProtocolCode.JJ_SAVE_FAIL;
                             break;
                         case 38105:
-                            token = BS.ProtocolCode.ReqAccpetAutoMatching;
+                            token = BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST;
                             break;
                         case 38106:
-                            token = BS.ProtocolCode.RspAccpetAutoMatching;
+                            token = BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU;
                             break;
                         case 38107:
-                            token = BS.ProtocolCode.QueueHintsNtf;
+                            token = BS.ProtocolCode.JJ_REMAININGTIME_ERROR;
                             break;
                         case 39000:
-                            token = BS.ProtocolCode.NextFlickersTimeReq;
+                            token = BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART;
                             break;
                         case 39001:
-                            token = BS.ProtocolCode.NextFlickersTimeRsp;
+                            token = BS.ProtocolCode.ST_TIMEOVER_ERROR;
                             break;
                         case 39002:
-                            token = BS.ProtocolCode.GetReceivedFlowerReq;
+                            token = BS.ProtocolCode.DATA_CASH_NO_RIGHT;
                             break;
                         case 39003:
-                            token = BS.ProtocolCode.GetReceivedFlowerRsp;
+                            token = BS.ProtocolCode.CASH_DATA_RRROR;
                             break;
                         case 39004:
-                            token = BS.ProtocolCode.SendFlowerReq;
+                            token = BS.ProtocolCode.DATA_NOTSTRING;
                             break;
                         case 39005:
-                            token = BS.ProtocolCode.SendFlowerRsp;
+                            token = BS.ProtocolCode.NOT_JSON_STR;
                             break;
                         case 39006:
-                            token = BS.ProtocolCode.GetReceivedFlowerNumberReq;
+                            token = BS.ProtocolCode.LEGALDATA_ERROR;
                             break;
                         case 39007:
-                            token = BS.ProtocolCode.GetReceivedFlowerNumberRsp;
+                            token = BS.ProtocolCode.NOT_FAMILY;
                             break;
                         case 39008:
-                            token = BS.ProtocolCode.SendFlowerNtf;
+                            token = BS.ProtocolCode.LEFT_OVER_TIME;
                             break;
                         case 39009:
-                            token = BS.ProtocolCode.ReceiveFlowerNtf;
+                            token = BS.ProtocolCode.NOT_SCORETYPE;
                             break;
                         case 39100:
-                            token = BS.ProtocolCode.GetFriendShipReq;
+                            token = BS.ProtocolCode.MAP_ILLIGAL;
                             break;
                         case 39101:
-                            token = BS.ProtocolCode.GetFriendShipRsp;
+                            token = BS.ProtocolCode.MAP_EXCHANGED;
                             break;
                         case 39102:
-                            token = BS.ProtocolCode.GetDesignatedLevelRewardsReq;
+                            token = BS.ProtocolCode.CAN_NOT_EXCHANGED;
                             break;
                         case 39103:
-                            token = BS.ProtocolCode.GetDesignatedLevelRewardsRsp;
+                            token = BS.ProtocolCode.CHANGE_IN_UNSUCCESS;
                             break;
                         case 39104:
-                            token = BS.ProtocolCode.UpdateFriendShipPointReq;
+                            token = BS.ProtocolCode.CHANGE_OUT_UNSUCCESS;
                             break;
                         case 39105:
-                            token = BS.ProtocolCode.UpdateFriendShipPointRsp;
+                            token = BS.ProtocolCode.NOT_CHANGE_TYPE;
                             break;
                         case 39106:
-                            token = BS.ProtocolCode.GetRelationShipNameReq;
+                            token = BS.ProtocolCode.NOT_HAS_SCORE;
                             break;
                         case 39107:
-                            token = BS.ProtocolCode.GetRelationShipNameRsp;
+                            token = BS.ProtocolCode.PHOTO_ILLIGAL;
                             break;
                         case 39200:
-                            token = BS.ProtocolCode.QuestionnaireSaveReq;
+                            token = BS.ProtocolCode.NO_MONEY_FOR_PRIZE;
                             break;
                         case 39201:
-                            token = BS.ProtocolCode.QuestionnaireSaveRsp;
+                            token = BS.ProtocolCode.NOT_UPMAXVERSION;
                             break;
                         case 39202:
-                            token = BS.ProtocolCode.QuestionnaireSubmitReq;
+                            token = BS.ProtocolCode.NOT_GET_STAR;
                             break;
                         case 39203:
-                            token = BS.ProtocolCode.QuestionnaireSubmitRsp;
+                            token = BS.ProtocolCode.REQUEST_ERROR;
                             break;
                         case 39300:
-                            token = BS.ProtocolCode.GetPlayerAttentionScheduleListReq;
+                            token = BS.ProtocolCode.GET_CLIENT_ERROR;
                             break;
                         case 39301:
-                            token = BS.ProtocolCode.GetPlayerAttentionScheduleListRsp;
+                            token = BS.ProtocolCode.NOT_EXETED_USERDATA;
                             break;
                         case 39302:
-                            token = BS.ProtocolCode.ChangeAttentionListReq;
+                            token = BS.ProtocolCode.BACKOBJ_ERROR;
                             break;
                         case 39303:
-                            token = BS.ProtocolCode.ChangeAttentionListRsp;
+                            token = BS.ProtocolCode.GIVE_USERSUCCESS;
                             break;
                         case 39304:
-                            token = BS.ProtocolCode.RemindScheduleNotify;
+                            token = BS.ProtocolCode.LOST_USER_ERROR;
                             break;
                         case 39305:
-                            token = BS.ProtocolCode.CreateScheduleNotify;
+                            token = BS.ProtocolCode.SAVE_USER_ERROR;
                             break;
                         case 39306:
-                            token = BS.ProtocolCode.GetScheduleDetailReq;
+                            token = BS.ProtocolCode.VERSION_NOTEXETED;
                             break;
                         case 39307:
-                            token = BS.ProtocolCode.GetScheduleDetailRsp;
+                            token = BS.ProtocolCode.VERSION_RATIO;
                             break;
                         case 39400:
-                            token = BS.ProtocolCode.GetReceivedPraiseReq;
+                            token = BS.ProtocolCode.CLIENTSIN_HAS;
                             break;
                         case 39401:
-                            token = BS.ProtocolCode.GetReceivedPraiseRsp;
+                            token = BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR;
                             break;
                         case 39402:
-                            token = BS.ProtocolCode.SendPraiseReq;
+                            token = BS.ProtocolCode.CLIENTSIN_ERROR;
                             break;
                         case 39403:
-                            token = BS.ProtocolCode.SendPraiseRsp;
+                            token = BS.ProtocolCode.CLIENTSIN_SAVE_ERROR;
                             break;
                         case 39404:
-                            token = BS.ProtocolCode.GetReceivedPraiseNumberReq;
+                            token = BS.ProtocolCode.CLIENTSIN_TIME_ERROR;
                             break;
                         case 39405:
-                            token = BS.ProtocolCode.GetReceivedPraiseNumberRsp;
+                            token = BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP;
                             break;
                         case 40001:
-                            token = BS.ProtocolCode.SendPacketReq;
+                            token = BS.ProtocolCode.WIPE_NOT_ERROR;
                             break;
                         case 40100:
-                            token = BS.ProtocolCode.ReqBagSales;
+                            token = BS.ProtocolCode.TODAY_TICKET_FULL;
                             break;
                         case 40101:
-                            token = BS.ProtocolCode.RspBagSales;
+                            token = BS.ProtocolCode.ARGUMENT_NULL_LUCKY;
                             break;
                         case 40102:
-                            token = BS.ProtocolCode.ReqBagCoinExchange;
+                            token = BS.ProtocolCode.DRAW_ERROR;
                             break;
                         case 40103:
-                            token = BS.ProtocolCode.RspBagCoinExchange;
+                            token = BS.ProtocolCode.TICKET_NOTPURCHASE;
                             break;
                         case 40104:
-                            token = BS.ProtocolCode.QueryCoinExchange;
+                            token = BS.ProtocolCode.INFOENTER_ERROR;
                             break;
                         case 40105:
-                            token = BS.ProtocolCode.QueryCoinExchangeRsp;
+                            token = BS.ProtocolCode.OVER_TICKET_LIMIT;
                             break;
                         case 40200:
-                            token = BS.ProtocolCode.DespoilThief;
+                            token = BS.ProtocolCode.LUCKY_WHELL_20190117;
                             break;
                         case 40201:
-                            token = BS.ProtocolCode.DespoiledThiefCtrl;
+                            token = BS.ProtocolCode.REDUNDAN_PRIZE_ERROR;
                             break;
                         case 40300:
-                            token = BS.ProtocolCode.UpdatePet;
+                            token = BS.ProtocolCode.NOT_VERSION_INFOENTER;
                             break;
                         case 40301:
-                            token = BS.ProtocolCode.AddPet;
+                            token = BS.ProtocolCode.REWARD_ERRO;
                             break;
                         case 40400:
-                            token = BS.ProtocolCode.OnUseMedalOrBadge;
+                            token = BS.ProtocolCode.GET_NATIVE_BTN_ERROR;
                             break;
                         case 40401:
-                            token = BS.ProtocolCode.LevelInfoList;
+                            token = BS.ProtocolCode.PRIZE_GET_DTN_ERROR;
                             break;
                         case 40402:
-                            token = BS.ProtocolCode.OnAddLevelEvent;
+                            token = BS.ProtocolCode.DRAW_PRIZE_ERROR;
                             break;
                         case 40403:
-                            token = BS.ProtocolCode.OnDelLevelEvent;
+                            token = BS.ProtocolCode.SAVE_PRIZE_ERROR;
                             break;
                         case 40500:
-                            token = BS.ProtocolCode.MutiOpRsp;
+                            token = BS.ProtocolCode.DEDUCTION_TICKET_ERROR;
                             break;
                         case 40501:
-                            token = BS.ProtocolCode.MutiOpChangeNtf;
+                            token = BS.ProtocolCode.READ_DATA_ERROR;
                             break;
                         case 40502:
-                            token = BS.ProtocolCode.AddItemVirtualReq;
+                            token = BS.ProtocolCode.GET_MAP_ERROR;
                             break;
                         case 40503:
-                            token = BS.ProtocolCode.AddItemVirtualRsp;
+                            token = BS.ProtocolCode.LOSE_PB_ERROR;
                             break;
                         case 40504:
-                            token = BS.ProtocolCode.DelItemVirtualReq;
+                            token = BS.ProtocolCode.UPDATE_DATA_ERROR;
                             break;
                         case 40505:
-                            token = BS.ProtocolCode.DelItemVirtualRsp;
+                            token = BS.ProtocolCode.PAY_FEREQ_ERROR;
                             break;
                         case 40510:
-                            token = BS.ProtocolCode.InStorageReq;
+                            token = BS.ProtocolCode.ACTIVITYTYPE_ERROR;
                             break;
                         case 40511:
-                            token = BS.ProtocolCode.OutStorageReq;
+                            token = BS.ProtocolCode.SAVA_TYPE_ERROR;
                             break;
                         case 40506:
-                            token = BS.ProtocolCode.MailList;
+                            token = BS.ProtocolCode.TICKETTYPE_ERROR;
                             break;
                         case 40507:
-                            token = BS.ProtocolCode.MailReceive;
+                            token = BS.ProtocolCode.ACTIVITY_REART_ERROR;
                             break;
                         case 40508:
-                            token = BS.ProtocolCode.MailDel;
+                            token = BS.ProtocolCode.COMMON_SAVE_ERROR;
                             break;
                         case 40509:
-                            token = BS.ProtocolCode.MailDelBatch;
+                            token = BS.ProtocolCode.ONTRIAL_ERROR;
                             break;
                         case 40610:
-                            token = BS.ProtocolCode.AddAttrReq;
+                            token = BS.ProtocolCode.ARR_LEN_ERROR;
                             break;
                         case 40611:
-                            token = BS.ProtocolCode.AddAttrRsp;
+                            token = BS.ProtocolCode.CURRENT_DATA_ERROR;
                             break;
                         case 40612:
-                            token = BS.ProtocolCode.UpdateAttrPointReq;
+                            token = BS.ProtocolCode.RECEIVE_ERROR;
                             break;
                         case 40613:
-                            token = BS.ProtocolCode.UpdateAttrPointRsp;
+                            token = BS.ProtocolCode.HAS_AWARD_ERROR;
                             break;
                         case 40614:
-                            token = BS.ProtocolCode.ChangeHeroJobReq;
+                            token = BS.ProtocolCode.SAVE_RECEIVED_ERROR;
                             break;
                         case 40615:
-                            token = BS.ProtocolCode.ChangeHeroJobRsp;
+                            token = BS.ProtocolCode.COUNTER_TYPE_ERROR;
                             break;
                         case 40616:
-                            token = BS.ProtocolCode.ChangeHeroSexReq;
+                            token = BS.ProtocolCode.PROGRESS_ARR_ERROR;
                             break;
                         case 40617:
-                            token = BS.ProtocolCode.ChangeHeroSexRsp;
+                            token = BS.ProtocolCode.BARRIER_ERROR;
                             break;
                         case 40700:
-                            token = BS.ProtocolCode.FrontEventReport;
+                            token = BS.ProtocolCode.OVER_DAY_ERROR;
                             break;
                         case 40701:
-                            token = BS.ProtocolCode.FrontEventReportRsp;
+                            token = BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR;
                             break;
                         case 40800:
-                            token = BS.ProtocolCode.GetAllDevilFruitReq;
+                            token = BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR;
                             break;
                         case 40801:
-                            token = BS.ProtocolCode.GetAllDevilFruitRsp;
+                            token = BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR;
                             break;
                         case 40900:
-                            token = BS.ProtocolCode.GetBountyInfoReq;
+                            token = BS.ProtocolCode.AWARDENTRY_ERROR;
                             break;
                         case 40901:
-                            token = BS.ProtocolCode.GetBountyInfoRsp;
+                            token = BS.ProtocolCode.RECEIVED_ERROR;
                             break;
                         case 41000:
-                            token = BS.ProtocolCode.BattleFieldCreateReq;
+                            token = BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
                             break;
                         case 41001:
-                            token = BS.ProtocolCode.BattleFieldCreateRsp;
+                            token = BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR;
                             break;
                         case 41002:
-                            token = BS.ProtocolCode.BattleFieldEnterReq;
+                            token = BS.ProtocolCode.PB_DECODE_ERROR;
                             break;
                         case 41003:
-                            token = BS.ProtocolCode.BattleFieldEnterRsp;
+                            token = BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR;
                             break;
                         case 41004:
-                            token = BS.ProtocolCode.BattleFieldQuitReq;
+                            token = BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR;
                             break;
                         case 41005:
-                            token = BS.ProtocolCode.NotifyFound;
+                            token = BS.ProtocolCode.SIGN_LAST_WEEKERRO;
                             break;
                         case 41006:
-                            token = BS.ProtocolCode.ProcessStateNotify;
+                            token = BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR;
                             break;
                         case 41007:
-                            token = BS.ProtocolCode.MonsterHP;
+                            token = BS.ProtocolCode.COULATI_SAVE_ERROR;
                             break;
                         case 41008:
-                            token = BS.ProtocolCode.ShowPull;
+                            token = BS.ProtocolCode.SAVE_ACTIVITY_ERROR;
                             break;
                         case 41009:
-                            token = BS.ProtocolCode.OperationInfoReq;
+                            token = BS.ProtocolCode.NOT_COULATI_ERROR;
                             break;
                         case 41010:
-                            token = BS.ProtocolCode.PunishWorkReq;
+                            token = BS.ProtocolCode.NO_SING_WEEK_ERR;
                             break;
                         case 41011:
-                            token = BS.ProtocolCode.PvpHarmRecordPush;
+                            token = BS.ProtocolCode.DOOR_TERM_ERROR;
                             break;
                         case 41012:
-                            token = BS.ProtocolCode.ShowEnterAdd;
+                            token = BS.ProtocolCode.EXPERIENCE_DAY_SEVEN;
                             break;
                         case 41013:
-                            token = BS.ProtocolCode.ReqEnterAreaUpdate;
+                            token = BS.ProtocolCode.WEEK_ERROR;
                             break;
                         case 50001:
-                            token = BS.ProtocolCode.GM7BInfoSyncNtf;
+                            token = BS.ProtocolCode.SEARCH_BOARD_ERROR;
                             break;
                         case 50002:
-                            token = BS.ProtocolCode.ConfirmTransportReq;
+                            token = BS.ProtocolCode.SEARCH_MAP_ERROR;
                             break;
                         case 50003:
-                            token = BS.ProtocolCode.ConfirmTransportRes;
+                            token = BS.ProtocolCode.SEARCH_PROP_ERROR;
                             break;
                         case 50004:
-                            token = BS.ProtocolCode.CatchGobBack;
+                            token = BS.ProtocolCode.SEARCH_CACHE_ERROR;
                             break;
                         case 50005:
-                            token = BS.ProtocolCode.PositionLinkAdd;
+                            token = BS.ProtocolCode.SEARCH_SAVE_ERROR;
                             break;
                         case 50006:
-                            token = BS.ProtocolCode.FlyShieldMapListReq;
+                            token = BS.ProtocolCode.SEARCH_SERVER_ERROR;
                             break;
                         case 50007:
-                            token = BS.ProtocolCode.FlyShieldMapListRes;
+                            token = BS.ProtocolCode.SEARCH_RECEIVE_ERROR;
                             break;
                         case 50008:
-                            token = BS.ProtocolCode.OpenFlyMapAreaShowActionReq;
+                            token = BS.ProtocolCode.SEARCH_BUYITEM_ERROR;
                             break;
                         case 50009:
-                            token = BS.ProtocolCode.ArrivalAddFlyShieldMapReq;
+                            token = BS.ProtocolCode.SEARCH_GIFT_ERROR;
                             break;
                         case 50010:
-                            token = BS.ProtocolCode.ArrivalAddFlyShieldMapRes;
+                            token = BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
                             break;
                         case 50011:
-                            token = BS.ProtocolCode.CatchGobChip;
+                            token = BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR;
                             break;
                         case 50012:
-                            token = BS.ProtocolCode.CatchGobComposite;
+                            token = BS.ProtocolCode.SEARCH_ORDER_NULL;
                             break;
                         case 50013:
-                            token = BS.ProtocolCode.CatchGobenedReq;
+                            token = BS.ProtocolCode.HAVE_SIGNED;
                             break;
                         case 50014:
-                            token = BS.ProtocolCode.CatchGobenedRes;
+                            token = BS.ProtocolCode.HAVE_NOTCURTYPE;
                             break;
                         case 50015:
-                            token = BS.ProtocolCode.GetCatchGobInfo;
+                            token = BS.ProtocolCode.SEARCH_OTHER_ERROR;
                             break;
                         default:
                             // A code value with no case above is treated as an error, not silently

@@ -88,7 +88,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
             // equals it. A reader must assume the same default when the field is missing.
             if ((int)value != 10101)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Only members of ProtocolCodeWireValues are written. Any other code throws after
                 // the field header has already gone to the writer.
                 if (ProtocolCodeWireValues.Contains((int)value))
@@ -105,29 +105,29 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
         {
             var value = obj.authPlatform;
             // Unlike the code, the platform is always written, even for the enum's zero value.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             switch((int)value)
             {
-                case (int)global::BS.Platform.N:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.N), dest);
+                case (int)global::BS.Platform.None:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.None), dest);
                     break;
-                case (int)global::BS.Platform.A:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.A), dest);
+                case (int)global::BS.Platform.IOS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.IOS), dest);
                     break;
-                case (int)global::BS.Platform.I:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.I), dest);
+                case (int)global::BS.Platform.Google:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.Google), dest);
                     break;
-                case (int)global::BS.Platform.W:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.W), dest);
+                case (int)global::BS.Platform.Qihu:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.Qihu), dest);
                     break;
-                case (int)global::BS.Platform.B:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.B), dest);
+                case (int)global::BS.Platform.LieBao:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.LieBao), dest);
                     break;
-                case (int)global::BS.Platform.L:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.L), dest);
+                case (int)global::BS.Platform.Huawei:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.Huawei), dest);
                     break;
-                case (int)global::BS.Platform.M:
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.M), dest);
+                case (int)global::BS.Platform.TouristIOS:
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)(global::BS.Platform.TouristIOS), dest);
                     break;
                 // Any platform value without a named member throws instead of being written.
                 default:

@@ -3,7 +3,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
 
-public sealed class BSSerializer : TypeModel
+public sealed partial class BSSerializer : TypeModel
 {
   /// <summary>
   /// Reads one ReqGetSID from the reader, creating it only if obj is null, so an existing instance
@@ -49,25 +49,25 @@ public sealed class BSSerializer : TypeModel
           switch (field)
           {
             case 0:
-              valueFrom2 = Platform.E_PLATFORM_IOS;
+              valueFrom2 = Platform.None;
               break;
             case 1:
-              valueFrom2 = Platform.E_PLATFORM_ANDROID;
+              valueFrom2 = Platform.IOS;
               break;
             case 2:
-              valueFrom2 = Platform.E_PLATFORM_FACEBOOK;
+              valueFrom2 = Platform.Google;
               break;
             case 3:
-              valueFrom2 = Platform.E_PLATFORM_GREE;
+              valueFrom2 = Platform.Qihu;
               break;
             case 4:
-              valueFrom2 = Platform.E_PLATFORM_MBGA;
+              valueFrom2 = Platform.LieBao;
               break;
             case 5:
-              valueFrom2 = Platform.E_PLATFORM_GOOGLE;
+              valueFrom2 = Platform.Huawei;
               break;
             case 6:
-              valueFrom2 = Platform.E_PLATFORM_DMGAME;
+              valueFrom2 = Platform.TouristIOS;
               break;
             default:
               reader.ThrowEnumException(typeof (Platform), field);

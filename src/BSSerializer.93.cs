@@ -49,1527 +49,1527 @@ public sealed partial class BSSerializer : TypeModel
 				// Zero maps to BS_UNKNOWN, so an explicitly sent zero is accepted as a valid value
 				// rather than rejected.
 				case 0:
-					protocolCode = ProtocolCode.BS_UNKNOWN;
+					protocolCode = ProtocolCode.STATUS_OK;
 					break;
 				case 1:
-					protocolCode = ProtocolCode.BS_LOGIN;
+					protocolCode = ProtocolCode.COMMON_EXCEPTION;
 					break;
 				case 2:
-					protocolCode = ProtocolCode.BS_CHAT;
+					protocolCode = ProtocolCode.COMMON_DUPLICATED;
 					break;
 				case 3:
-					protocolCode = ProtocolCode.BS_HANG;
+					protocolCode = ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN;
 					break;
 				case 10:
-					protocolCode = ProtocolCode.BS_SCRIPT_FILE_REQUEST;
+					protocolCode = ProtocolCode.COMMON_ARGUMENT_NOT_SET;
 					break;
 				case 11:
-					protocolCode = ProtocolCode.BS_SCRIPT_FILE_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_ARGUMENT_INVALID;
 					break;
 				case 10101:
-					protocolCode = ProtocolCode.BS_VERSION_REQUEST;
+					protocolCode = ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER;
 					break;
 				case 10102:
-					protocolCode = ProtocolCode.BS_VERSION_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED;
 					break;
 				case 10103:
-					protocolCode = ProtocolCode.BS_FILE_LIST_REQUEST;
+					protocolCode = ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST;
 					break;
 				case 10104:
-					protocolCode = ProtocolCode.BS_FILE_LIST_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER;
 					break;
 				case 10105:
-					protocolCode = ProtocolCode.BS_FILE_LIST_REQUEST_BY_COMPARE_VERSION;
+					protocolCode = ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL;
 					break;
 				case 10106:
-					protocolCode = ProtocolCode.BS_FILE_LIST_RESPONSE_BY_COMPARE_VERSION;
+					protocolCode = ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER;
 					break;
 				case 10001:
-					protocolCode = ProtocolCode.BS_CONNECT_GAME_SERVER_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED;
 					break;
 				case 10002:
-					protocolCode = ProtocolCode.BS_CONNECT_GAME_SERVER_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY;
 					break;
 				case 10003:
-					protocolCode = ProtocolCode.BS_LOGIN_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER;
 					break;
 				case 10004:
-					protocolCode = ProtocolCode.BS_LOGIN_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM;
 					break;
 				case 10005:
-					protocolCode = ProtocolCode.BS_LOGOUT_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER;
 					break;
 				case 10006:
-					protocolCode = ProtocolCode.BS_LOGOUT_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM;
 					break;
 				case 10007:
-					protocolCode = ProtocolCode.BS_CREATE_COMPANION_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL;
 					break;
 				case 10008:
-					protocolCode = ProtocolCode.BS_CREATE_COMPANION_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES;
 					break;
 				case 10009:
-					protocolCode = ProtocolCode.BS_IS_CONNECTED_PID_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE;
 					break;
 				case 10010:
-					protocolCode = ProtocolCode.BS_IS_CONNECTED_PID_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED;
 					break;
 				case 10011:
-					protocolCode = ProtocolCode.BS_CHANGE_COMPANION_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE;
 					break;
 				case 10012:
-					protocolCode = ProtocolCode.BS_CHANGE_COMPANION_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL;
 					break;
 				case 10013:
-					protocolCode = ProtocolCode.BS_SAVE_COMPANION_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER;
 					break;
 				case 10014:
-					protocolCode = ProtocolCode.BS_SAVE_COMPANION_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS;
 					break;
 				case 10015:
-					protocolCode = ProtocolCode.BS_SAVE_RESERVE_DATA_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM;
 					break;
 				case 10016:
-					protocolCode = ProtocolCode.BS_SAVE_RESERVE_DATA_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016;
 					break;
 				case 10017:
-					protocolCode = ProtocolCode.BS_UPDATE_PUSH_ID_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017;
 					break;
 				case 10018:
-					protocolCode = ProtocolCode.BS_UPDATE_PUSH_ID_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018;
 					break;
 				case 10019:
-					protocolCode = ProtocolCode.BS_IS_EXIST_TEAM_NAME_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019;
 					break;
 				case 10020:
-					protocolCode = ProtocolCode.BS_IS_EXIST_TEAM_NAME_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020;
 					break;
 				case 10021:
-					protocolCode = ProtocolCode.BS_SAVE_TEAM_DATA_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021;
 					break;
 				case 10022:
-					protocolCode = ProtocolCode.BS_SAVE_TEAM_DATA_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022;
 					break;
 				case 10023:
-					protocolCode = ProtocolCode.BS_GET_FRIEND_CODE_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023;
 					break;
 				case 10024:
-					protocolCode = ProtocolCode.BS_GET_FRIEND_CODE_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024;
 					break;
 				case 10025:
-					protocolCode = ProtocolCode.BS_FRIEND_CODE_BONUS_CALC_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025;
 					break;
 				case 10026:
-					protocolCode = ProtocolCode.BS_FRIEND_CODE_BONUS_CALC_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026;
 					break;
 				case 10027:
-					protocolCode = ProtocolCode.BS_UPDATE_USER_POWER_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027;
 					break;
 				case 10028:
-					protocolCode = ProtocolCode.BS_UPDATE_USER_POWER_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028;
 					break;
 				case 10029:
-					protocolCode = ProtocolCode.BS_GET_FRIEND_USER_INFO_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029;
 					break;
 				case 10030:
-					protocolCode = ProtocolCode.BS_GET_FRIEND_USER_INFO_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030;
 					break;
 				case 10031:
-					protocolCode = ProtocolCode.BS_GET_MY_URARA_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031;
 					break;
 				case 10032:
-					protocolCode = ProtocolCode.BS_GET_MY_URARA_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032;
 					break;
 				case 10033:
-					protocolCode = ProtocolCode.BS_GET_ABILITY_BONUS_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033;
 					break;
 				case 10034:
-					protocolCode = ProtocolCode.BS_GET_ABILITY_BONUS_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034;
 					break;
 				case 10035:
-					protocolCode = ProtocolCode.BS_GACHA_ROULETTE_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035;
 					break;
 				case 10036:
-					protocolCode = ProtocolCode.BS_GACHA_ROULLTE_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036;
 					break;
 				case 10037:
-					protocolCode = ProtocolCode.BS_USER_BLOCK_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037;
 					break;
 				case 10038:
-					protocolCode = ProtocolCode.BS_USER_BLOCK_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038;
 					break;
 				case 10039:
-					protocolCode = ProtocolCode.BS_USER_UNBLOCK_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039;
 					break;
 				case 10040:
-					protocolCode = ProtocolCode.BS_USER_UNBLOCK_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040;
 					break;
 				case 10041:
-					protocolCode = ProtocolCode.BS_GET_LOGIN_GIFT_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041;
 					break;
 				case 10042:
-					protocolCode = ProtocolCode.BS_GET_LOGIN_GIFT_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042;
 					break;
 				case 10043:
-					protocolCode = ProtocolCode.BS_GET_LOGIN_DAILY_BONUS_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043;
 					break;
 				case 10044:
-					protocolCode = ProtocolCode.BS_GET_LOGIN_DAILY_BONUS_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044;
 					break;
 				case 10045:
-					protocolCode = ProtocolCode.BS_GET_LOGIN_NEWS_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
 					break;
 				case 10046:
-					protocolCode = ProtocolCode.BS_GET_LOGIN_NEWS_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046;
 					break;
 				case 20001:
-					protocolCode = ProtocolCode.BS_SIMPLE_QUEST_LIST_REQUEST;
+					protocolCode = ProtocolCode.SHOP_NOT_REAL_EQUIPID;
 					break;
 				case 20002:
-					protocolCode = ProtocolCode.BS_SIMPLE_QUEST_LIST_RESPONSE;
+					protocolCode = ProtocolCode.MAP_NOT_EXIST;
 					break;
 				case 20003:
-					protocolCode = ProtocolCode.BS_EVERWING_QUEST_LIST_REQUEST;
+					protocolCode = ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY;
 					break;
 				case 20004:
-					protocolCode = ProtocolCode.BS_EVERWING_QUEST_LIST_RESPONSE;
+					protocolCode = ProtocolCode.MAP_LEVEL_NOT_ENOUGH;
 					break;
 				case 20005:
-					protocolCode = ProtocolCode.BS_GETTING_QUEST_LIST_REQUEST;
+					protocolCode = ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE;
 					break;
 				case 20006:
-					protocolCode = ProtocolCode.BS_GETTING_QUEST_LIST_RESPONSE;
+					protocolCode = ProtocolCode.SHOP_ISLAND_NOT_EXIST;
 					break;
 				case 20007:
-					protocolCode = ProtocolCode.BS_QUEST_DATA_REQUEST;
+					protocolCode = ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS;
 					break;
 				case 20008:
-					protocolCode = ProtocolCode.BS_QUEST_DATA_RESPONSE;
+					protocolCode = ProtocolCode.SHOP_PROP_NOT_VALIDITY;
 					break;
 				case 20009:
-					protocolCode = ProtocolCode.BS_QUEST_START_REQUEST;
+					protocolCode = ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH;
 					break;
 				case 20010:
-					protocolCode = ProtocolCode.BS_QUEST_START_RESPONSE;
+					protocolCode = ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND;
 					break;
 				case 20011:
-					protocolCode = ProtocolCode.BS_QUEST_END_REQUEST;
+					protocolCode = ProtocolCode.SHOP_NOT_LOCKED_BOARD;
 					break;
 				case 20012:
-					protocolCode = ProtocolCode.BS_QUEST_END_RESPONSE;
+					protocolCode = ProtocolCode.SHOP_NOT_REAL_ISLAND;
 					break;
 				case 20101:
-					protocolCode = ProtocolCode.BS_QUEST_F_RANK_LIST_REQUEST;
+					protocolCode = ProtocolCode.SHOP_ERROR_20101;
 					break;
 				case 20102:
-					protocolCode = ProtocolCode.BS_QUEST_F_RANK_LIST_RESPONSE;
+					protocolCode = ProtocolCode.SHOP_ERROR_20102;
 					break;
 				case 20103:
-					protocolCode = ProtocolCode.BS_QUEST_E_RANK_LIST_REQUEST;
+					protocolCode = ProtocolCode.SHOP_ERROR_20103;
 					break;
 				case 20104:
-					protocolCode = ProtocolCode.BS_QUEST_E_RANK_LIST_RESPONSE;
+					protocolCode = ProtocolCode.SHOP_ERROR_20104;
 					break;
 				case 20105:
-					protocolCode = ProtocolCode.BS_QUEST_D_RANK_LIST_REQUEST;
+					protocolCode = ProtocolCode.SHOP_ERROR_20105;
 					break;
 				case 20106:
-					protocolCode = ProtocolCode.BS_QUEST_D_RANK_LIST_RESPONSE;
+					protocolCode = ProtocolCode.SHOP_ERROR_20106;
 					break;
 				case 20107:
-					protocolCode = ProtocolCode.BS_QUEST_C_RANK_LIST_REQUEST;
+					protocolCode = ProtocolCode.SHOP_ERROR_20107;
 					break;
 				case 20108:
-					protocolCode = ProtocolCode.BS_QUEST_C_RANK_LIST_RESPONSE;
+					protocolCode = ProtocolCode.SHOP_ERROR_20108;
 					break;
 				case 20109:
-					protocolCode = ProtocolCode.BS_QUEST_B_RANK_LIST_REQUEST;
+					protocolCode = ProtocolCode.SHOP_ERROR_20109;
 					break;
 				case 20110:
-					protocolCode = ProtocolCode.BS_QUEST_B_RANK_LIST_RESPONSE;
+					protocolCode = ProtocolCode.SHOP_ERROR_20110;
 					break;
 				case 20013:
-					protocolCode = ProtocolCode.BS_QUEST_ASK_DATA_REQUEST;
+					protocolCode = ProtocolCode.USE_SHOVEL_NOT_ENOUGH;
 					break;
 				case 20014:
-					protocolCode = ProtocolCode.BS_QUEST_ASK_DATA_RESPONSE;
+					protocolCode = ProtocolCode.USER_PROP_NOT_ENOUGH;
 					break;
 				case 20201:
-					protocolCode = ProtocolCode.BS_EXTRA_QUEST_LIST_REQUEST;
+					protocolCode = ProtocolCode.USER_PROP_ERROR_20201;
 					break;
 				case 20202:
-					protocolCode = ProtocolCode.BS_EXTRA_QUEST_LIST_RESPONSE;
+					protocolCode = ProtocolCode.USER_PROP_ERROR_20202;
 					break;
 				case 20203:
-					protocolCode = ProtocolCode.BS_EXTRA_QUEST_START_REQUEST;
+					protocolCode = ProtocolCode.USER_PROP_ERROR_20203;
 					break;
 				case 20204:
-					protocolCode = ProtocolCode.BS_EXTRA_QUEST_START_RESPONSE;
+					protocolCode = ProtocolCode.USER_PROP_ERROR_20204;
 					break;
 				case 20015:
-					protocolCode = ProtocolCode.BS_GET_SHOOTING_DISTANCE_REQUEST;
+					protocolCode = ProtocolCode.NA_BASE_USERSTARNOTENOUGH;
 					break;
 				case 20016:
-					protocolCode = ProtocolCode.BS_GET_SHOOTING_DISTANCE_RESPONSE;
+					protocolCode = ProtocolCode.MAP_EXITS_UNFINISHED_TASK;
 					break;
 				case 20017:
-					protocolCode = ProtocolCode.BS_END_SHOOTING_REQUEST;
+					protocolCode = ProtocolCode.MAP_NOT_FINISHED;
 					break;
 				case 20018:
-					protocolCode = ProtocolCode.BS_END_SHOOTING_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20018;
 					break;
 				case 20019:
-					protocolCode = ProtocolCode.BS_GET_QUEST_TIME_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20019;
 					break;
 				case 20020:
-					protocolCode = ProtocolCode.BS_GET_QUEST_TIME_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20020;
 					break;
 				case 20021:
-					protocolCode = ProtocolCode.BS_TRACING_QUEST_LIST_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20021;
 					break;
 				case 20022:
-					protocolCode = ProtocolCode.BS_TRACING_QUEST_LIST_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20022;
 					break;
 				case 20023:
-					protocolCode = ProtocolCode.BS_GET_TRACING_QUEST_DATA_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20023;
 					break;
 				case 20024:
-					protocolCode = ProtocolCode.BS_GET_TRACING_QUEST_DATA_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20024;
 					break;
 				case 20025:
-					protocolCode = ProtocolCode.BS_EXEC_TRACING_QUEST_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20025;
 					break;
 				case 20026:
-					protocolCode = ProtocolCode.BS_EXEC_TRACING_QUEST_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20026;
 					break;
 				case 20027:
-					protocolCode = ProtocolCode.BS_ACQUIRE_TRACING_QUEST_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20027;
 					break;
 				case 20028:
-					protocolCode = ProtocolCode.BS_ACQUIRE_TRACING_QUEST_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20028;
 					break;
 				case 20029:
-					protocolCode = ProtocolCode.BS_UPDATE_TRACING_QUEST_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20029;
 					break;
 				case 20030:
-					protocolCode = ProtocolCode.BS_UPDATE_TRACING_QUEST_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20030;
 					break;
 				case 20031:
-					protocolCode = ProtocolCode.BS_CALC_TACTICALS_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20031;
 					break;
 				case 20032:
-					protocolCode = ProtocolCode.BS_CALC_TACTICALS_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20032;
 					break;
 				case 20033:
-					protocolCode = ProtocolCode.BS_EXCHANGE_QUEST_LIST_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20033;
 					break;
 				case 20034:
-					protocolCode = ProtocolCode.BS_EXCHANGE_QUEST_LIST_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20034;
 					break;
 				case 20035:
-					protocolCode = ProtocolCode.BS_GET_EXCHANGE_QUEST_DATA_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20035;
 					break;
 				case 20036:
-					protocolCode = ProtocolCode.BS_GET_EXCHANGE_QUEST_DATA_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20036;
 					break;
 				case 20037:
-					protocolCode = ProtocolCode.BS_EXEC_EXCHANGE_QUEST_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20037;
 					break;
 				case 20038:
-					protocolCode = ProtocolCode.BS_EXEC_EXCHANGE_QUEST_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20038;
 					break;
 				case 20039:
-					protocolCode = ProtocolCode.BS_UPDATE_EXTRA_QUEST_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20039;
 					break;
 				case 20040:
-					protocolCode = ProtocolCode.BS_UPDATE_EXTRA_QUEST_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20040;
 					break;
 				case 20041:
-					protocolCode = ProtocolCode.BS_SEASON_QUEST_LIST_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20041;
 					break;
 				case 20042:
-					protocolCode = ProtocolCode.BS_SEASON_QUEST_LIST_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20042;
 					break;
 				case 20043:
-					protocolCode = ProtocolCode.BS_GET_SEASON_QUEST_DATA_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20043;
 					break;
 				case 20044:
-					protocolCode = ProtocolCode.BS_GET_SEASON_QUEST_DATA_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20044;
 					break;
 				case 20045:
-					protocolCode = ProtocolCode.BS_EXEC_SEASON_QUEST_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20045;
 					break;
 				case 20046:
-					protocolCode = ProtocolCode.BS_EXEC_SEASON_QUEST_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20046;
 					break;
 				case 20047:
-					protocolCode = ProtocolCode.BS_UPDATE_SEASON_QUEST_REQUEST;
+					protocolCode = ProtocolCode.MAP_ERROR_20047;
 					break;
 				case 20048:
-					protocolCode = ProtocolCode.BS_UPDATE_SEASON_QUEST_RESPONSE;
+					protocolCode = ProtocolCode.MAP_ERROR_20048;
 					break;
 				case 20521:
-					protocolCode = ProtocolCode.BS_PVP_RANKING_LIST_REQUEST;
+					protocolCode = ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH;
 					break;
 				case 20522:
-					protocolCode = ProtocolCode.BS_PVP_RANKING_LIST_RESPONSE;
+					protocolCode = ProtocolCode.BUILDING_INVALID_TASK_TYPE;
 					break;
 				case 20523:
-					protocolCode = ProtocolCode.BS_GET_PVP_PLAY_DATA_REQUEST;
+					protocolCode = ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK;
 					break;
 				case 20524:
-					protocolCode = ProtocolCode.BS_GET_PVP_PLAY_DATA_RESPONSE;
+					protocolCode = ProtocolCode.BUILDING;
 					break;
 				case 20525:
-					protocolCode = ProtocolCode.BS_START_PVP_REQUEST;
+					protocolCode = ProtocolCode.BUILDING_ERROR_20525;
 					break;
 				case 20526:
-					protocolCode = ProtocolCode.BS_START_PVP_RESPONSE;
+					protocolCode = ProtocolCode.BUILDING_ERROR_20526;
 					break;
 				case 20601:
-					protocolCode = ProtocolCode.BS_GET_PVP_RESULT_REQUEST;
+					protocolCode = ProtocolCode.DONAE_PROP_GET_FAIL;
 					break;
 				case 20602:
-					protocolCode = ProtocolCode.BS_GET_PVP_RESULT_RESPONSE;
+					protocolCode = ProtocolCode.DONAE_EMPTY_UDIDUSERINFO;
 					break;
 				case 20603:
-					protocolCode = ProtocolCode.BS_UPDATE_PVP_REQUEST;
+					protocolCode = ProtocolCode.DONAE_GIFTLIST_INFO_WRONG;
 					break;
 				case 20604:
-					protocolCode = ProtocolCode.BS_UPDATE_PVP_RESPONSE;
+					protocolCode = ProtocolCode.DONAE_TASK_EXPIRED;
 					break;
 				case 20605:
-					protocolCode = ProtocolCode.BS_BATTLE_RESULT_REQUEST;
+					protocolCode = ProtocolCode.MAP_INVALID_FOR_MAP;
 					break;
 				case 20606:
-					protocolCode = ProtocolCode.BS_BATTLE_RESULT_RESPONSE;
+					protocolCode = ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST;
 					break;
 				case 20607:
-					protocolCode = ProtocolCode.BS_GET_TOP_USERS_LIST_REQUEST;
+					protocolCode = ProtocolCode.DONAE_PROP_RECEIVE_FAIL;
 					break;
 				case 20608:
-					protocolCode = ProtocolCode.BS_GET_TOP_USERS_LIST_RESPONSE;
+					protocolCode = ProtocolCode.DONAE_PROP_RECORD_FAIL;
 					break;
 				case 20609:
-					protocolCode = ProtocolCode.BS_START_LINE_REPLAYDATA_REQUEST;
+					protocolCode = ProtocolCode.DONAE_OTHER_DONATE_ERROR;
 					break;
 				case 20610:
-					protocolCode = ProtocolCode.BS_START_LINE_REPLAYDATA_RESPONSE;
+					protocolCode = ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE;
 					break;
 				case 20701:
-					protocolCode = ProtocolCode.BS_LOGIN_BONUS_REQUEST;
+					protocolCode = ProtocolCode.ALREADY_CONSTRUCTION;
 					break;
 				case 20702:
-					protocolCode = ProtocolCode.BS_LOGIN_BONUS_RESPONSE;
+					protocolCode = ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD;
 					break;
 				case 20703:
-					protocolCode = ProtocolCode.BS_PERMANENT_BONUS_LIST_REQUEST;
+					protocolCode = ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND;
 					break;
 				case 20704:
-					protocolCode = ProtocolCode.BS_PERMANENT_BONUS_LIST_RESPONSE;
+					protocolCode = ProtocolCode.MAP_LCOKED;
 					break;
 				case 20705:
-					protocolCode = ProtocolCode.BS_PERMANENT_BONUS_PURCHASE_REQUEST;
+					protocolCode = ProtocolCode.NA_FUNA_WRONG_BOARDLIST;
 					break;
 				case 20706:
-					protocolCode = ProtocolCode.BS_PERMANENT_BONUS_PURCHASE_RESPONSE;
+					protocolCode = ProtocolCode.TASKINDEX_ERROR;
 					break;
 				case 20707:
-					protocolCode = ProtocolCode.BS_PERMANENT_BONUS_CANCEL_REQUEST;
+					protocolCode = ProtocolCode.NA_BOARD_CONDITION_ERROR;
 					break;
 				case 20708:
-					protocolCode = ProtocolCode.BS_PERMANENT_BONUS_CANCEL_RESPONSE;
+					protocolCode = ProtocolCode.NA_UPDATE_BOARD_FAIL;
 					break;
 				case 20709:
-					protocolCode = ProtocolCode.BS_GET_PERMANENT_BONUS_REWARD_DATA_REQUEST;
+					protocolCode = ProtocolCode.NA_SUPER_LIMIT_FUNA;
 					break;
 				case 20710:
-					protocolCode = ProtocolCode.BS_GET_PERMANENT_BONUS_REWARD_DATA_RESPONSE;
+					protocolCode = ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER;
 					break;
 				case 20711:
-					protocolCode = ProtocolCode.BS_GET_PERMANENT_BONUS_REWARD_REQUEST;
+					protocolCode = ProtocolCode.BOARD_ID_ALREADY_EXIST;
 					break;
 				case 20712:
-					protocolCode = ProtocolCode.BS_GET_PERMANENT_BONUS_REWARD_RESPONSE;
+					protocolCode = ProtocolCode.NA_INVALID_FOR_FUNA;
 					break;
 				case 20713:
-					protocolCode = ProtocolCode.BS_UPDATE_PERMANENT_BONUS_REQUEST;
+					protocolCode = ProtocolCode.USER_ALREADY_HAVE_THE_MAP;
 					break;
 				case 20714:
-					protocolCode = ProtocolCode.BS_UPDATE_PERMANENT_BONUS_RESPONSE;
+					protocolCode = ProtocolCode.BOARD_NOT_A_VALID_FUNA;
 					break;
 				case 20715:
-					protocolCode = ProtocolCode.BS_CHANGE_PERMANENT_BONUS_REQUEST;
+					protocolCode = ProtocolCode.NO_NEED_TO_SPEED_BUILD;
 					break;
 				case 20716:
-					protocolCode = ProtocolCode.BS_CHANGE_PERMANENT_BONUS_RESPONSE;
+					protocolCode = ProtocolCode.SHOVEL_IS_UNLOAD;
 					break;
 				case 20717:
-					protocolCode = ProtocolCode.BS_PERMANENT_BONUS_RECOMMEND_ELEMENT_REQUEST;
+					protocolCode = ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL;
 					break;
 				case 20718:
-					protocolCode = ProtocolCode.BS_PERMANENT_BONUS_RECOMMEND_ELEMENT_RESPONSE;
+					protocolCode = ProtocolCode.NA_MANY_FUNA_WORK;
 					break;
 				case 20719:
-					protocolCode = ProtocolCode.BS_GET_DLC_MOUNT_OVERIDE_TABLE;
+					protocolCode = ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE;
 					break;
 				case 20720:
-					protocolCode = ProtocolCode.BS_GET_DLC_MOUNT_OVERIDE_TABLE_REPLY;
+					protocolCode = ProtocolCode.NA_UPDATE_BROAD_FAIL;
 					break;
 				case 20721:
-					protocolCode = ProtocolCode.BS_GET_POINT_CAMPAIGN_QUEST_LIST;
+					protocolCode = ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL;
 					break;
 				case 20722:
-					protocolCode = ProtocolCode.BS_GET_POINT_CAMPAIGN_QUEST_LIST_REPLY;
+					protocolCode = ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH;
 					break;
 				case 20723:
-					protocolCode = ProtocolCode.BS_GET_POINTS_CAMPAIGN_DATA;
+					protocolCode = ProtocolCode.NA_CLICK_SUPERVISION;
 					break;
 				case 20724:
-					protocolCode = ProtocolCode.BS_GET_POINTS_CAMPAIGN_DATA_REPLY;
+					protocolCode = ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH;
 					break;
 				case 20725:
-					protocolCode = ProtocolCode.BS_GET_CHALLENGE_QUEST_DATA;
+					protocolCode = ProtocolCode.NA_MAPSHOVELININVALID;
 					break;
 				case 20726:
-					protocolCode = ProtocolCode.BS_GET_CHALLENGE_QUEST_DATA_REPLY;
+					protocolCode = ProtocolCode.NA_CONSTRUCTION_FAILED;
 					break;
 				case 20727:
-					protocolCode = ProtocolCode.BS_GET_DAILY_QUEST_DATA;
+					protocolCode = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE;
 					break;
 				case 20728:
-					protocolCode = ProtocolCode.BS_GET_DAILY_QUEST_DATA_REPLY;
+					protocolCode = ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ;
 					break;
 				case 20729:
-					protocolCode = ProtocolCode.BS_GET_EVENT_QUEST_DATA;
+					protocolCode = ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ;
 					break;
 				case 20730:
-					protocolCode = ProtocolCode.BS_GET_EVENT_QUEST_DATA_REPLY;
+					protocolCode = ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST;
 					break;
 				case 20731:
-					protocolCode = ProtocolCode.BS_QUEST_EVENT_PLAY_REQUEST;
+					protocolCode = ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE;
 					break;
 				case 20732:
-					protocolCode = ProtocolCode.BS_QUEST_EVENT_PLAY_RESPONSE;
+					protocolCode = ProtocolCode.NA_CANT_UNLOCK_ISLAND;
 					break;
 				case 20733:
-					protocolCode = ProtocolCode.BS_QUEST_CHALLENGE_PLAY_REQUEST;
+					protocolCode = ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL;
 					break;
 				case 20734:
-					protocolCode = ProtocolCode.BS_QUEST_CHALLENGE_PLAY_RESPONSE;
+					protocolCode = ProtocolCode.NA_MAX_ISLAND_COUNT;
 					break;
 				case 20735:
-					protocolCode = ProtocolCode.BS_QUEST_DAILY_PLAY_REQUEST;
+					protocolCode = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND;
 					break;
 				case 20736:
-					protocolCode = ProtocolCode.BS_QUEST_DAILY_PLAY_RESPONSE;
+					protocolCode = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND;
 					break;
 				case 20737:
-					protocolCode = ProtocolCode.BS_DAILY_QUEST_LIST_REQUEST;
+					protocolCode = ProtocolCode.NA_MAP_ERROR;
 					break;
 				case 20738:
-					protocolCode = ProtocolCode.BS_DAILY_QUEST_LIST_RESPONSE;
+					protocolCode = ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME;
 					break;
 				case 20801:
-					protocolCode = ProtocolCode.BS_GET_POST_DATA_REQUEST;
+					protocolCode = ProtocolCode.COLDDOWN_DIG_FAIL;
 					break;
 				case 20802:
-					protocolCode = ProtocolCode.BS_GET_POST_DATA_RESPONSE;
+					protocolCode = ProtocolCode.BUILDING_DAMAGED;
 					break;
 				case 20803:
-					protocolCode = ProtocolCode.BS_GET_POST_LIST_REQUEST;
+					protocolCode = ProtocolCode.NA_MAP_DAMAGED;
 					break;
 				case 20804:
-					protocolCode = ProtocolCode.BS_GET_POST_LIST_RESPONSE;
+					protocolCode = ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA;
 					break;
 				case 20805:
-					protocolCode = ProtocolCode.BS_READ_POST_REQUEST;
+					protocolCode = ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE;
 					break;
 				case 20806:
-					protocolCode = ProtocolCode.BS_READ_POST_RESPONSE;
+					protocolCode = ProtocolCode.NA_SETMETA_ERROR;
 					break;
 				case 20807:
-					protocolCode = ProtocolCode.BS_TAKE_ITEM_PRESENT_REQUEST;
+					protocolCode = ProtocolCode.CONSTRUCTION_MAPMETA_MISSING;
 					break;
 				case 20808:
-					protocolCode = ProtocolCode.BS_TAKE_ITEM_PRESENT_RESPONSE;
+					protocolCode = ProtocolCode.CONSTRUCTION_PROCESS_ERROR;
 					break;
 				case 20809:
-					protocolCode = ProtocolCode.BS_AUTO_CLEAR_POST_REQUEST;
+					protocolCode = ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25;
 					break;
 				case 20810:
-					protocolCode = ProtocolCode.BS_AUTO_CLEAR_POST_RESPONSE;
+					protocolCode = ProtocolCode.CONSTRUCTION_COLDDOWN_START;
 					break;
 				case 20811:
-					protocolCode = ProtocolCode.BS_GET_ITEM_BOX_REQUEST;
+					protocolCode = ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION;
 					break;
 				case 20812:
-					protocolCode = ProtocolCode.BS_GET_ITEM_BOX_RESPONSE;
+					protocolCode = ProtocolCode.CONSTRUCTION_BAD_INPUT;
 					break;
 				case 20813:
-					protocolCode = ProtocolCode.BS_TAKE_ALL_POST_REQUEST;
+					protocolCode = ProtocolCode.QQZone_NOT_UNLOCK;
 					break;
 				case 20814:
-					protocolCode = ProtocolCode.BS_TAKE_ALL_POST_RESPONSE;
+					protocolCode = ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;
 					break;
 				case 20815:
-					protocolCode = ProtocolCode.BS_GET_POST_COUNT_REQUEST;
+					protocolCode = ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
 					break;
 				// The wire value 30000 maps to BS_GET_POST_COUNT_RESPONSE, even though it sits
 				// outside the 208xx block used by the request. Any change to either number must
 				// match the peer exactly.
 				case 30000:
-					protocolCode = ProtocolCode.BS_GET_POST_COUNT_RESPONSE;
+					protocolCode = ProtocolCode.TASK_REWARD_RRROR;
 					break;
 				case 20901:
-					protocolCode = ProtocolCode.BS_STATUS_REQUEST;
+					protocolCode = ProtocolCode.ALREADY_RECEIVED_TASK_REWARD;
 					break;
 				case 20902:
-					protocolCode = ProtocolCode.BS_STATUS_RESPONSE;
+					protocolCode = ProtocolCode.NA_INVALID_FOR_OVERTIME;
 					break;
 				case 20903:
-					protocolCode = ProtocolCode.BS_CHANGE_NICKNAME_REQUEST;
+					protocolCode = ProtocolCode.NA_INVALID_WITH_WRONGMAP;
 					break;
 				case 20904:
-					protocolCode = ProtocolCode.BS_CHANGE_NICKNAME_RESPONSE;
+					protocolCode = ProtocolCode.NA_INVALID_WITH_REQDATE;
 					break;
 				case 20905:
-					protocolCode = ProtocolCode.BS_COMPANION_LIST_REQUEST;
+					protocolCode = ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH;
 					break;
 				case 20906:
-					protocolCode = ProtocolCode.BS_COMPANION_LIST_RESPONSE;
+					protocolCode = ProtocolCode.NA_INVALID_WITH_JSONERROR;
 					break;
 				case 20907:
-					protocolCode = ProtocolCode.BS_ENCYCLOPEDIA_LIST_REQUEST;
+					protocolCode = ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL;
 					break;
 				case 20908:
-					protocolCode = ProtocolCode.BS_ENCYCLOPEDIA_LIST_RESPONSE;
+					protocolCode = ProtocolCode.TASK_FINISHED_ERROR;
 					break;
 				case 20909:
-					protocolCode = ProtocolCode.BS_ENCYCLOPEDIA_AWAKEN_REQUEST;
+					protocolCode = ProtocolCode.NA_LEAD_GIFT_REPEAT;
 					break;
 				case 20910:
-					protocolCode = ProtocolCode.BS_ENCYCLOPEDIA_AWAKEN_RESPONSE;
+					protocolCode = ProtocolCode.NA_BOARD_COUNT_ERROR;
 					break;
 				case 20911:
-					protocolCode = ProtocolCode.BS_GACHA_LIST_REQUEST;
+					protocolCode = ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR;
 					break;
 				case 20912:
-					protocolCode = ProtocolCode.BS_GACHA_LIST_RESPONSE;
+					protocolCode = ProtocolCode.NA_TASK_GIFTSTAR_ERROR;
 					break;
 				case 20913:
-					protocolCode = ProtocolCode.BS_GACHA_ONCE_REQUEST;
+					protocolCode = ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL;
 					break;
 				case 20914:
-					protocolCode = ProtocolCode.BS_GACHA_ONCE_RESPONSE;
+					protocolCode = ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST;
 					break;
 				case 20915:
-					protocolCode = ProtocolCode.BS_GACHA_MULTI_REQUEST;
+					protocolCode = ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR;
 					break;
 				case 20916:
-					protocolCode = ProtocolCode.BS_GACHA_MULTI_RESPONSE;
+					protocolCode = ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL;
 					break;
 				case 20917:
-					protocolCode = ProtocolCode.BS_GET_GACHA_DATA_REQUEST;
+					protocolCode = ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE;
 					break;
 				case 20918:
-					protocolCode = ProtocolCode.BS_GET_GACHA_DATA_RESPONSE;
+					protocolCode = ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD;
 					break;
 				case 20919:
-					protocolCode = ProtocolCode.BS_GET_GACHA_HISTORY_REQUEST;
+					protocolCode = ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE;
 					break;
 				case 20920:
-					protocolCode = ProtocolCode.BS_GET_GACHA_HISTORY_RESPONSE;
+					protocolCode = ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL;
 					break;
 				case 20921:
-					protocolCode = ProtocolCode.BS_GACHA_RANDOM_ROULETTE_REQUEST;
+					protocolCode = ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST;
 					break;
 				case 20922:
-					protocolCode = ProtocolCode.BS_GACHA_RANDOM_ROULETTE_RESPONSE;
+					protocolCode = ProtocolCode.NA_TASK_PUSH_NEEDKEPP;
 					break;
 				case 20923:
-					protocolCode = ProtocolCode.BS_GACHA_WEIGHTED_ROULETTE_REQUEST;
+					protocolCode = ProtocolCode.NA_TASK_PUSH_NOTFOUND;
 					break;
 				case 20924:
-					protocolCode = ProtocolCode.BS_GACHA_WEIGHTED_ROULETTE_RESPONSE;
+					protocolCode = ProtocolCode.GIFT_SAVE_ERROR;
 					break;
 				case 21001:
-					protocolCode = ProtocolCode.BS_SHOP_ITEM_LIST_REQUEST;
+					protocolCode = ProtocolCode.NA_SHOP_0_STARS_INVALID;
 					break;
 				case 21002:
-					protocolCode = ProtocolCode.BS_SHOP_ITEM_LIST_RESPONSE;
+					protocolCode = ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS;
 					break;
 				case 21003:
-					protocolCode = ProtocolCode.BS_SHOP_ITEM_LIMITED_REQUEST;
+					protocolCode = ProtocolCode.NA_SHOP_NO_THIS_EQUIP;
 					break;
 				case 21004:
-					protocolCode = ProtocolCode.BS_SHOP_ITEM_LIMITED_RESPONSE;
+					protocolCode = ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL;
 					break;
 				case 21005:
-					protocolCode = ProtocolCode.BS_SHOP_BUY_REQUEST;
+					protocolCode = ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;
 					break;
 				case 21006:
-					protocolCode = ProtocolCode.BS_SHOP_BUY_RESPONSE;
+					protocolCode = ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;
 					break;
 				case 30001:
-					protocolCode = ProtocolCode.BS_GET_CAMPAIGN_TIMER_REQUEST;
+					protocolCode = ProtocolCode.SETTING_ERROR;
 					break;
 				case 30002:
-					protocolCode = ProtocolCode.BS_GET_CAMPAIGN_TIMER_RESPONSE;
+					protocolCode = ProtocolCode.SETTING_SHARE_ERROR;
 					break;
 				case 30003:
-					protocolCode = ProtocolCode.BS_GET_SUGOROKU_REQUEST;
+					protocolCode = ProtocolCode.SETTING_INFO_ERROR;
 					break;
 				case 30004:
-					protocolCode = ProtocolCode.BS_GET_SUGOROKU_RESPONSE;
+					protocolCode = ProtocolCode.SETTING_OPENDATE_ERROR;
 					break;
 				case 30005:
-					protocolCode = ProtocolCode.BS_SUGOROKU_ROLL_DICE_REQUEST;
+					protocolCode = ProtocolCode.SETTING_DOMAINREQ_ERROR;
 					break;
 				case 30006:
-					protocolCode = ProtocolCode.BS_SUGOROKU_ROLL_DICE_RESPONSE;
+					protocolCode = ProtocolCode.SETTING_UPDATE_ERROR;
 					break;
 				case 30007:
-					protocolCode = ProtocolCode.BS_SUGOROKU_ROLL_DICE_REQUEST_BY_EVENT;
+					protocolCode = ProtocolCode.SETTING_SELECT_FAIL;
 					break;
 				case 30008:
-					protocolCode = ProtocolCode.BS_SUGOROKU_ROLL_DICE_RESPONSE_BY_EVENT;
+					protocolCode = ProtocolCode.SETTING_INSERT_FAIL;
 					break;
 				case 30009:
-					protocolCode = ProtocolCode.BS_SUGOROKU_ROLL_DICE_FROM_COINS_REQUEST;
+					protocolCode = ProtocolCode.SETTING_CANGE_STATUSE_FAIL;
 					break;
 				case 30010:
-					protocolCode = ProtocolCode.BS_SUGOROKU_ROLL_DICE_FROM_COINS_RESPONSE;
+					protocolCode = ProtocolCode.SETTING_RE_SHARE_ERROR;
 					break;
 				case 30011:
-					protocolCode = ProtocolCode.BS_GET_CAMPAIGN_INFO_REQUEST;
+					protocolCode = ProtocolCode.SETTING_RE_GIFT_ERROR;
 					break;
 				case 30012:
-					protocolCode = ProtocolCode.BS_GET_CAMPAIGN_INFO_RESPONSE;
+					protocolCode = ProtocolCode.SETTING_RE_YOUTUBE_ERROR;
 					break;
 				case 30013:
-					protocolCode = ProtocolCode.BS_SHOW_GUARANTEED_ITEMS_REQUEST;
+					protocolCode = ProtocolCode.SETTING_RE_FIRSTPAY_ERROR;
 					break;
 				case 30014:
-					protocolCode = ProtocolCode.BS_SHOW_GUARANTEED_ITEMS_RESPONSE;
+					protocolCode = ProtocolCode.SETTING_RE_HOT_ERROR;
 					break;
 				case 31001:
-					protocolCode = ProtocolCode.BS_COMPANION_UNLOCK_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_OPEN_ERROR;
 					break;
 				case 31002:
-					protocolCode = ProtocolCode.BS_COMPANION_UNLOCK_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_SHUTDOWN_ERROR;
 					break;
 				case 31003:
-					protocolCode = ProtocolCode.BS_COMPANION_RANDOM_UNLOCK_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ADD_SHART_ERROR;
 					break;
 				case 31004:
-					protocolCode = ProtocolCode.BS_COMPANION_RANDOM_UNLOCK_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_GET_SHART_ERROR;
 					break;
 				case 31005:
-					protocolCode = ProtocolCode.BS_COMPANION_SELECT_UNLOCK_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_DEL_SHART_ERROR;
 					break;
 				case 31006:
-					protocolCode = ProtocolCode.BS_COMPANION_SELECT_UNLOCK_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ADD_GIFT_ERROR;
 					break;
 				case 31007:
-					protocolCode = ProtocolCode.BS_COMPANION_DEVELOP_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_GET_GIFT_ERROR;
 					break;
 				case 31008:
-					protocolCode = ProtocolCode.BS_COMPANION_DEVELOP_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_UPDATE_GIFT_ERROR;
 					break;
 				case 31009:
-					protocolCode = ProtocolCode.BS_GET_COMPANION_DATA_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_DEL_GIFT_ERROR;
 					break;
 				case 31010:
-					protocolCode = ProtocolCode.BS_GET_COMPANION_DATA_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR;
 					break;
 				case 31011:
-					protocolCode = ProtocolCode.BS_UNLOCK_LIST_COMPANION_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR;
 					break;
 				case 31012:
-					protocolCode = ProtocolCode.BS_UNLOCK_LIST_COMPANION_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR;
 					break;
 				case 31013:
-					protocolCode = ProtocolCode.BS_GACHA_UNLOCK_ROULETTE_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_UPDATE_FIRST_ERROR;
 					break;
 				case 31014:
-					protocolCode = ProtocolCode.BS_GACHA_UNLOCK_ROULETTE_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR;
 					break;
 				case 31015:
-					protocolCode = ProtocolCode.BS_TEST_UNLOCK_COMPANION_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_SHRAT_INDEX_ERROR;
 					break;
 				case 31016:
-					protocolCode = ProtocolCode.BS_TEST_UNLOCK_COMPANION_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_GIFT_INDEX_ERROR;
 					break;
 				case 31017:
-					protocolCode = ProtocolCode.BS_GACHA_NOT_UNLOCKED_ROULETTE_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR;
 					break;
 				case 31018:
-					protocolCode = ProtocolCode.BS_GACHA_NOT_UNLOCKED_ROULETTE_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_YOUTUBE_INVALID;
 					break;
 				case 31019:
-					protocolCode = ProtocolCode.BS_GETTINGLIST_BY_UNLOCK_SELECTION_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID;
 					break;
 				case 31020:
-					protocolCode = ProtocolCode.BS_GETTINGLIST_BY_UNLOCK_SELECTION_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS;
 					break;
 				case 31021:
-					protocolCode = ProtocolCode.BS_UNLOCK_COMPANION_BY_FAIL_SELECT_POINT_INIT_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR;
 					break;
 				case 31022:
-					protocolCode = ProtocolCode.BS_UNLOCK_COMPANION_BY_FAIL_SELECT_POINT_INIT_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_GET_YOUTUBE_ERROR;
 					break;
 				case 31023:
-					protocolCode = ProtocolCode.BS_UNLOCK_COMPANION_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_YOUTUBE_ISSET;
 					break;
 				case 31024:
-					protocolCode = ProtocolCode.BS_UNLOCK_COMPANION_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_DAMAGED2_0_STOP;
 					break;
 				case 32001:
-					protocolCode = ProtocolCode.BS_GET_ELEMENT_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED;
 					break;
 				case 32002:
-					protocolCode = ProtocolCode.BS_GET_ELEMENT_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN;
 					break;
 				case 32003:
-					protocolCode = ProtocolCode.BS_ELEMENT_LOCK_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY;
 					break;
 				case 32004:
-					protocolCode = ProtocolCode.BS_ELEMENT_LOCK_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR;
 					break;
 				case 32005:
-					protocolCode = ProtocolCode.BS_GET_ELEMENT_HISTORY_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED;
 					break;
 				case 32006:
-					protocolCode = ProtocolCode.BS_GET_ELEMENT_HISTORY_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL;
 					break;
 				case 32007:
-					protocolCode = ProtocolCode.BS_RESET_ELEMENT_MOTIVATION_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR;
 					break;
 				case 32008:
-					protocolCode = ProtocolCode.BS_RESET_ELEMENT_MOTIVATION_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED;
 					break;
 				case 32009:
-					protocolCode = ProtocolCode.BS_GET_NORMAL_ELEMENT_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN;
 					break;
 				case 32010:
-					protocolCode = ProtocolCode.BS_GET_NORMAL_ELEMENT_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR;
 					break;
 				case 33001:
-					protocolCode = ProtocolCode.BS_CITY_STATUS_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED;
 					break;
 				case 33002:
-					protocolCode = ProtocolCode.BS_CITY_STATUS_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY;
 					break;
 				case 33003:
-					protocolCode = ProtocolCode.BS_BUILDING_LIST_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY;
 					break;
 				case 33004:
-					protocolCode = ProtocolCode.BS_BUILDING_LIST_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD;
 					break;
 				case 33005:
-					protocolCode = ProtocolCode.BS_BUILDING_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY;
 					break;
 				case 33006:
-					protocolCode = ProtocolCode.BS_BUILDING_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY;
 					break;
 				case 33007:
-					protocolCode = ProtocolCode.BS_BUILDING_NEW_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY;
 					break;
 				case 33008:
-					protocolCode = ProtocolCode.BS_BUILDING_NEW_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR;
 					break;
 				case 33009:
-					protocolCode = ProtocolCode.BS_BUILDING_MOVE_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR;
 					break;
 				case 33010:
-					protocolCode = ProtocolCode.BS_BUILDING_MOVE_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR;
 					break;
 				case 33011:
-					protocolCode = ProtocolCode.BS_BUILDING_RAISE_LEVEL_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR;
 					break;
 				case 33012:
-					protocolCode = ProtocolCode.BS_BUILDING_RAISE_LEVEL_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED;
 					break;
 				case 33013:
-					protocolCode = ProtocolCode.BS_BUILDING_RAISE_LEVEL_ACTIVATE_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE;
 					break;
 				case 33014:
-					protocolCode = ProtocolCode.BS_BUILDING_RAISE_LEVEL_ACTIVATE_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK;
 					break;
 				case 33015:
-					protocolCode = ProtocolCode.BS_BUILDING_INSTANTACTIVATE_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR;
 					break;
 				case 33016:
-					protocolCode = ProtocolCode.BS_BUILDING_INSTANTACTIVATE_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED;
 					break;
 				case 33017:
-					protocolCode = ProtocolCode.BS_BUILDING_STATUS_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL;
 					break;
 				case 33018:
-					protocolCode = ProtocolCode.BS_BUILDING_STATUS_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR;
 					break;
 				case 33019:
-					protocolCode = ProtocolCode.BS_RAISE_LEVEL_EFFECT_END_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR;
 					break;
 				case 33020:
-					protocolCode = ProtocolCode.BS_RAISE_LEVEL_EFFECT_END_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED;
 					break;
 				case 34001:
-					protocolCode = ProtocolCode.BS_DLC_LIST_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW;
 					break;
 				case 34002:
-					protocolCode = ProtocolCode.BS_DLC_LIST_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL;
 					break;
 				case 34003:
-					protocolCode = ProtocolCode.BS_DLC_SHOP_ITEM_LIST_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL;
 					break;
 				case 34004:
-					protocolCode = ProtocolCode.BS_DLC_SHOP_ITEM_LIST_RESPONSE;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL;
 					break;
 				case 34005:
-					protocolCode = ProtocolCode.BS_DLC_SHOP_BUY_REQUEST;
+					protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL;
 					break;
 				case 34006:
-					protocolCode = ProtocolCode.BS_DLC_SHOP_BUY_RESPONSE;
+					protocolCode = ProtocolCode.STAR_UNDEFIND_RECORD_ERROR;
 					break;
 				case 34007:
-					protocolCode = ProtocolCode.BS_DLC_INSTALL_REQUEST;
+					protocolCode = ProtocolCode.STAR_PARASE_ERROR;
 					break;
 				case 34008:
-					protocolCode = ProtocolCode.BS_DLC_INSTALL_RESPONSE;
+					protocolCode = ProtocolCode.STAR_GIFT_TYPE_ERROR;
 					break;
 				case 34009:
-					protocolCode = ProtocolCode.BS_DLC_CHAT_LOG_REQUEST;
+					protocolCode = ProtocolCode.STAR_GIFT_ERROR;
 					break;
 				case 34010:
-					protocolCode = ProtocolCode.BS_DLC_CHAT_LOG_RESPONSE;
+					protocolCode = ProtocolCode.STAR_PROGRESS_ERROR;
 					break;
 				case 34011:
-					protocolCode = ProtocolCode.BS_DLC_ABILITY_UPDATE;
+					protocolCode = ProtocolCode.STAR_GIFT_GETTED;
 					break;
 				case 34012:
-					protocolCode = ProtocolCode.BS_DLC_ABILITY_UPDATE_RESPONSE;
+					protocolCode = ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR;
 					break;
 				case 34013:
-					protocolCode = ProtocolCode.BS_DLC_EQUIP_UPDATE;
+					protocolCode = ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR;
 					break;
 				case 34014:
-					protocolCode = ProtocolCode.BS_DLC_EQUIP_UPDATE_RESPONSE;
+					protocolCode = ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK;
 					break;
 				case 34015:
-					protocolCode = ProtocolCode.BS_DLC_BUY_ITEM_UPDATE;
+					protocolCode = ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR;
 					break;
 				case 34016:
-					protocolCode = ProtocolCode.BS_DLC_BUY_ITEM_UPDATE_RESPONSE;
+					protocolCode = ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR;
 					break;
 				case 34017:
-					protocolCode = ProtocolCode.BS_DLC_TIME_UPDATE;
+					protocolCode = ProtocolCode.STAR_NOT_ENOUGH;
 					break;
 				case 34018:
-					protocolCode = ProtocolCode.BS_DLC_TIME_UPDATE_RESPONSE;
+					protocolCode = ProtocolCode.STAR_NOT_INGAME;
 					break;
 				case 34021:
-					protocolCode = ProtocolCode.BS_DLC_ITEM_UNLOCK_REQUEST;
+					protocolCode = ProtocolCode.STAR_ALL_ERROR;
 					break;
 				case 34022:
-					protocolCode = ProtocolCode.BS_DLC_ITEM_UNLOCK_RESPONSE;
+					protocolCode = ProtocolCode.STAR_JSON_ERROR;
 					break;
 				case 34023:
-					protocolCode = ProtocolCode.BS_DLC_KAIWA_UPDATE;
+					protocolCode = ProtocolCode.STAR_SAVE_commonFairy_ERROR;
 					break;
 				case 34024:
-					protocolCode = ProtocolCode.BS_DLC_KAIWA_UPDATE_RESPONSE;
+					protocolCode = ProtocolCode.STAR_SAVE_COLLECT_ERROR;
 					break;
 				case 34027:
-					protocolCode = ProtocolCode.BS_DLC_PROFILE_UPDATE;
+					protocolCode = ProtocolCode.GIFT_CHARM_TYPE_ERROR;
 					break;
 				case 34028:
-					protocolCode = ProtocolCode.BS_DLC_PROFILE_UPDATE_RESPONSE;
+					protocolCode = ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR;
 					break;
 				case 34029:
-					protocolCode = ProtocolCode.BS_DLC_GACHA_LIST_REQUEST;
+					protocolCode = ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR;
 					break;
 				case 34030:
-					protocolCode = ProtocolCode.BS_DLC_GACHA_LIST_RESPONSE;
+					protocolCode = ProtocolCode.GIFT_CHARM_GOT_GIFT;
 					break;
 				case 34031:
-					protocolCode = ProtocolCode.BS_DLC_GACHA_ROULETTE_REQUEST;
+					protocolCode = ProtocolCode.GIFT_CHARM_ALL_PRE;
 					break;
 				case 34032:
-					protocolCode = ProtocolCode.BS_DLC_GACHA_ROULETTE_RESPONSE;
+					protocolCode = ProtocolCode.GIFT_CHARM_ALL_ERROR;
 					break;
 				case 34033:
-					protocolCode = ProtocolCode.BS_DLC_GACHA_INFO_REQUEST;
+					protocolCode = ProtocolCode.GIFT_CHARMTERM_ERROR;
 					break;
 				case 34034:
-					protocolCode = ProtocolCode.BS_DLC_GACHA_INFO_RESPONSE;
+					protocolCode = ProtocolCode.GIFT_CHARM_RETURN_99;
 					break;
 				case 34035:
-					protocolCode = ProtocolCode.BS_DLC_GET_ALL_INFO_REQUEST;
+					protocolCode = ProtocolCode.GIFT_CHARM_NOT_EXIST;
 					break;
 				case 34036:
-					protocolCode = ProtocolCode.BS_DLC_GET_ALL_INFO_RESPONSE;
+					protocolCode = ProtocolCode.GIFT_CHARM_FORMATERR;
 					break;
 				case 34037:
-					protocolCode = ProtocolCode.BS_DLC_POWER_UPDATE;
+					protocolCode = ProtocolCode.GIFT_CHARM_UNKNOWN;
 					break;
 				case 34038:
-					protocolCode = ProtocolCode.BS_DLC_POWER_UPDATE_RESPONSE;
+					protocolCode = ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR;
 					break;
 				case 34039:
-					protocolCode = ProtocolCode.BS_DLC_INSTALL_REVERSE;
+					protocolCode = ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR;
 					break;
 				case 34040:
-					protocolCode = ProtocolCode.BS_DLC_INSTALL_REVERSE_RESPONSE;
+					protocolCode = ProtocolCode.GIFT_CHARM_ERROR_34040;
 					break;
 				case 35000:
-					protocolCode = ProtocolCode.BS_EVENT_DATA_REQUEST;
+					protocolCode = ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR;
 					break;
 				case 35001:
-					protocolCode = ProtocolCode.BS_EVENT_DATA_RESPONSE;
+					protocolCode = ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR;
 					break;
 				case 35002:
-					protocolCode = ProtocolCode.BS_EVENT_GET;
+					protocolCode = ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR;
 					break;
 				case 35003:
-					protocolCode = ProtocolCode.BS_EVENT_GET_RESPONSE;
+					protocolCode = ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR;
 					break;
 				case 35004:
-					protocolCode = ProtocolCode.BS_EVENT_KEEP_ITEM_REQUEST;
+					protocolCode = ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR;
 					break;
 				case 35005:
-					protocolCode = ProtocolCode.BS_EVENT_KEEP_ITEM_RESPONSE;
+					protocolCode = ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR;
 					break;
 				case 35006:
-					protocolCode = ProtocolCode.BS_EVENT_KEEP_ITEM_EXCHANGE_LIST_REQUEST;
+					protocolCode = ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR;
 					break;
 				case 35007:
-					protocolCode = ProtocolCode.BS_EVENT_KEEP_ITEM_EXCHANGE_LIST_RESPONSE;
+					protocolCode = ProtocolCode.FACEBOOK_USERINFO_SAVEERROR;
 					break;
 				case 36000:
-					protocolCode = ProtocolCode.BS_RANKING_DATA_REQUEST;
+					protocolCode = ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE;
 					break;
 				case 36001:
-					protocolCode = ProtocolCode.BS_RANKING_DATA_RESPONSE;
+					protocolCode = ProtocolCode.NA_NOT_USED_TO_SHOVEL;
 					break;
 				case 36002:
-					protocolCode = ProtocolCode.BS_RANKING_DATA_DETAIL_REQUEST;
+					protocolCode = ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE;
 					break;
 				case 36003:
-					protocolCode = ProtocolCode.BS_RANKING_DATA_DETAIL_RESPONSE;
+					protocolCode = ProtocolCode.NA_ISLAND_IS_NOT_EXIST;
 					break;
 				case 36004:
-					protocolCode = ProtocolCode.BS_GET_GUILD_RANKING_REQUEST;
+					protocolCode = ProtocolCode.FB_UPDATASTAR_TOOBIG;
 					break;
 				case 36005:
-					protocolCode = ProtocolCode.BS_GET_GUILD_RANKING_RESPONSE;
+					protocolCode = ProtocolCode.NA_TASK_ERROR_NODE;
 					break;
 				case 36006:
-					protocolCode = ProtocolCode.BS_GET_GUILD_RANKING_MEMBER_REQUEST;
+					protocolCode = ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS;
 					break;
 				case 36007:
-					protocolCode = ProtocolCode.BS_GET_GUILD_RANKING_MEMBER_RESPONSE;
+					protocolCode = ProtocolCode.NA_INVALID_FOR_CLEAN_MAP;
 					break;
 				case 37000:
-					protocolCode = ProtocolCode.BS_ENHANCE_REQUEST;
+					protocolCode = ProtocolCode.COMMON_ENTERING_ERROR;
 					break;
 				case 37001:
-					protocolCode = ProtocolCode.BS_ENHANCE_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_NOT_FOUND_UUID;
 					break;
 				case 37002:
-					protocolCode = ProtocolCode.BS_SELL_REQUEST;
+					protocolCode = ProtocolCode.COMMON_USER_NOT_FOUND;
 					break;
 				case 37003:
-					protocolCode = ProtocolCode.BS_SELL_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED;
 					break;
 				case 37004:
-					protocolCode = ProtocolCode.BS_ADD_ENHANCE_REQUEST;
+					protocolCode = ProtocolCode.COMMON_JEDIS_FAIL;
 					break;
 				case 37005:
-					protocolCode = ProtocolCode.BS_ADD_ENHANCE_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_DATA_SAVE_ERROR;
 					break;
 				case 37006:
-					protocolCode = ProtocolCode.BS_GET_ORNAMENT_REQUEST;
+					protocolCode = ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP;
 					break;
 				case 37007:
-					protocolCode = ProtocolCode.BS_GET_ORNAMENT_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_PROP_NOT_EXIST;
 					break;
 				case 37008:
-					protocolCode = ProtocolCode.BS_SET_ORNAMENT_REQUEST;
+					protocolCode = ProtocolCode.COMMON_FUNA_NOT_EXIST;
 					break;
 				case 37009:
-					protocolCode = ProtocolCode.BS_SET_ORNAMENT_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_COIN_NOT_ENOUGH;
 					break;
 				case 37010:
-					protocolCode = ProtocolCode.BS_REMOVE_ORNAMENT_REQUEST;
+					protocolCode = ProtocolCode.COMMON_DAO_FAIL;
 					break;
 				case 37011:
-					protocolCode = ProtocolCode.BS_REMOVE_ORNAMENT_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_NA_CONNECTEXCEPTION;
 					break;
 				case 37012:
-					protocolCode = ProtocolCode.BS_CHANGE_ORNAMENT_REQUEST;
+					protocolCode = ProtocolCode.COMMON_VIDEO_HAVE_UPDATE;
 					break;
 				case 37013:
-					protocolCode = ProtocolCode.BS_CHANGE_ORNAMENT_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_ADD_ISLAND_FLY;
 					break;
 				case 37014:
-					protocolCode = ProtocolCode.BS_GET_ENCYCLOPEDIA_REQUEST;
+					protocolCode = ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION;
 					break;
 				case 37015:
-					protocolCode = ProtocolCode.BS_GET_ENCYCLOPEDIA_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE;
 					break;
 				case 37016:
-					protocolCode = ProtocolCode.BS_GET_ENCYCLOPEDIA_STORE_DATA_REQUEST;
+					protocolCode = ProtocolCode.COMMON_PARSEERROR_ERROR;
 					break;
 				case 37017:
-					protocolCode = ProtocolCode.BS_GET_ENCYCLOPEDIA_STORE_DATA_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_UNVALID_FUNCTION;
 					break;
 				case 37018:
-					protocolCode = ProtocolCode.BS_DO_ENCYCLOPEDIA_STORE_PURCHASE_REQUEST;
+					protocolCode = ProtocolCode.COMMON_VIDEOSHARE_NOTNOW;
 					break;
 				case 37019:
-					protocolCode = ProtocolCode.BS_DO_ENCYCLOPEDIA_STORE_PURCHASE_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_VIDEOKEY_DATAERROR;
 					break;
 				case 37020:
-					protocolCode = ProtocolCode.BS_ORNAMENT_STORE_PRODUCE_REQUEST;
+					protocolCode = ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE;
 					break;
 				case 37021:
-					protocolCode = ProtocolCode.BS_ORNAMENT_STORE_PRODUCE_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_VIDEOKEY_NOISLAND;
 					break;
 				case 37022:
-					protocolCode = ProtocolCode.BS_ORNAMENT_UPDATE;
+					protocolCode = ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL;
 					break;
 				case 37023:
-					protocolCode = ProtocolCode.BS_DROP_ORNAMENT_REQUEST;
+					protocolCode = ProtocolCode.COMMON_ORDERFULL_ERROR;
 					break;
 				case 37024:
-					protocolCode = ProtocolCode.BS_DROP_ORNAMENT_RESPONSE;
+					protocolCode = ProtocolCode.COMMONGIFT_CHARMONCE_ERROR;
 					break;
 				case 37025:
-					protocolCode = ProtocolCode.BS_ARRANGE_ORNAMENT_REQUEST;
+					protocolCode = ProtocolCode.COMMONGIFT_CHARMEND_ERROR;
 					break;
 				case 37026:
-					protocolCode = ProtocolCode.BS_ARRANGE_ORNAMENT_RESPONSE;
+					protocolCode = ProtocolCode.COMMON_NOTGETSTAR_ERROR;
 					break;
 				case 37027:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_Get_Request;
+					protocolCode = ProtocolCode.COMMON_LACKOFMAP_ERROR;
 					break;
 				case 37028:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_Get_Response;
+					protocolCode = ProtocolCode.COMMON_EMPTYCHECKINFO;
 					break;
 				case 37029:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_Set_Request;
+					protocolCode = ProtocolCode.COMMON_TESTFILEGENERERROR;
 					break;
 				case 37030:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_Set_Response;
+					protocolCode = ProtocolCode.COMMON_RECORDED_ERROR;
 					break;
 				case 37031:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_New_Request;
+					protocolCode = ProtocolCode.COMMON_VIDEOAIR_ERROR;
 					break;
 				case 37032:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_New_Response;
+					protocolCode = ProtocolCode.COMMON_NOTFOUND_DATE_ERROR;
 					break;
 				case 37033:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_Rename_Request;
+					protocolCode = ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR;
 					break;
 				case 37034:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_Rename_Response;
+					protocolCode = ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR;
 					break;
 				case 37035:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_Add_Slot_Request;
+					protocolCode = ProtocolCode.COMMON_UNKNOWN;
 					break;
 				case 37036:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_Add_Slot_Response;
+					protocolCode = ProtocolCode.COMMON_VIDEOIDERROR;
 					break;
 				case 37037:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_Get_Panel_Data_Request;
+					protocolCode = ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND;
 					break;
 				case 37038:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_Get_Panel_Data_Response;
+					protocolCode = ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET;
 					break;
 				case 37039:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_An_Slot_Close_Request;
+					protocolCode = ProtocolCode.COMMON_ERROR_NO_SHARE_DATA;
 					break;
 				// The wire value 37100 maps to this response, although its request is 37039. The
 				// mapping between wire number and member is fixed by this table, not by adjacency.
 				case 37100:
-					protocolCode = ProtocolCode.BS_Ornament_Preset_An_Slot_Close_Response;
+					protocolCode = ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR;
 					break;
 				case 37101:
-					protocolCode = ProtocolCode.BS_Orneawards_Req;
+					protocolCode = ProtocolCode.COMMON_FASHION_HAVE_DONE;
 					break;
 				case 38000:
-					protocolCode = ProtocolCode.BS_SERIAL_ITEM_GIVE_REQUEST;
+					protocolCode = ProtocolCode.FRIENDS_NOT_FOUND;
 					break;
 				case 38001:
-					protocolCode = ProtocolCode.BS_SERIAL_ITEM_GIVE_RESPONSE;
+					protocolCode = ProtocolCode.USER_OTHER_FRIENDS;
 					break;
 				case 38002:
-					protocolCode = ProtocolCode.BS_TIMED_PACK_EQUIP_REQUEST;
+					protocolCode = ProtocolCode.FRIENDS_NEW_USER;
 					break;
 				case 38003:
-					protocolCode = ProtocolCode.BS_TIMED_PACK_EQUIP_RESPONSE;
+					protocolCode = ProtocolCode.TRASFERRING_DID_NOT_SUCCESS;
 					break;
 				case 38004:
-					protocolCode = ProtocolCode.BS_TIMED_PACK_BUY_REQUEST;
+					protocolCode = ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE;
 					break;
 				case 38005:
-					protocolCode = ProtocolCode.BS_TIMED_PACK_BUY_RESPONSE;
+					protocolCode = ProtocolCode.RECEIVE_GIFT_MESSAGE;
 					break;
 				case 38006:
-					protocolCode = ProtocolCode.BS_TIMED_PACK_GIVE_REWARD_REQUEST;
+					protocolCode = ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE;
 					break;
 				case 38007:
-					protocolCode = ProtocolCode.BS_TIMED_PACK_GIVE_REWARD_RESPONSE;
+					protocolCode = ProtocolCode.JJ_GIVE_ISLAND_FAIL;
 					break;
 				case 38008:
-					protocolCode = ProtocolCode.BS_TIMED_PACK_RENEWAL_REQUEST;
+					protocolCode = ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO;
 					break;
 				case 38009:
-					protocolCode = ProtocolCode.BS_TIMED_PACK_RENEWAL_RESPONSE;
+					protocolCode = ProtocolCode.FRIENDS_ERROR_38009;
 					break;
 				case 38100:
-					protocolCode = ProtocolCode.BS_ENHANCE_PACK_STATUS_REQUEST;
+					protocolCode = ProtocolCode.NA_SKIP_MORE_THAN_FUNA;
 					break;
 				case 38101:
-					protocolCode = ProtocolCode.BS_ENHANCE_PACK_STATUS_RESPONSE;
+					protocolCode = ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR;
 					break;
 				case 38102:
-					protocolCode = ProtocolCode.BS_DRAW_ENHANCE_PACK_REQUEST;
+					protocolCode = ProtocolCode.JJ_NOT_A_DOUBLE_ARRI;
 					break;
 				case 38103:
-					protocolCode = ProtocolCode.BS_DRAW_ENHANCE_PACK_RESPONSE;
+					protocolCode = ProtocolCode.JJ_HAVE_NO_BOX;
 					break;
 				case 38104:
-					protocolCode = ProtocolCode.BS_BUY_ENHANCE_PACK_REQUEST;
+					protocolCode = ProtocolCode.JJ_SAVE_FAIL;
 					break;
 				case 38105:
-					protocolCode = ProtocolCode.BS_BUY_ENHANCE_PACK_RESPONSE;
+					protocolCode = ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST;
 					break;
 				case 38106:
-					protocolCode = ProtocolCode.BS_DRAW_ALL_ENHANCE_PACK_REQUEST;
+					protocolCode = ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU;
 					break;
 				case 38107:
-					protocolCode = ProtocolCode.BS_DRAW_ALL_ENHANCE_PACK_RESPONSE;
+					protocolCode = ProtocolCode.JJ_REMAININGTIME_ERROR;
 					break;
 				case 39000:
-					protocolCode = ProtocolCode.BS_CHEST_REQUEST;
+					protocolCode = ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART;
 					break;
 				case 39001:
-					protocolCode = ProtocolCode.BS_CHEST_RESPONSE;
+					protocolCode = ProtocolCode.ST_TIMEOVER_ERROR;
 					break;
 				case 39002:
-					protocolCode = ProtocolCode.BS_CHEST_QUEST_START_REQUEST;
+					protocolCode = ProtocolCode.DATA_CASH_NO_RIGHT;
 					break;
 				case 39003:
-					protocolCode = ProtocolCode.BS_CHEST_QUEST_START_RESPONSE;
+					protocolCode = ProtocolCode.CASH_DATA_RRROR;
 					break;
 				case 39004:
-					protocolCode = ProtocolCode.BS_CHEST_QUEST_END_REQUEST;
+					protocolCode = ProtocolCode.DATA_NOTSTRING;
 					break;
 				case 39005:
-					protocolCode = ProtocolCode.BS_CHEST_QUEST_END_RESPONSE;
+					protocolCode = ProtocolCode.NOT_JSON_STR;
 					break;
 				case 39006:
-					protocolCode = ProtocolCode.BS_CHEST_QUEST_RESET_REQUEST;
+					protocolCode = ProtocolCode.LEGALDATA_ERROR;
 					break;
 				case 39007:
-					protocolCode = ProtocolCode.BS_CHEST_QUEST_RESET_RESPONSE;
+					protocolCode = ProtocolCode.NOT_FAMILY;
 					break;
 				case 39008:
-					protocolCode = ProtocolCode.BS_CHEST_QUEST_IS_EXIST_REQUEST;
+					protocolCode = ProtocolCode.LEFT_OVER_TIME;
 					break;
 				case 39009:
-					protocolCode = ProtocolCode.BS_CHEST_QUEST_IS_EXIST_RESPONSE;
+					protocolCode = ProtocolCode.NOT_SCORETYPE;
 					break;
 				case 39100:
-					protocolCode = ProtocolCode.BS_CHEST_SHOOTING_QUEST_START_REQUEST;
+					protocolCode = ProtocolCode.MAP_ILLIGAL;
 					break;
 				case 39101:
-					protocolCode = ProtocolCode.BS_CHEST_SHOOTING_QUEST_START_RESPONSE;
+					protocolCode = ProtocolCode.MAP_EXCHANGED;
 					break;
 				case 39102:
-					protocolCode = ProtocolCode.BS_CHEST_SHOOTING_QUEST_END_REQUEST;
+					protocolCode = ProtocolCode.CAN_NOT_EXCHANGED;
 					break;
 				case 39103:
-					protocolCode = ProtocolCode.BS_CHEST_SHOOTING_QUEST_END_RESPONSE;
+					protocolCode = ProtocolCode.CHANGE_IN_UNSUCCESS;
 					break;
 				case 39104:
-					protocolCode = ProtocolCode.BS_LIGHTCHEST_AUTH_REQUEST;
+					protocolCode = ProtocolCode.CHANGE_OUT_UNSUCCESS;
 					break;
 				case 39105:
-					protocolCode = ProtocolCode.BS_LIGHTCHEST_AUTH_RESPONSE;
+					protocolCode = ProtocolCode.NOT_CHANGE_TYPE;
 					break;
 				case 39106:
-					protocolCode = ProtocolCode.BS_BALLROOM_CHEST_SHOOTING_QUEST_REQUEST;
+					protocolCode = ProtocolCode.NOT_HAS_SCORE;
 					break;
 				case 39107:
-					protocolCode = ProtocolCode.BS_BALLROOM_CHEST_SHOOTING_QUEST_RESPONSE;
+					protocolCode = ProtocolCode.PHOTO_ILLIGAL;
 					break;
 				case 39200:
-					protocolCode = ProtocolCode.BS_CAMPAIGN_REQ;
+					protocolCode = ProtocolCode.NO_MONEY_FOR_PRIZE;
 					break;
 				case 39201:
-					protocolCode = ProtocolCode.BS_CAMPAIGN_RES;
+					protocolCode = ProtocolCode.NOT_UPMAXVERSION;
 					break;
 				case 39202:
-					protocolCode = ProtocolCode.BS_CAMPAIGN_UPDATED;
+					protocolCode = ProtocolCode.NOT_GET_STAR;
 					break;
 				case 39203:
-					protocolCode = ProtocolCode.BS_CAMPAIGN_FINISHED;
+					protocolCode = ProtocolCode.REQUEST_ERROR;
 					break;
 				case 39300:
-					protocolCode = ProtocolCode.BS_DLCLIST_REQ;
+					protocolCode = ProtocolCode.GET_CLIENT_ERROR;
 					break;
 				case 39301:
-					protocolCode = ProtocolCode.BS_DLCLIST_RES;
+					protocolCode = ProtocolCode.NOT_EXETED_USERDATA;
 					break;
 				case 39302:
-					protocolCode = ProtocolCode.BS_DLCUPDATED;
+					protocolCode = ProtocolCode.BACKOBJ_ERROR;
 					break;
 				case 39303:
-					protocolCode = ProtocolCode.BS_DLCPCHINITTIME_REQ;
+					protocolCode = ProtocolCode.GIVE_USERSUCCESS;
 					break;
 				case 39304:
-					protocolCode = ProtocolCode.BS_DLCPCHINITTIME_RES;
+					protocolCode = ProtocolCode.LOST_USER_ERROR;
 					break;
 				case 39305:
-					protocolCode = ProtocolCode.BS_DLCPCHSPECIFYDLCIDS_REQ;
+					protocolCode = ProtocolCode.SAVE_USER_ERROR;
 					break;
 				case 39306:
-					protocolCode = ProtocolCode.BS_DLCPCHSPECIFYDLCIDS_RES;
+					protocolCode = ProtocolCode.VERSION_NOTEXETED;
 					break;
 				case 39307:
-					protocolCode = ProtocolCode.BS_DLCPCHARRIVAL_REQ;
+					protocolCode = ProtocolCode.VERSION_RATIO;
 					break;
 				case 39400:
-					protocolCode = ProtocolCode.BS_STICKER_CAMPAIGN_STATUS;
+					protocolCode = ProtocolCode.CLIENTSIN_HAS;
 					break;
 				case 39401:
-					protocolCode = ProtocolCode.BS_STICKER_CAMPAIGN_STATUS_REPLY;
+					protocolCode = ProtocolCode.CLIENTSIN_UPDATE_ERROR;
 					break;
 				case 39402:
-					protocolCode = ProtocolCode.BS_STICKER_CAMPAIGN_EXEC;
+					protocolCode = ProtocolCode.CLIENTSIN_ERROR;
 					break;
 				case 39403:
-					protocolCode = ProtocolCode.BS_STICKER_CAMPAIGN_EXEC_REPLY;
+					protocolCode = ProtocolCode.CLIENTSIN_SAVE_ERROR;
 					break;
 				case 39404:
-					protocolCode = ProtocolCode.BS_GET_STICKER_CAMPAIGN_REGIST_REWARD;
+					protocolCode = ProtocolCode.CLIENTSIN_TIME_ERROR;
 					break;
 				case 39405:
-					protocolCode = ProtocolCode.BS_GET_STICKER_CAMPAIGN_REGIST_REWARD_REPLY;
+					protocolCode = ProtocolCode.CLIENTSIN_NOT_THIS_PROP;
 					break;
 				case 40001:
-					protocolCode = ProtocolCode.BS_MENU;
+					protocolCode = ProtocolCode.WIPE_NOT_ERROR;
 					break;
 				case 40100:
-					protocolCode = ProtocolCode.BS_GUILD_INFO;
+					protocolCode = ProtocolCode.TODAY_TICKET_FULL;
 					break;
 				case 40101:
-					protocolCode = ProtocolCode.BS_GUILD_INFO_RESPONSE;
+					protocolCode = ProtocolCode.ARGUMENT_NULL_LUCKY;
 					break;
 				case 40102:
-					protocolCode = ProtocolCode.BS_GUILD_CREATE;
+					protocolCode = ProtocolCode.DRAW_ERROR;
 					break;
 				case 40103:
-					protocolCode = ProtocolCode.BS_GUILD_CREATE_RESPONSE;
+					protocolCode = ProtocolCode.TICKET_NOTPURCHASE;
 					break;
 				case 40104:
-					protocolCode = ProtocolCode.BS_GUILD_DISBAND;
+					protocolCode = ProtocolCode.INFOENTER_ERROR;
 					break;
 				case 40105:
-					protocolCode = ProtocolCode.BS_GUILD_DISBAND_RESPONSE;
+					protocolCode = ProtocolCode.OVER_TICKET_LIMIT;
 					break;
 				case 40200:
-					protocolCode = ProtocolCode.BS_GUILD_EXIT;
+					protocolCode = ProtocolCode.LUCKY_WHELL_20190117;
 					break;
 				case 40201:
-					protocolCode = ProtocolCode.BS_GUILD_EXIT_RESPONSE;
+					protocolCode = ProtocolCode.REDUNDAN_PRIZE_ERROR;
 					break;
 				case 40300:
-					protocolCode = ProtocolCode.BS_GUILD_FORCED_EXIT;
+					protocolCode = ProtocolCode.NOT_VERSION_INFOENTER;
 					break;
 				case 40301:
-					protocolCode = ProtocolCode.BS_GUILD_FORCED_EXIT_RESPONSE;
+					protocolCode = ProtocolCode.REWARD_ERRO;
 					break;
 				case 40400:
-					protocolCode = ProtocolCode.BS_GUILD_MEMBERS;
+					protocolCode = ProtocolCode.GET_NATIVE_BTN_ERROR;
 					break;
 				case 40401:
-					protocolCode = ProtocolCode.BS_GUILD_MEMBERS_RESPONSE;
+					protocolCode = ProtocolCode.PRIZE_GET_DTN_ERROR;
 					break;
 				case 40402:
-					protocolCode = ProtocolCode.BS_GUILD_DETAIL;
+					protocolCode = ProtocolCode.DRAW_PRIZE_ERROR;
 					break;
 				case 40403:
-					protocolCode = ProtocolCode.BS_GUILD_DETAIL_RESPONSE;
+					protocolCode = ProtocolCode.SAVE_PRIZE_ERROR;
 					break;
 				case 40500:
-					protocolCode = ProtocolCode.BS_GUILD_SEARCH;
+					protocolCode = ProtocolCode.DEDUCTION_TICKET_ERROR;
 					break;
 				case 40501:
-					protocolCode = ProtocolCode.BS_GUILD_SEARCH_RESPONSE;
+					protocolCode = ProtocolCode.READ_DATA_ERROR;
 					break;
 				case 40502:
-					protocolCode = ProtocolCode.BS_GUILD_RECOMMEND;
+					protocolCode = ProtocolCode.GET_MAP_ERROR;
 					break;
 				case 40503:
-					protocolCode = ProtocolCode.BS_GUILD_RECOMMEND_RESPONSE;
+					protocolCode = ProtocolCode.LOSE_PB_ERROR;
 					break;
 				case 40504:
-					protocolCode = ProtocolCode.BS_GUILD_REMOVE_RECOMMEND;
+					protocolCode = ProtocolCode.UPDATE_DATA_ERROR;
 					break;
 				case 40505:
-					protocolCode = ProtocolCode.BS_GUILD_REMOVE_RECOMMEND_RESPONSE;
+					protocolCode = ProtocolCode.PAY_FEREQ_ERROR;
 					break;
 				case 40510:
-					protocolCode = ProtocolCode.BS_GUILD_WITHDRAW_LIST;
+					protocolCode = ProtocolCode.ACTIVITYTYPE_ERROR;
 					break;
 				case 40511:
-					protocolCode = ProtocolCode.BS_GUILD_WITHDRAW_LIST_RESPONSE;
+					protocolCode = ProtocolCode.SAVA_TYPE_ERROR;
 					break;
 				case 40506:
-					protocolCode = ProtocolCode.BS_GUILD_APPEAL;
+					protocolCode = ProtocolCode.TICKETTYPE_ERROR;
 					break;
 				case 40507:
-					protocolCode = ProtocolCode.BS_GUILD_APPEAL_RESPONSE;
+					protocolCode = ProtocolCode.ACTIVITY_REART_ERROR;
 					break;
 				case 40508:
-					protocolCode = ProtocolCode.BS_GUILD_ACCEPT;
+					protocolCode = ProtocolCode.COMMON_SAVE_ERROR;
 					break;
 				case 40509:
-					protocolCode = ProtocolCode.BS_GUILD_ACCEPT_RESPONSE;
+					protocolCode = ProtocolCode.ONTRIAL_ERROR;
 					break;
 				case 40610:
-					protocolCode = ProtocolCode.BS_GUILD_NEWS_LOG;
+					protocolCode = ProtocolCode.ARR_LEN_ERROR;
 					break;
 				case 40611:
-					protocolCode = ProtocolCode.BS_GUILD_NEWS_LOG_RESPONSE;
+					protocolCode = ProtocolCode.CURRENT_DATA_ERROR;
 					break;
 				case 40612:
-					protocolCode = ProtocolCode.BS_GUILD_CONFIG;
+					protocolCode = ProtocolCode.RECEIVE_ERROR;
 					break;
 				case 40613:
-					protocolCode = ProtocolCode.BS_GUILD_CONFIG_RESPONSE;
+					protocolCode = ProtocolCode.HAS_AWARD_ERROR;
 					break;
 				case 40614:
-					protocolCode = ProtocolCode.BS_GUILD_COMPANION_LIST;
+					protocolCode = ProtocolCode.SAVE_RECEIVED_ERROR;
 					break;
 				case 40615:
-					protocolCode = ProtocolCode.BS_GUILD_COMPANION_LIST_RESPONSE;
+					protocolCode = ProtocolCode.COUNTER_TYPE_ERROR;
 					break;
 				case 40616:
-					protocolCode = ProtocolCode.BS_GUILD_DESCRIPTION;
+					protocolCode = ProtocolCode.PROGRESS_ARR_ERROR;
 					break;
 				case 40617:
-					protocolCode = ProtocolCode.BS_GUILD_DESCRIPTION_RESPONSE;
+					protocolCode = ProtocolCode.BARRIER_ERROR;
 					break;
 				case 40700:
-					protocolCode = ProtocolCode.BS_GUILD_CHAT;
+					protocolCode = ProtocolCode.OVER_DAY_ERROR;
 					break;
 				case 40701:
-					protocolCode = ProtocolCode.BS_GUILD_CHAT_RESPONSE;
+					protocolCode = ProtocolCode.UPDATE_NATIVEBTN_ERROR;
 					break;
 				case 40800:
-					protocolCode = ProtocolCode.BS_GUILD_CHAT_HISTORY;
+					protocolCode = ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR;
 					break;
 				case 40801:
-					protocolCode = ProtocolCode.BS_GUILD_CHAT_HISTORY_RESPONSE;
+					protocolCode = ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR;
 					break;
 				case 40900:
-					protocolCode = ProtocolCode.BS_GUILD_DIRECT_CHAT;
+					protocolCode = ProtocolCode.AWARDENTRY_ERROR;
 					break;
 				case 40901:
-					protocolCode = ProtocolCode.BS_GUILD_DIRECT_CHAT_RESPONSE;
+					protocolCode = ProtocolCode.RECEIVED_ERROR;
 					break;
 				case 41000:
-					protocolCode = ProtocolCode.BS_GUILD_EDGE_GET;
+					protocolCode = ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
 					break;
 				case 41001:
-					protocolCode = ProtocolCode.BS_GUILD_EDGE_GET_RESPONSE;
+					protocolCode = ProtocolCode.SING_COUNTINUTYKEY_ERROR;
 					break;
 				case 41002:
-					protocolCode = ProtocolCode.BS_GUILD_EDGE_RESET;
+					protocolCode = ProtocolCode.PB_DECODE_ERROR;
 					break;
 				case 41003:
-					protocolCode = ProtocolCode.BS_GUILD_EDGE_RESET_RESPONSE;
+					protocolCode = ProtocolCode.GIFT_KEY_NO_SIGN_ERROR;
 					break;
 				case 41004:
-					protocolCode = ProtocolCode.BS_CHANGE_FRAME_SELECT;
+					protocolCode = ProtocolCode.GIFT_KEY_NO_TYPE_ERROR;
 					break;
 				case 41005:
-					protocolCode = ProtocolCode.BS_CHANGE_FRAME_SELECT_RESPONSE;
+					protocolCode = ProtocolCode.SIGN_LAST_WEEKERRO;
 					break;
 				case 41006:
-					protocolCode = ProtocolCode.BS_GUILD_BATTLE_MATCHING;
+					protocolCode = ProtocolCode.GIFT_CODE_NO_VER_ERROR;
 					break;
 				case 41007:
-					protocolCode = ProtocolCode.BS_GUILD_BATTLE_MATCHING_RESPONSE;
+					protocolCode = ProtocolCode.COULATI_SAVE_ERROR;
 					break;
 				case 41008:
-					protocolCode = ProtocolCode.BS_GUILD_BATTLE_MATCH_CHECK;
+					protocolCode = ProtocolCode.SAVE_ACTIVITY_ERROR;
 					break;
 				case 41009:
-					protocolCode = ProtocolCode.BS_GUILD_BATTLE_MATCH_CHECK_RESPONSE;
+					protocolCode = ProtocolCode.NOT_COULATI_ERROR;
 					break;
 				case 41010:
-					protocolCode = ProtocolCode.BS_GUILD_BATTLE_START;
+					protocolCode = ProtocolCode.NO_SING_WEEK_ERR;
 					break;
 				case 41011:
-					protocolCode = ProtocolCode.BS_GUILD_BATTLE_START_RESPONSE;
+					protocolCode = ProtocolCode.DOOR_TERM_ERROR;
 					break;
 				case 41012:
-					protocolCode = ProtocolCode.BS_GUILD_BATTLE_END;
+					protocolCode = ProtocolCode.EXPERIENCE_DAY_SEVEN;
 					break;
 				case 41013:
-					protocolCode = ProtocolCode.BS_GUILD_BATTLE_END_RESPONSE;
+					protocolCode = ProtocolCode.WEEK_ERROR;
 					break;
 				case 50001:
-					protocolCode = ProtocolCode.BS_MULTI_WAIT_REQUEST;
+					protocolCode = ProtocolCode.SEARCH_BOARD_ERROR;
 					break;
 				case 50002:
-					protocolCode = ProtocolCode.BS_MULTI_WAIT_RESPONSE;
+					protocolCode = ProtocolCode.SEARCH_MAP_ERROR;
 					break;
 				case 50003:
-					protocolCode = ProtocolCode.BS_MULTI_ROOM_CREATE_REQUEST;
+					protocolCode = ProtocolCode.SEARCH_PROP_ERROR;
 					break;
 				case 50004:
-					protocolCode = ProtocolCode.BS_MULTI_ROOM_CREATE_RESPONSE;
+					protocolCode = ProtocolCode.SEARCH_CACHE_ERROR;
 					break;
 				case 50005:
-					protocolCode = ProtocolCode.BS_MULTI_ROOM_SEARCH_REQUEST;
+					protocolCode = ProtocolCode.SEARCH_SAVE_ERROR;
 					break;
 				case 50006:
-					protocolCode = ProtocolCode.BS_MULTI_ROOM_SEARCH_RESPONSE;
+					protocolCode = ProtocolCode.SEARCH_SERVER_ERROR;
 					break;
 				case 50007:
-					protocolCode = ProtocolCode.BS_MULTI_ROOM_ENTER_REQUEST;
+					protocolCode = ProtocolCode.SEARCH_RECEIVE_ERROR;
 					break;
 				case 50008:
-					protocolCode = ProtocolCode.BS_MULTI_ROOM_ENTER_RESPONSE;
+					protocolCode = ProtocolCode.SEARCH_BUYITEM_ERROR;
 					break;
 				case 50009:
-					protocolCode = ProtocolCode.BS_MULTI_ROOM_READY_REQUEST;
+					protocolCode = ProtocolCode.SEARCH_GIFT_ERROR;
 					break;
 				case 50010:
-					protocolCode = ProtocolCode.BS_MULTI_ROOM_READY_RESPONSE;
+					protocolCode = ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
 					break;
 				case 50011:
-					protocolCode = ProtocolCode.BS_MULTI_ROOM_START_REQUEST;
+					protocolCode = ProtocolCode.SEARCH_GIFT_EMAIL_ERROR;
 					break;
 				case 50012:
-					protocolCode = ProtocolCode.BS_MULTI_ROOM_START_RESPONSE;
+					protocolCode = ProtocolCode.SEARCH_ORDER_NULL;
 					break;
 				case 50013:
-					protocolCode = ProtocolCode.BS_MULTI_ROOM_END_REQUEST;
+					protocolCode = ProtocolCode.HAVE_SIGNED;
 					break;
 				case 50014:
-					protocolCode = ProtocolCode.BS_MULTI_ROOM_END_RESPONSE;
+					protocolCode = ProtocolCode.HAVE_NOTCURTYPE;
 					break;
 				case 50015:
-					protocolCode = ProtocolCode.BS_MULTI_ROOM_READY_CANCEL_REQUEST;
+					protocolCode = ProtocolCode.SEARCH_OTHER_ERROR;
 					break;
 				// An unlisted wire value throws through the reader instead of being stored as an
 				// unnamed enum value. The whole message then fails to load, and any object passed

@@ -1,10 +1,10 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-public sealed class BSSerializer : TypeModel {
+public sealed partial class BSSerializer : TypeModel {
   /// <summary>
   /// Each row is an inclusive {low, high} range.
   /// </summary>
-  private static readonly int[,] KnownProtocolCodeRanges = {
+  private static readonly int[,] KnownReqLeaveCodeRanges = {
     { 0, 3 }, { 10, 11 },
     { 10001, 10046 }, { 10101, 10106 },
     { 20001, 20048 }, { 20101, 20110 }, { 20201, 20204 }, { 20521, 20526 },
@@ -21,9 +21,9 @@ public sealed class BSSerializer : TypeModel {
     { 50001, 50015 }
   };
 
-  private static bool IsKnownProtocolCode(int value) {
-    for (int i = 0; i < KnownProtocolCodeRanges.GetLength(0); i++) {
-      if (value >= KnownProtocolCodeRanges[i, 0] && value <= KnownProtocolCodeRanges[i, 1]) return true;
+  private static bool IsKnownReqLeaveCode(int value) {
+    for (int i = 0; i < KnownReqLeaveCodeRanges.GetLength(0); i++) {
+      if (value >= KnownReqLeaveCodeRanges[i, 0] && value <= KnownReqLeaveCodeRanges[i, 1]) return true;
     }
     return false;
   }
@@ -38,7 +38,7 @@ public sealed class BSSerializer : TypeModel {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
       // The field header is already written, so an unknown code throws with the header left in the
       // output.
-      if (IsKnownProtocolCode((int)c)) ProtoWriter.WriteInt32((int)c, b);
+      if (IsKnownReqLeaveCode((int)c)) ProtoWriter.WriteInt32((int)c, b);
       else ProtoWriter.ThrowEnumException(b, c);
     }
     ProtoWriter.AppendExtensionData(a,b);

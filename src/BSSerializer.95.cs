@@ -9,7 +9,7 @@ public sealed partial class BSSerializer : TypeModel
     /// Inclusive [low, high] pairs read two at a time, so the length must stay even; a single code
     /// such as 40001 is written as a pair with equal ends.
     /// </summary>
-    static readonly int[] ProtocolCodeRanges =
+    static readonly int[] ReqLeaveCodeRanges =
     {
         0, 3,
         10, 11,
@@ -60,11 +60,11 @@ public sealed partial class BSSerializer : TypeModel
     /// Linear scan over the pairs; order does not matter for correctness, only that every code
     /// accepted for ProtocolCode falls inside some pair.
     /// </summary>
-    static bool IsKnownProtocolCode(int value)
+    static bool IsKnownReqLeaveReadCode(int value)
     {
-        for (int i = 0; i < ProtocolCodeRanges.Length; i += 2)
+        for (int i = 0; i < ReqLeaveCodeRanges.Length; i += 2)
         {
-            if (value >= ProtocolCodeRanges[i] && value <= ProtocolCodeRanges[i + 1])
+            if (value >= ReqLeaveCodeRanges[i] && value <= ReqLeaveCodeRanges[i + 1])
                 return true;
         }
         return false;
@@ -101,7 +101,7 @@ public sealed partial class BSSerializer : TypeModel
 
                 // An out-of-range value throws rather than being stored, so obj.code only ever
                 // holds a listed code.
-                if (IsKnownProtocolCode(enumValue))
+                if (IsKnownReqLeaveReadCode(enumValue))
                     val = (ProtocolCode)enumValue;
                 else
                     source.ThrowEnumException(typeof(ProtocolCode), enumValue);

@@ -79,7 +79,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // tested before range validation.
         if ((int)code != ReqLogInDefaultCode)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             if (IsReqLogInCode((int)code))
             {
                 ProtoWriter.WriteInt32((int)code, writer);
@@ -98,35 +98,35 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             ProtoWriter.WriteString(local15, writer);
         }
         BS.Platform local16 = value.pushPlatform;
-        // The platform field is always written, even for IOS (wire value 0). Each member maps to
+        // The platform field is always written, even for None (wire value 0). Each member maps to
         // an explicit wire number, so the enum's own numeric values need not match.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         switch(local16) {
-            case BS.Platform.IOS: {
+            case BS.Platform.None: {
                 ProtoWriter.WriteInt32(0, writer);
                 break;
             }
-            case BS.Platform.ANDROID: {
+            case BS.Platform.IOS: {
                 ProtoWriter.WriteInt32(1, writer);
                 break;
             }
-            case BS.Platform.WEIXIN: {
+            case BS.Platform.Google: {
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             }
-            case BS.Platform.WEB: {
+            case BS.Platform.Qihu: {
                 ProtoWriter.WriteInt32(3, writer);
                 break;
             }
-            case BS.Platform.MOBILEQQ: {
+            case BS.Platform.LieBao: {
                 ProtoWriter.WriteInt32(4, writer);
                 break;
             }
-            case BS.Platform.QQ_MINIGAME: {
+            case BS.Platform.Huawei: {
                 ProtoWriter.WriteInt32(5, writer);
                 break;
             }
-            case BS.Platform.WEIXIN_MINIGAME: {
+            case BS.Platform.TouristIOS: {
                 ProtoWriter.WriteInt32(6, writer);
                 break;
             }
@@ -143,7 +143,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         int local18 = value.tzoffset;
         // Zero is omitted. A negative offset written as int32 takes 10 bytes as a varint.
         if (local18 != 0) {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(local18, writer);
         }
         string local20 = value.version;
@@ -158,7 +158,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         }
         long local22 = value.androidHash;
         if (local22 != 0) {
-            ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
             ProtoWriter.WriteInt64(local22, writer);
         }
         // Unknown fields kept from an earlier read go after the known ones, so they survive a

@@ -1,12 +1,11 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
-using pd.cs.common;
 
 
 /// <summary>
 /// Serializer class.
 /// </summary>
-public sealed class BSSerializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 
 	/// <summary>
 	/// Fills a ReqLogIn from the reader and returns it. If instance is null, a new one is created

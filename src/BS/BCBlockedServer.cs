@@ -5,12 +5,12 @@ namespace BS
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"BCBlockedServer")]
     public partial class BCBlockedServer : global::ProtoBuf.IExtensible
     {
-        private BS.ProtocolCode _code = default;
+        private BS.ProtocolCode _code = BS.ProtocolCode.SEARCH_OTHER_ERROR;
         /// <summary>
-        /// Field 1 is always written because it is required; with TwosComplement the enum goes out
-        /// as a plain varint, so negative values take ten bytes on the wire.
+        /// Field 1 is left out at its default, SEARCH_OTHER_ERROR; with TwosComplement the enum goes
+        /// out as a plain varint, so negative values take ten bytes on the wire.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"code", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(BS.ProtocolCode.SEARCH_OTHER_ERROR)]
         public BS.ProtocolCode code
         {
             get => _code;
@@ -18,10 +18,10 @@ namespace BS
         }
         private string _currentserver = "";
         /// <summary>
-        /// DefaultValue("") lets the serializer skip writing an empty name, so a reader cannot tell
-        /// an empty string from an absent field.
+        /// Only null is left out: an empty name is written, so a reader can tell it from an absent
+        /// field.
         /// </summary>
-        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"currentserver", DataFormat = global::ProtoBuf.DataFormat.Default), global::System.ComponentModel.DefaultValue("")]
+        [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"currentserver", DataFormat = global::ProtoBuf.DataFormat.Default)]
         public string currentserver
         {
             get => _currentserver;

@@ -2,8 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace BS
-{
     public sealed partial class BSSerializer : TypeModel
     {
         /// <summary>
@@ -12,7 +10,7 @@ namespace BS
         /// </summary>
         private static global::BS.AckSaveArtifact Read(global::BS.AckSaveArtifact instance, ProtoReader source)
         {
-            global::BS.ProtocolCode code = global::BS.ProtocolCode.ALWAYS_ZERO;
+            global::BS.ProtocolCode code = global::BS.ProtocolCode.COULATI_SAVE_ERROR;
             int num;
             // Reading stops when the header returns zero, at the end of this message.
             while ((num = source.ReadFieldHeader()) > 0)
@@ -75,4 +73,3 @@ namespace BS
             return instance;
         }
     }
-}

@@ -2,8 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace BS
-{
+using BS;
 	[Serializable]
 	public sealed partial class BSSerializer : TypeModel
 	{
@@ -17,9 +16,9 @@ namespace BS
 		{
 			// This local only holds the decoded code until it is stored on line 1578. It is
 			// written to the instance only when field 1 is present, so a message without field 1
-			// leaves the instance's code as it was. Starting at ProtocolCode.C2B_ENCODE_KEY
+			// leaves the instance's code as it was. Starting at ProtocolCode.STATUS_OK
 			// matches wire value 0.
-			ProtocolCode protocolCode = ProtocolCode.C2B_ENCODE_KEY;
+			ProtocolCode protocolCode = ProtocolCode.STATUS_OK;
 			for (;;)
 			{
 				int num;
@@ -89,1522 +88,1522 @@ namespace BS
 					switch (codeValue)
 					{
 					case 0:
-						protocolCode = ProtocolCode.C2B_ENCODE_KEY;
+						protocolCode = ProtocolCode.STATUS_OK;
 						break;
 					case 1:
-						protocolCode = ProtocolCode.C2B_ENCODE_KEY_OK;
+						protocolCode = ProtocolCode.COMMON_EXCEPTION;
 						break;
 					case 2:
-						protocolCode = ProtocolCode.C2B_LOGIN;
+						protocolCode = ProtocolCode.COMMON_DUPLICATED;
 						break;
 					case 3:
-						protocolCode = ProtocolCode.C2B_LOGIN_OK;
+						protocolCode = ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN;
 						break;
 					case 10:
-						protocolCode = ProtocolCode.C2B_LOGOUT;
+						protocolCode = ProtocolCode.COMMON_ARGUMENT_NOT_SET;
 						break;
 					case 11:
-						protocolCode = ProtocolCode.C2B_LOGOUT_OK;
+						protocolCode = ProtocolCode.COMMON_ARGUMENT_INVALID;
 						break;
 					case 10101:
-						protocolCode = ProtocolCode.C2B_QUERY_FRIEND_INFO;
+						protocolCode = ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER;
 						break;
 					case 10102:
-						protocolCode = ProtocolCode.C2B_BROWSE_FRIEND_INFO;
+						protocolCode = ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED;
 						break;
 					case 10103:
-						protocolCode = ProtocolCode.C2B_QUERY_FRIEND_ENABLE;
+						protocolCode = ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST;
 						break;
 					case 10104:
-						protocolCode = ProtocolCode.C2B_ADD_FRIEND_SEND_MESSAGE;
+						protocolCode = ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER;
 						break;
 					case 10105:
-						protocolCode = ProtocolCode.C2B_ADD_FRIEND_AGREE_REFUSE;
+						protocolCode = ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL;
 						break;
 					case 10106:
-						protocolCode = ProtocolCode.C2B_QUERY_RECOMMEND_FRIEND;
+						protocolCode = ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER;
 						break;
 					case 10001:
-						protocolCode = ProtocolCode.C2B_SET_LOCATION;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED;
 						break;
 					case 10002:
-						protocolCode = ProtocolCode.C2B_SET_ICON;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY;
 						break;
 					case 10003:
-						protocolCode = ProtocolCode.C2B_SET_SIGNATURE;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER;
 						break;
 					case 10004:
-						protocolCode = ProtocolCode.C2B_SET_SEX;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM;
 						break;
 					case 10005:
-						protocolCode = ProtocolCode.C2B_SET_BIRTHDAY;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER;
 						break;
 					case 10006:
-						protocolCode = ProtocolCode.C2B_SET_BACK_IMG;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM;
 						break;
 					case 10007:
-						protocolCode = ProtocolCode.C2B_SET_POSTER_IMG;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL;
 						break;
 					case 10008:
-						protocolCode = ProtocolCode.C2B_SET_CHARACTER;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES;
 						break;
 					case 10009:
-						protocolCode = ProtocolCode.C2B_SET_STYLE;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE;
 						break;
 					case 10010:
-						protocolCode = ProtocolCode.C2B_SET_NICKNAME_LOCK;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED;
 						break;
 					case 10011:
-						protocolCode = ProtocolCode.C2B_SET_LOCATION_LOCK;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE;
 						break;
 					case 10012:
-						protocolCode = ProtocolCode.C2B_SET_ICON_LOCK;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL;
 						break;
 					case 10013:
-						protocolCode = ProtocolCode.C2B_SET_SIGNATURE_LOCK;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER;
 						break;
 					case 10014:
-						protocolCode = ProtocolCode.C2B_SET_SEX_LOCK;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS;
 						break;
 					case 10015:
-						protocolCode = ProtocolCode.C2B_SET_BIRTHDAY_LOCK;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM;
 						break;
 					case 10016:
-						protocolCode = ProtocolCode.C2B_CLEAR_TOGETHER_DAYS;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016;
 						break;
 					case 10017:
-						protocolCode = ProtocolCode.C2B_SET_TAG;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017;
 						break;
 					case 10018:
-						protocolCode = ProtocolCode.C2B_UNTINE_LOVERS;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018;
 						break;
 					case 10019:
-						protocolCode = ProtocolCode.C2B_SET_LOVERS_RELATION;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019;
 						break;
 					case 10020:
-						protocolCode = ProtocolCode.C2B_SET_NICKNAME;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020;
 						break;
 					case 10021:
-						protocolCode = ProtocolCode.C2B_SEND_DYNAMIC_PRAISE;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021;
 						break;
 					case 10022:
-						protocolCode = ProtocolCode.C2B_BROWSE_DYNAMIC_PRAISE;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022;
 						break;
 					case 10023:
-						protocolCode = ProtocolCode.C2B_BROWSE_DYNAMIC_PRAISE_ME;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023;
 						break;
 					case 10024:
-						protocolCode = ProtocolCode.C2B_BUY_ITEM;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024;
 						break;
 					case 10025:
-						protocolCode = ProtocolCode.C2B_SELFIE_OCTOPUS_THINKING;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025;
 						break;
 					case 10026:
-						protocolCode = ProtocolCode.C2B_COINS_OP;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026;
 						break;
 					case 10027:
-						protocolCode = ProtocolCode.C2B_TREASURE;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027;
 						break;
 					case 10028:
-						protocolCode = ProtocolCode.C2B_TREASURE_HUNTING;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028;
 						break;
 					case 10029:
-						protocolCode = ProtocolCode.C2B_BROWSE_ITEMS_PLAYER;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029;
 						break;
 					case 10030:
-						protocolCode = ProtocolCode.C2B_ONE_KEY_PUTON_COLLOCATION;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030;
 						break;
 					case 10031:
-						protocolCode = ProtocolCode.C2B_MALL_GIFT_LIST;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031;
 						break;
 					case 10032:
-						protocolCode = ProtocolCode.C2B_MODIFY_AVATAR_TASK_PROGRESS;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032;
 						break;
 					case 10033:
-						protocolCode = ProtocolCode.C2B_REQUEST_AVATAR_TASK_INFO;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033;
 						break;
 					case 10034:
-						protocolCode = ProtocolCode.C2B_REQUEST_CHALLENGE_AVATAR_TASK;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034;
 						break;
 					case 10035:
-						protocolCode = ProtocolCode.C2B_REQUEST_RESIGN_AVATAR_TASK;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035;
 						break;
 					case 10036:
-						protocolCode = ProtocolCode.C2B_FINISHING_AVATAR_TASK;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036;
 						break;
 					case 10037:
-						protocolCode = ProtocolCode.C2B_RECEIVE_FINISHED_AVATAR_TASK_AWARD;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037;
 						break;
 					case 10038:
-						protocolCode = ProtocolCode.C2B_SEND_FORBIDEN_AVATAR_TASK;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038;
 						break;
 					case 10039:
-						protocolCode = ProtocolCode.C2B_UPDATE_FORBIDEN_AVATAR_STATE;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039;
 						break;
 					case 10040:
-						protocolCode = ProtocolCode.C2B_MALL_GIFT_CASH;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040;
 						break;
 					case 10041:
-						protocolCode = ProtocolCode.C2B_SET_TAG_MOSS_TAG;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041;
 						break;
 					case 10042:
-						protocolCode = ProtocolCode.C2B_SET_STYLE_LAYOUT_LIST;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042;
 						break;
 					case 10043:
-						protocolCode = ProtocolCode.C2B_VIEW_FINISHED_AVATAR_TASK_AWARD;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043;
 						break;
 					case 10044:
-						protocolCode = ProtocolCode.C2B_BUY_MOSS_TAG;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044;
 						break;
 					case 10045:
-						protocolCode = ProtocolCode.C2B_SET_MINI_TRADE_CARD_CONTENT;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
 						break;
 					case 10046:
-						protocolCode = ProtocolCode.C2B_SET_AVATAR_CONTENT_STYLE;
+						protocolCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046;
 						break;
 					case 20001:
-						protocolCode = ProtocolCode.C2B_STAR;
+						protocolCode = ProtocolCode.SHOP_NOT_REAL_EQUIPID;
 						break;
 					case 20002:
-						protocolCode = ProtocolCode.C2B_STAR_YESTERDAY;
+						protocolCode = ProtocolCode.MAP_NOT_EXIST;
 						break;
 					case 20003:
-						protocolCode = ProtocolCode.C2B_FLOWER;
+						protocolCode = ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY;
 						break;
 					case 20004:
-						protocolCode = ProtocolCode.C2B_KISS_TOGETHER;
+						protocolCode = ProtocolCode.MAP_LEVEL_NOT_ENOUGH;
 						break;
 					case 20005:
-						protocolCode = ProtocolCode.C2B_HUG;
+						protocolCode = ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE;
 						break;
 					case 20006:
-						protocolCode = ProtocolCode.C2B_MASSAGE;
+						protocolCode = ProtocolCode.SHOP_ISLAND_NOT_EXIST;
 						break;
 					case 20007:
-						protocolCode = ProtocolCode.C2B_HONEYMOON;
+						protocolCode = ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS;
 						break;
 					case 20008:
-						protocolCode = ProtocolCode.C2B_KIDS;
+						protocolCode = ProtocolCode.SHOP_PROP_NOT_VALIDITY;
 						break;
 					case 20009:
-						protocolCode = ProtocolCode.C2B_LOVETEST;
+						protocolCode = ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH;
 						break;
 					case 20010:
-						protocolCode = ProtocolCode.C2B_DREAM;
+						protocolCode = ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND;
 						break;
 					case 20011:
-						protocolCode = ProtocolCode.C2B_KITCHEN;
+						protocolCode = ProtocolCode.SHOP_NOT_LOCKED_BOARD;
 						break;
 					case 20012:
-						protocolCode = ProtocolCode.C2B_GROUPDATE;
+						protocolCode = ProtocolCode.SHOP_NOT_REAL_ISLAND;
 						break;
 					case 20013:
-						protocolCode = ProtocolCode.C2B_MAKE_LOVE;
+						protocolCode = ProtocolCode.USE_SHOVEL_NOT_ENOUGH;
 						break;
 					case 20014:
-						protocolCode = ProtocolCode.C2B_LOVE_SILK_SOCKS;
+						protocolCode = ProtocolCode.USER_PROP_NOT_ENOUGH;
 						break;
 					case 20015:
-						protocolCode = ProtocolCode.C2B_SEND_GIFT;
+						protocolCode = ProtocolCode.NA_BASE_USERSTARNOTENOUGH;
 						break;
 					case 20016:
-						protocolCode = ProtocolCode.C2B_BROWSE_RECEIVED_GIFT;
+						protocolCode = ProtocolCode.MAP_EXITS_UNFINISHED_TASK;
 						break;
 					case 20017:
-						protocolCode = ProtocolCode.C2B_ACT_FOR_ANNIVERSARY_DISCOUNT;
+						protocolCode = ProtocolCode.MAP_NOT_FINISHED;
 						break;
 					case 20018:
-						protocolCode = ProtocolCode.C2B_SENDBACK_GIFT;
+						protocolCode = ProtocolCode.MAP_ERROR_20018;
 						break;
 					case 20019:
-						protocolCode = ProtocolCode.C2B_SEND_MOONCAKE_STAR;
+						protocolCode = ProtocolCode.MAP_ERROR_20019;
 						break;
 					case 20020:
-						protocolCode = ProtocolCode.C2B_SEND_MOONCAKE_FLOWER;
+						protocolCode = ProtocolCode.MAP_ERROR_20020;
 						break;
 					case 20021:
-						protocolCode = ProtocolCode.C2B_SEND_MANY_TO_MANY_GIFT;
+						protocolCode = ProtocolCode.MAP_ERROR_20021;
 						break;
 					case 20022:
-						protocolCode = ProtocolCode.C2B_SENDBACK_MANY_TO_MANY_GIFT;
+						protocolCode = ProtocolCode.MAP_ERROR_20022;
 						break;
 					case 20023:
-						protocolCode = ProtocolCode.C2B_SEND_WISH_TREE_EXCHANGE_GIFT;
+						protocolCode = ProtocolCode.MAP_ERROR_20023;
 						break;
 					case 20024:
-						protocolCode = ProtocolCode.C2B_STAR_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20024;
 						break;
 					case 20025:
-						protocolCode = ProtocolCode.C2B_FLOWER_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20025;
 						break;
 					case 20026:
-						protocolCode = ProtocolCode.C2B_KISS_TOGETHER_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20026;
 						break;
 					case 20027:
-						protocolCode = ProtocolCode.C2B_STAR_YESTERDAY_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20027;
 						break;
 					case 20028:
-						protocolCode = ProtocolCode.C2B_HUG_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20028;
 						break;
 					case 20029:
-						protocolCode = ProtocolCode.C2B_MASSAGE_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20029;
 						break;
 					case 20030:
-						protocolCode = ProtocolCode.C2B_HONEYMOON_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20030;
 						break;
 					case 20031:
-						protocolCode = ProtocolCode.C2B_KIDS_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20031;
 						break;
 					case 20032:
-						protocolCode = ProtocolCode.C2B_LOVETEST_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20032;
 						break;
 					case 20033:
-						protocolCode = ProtocolCode.C2B_DREAM_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20033;
 						break;
 					case 20034:
-						protocolCode = ProtocolCode.C2B_KITCHEN_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20034;
 						break;
 					case 20035:
-						protocolCode = ProtocolCode.C2B_GROUPDATE_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20035;
 						break;
 					case 20036:
-						protocolCode = ProtocolCode.C2B_MAKE_LOVE_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20036;
 						break;
 					case 20037:
-						protocolCode = ProtocolCode.C2B_LOVE_SILK_SOCKS_Query;
+						protocolCode = ProtocolCode.MAP_ERROR_20037;
 						break;
 					case 20038:
-						protocolCode = ProtocolCode.C2B_DYNAMIC;
+						protocolCode = ProtocolCode.MAP_ERROR_20038;
 						break;
 					case 20039:
-						protocolCode = ProtocolCode.C2B_RECEIVED_GIFT_COUNT;
+						protocolCode = ProtocolCode.MAP_ERROR_20039;
 						break;
 					case 20040:
-						protocolCode = ProtocolCode.C2B_RECEIVED_GIFT_RETURN;
+						protocolCode = ProtocolCode.MAP_ERROR_20040;
 						break;
 					case 20041:
-						protocolCode = ProtocolCode.C2B_RECEIVED_GIFT_NUM_SWITCH;
+						protocolCode = ProtocolCode.MAP_ERROR_20041;
 						break;
 					case 20042:
-						protocolCode = ProtocolCode.C2B_QUERY_ACT_FOR_ANNIVERSARY_DISCOUNT;
+						protocolCode = ProtocolCode.MAP_ERROR_20042;
 						break;
 					case 20043:
-						protocolCode = ProtocolCode.C2B_QUERY_NEW_YEAR_GIFT;
+						protocolCode = ProtocolCode.MAP_ERROR_20043;
 						break;
 					case 20044:
-						protocolCode = ProtocolCode.C2B_SEND_NEW_YEAR_GIFT;
+						protocolCode = ProtocolCode.MAP_ERROR_20044;
 						break;
 					case 20045:
-						protocolCode = ProtocolCode.C2B_NEW_YEAR_GIFT_WHISH;
+						protocolCode = ProtocolCode.MAP_ERROR_20045;
 						break;
 					case 20046:
-						protocolCode = ProtocolCode.C2B_HANDLE_GIFT_WHISH;
+						protocolCode = ProtocolCode.MAP_ERROR_20046;
 						break;
 					case 20047:
-						protocolCode = ProtocolCode.C2B_ACCEPT_NY_GIFT_WISH;
+						protocolCode = ProtocolCode.MAP_ERROR_20047;
 						break;
 					case 20048:
-						protocolCode = ProtocolCode.C2B_ACCEPT_NY_GIFT_WISH_OFFLINE;
+						protocolCode = ProtocolCode.MAP_ERROR_20048;
 						break;
 					case 20101:
-						protocolCode = ProtocolCode.C2B_SET_BACKIMG;
+						protocolCode = ProtocolCode.SHOP_ERROR_20101;
 						break;
 					case 20102:
-						protocolCode = ProtocolCode.C2B_SET_POSTERIMG;
+						protocolCode = ProtocolCode.SHOP_ERROR_20102;
 						break;
 					case 20103:
-						protocolCode = ProtocolCode.C2B_SET_STYLE_SPACE;
+						protocolCode = ProtocolCode.SHOP_ERROR_20103;
 						break;
 					case 20104:
-						protocolCode = ProtocolCode.C2B_SET_SPACE_LAYOUT_LIST;
+						protocolCode = ProtocolCode.SHOP_ERROR_20104;
 						break;
 					case 20105:
-						protocolCode = ProtocolCode.C2B_BROWSE_STAR_MONEY;
+						protocolCode = ProtocolCode.SHOP_ERROR_20105;
 						break;
 					case 20106:
-						protocolCode = ProtocolCode.C2B_SET_MUSIC;
+						protocolCode = ProtocolCode.SHOP_ERROR_20106;
 						break;
 					case 20107:
-						protocolCode = ProtocolCode.C2B_BUY_MUSIC;
+						protocolCode = ProtocolCode.SHOP_ERROR_20107;
 						break;
 					case 20108:
-						protocolCode = ProtocolCode.C2B_SPACE_VISIT;
+						protocolCode = ProtocolCode.SHOP_ERROR_20108;
 						break;
 					case 20109:
-						protocolCode = ProtocolCode.C2B_SEND_STAR_MONEY;
+						protocolCode = ProtocolCode.SHOP_ERROR_20109;
 						break;
 					case 20110:
-						protocolCode = ProtocolCode.C2B_SET_DYNAMIC_SPACE_BACKGROUND;
+						protocolCode = ProtocolCode.SHOP_ERROR_20110;
 						break;
 					case 20201:
-						protocolCode = ProtocolCode.C2B_GET_QQ_VIP_ITEM;
+						protocolCode = ProtocolCode.USER_PROP_ERROR_20201;
 						break;
 					case 20202:
-						protocolCode = ProtocolCode.C2B_BROWSE_QQ_VIP_ITEM;
+						protocolCode = ProtocolCode.USER_PROP_ERROR_20202;
 						break;
 					case 20203:
-						protocolCode = ProtocolCode.C2B_REQUEST_POWER_MOMEY;
+						protocolCode = ProtocolCode.USER_PROP_ERROR_20203;
 						break;
 					case 20204:
-						protocolCode = ProtocolCode.C2B_OPENING_VIP_AWARD;
+						protocolCode = ProtocolCode.USER_PROP_ERROR_20204;
 						break;
 					case 20521:
-						protocolCode = ProtocolCode.C2B_BUY_VIP;
+						protocolCode = ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH;
 						break;
 					case 20522:
-						protocolCode = ProtocolCode.C2B_VIP_SPEED_UP;
+						protocolCode = ProtocolCode.BUILDING_INVALID_TASK_TYPE;
 						break;
 					case 20523:
-						protocolCode = ProtocolCode.C2B_VIP_RENEWAL_OPERATE;
+						protocolCode = ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK;
 						break;
 					case 20524:
-						protocolCode = ProtocolCode.C2B_QUERY_VIP_DATA;
+						protocolCode = ProtocolCode.BUILDING;
 						break;
 					case 20525:
-						protocolCode = ProtocolCode.C2B_QUERY_VIP_LIST;
+						protocolCode = ProtocolCode.BUILDING_ERROR_20525;
 						break;
 					case 20526:
-						protocolCode = ProtocolCode.C2B_VIP_AWARD;
+						protocolCode = ProtocolCode.BUILDING_ERROR_20526;
 						break;
 					case 20601:
-						protocolCode = ProtocolCode.C2B_SET_LIFE_STATU;
+						protocolCode = ProtocolCode.DONAE_PROP_GET_FAIL;
 						break;
 					case 20602:
-						protocolCode = ProtocolCode.C2B_ANSWER_QUESTION;
+						protocolCode = ProtocolCode.DONAE_EMPTY_UDIDUSERINFO;
 						break;
 					case 20603:
-						protocolCode = ProtocolCode.C2B_UNLOCK_QUESTION;
+						protocolCode = ProtocolCode.DONAE_GIFTLIST_INFO_WRONG;
 						break;
 					case 20604:
-						protocolCode = ProtocolCode.C2B_TREATMENT_PUBLIC;
+						protocolCode = ProtocolCode.DONAE_TASK_EXPIRED;
 						break;
 					case 20605:
-						protocolCode = ProtocolCode.C2B_FORBIDEN_TALKING;
+						protocolCode = ProtocolCode.MAP_INVALID_FOR_MAP;
 						break;
 					case 20606:
-						protocolCode = ProtocolCode.C2B_LEAVE_WORD;
+						protocolCode = ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST;
 						break;
 					case 20607:
-						protocolCode = ProtocolCode.C2B_QUERY_TOWN_INFO;
+						protocolCode = ProtocolCode.DONAE_PROP_RECEIVE_FAIL;
 						break;
 					case 20608:
-						protocolCode = ProtocolCode.C2B_QUERY_ME_TOWN;
+						protocolCode = ProtocolCode.DONAE_PROP_RECORD_FAIL;
 						break;
 					case 20609:
-						protocolCode = ProtocolCode.C2B_QUERY_PRIVATE_TOWN_INFO;
+						protocolCode = ProtocolCode.DONAE_OTHER_DONATE_ERROR;
 						break;
 					case 20610:
-						protocolCode = ProtocolCode.C2B_TREATMENT_INFO;
+						protocolCode = ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE;
 						break;
 					case 20701:
-						protocolCode = ProtocolCode.C2B_GET_CLOTHS_PERSONAL;
+						protocolCode = ProtocolCode.ALREADY_CONSTRUCTION;
 						break;
 					case 20702:
-						protocolCode = ProtocolCode.C2B_GET_CLOTHS_OTHER;
+						protocolCode = ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD;
 						break;
 					case 20703:
-						protocolCode = ProtocolCode.C2B_ADD_CLOTHINGSHOPPING_LIST;
+						protocolCode = ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND;
 						break;
 					case 20704:
-						protocolCode = ProtocolCode.C2B_BROUSE_COLLOCATION;
+						protocolCode = ProtocolCode.MAP_LCOKED;
 						break;
 					case 20705:
-						protocolCode = ProtocolCode.C2B_CLOTHING_COLLOCATION_LIKE;
+						protocolCode = ProtocolCode.NA_FUNA_WRONG_BOARDLIST;
 						break;
 					case 20706:
-						protocolCode = ProtocolCode.C2B_CLOTHING_COLLOCATION_DISLIKE;
+						protocolCode = ProtocolCode.TASKINDEX_ERROR;
 						break;
 					case 20707:
-						protocolCode = ProtocolCode.C2B_CLOTHING_COLLOCATION_DELETE;
+						protocolCode = ProtocolCode.NA_BOARD_CONDITION_ERROR;
 						break;
 					case 20708:
-						protocolCode = ProtocolCode.C2B_CLOTHING_COLLOCATION_SHARE;
+						protocolCode = ProtocolCode.NA_UPDATE_BOARD_FAIL;
 						break;
 					case 20709:
-						protocolCode = ProtocolCode.C2B_GET_COLLOCATION;
+						protocolCode = ProtocolCode.NA_SUPER_LIMIT_FUNA;
 						break;
 					case 20710:
-						protocolCode = ProtocolCode.C2B_CLOTHING_REVIEW;
+						protocolCode = ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER;
 						break;
 					case 20711:
-						protocolCode = ProtocolCode.C2B_CLOTHING_REVIEW_SHARE;
+						protocolCode = ProtocolCode.BOARD_ID_ALREADY_EXIST;
 						break;
 					case 20712:
-						protocolCode = ProtocolCode.C2B_CLOTHING_REVIEW_DELETE;
+						protocolCode = ProtocolCode.NA_INVALID_FOR_FUNA;
 						break;
 					case 20713:
-						protocolCode = ProtocolCode.C2B_GET_CLOTHS_REVIEW;
+						protocolCode = ProtocolCode.USER_ALREADY_HAVE_THE_MAP;
 						break;
 					case 20714:
-						protocolCode = ProtocolCode.C2B_REVIEW_CONTENTS_LIKE;
+						protocolCode = ProtocolCode.BOARD_NOT_A_VALID_FUNA;
 						break;
 					case 20715:
-						protocolCode = ProtocolCode.C2B_COLLOCATION_WRITE_REVIEW_LIKE;
+						protocolCode = ProtocolCode.NO_NEED_TO_SPEED_BUILD;
 						break;
 					case 20716:
-						protocolCode = ProtocolCode.C2B_COLLOCATION_EDIT_LIKE;
+						protocolCode = ProtocolCode.SHOVEL_IS_UNLOAD;
 						break;
 					case 20717:
-						protocolCode = ProtocolCode.C2B_GET_CLOTHS_FEATURED;
+						protocolCode = ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL;
 						break;
 					case 20718:
-						protocolCode = ProtocolCode.C2B_COLLOCATION_ADD_FEATURED;
+						protocolCode = ProtocolCode.NA_MANY_FUNA_WORK;
 						break;
 					case 20719:
-						protocolCode = ProtocolCode.C2E_FEATURED_COUNT_QUERY;
+						protocolCode = ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE;
 						break;
 					case 20720:
-						protocolCode = ProtocolCode.C2B_COLLOCATION_VIEW_COUNT;
+						protocolCode = ProtocolCode.NA_UPDATE_BROAD_FAIL;
 						break;
 					case 20721:
-						protocolCode = ProtocolCode.C2B_COLLOCATION_COMMENT_NEW;
+						protocolCode = ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL;
 						break;
 					case 20722:
-						protocolCode = ProtocolCode.C2B_COLLOCATION_COMMENT_DELETE;
+						protocolCode = ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH;
 						break;
 					case 20723:
-						protocolCode = ProtocolCode.C2B_COLLOCATION_SHARE_COUNT;
+						protocolCode = ProtocolCode.NA_CLICK_SUPERVISION;
 						break;
 					case 20724:
-						protocolCode = ProtocolCode.C2B_CLOTHING_REVIEW_VIEW_COUNT;
+						protocolCode = ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH;
 						break;
 					case 20725:
-						protocolCode = ProtocolCode.C2B_CLOTHING_REVIEW_COMMENT_NEW;
+						protocolCode = ProtocolCode.NA_MAPSHOVELININVALID;
 						break;
 					case 20726:
-						protocolCode = ProtocolCode.C2B_CLOTHING_REVIEW_COMMENT_DELETE;
+						protocolCode = ProtocolCode.NA_CONSTRUCTION_FAILED;
 						break;
 					case 20727:
-						protocolCode = ProtocolCode.C2B_CLOTHING_SHARE_COUNT;
+						protocolCode = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE;
 						break;
 					case 20728:
-						protocolCode = ProtocolCode.C2B_CLOTHING_COMMENT_NEW;
+						protocolCode = ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ;
 						break;
 					case 20729:
-						protocolCode = ProtocolCode.C2B_CLOTHING_COMMENT_DELETE;
+						protocolCode = ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ;
 						break;
 					case 20730:
-						protocolCode = ProtocolCode.C2B_GET_OWN_CLOTHES_AND_COLLOCATION;
+						protocolCode = ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST;
 						break;
 					case 20731:
-						protocolCode = ProtocolCode.C2B_CLOTHING_NUMBER_OF_SHARE;
+						protocolCode = ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE;
 						break;
 					case 20732:
-						protocolCode = ProtocolCode.C2B_COLLOCATION_GET_FEATURED;
+						protocolCode = ProtocolCode.NA_CANT_UNLOCK_ISLAND;
 						break;
 					case 20733:
-						protocolCode = ProtocolCode.C2B_GET_ONE_COLLOCATION;
+						protocolCode = ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL;
 						break;
 					case 20734:
-						protocolCode = ProtocolCode.C2B_COLLOCATION_REVIEW_DERESS_OUT;
+						protocolCode = ProtocolCode.NA_MAX_ISLAND_COUNT;
 						break;
 					case 20735:
-						protocolCode = ProtocolCode.C2B_REVIEW_NUMBER_OF_SHARE;
+						protocolCode = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND;
 						break;
 					case 20736:
-						protocolCode = ProtocolCode.C2B_REVIEW_NUMBER_LIKE;
+						protocolCode = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND;
 						break;
 					case 20737:
-						protocolCode = ProtocolCode.C2B_REVIEW_NUMBER_VISITOR;
+						protocolCode = ProtocolCode.NA_MAP_ERROR;
 						break;
 					case 20738:
-						protocolCode = ProtocolCode.C2B_REVIEW_NUMBER_COMMENTS;
+						protocolCode = ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME;
 						break;
 					case 20801:
-						protocolCode = ProtocolCode.C2B_SEARCH_FRIEND;
+						protocolCode = ProtocolCode.COLDDOWN_DIG_FAIL;
 						break;
 					case 20802:
-						protocolCode = ProtocolCode.C2B_QUERY_LOVER_ALL;
+						protocolCode = ProtocolCode.BUILDING_DAMAGED;
 						break;
 					case 20803:
-						protocolCode = ProtocolCode.C2B_SEARCH_TAG;
+						protocolCode = ProtocolCode.NA_MAP_DAMAGED;
 						break;
 					case 20804:
-						protocolCode = ProtocolCode.C2B_TAG_FRIEND;
+						protocolCode = ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA;
 						break;
 					case 20805:
-						protocolCode = ProtocolCode.C2B_TAG_FRIEND_PROGRESS;
+						protocolCode = ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE;
 						break;
 					case 20806:
-						protocolCode = ProtocolCode.C2B_TAG_LIST;
+						protocolCode = ProtocolCode.NA_SETMETA_ERROR;
 						break;
 					case 20807:
-						protocolCode = ProtocolCode.C2B_TAG_COUNT;
+						protocolCode = ProtocolCode.CONSTRUCTION_MAPMETA_MISSING;
 						break;
 					case 20808:
-						protocolCode = ProtocolCode.C2B_YAWN;
+						protocolCode = ProtocolCode.CONSTRUCTION_PROCESS_ERROR;
 						break;
 					case 20809:
-						protocolCode = ProtocolCode.C2B_SAY_HELLO;
+						protocolCode = ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25;
 						break;
 					case 20810:
-						protocolCode = ProtocolCode.C2B_SEACH_NEARBY;
+						protocolCode = ProtocolCode.CONSTRUCTION_COLDDOWN_START;
 						break;
 					case 20811:
-						protocolCode = ProtocolCode.C2B_BROWSE_TAG_REWARD;
+						protocolCode = ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION;
 						break;
 					case 20812:
-						protocolCode = ProtocolCode.C2B_RECEIVE_TAG_REWARD;
+						protocolCode = ProtocolCode.CONSTRUCTION_BAD_INPUT;
 						break;
 					case 20813:
-						protocolCode = ProtocolCode.C2B_ADD_TAG_FRIEND;
+						protocolCode = ProtocolCode.QQZone_NOT_UNLOCK;
 						break;
 					case 20814:
-						protocolCode = ProtocolCode.C2B_APPLY_TAG_FRIEND;
+						protocolCode = ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;
 						break;
 					case 20815:
-						protocolCode = ProtocolCode.C2B_BROWSE_UNTAG_NOTICE;
+						protocolCode = ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
 						break;
 					case 30000:
-						protocolCode = ProtocolCode.C2B_HEARTBEAT_PING;
+						protocolCode = ProtocolCode.TASK_REWARD_RRROR;
 						break;
 					case 20901:
-						protocolCode = ProtocolCode.C2B_GIFT_SWEETNESS_QUERY;
+						protocolCode = ProtocolCode.ALREADY_RECEIVED_TASK_REWARD;
 						break;
 					case 20902:
-						protocolCode = ProtocolCode.C2B_GIFT_SWEETNESS_AWARD;
+						protocolCode = ProtocolCode.NA_INVALID_FOR_OVERTIME;
 						break;
 					case 20903:
-						protocolCode = ProtocolCode.C2B_QUERY_STUDY_STATUS;
+						protocolCode = ProtocolCode.NA_INVALID_WITH_WRONGMAP;
 						break;
 					case 20904:
-						protocolCode = ProtocolCode.C2B_DO_EXERCISE;
+						protocolCode = ProtocolCode.NA_INVALID_WITH_REQDATE;
 						break;
 					case 20905:
-						protocolCode = ProtocolCode.C2B_GIVE_UP;
+						protocolCode = ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH;
 						break;
 					case 20906:
-						protocolCode = ProtocolCode.C2B_RECEIVE_EXERCISE_AWARD;
+						protocolCode = ProtocolCode.NA_INVALID_WITH_JSONERROR;
 						break;
 					case 20907:
-						protocolCode = ProtocolCode.C2B_RECEIVE_EXERCISES_IN_WARE;
+						protocolCode = ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL;
 						break;
 					case 20908:
-						protocolCode = ProtocolCode.C2B_REQUEST_DAILY_TASK_1ST;
+						protocolCode = ProtocolCode.TASK_FINISHED_ERROR;
 						break;
 					case 20909:
-						protocolCode = ProtocolCode.C2B_REQUEST_DAILY_TASK_2ND;
+						protocolCode = ProtocolCode.NA_LEAD_GIFT_REPEAT;
 						break;
 					case 20910:
-						protocolCode = ProtocolCode.C2B_REQUEST_LESSON_TASK_1ST;
+						protocolCode = ProtocolCode.NA_BOARD_COUNT_ERROR;
 						break;
 					case 20911:
-						protocolCode = ProtocolCode.C2B_REQUEST_LESSON_TASK_2ND;
+						protocolCode = ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR;
 						break;
 					case 20912:
-						protocolCode = ProtocolCode.C2B_REQUEST_ADVANCED_TASK_1ST;
+						protocolCode = ProtocolCode.NA_TASK_GIFTSTAR_ERROR;
 						break;
 					case 20913:
-						protocolCode = ProtocolCode.C2B_REQUEST_ADVANCED_TASK_2ND;
+						protocolCode = ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL;
 						break;
 					case 20914:
-						protocolCode = ProtocolCode.C2B_REQUEST_GOAL_TASK;
+						protocolCode = ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST;
 						break;
 					case 20915:
-						protocolCode = ProtocolCode.C2B_RECEIVED_TASK_QUERY;
+						protocolCode = ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR;
 						break;
 					case 20916:
-						protocolCode = ProtocolCode.C2B_RECEIVED_TASK_AWARD;
+						protocolCode = ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL;
 						break;
 					case 20917:
-						protocolCode = ProtocolCode.C2B_FINISH_TASK_QUERY;
+						protocolCode = ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE;
 						break;
 					case 20918:
-						protocolCode = ProtocolCode.C2B_JEM_TASK_QUERY;
+						protocolCode = ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD;
 						break;
 					case 20919:
-						protocolCode = ProtocolCode.C2B_JEM_AWARD_QUERY;
+						protocolCode = ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE;
 						break;
 					case 20920:
-						protocolCode = ProtocolCode.C2B_RECEIVED_JEM_AWARD;
+						protocolCode = ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL;
 						break;
 					case 20921:
-						protocolCode = ProtocolCode.C2B_CHECKING_COURSE_1;
+						protocolCode = ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST;
 						break;
 					case 20922:
-						protocolCode = ProtocolCode.C2B_CHECKING_COURSE_2;
+						protocolCode = ProtocolCode.NA_TASK_PUSH_NEEDKEPP;
 						break;
 					case 20923:
-						protocolCode = ProtocolCode.C2B_CHECKING_GRADE_REFRESH;
+						protocolCode = ProtocolCode.NA_TASK_PUSH_NOTFOUND;
 						break;
 					case 20924:
-						protocolCode = ProtocolCode.C2B_RECEIVE_CHECKING;
+						protocolCode = ProtocolCode.GIFT_SAVE_ERROR;
 						break;
 					case 21001:
-						protocolCode = ProtocolCode.C2B_RECEIVE_COLLEGE_TASK;
+						protocolCode = ProtocolCode.NA_SHOP_0_STARS_INVALID;
 						break;
 					case 21002:
-						protocolCode = ProtocolCode.C2B_FINISHING_COLLEGE_TASK;
+						protocolCode = ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS;
 						break;
 					case 21003:
-						protocolCode = ProtocolCode.C2B_RECEIVE_COLLEGE_TASK_AWARD;
+						protocolCode = ProtocolCode.NA_SHOP_NO_THIS_EQUIP;
 						break;
 					case 21004:
-						protocolCode = ProtocolCode.C2B_GET_FINISHED_COLLEGE_TASK_AWARD;
+						protocolCode = ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL;
 						break;
 					case 21005:
-						protocolCode = ProtocolCode.C2B_QUERY_STUDY_PROGRESS;
+						protocolCode = ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;
 						break;
 					case 21006:
-						protocolCode = ProtocolCode.C2B_ADD_STUDY_PROGRESS;
+						protocolCode = ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;
 						break;
 					case 30001:
-						protocolCode = ProtocolCode.S2B_SCENE_HEARTBEAT_PING;
+						protocolCode = ProtocolCode.SETTING_ERROR;
 						break;
 					case 30002:
-						protocolCode = ProtocolCode.S2B_USER_LOGIN;
+						protocolCode = ProtocolCode.SETTING_SHARE_ERROR;
 						break;
 					case 30003:
-						protocolCode = ProtocolCode.S2B_USER_RECONNECT;
+						protocolCode = ProtocolCode.SETTING_INFO_ERROR;
 						break;
 					case 30004:
-						protocolCode = ProtocolCode.S2B_USER_QUIT;
+						protocolCode = ProtocolCode.SETTING_OPENDATE_ERROR;
 						break;
 					case 30005:
-						protocolCode = ProtocolCode.B2S_USER_LOGIN;
+						protocolCode = ProtocolCode.SETTING_DOMAINREQ_ERROR;
 						break;
 					case 30006:
-						protocolCode = ProtocolCode.B2S_USER_RECONNECT;
+						protocolCode = ProtocolCode.SETTING_UPDATE_ERROR;
 						break;
 					case 30007:
-						protocolCode = ProtocolCode.B2S_USER_QUIT;
+						protocolCode = ProtocolCode.SETTING_SELECT_FAIL;
 						break;
 					case 30008:
-						protocolCode = ProtocolCode.B2S_KICKOUT_USER;
+						protocolCode = ProtocolCode.SETTING_INSERT_FAIL;
 						break;
 					case 30009:
-						protocolCode = ProtocolCode.B2S_BROADCAST_GMNOTICE;
+						protocolCode = ProtocolCode.SETTING_CANGE_STATUSE_FAIL;
 						break;
 					case 30010:
-						protocolCode = ProtocolCode.B2S_CONSUME_POINTS;
+						protocolCode = ProtocolCode.SETTING_RE_SHARE_ERROR;
 						break;
 					case 30011:
-						protocolCode = ProtocolCode.B2S_USER_PHOTO_UPDATE;
+						protocolCode = ProtocolCode.SETTING_RE_GIFT_ERROR;
 						break;
 					case 30012:
-						protocolCode = ProtocolCode.B2S_USER_CLOTHING_UPDATE;
+						protocolCode = ProtocolCode.SETTING_RE_YOUTUBE_ERROR;
 						break;
 					case 30013:
-						protocolCode = ProtocolCode.B2S_SHOW_TITLE;
+						protocolCode = ProtocolCode.SETTING_RE_FIRSTPAY_ERROR;
 						break;
 					case 30014:
-						protocolCode = ProtocolCode.S2S_ALLOCATE_USER;
+						protocolCode = ProtocolCode.SETTING_RE_HOT_ERROR;
 						break;
 					case 31001:
-						protocolCode = ProtocolCode.S2C_BROWSE_SELFIE_ALBUM;
+						protocolCode = ProtocolCode.AUDIT_OPEN_ERROR;
 						break;
 					case 31002:
-						protocolCode = ProtocolCode.S2C_OCTOPUS_THINKING_INFO;
+						protocolCode = ProtocolCode.AUDIT_SHUTDOWN_ERROR;
 						break;
 					case 31003:
-						protocolCode = ProtocolCode.S2C_OPEN_TREASURE_BOX;
+						protocolCode = ProtocolCode.AUDIT_ADD_SHART_ERROR;
 						break;
 					case 31004:
-						protocolCode = ProtocolCode.S2C_OPEN_TREASURE_BOX_AWARD;
+						protocolCode = ProtocolCode.AUDIT_GET_SHART_ERROR;
 						break;
 					case 31005:
-						protocolCode = ProtocolCode.S2C_QUERY_STAR_MONEY;
+						protocolCode = ProtocolCode.AUDIT_DEL_SHART_ERROR;
 						break;
 					case 31006:
-						protocolCode = ProtocolCode.S2C_MALL_MONEY_LEFT;
+						protocolCode = ProtocolCode.AUDIT_ADD_GIFT_ERROR;
 						break;
 					case 31007:
-						protocolCode = ProtocolCode.S2C_QUERY_MALL_GIFT_LEFT;
+						protocolCode = ProtocolCode.AUDIT_GET_GIFT_ERROR;
 						break;
 					case 31008:
-						protocolCode = ProtocolCode.S2C_USER_GUILD_UPDATE;
+						protocolCode = ProtocolCode.AUDIT_UPDATE_GIFT_ERROR;
 						break;
 					case 31009:
-						protocolCode = ProtocolCode.S2C_MALL_GIFT_CASH;
+						protocolCode = ProtocolCode.AUDIT_DEL_GIFT_ERROR;
 						break;
 					case 31010:
-						protocolCode = ProtocolCode.S2C_GET_SHARE_AWARD;
+						protocolCode = ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR;
 						break;
 					case 31011:
-						protocolCode = ProtocolCode.S2C_LUCKY_DRAW;
+						protocolCode = ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR;
 						break;
 					case 31012:
-						protocolCode = ProtocolCode.S2C_QUERY_WARDROBE_BEGIN_DATE;
+						protocolCode = ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR;
 						break;
 					case 31013:
-						protocolCode = ProtocolCode.S2C_BROWSE_BOX;
+						protocolCode = ProtocolCode.AUDIT_UPDATE_FIRST_ERROR;
 						break;
 					case 31014:
-						protocolCode = ProtocolCode.S2C_BOX_LEFT_TIMES;
+						protocolCode = ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR;
 						break;
 					case 31015:
-						protocolCode = ProtocolCode.S2C_BOX_GET_REWARD;
+						protocolCode = ProtocolCode.AUDIT_SHRAT_INDEX_ERROR;
 						break;
 					case 31016:
-						protocolCode = ProtocolCode.S2C_LUCKY_DRAW_INSIDE;
+						protocolCode = ProtocolCode.AUDIT_GIFT_INDEX_ERROR;
 						break;
 					case 31017:
-						protocolCode = ProtocolCode.S2C_OIL_AND_VINEGAR_GAME;
+						protocolCode = ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR;
 						break;
 					case 31018:
-						protocolCode = ProtocolCode.S2C_OIL_AND_VINEGAR_GAME_STATE;
+						protocolCode = ProtocolCode.AUDIT_YOUTUBE_INVALID;
 						break;
 					case 31019:
-						protocolCode = ProtocolCode.S2C_SEND_QQ_VIP_AWARD;
+						protocolCode = ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID;
 						break;
 					case 31020:
-						protocolCode = ProtocolCode.S2C_ACTIVATIVE_QQ_VIP_AWARD;
+						protocolCode = ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS;
 						break;
 					case 31021:
-						protocolCode = ProtocolCode.S2C_SEND_CASH;
+						protocolCode = ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR;
 						break;
 					case 31022:
-						protocolCode = ProtocolCode.S2C_PROP_DEADLINE;
+						protocolCode = ProtocolCode.AUDIT_GET_YOUTUBE_ERROR;
 						break;
 					case 31023:
-						protocolCode = ProtocolCode.S2C_AVATAR_TASK_AWARD_COUNT;
+						protocolCode = ProtocolCode.AUDIT_YOUTUBE_ISSET;
 						break;
 					case 31024:
-						protocolCode = ProtocolCode.S2C_SEND_PRESENT;
+						protocolCode = ProtocolCode.AUDIT_DAMAGED2_0_STOP;
 						break;
 					case 32001:
-						protocolCode = ProtocolCode.S2C_STAR_RECEIVED;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED;
 						break;
 					case 32002:
-						protocolCode = ProtocolCode.S2C_FLOWER_RECEIVED;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN;
 						break;
 					case 32003:
-						protocolCode = ProtocolCode.S2C_KISS_TOGETHER_RECEIVED;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY;
 						break;
 					case 32004:
-						protocolCode = ProtocolCode.S2C_STAR_YESTERDAY_RECEIVED;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR;
 						break;
 					case 32005:
-						protocolCode = ProtocolCode.S2C_HUG_RECEIVED;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED;
 						break;
 					case 32006:
-						protocolCode = ProtocolCode.S2C_MASSAGE_RECEIVED;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL;
 						break;
 					case 32007:
-						protocolCode = ProtocolCode.S2C_HONEYMOON_RECEIVED;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR;
 						break;
 					case 32008:
-						protocolCode = ProtocolCode.S2C_KIDS_RECEIVED;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED;
 						break;
 					case 32009:
-						protocolCode = ProtocolCode.S2C_LOVETEST_RECEIVED;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN;
 						break;
 					case 32010:
-						protocolCode = ProtocolCode.S2C_DREAM_RECEIVED;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR;
 						break;
 					case 33001:
-						protocolCode = ProtocolCode.S2C_KITCHEN_STATE;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED;
 						break;
 					case 33002:
-						protocolCode = ProtocolCode.S2C_KITCHEN_USE;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY;
 						break;
 					case 33003:
-						protocolCode = ProtocolCode.S2C_GROUPDATE_STATE;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY;
 						break;
 					case 33004:
-						protocolCode = ProtocolCode.S2C_GROUPDATE_SIGNIN;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD;
 						break;
 					case 33005:
-						protocolCode = ProtocolCode.S2C_MAKE_LOVE_STATE;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY;
 						break;
 					case 33006:
-						protocolCode = ProtocolCode.S2C_MAKE_LOVE_SETUP;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY;
 						break;
 					case 33007:
-						protocolCode = ProtocolCode.S2C_LOVE_SILK_SOCKS_STATE;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY;
 						break;
 					case 33008:
-						protocolCode = ProtocolCode.S2C_LOVE_SILK_SOCKS_PUTON;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR;
 						break;
 					case 33009:
-						protocolCode = ProtocolCode.S2C_RECEIVE_GIFT;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR;
 						break;
 					case 33010:
-						protocolCode = ProtocolCode.S2C_RECEIVE_GIFT_COUNT;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR;
 						break;
 					case 33011:
-						protocolCode = ProtocolCode.B2S_RECEIVE_GIFT;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR;
 						break;
 					case 33012:
-						protocolCode = ProtocolCode.B2S_GIFTCOUNT_CHANGED;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED;
 						break;
 					case 33013:
-						protocolCode = ProtocolCode.B2S_SENDBACK_GIFT;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE;
 						break;
 					case 33014:
-						protocolCode = ProtocolCode.B2S_SYSTEMGIFT_CHANGED;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK;
 						break;
 					case 33015:
-						protocolCode = ProtocolCode.S2C_RECEIVE_SYSTEM_GIFT;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR;
 						break;
 					case 33016:
-						protocolCode = ProtocolCode.B2S_MONEY_CHANGED;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED;
 						break;
 					case 33017:
-						protocolCode = ProtocolCode.S2C_ACT_ANNIVERSARY;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL;
 						break;
 					case 33018:
-						protocolCode = ProtocolCode.S2C_VIP_MALL_CLOSE_TIME;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR;
 						break;
 					case 33019:
-						protocolCode = ProtocolCode.S2C_ACT_NEW_YEAR_GIFT_CLOSE_TIME;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR;
 						break;
 					case 33020:
-						protocolCode = ProtocolCode.B2S_GIVE_NY_GIFT_TO_USER;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED;
 						break;
 					case 34001:
-						protocolCode = ProtocolCode.S2C_PRAISE_RECEIVE;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW;
 						break;
 					case 34002:
-						protocolCode = ProtocolCode.S2C_REQUEST_AVATAR_TASK_INFO;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL;
 						break;
 					case 34003:
-						protocolCode = ProtocolCode.S2C_MODIFY_AVATAR_TASK_PROGRESS;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL;
 						break;
 					case 34004:
-						protocolCode = ProtocolCode.S2C_FINISHING_AVATAR_TASK;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL;
 						break;
 					case 34005:
-						protocolCode = ProtocolCode.S2C_RESIGN_AVATAR_TASK;
+						protocolCode = ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL;
 						break;
 					case 34006:
-						protocolCode = ProtocolCode.S2C_RECEIVE_FINISHED_AVATAR_TASK_AWARD;
+						protocolCode = ProtocolCode.STAR_UNDEFIND_RECORD_ERROR;
 						break;
 					case 34007:
-						protocolCode = ProtocolCode.S2C_FORBIDENT_AVATAR_UPDATE;
+						protocolCode = ProtocolCode.STAR_PARASE_ERROR;
 						break;
 					case 34008:
-						protocolCode = ProtocolCode.S2C_AVATAR_TASK_CREATION_SYNC;
+						protocolCode = ProtocolCode.STAR_GIFT_TYPE_ERROR;
 						break;
 					case 34009:
-						protocolCode = ProtocolCode.S2C_PURPOSE_AVATAR_UPDATE;
+						protocolCode = ProtocolCode.STAR_GIFT_ERROR;
 						break;
 					case 34010:
-						protocolCode = ProtocolCode.S2C_SYNC_AVATAR_TASK;
+						protocolCode = ProtocolCode.STAR_PROGRESS_ERROR;
 						break;
 					case 34011:
-						protocolCode = ProtocolCode.S2C_FORBIDDENT_ACTION;
+						protocolCode = ProtocolCode.STAR_GIFT_GETTED;
 						break;
 					case 34012:
-						protocolCode = ProtocolCode.S2C_PRODUCE_CONTENT_CONDITION_LIST;
+						protocolCode = ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR;
 						break;
 					case 34013:
-						protocolCode = ProtocolCode.S2C_VIEW_FINISHED_AVATAR_TASK_AWARD;
+						protocolCode = ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR;
 						break;
 					case 34014:
-						protocolCode = ProtocolCode.S2C_PERSONGALLERY_SHARE_REWARD;
+						protocolCode = ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK;
 						break;
 					case 34015:
-						protocolCode = ProtocolCode.S2C_TREASURE_REWARD;
+						protocolCode = ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR;
 						break;
 					case 34016:
-						protocolCode = ProtocolCode.S2C_TREASURE_GUIDE_CHANGE;
+						protocolCode = ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR;
 						break;
 					case 34017:
-						protocolCode = ProtocolCode.S2C_SHARE_INVITE_OPEN;
+						protocolCode = ProtocolCode.STAR_NOT_ENOUGH;
 						break;
 					case 34018:
-						protocolCode = ProtocolCode.S2C_SHARE_INVITE_SUCCESS;
+						protocolCode = ProtocolCode.STAR_NOT_INGAME;
 						break;
 					case 34021:
-						protocolCode = ProtocolCode.S2C_BIND_PHONE_OPEN;
+						protocolCode = ProtocolCode.STAR_ALL_ERROR;
 						break;
 					case 34022:
-						protocolCode = ProtocolCode.S2C_BIND_PHONE_SUCCESS;
+						protocolCode = ProtocolCode.STAR_JSON_ERROR;
 						break;
 					case 34023:
-						protocolCode = ProtocolCode.S2C_ONE_PIECE_RECOVER;
+						protocolCode = ProtocolCode.STAR_SAVE_commonFairy_ERROR;
 						break;
 					case 34024:
-						protocolCode = ProtocolCode.S2C_ONE_PIECE_CLEAR;
+						protocolCode = ProtocolCode.STAR_SAVE_COLLECT_ERROR;
 						break;
 					case 34027:
-						protocolCode = ProtocolCode.S2C_MAKE_LOVE_PHOTO_STATE;
+						protocolCode = ProtocolCode.GIFT_CHARM_TYPE_ERROR;
 						break;
 					case 34028:
-						protocolCode = ProtocolCode.S2C_MAKE_LOVE_PHOTO_DAY_UPDATED;
+						protocolCode = ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR;
 						break;
 					case 34029:
-						protocolCode = ProtocolCode.S2C_MAKE_LOVE_PHOTO_PHOTO_CHANGED;
+						protocolCode = ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR;
 						break;
 					case 34030:
-						protocolCode = ProtocolCode.S2C_MAKE_LOVE_PHOTO_TIP;
+						protocolCode = ProtocolCode.GIFT_CHARM_GOT_GIFT;
 						break;
 					case 34031:
-						protocolCode = ProtocolCode.S2C_MAKE_LOVE_PHOTO_AWARD_BROWSE;
+						protocolCode = ProtocolCode.GIFT_CHARM_ALL_PRE;
 						break;
 					case 34032:
-						protocolCode = ProtocolCode.S2C_MAKE_LOVE_PHOTO_DATA_RESET;
+						protocolCode = ProtocolCode.GIFT_CHARM_ALL_ERROR;
 						break;
 					case 34033:
-						protocolCode = ProtocolCode.S2C_ONLY_ONE_LOVER_YEAR_STATE;
+						protocolCode = ProtocolCode.GIFT_CHARMTERM_ERROR;
 						break;
 					case 34034:
-						protocolCode = ProtocolCode.S2C_ONLY_ONE_LOVER_YEAR_NUMBER;
+						protocolCode = ProtocolCode.GIFT_CHARM_RETURN_99;
 						break;
 					case 34035:
-						protocolCode = ProtocolCode.S2C_ONLY_ONE_LOVER_YEAR_GOODBYE_MESSAGE;
+						protocolCode = ProtocolCode.GIFT_CHARM_NOT_EXIST;
 						break;
 					case 34036:
-						protocolCode = ProtocolCode.S2C_ONLY_ONE_LOVER_YEAR_COMMOND_START;
+						protocolCode = ProtocolCode.GIFT_CHARM_FORMATERR;
 						break;
 					case 34037:
-						protocolCode = ProtocolCode.S2C_ONLY_ONE_LOVER_YEAR_CAN_COMMOND;
+						protocolCode = ProtocolCode.GIFT_CHARM_UNKNOWN;
 						break;
 					case 34038:
-						protocolCode = ProtocolCode.S2C_ONLY_ONE_LOVER_YEAR_COMMOND_END;
+						protocolCode = ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR;
 						break;
 					case 34039:
-						protocolCode = ProtocolCode.S2C_ONLY_ONE_LOVER_YEAR_KEEP_LOVER_COUNT;
+						protocolCode = ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR;
 						break;
 					case 34040:
-						protocolCode = ProtocolCode.S2C_FAIRYLAND_DATA;
+						protocolCode = ProtocolCode.GIFT_CHARM_ERROR_34040;
 						break;
 					case 35000:
-						protocolCode = ProtocolCode.S2C_REWARD_RECEIVED;
+						protocolCode = ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR;
 						break;
 					case 35001:
-						protocolCode = ProtocolCode.S2C_TAGE_COUNT_CHANGED;
+						protocolCode = ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR;
 						break;
 					case 35002:
-						protocolCode = ProtocolCode.S2C_TAG_INVITED;
+						protocolCode = ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR;
 						break;
 					case 35003:
-						protocolCode = ProtocolCode.S2C_REJECT_TAG;
+						protocolCode = ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR;
 						break;
 					case 35004:
-						protocolCode = ProtocolCode.S2C_INVITED_COUNT;
+						protocolCode = ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR;
 						break;
 					case 35005:
-						protocolCode = ProtocolCode.S2C_TAG_PROGRESS;
+						protocolCode = ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR;
 						break;
 					case 35006:
-						protocolCode = ProtocolCode.S2C_UNTAG_FRIEND_1;
+						protocolCode = ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR;
 						break;
 					case 35007:
-						protocolCode = ProtocolCode.S2C_UNTAG_FRIEND_3;
+						protocolCode = ProtocolCode.FACEBOOK_USERINFO_SAVEERROR;
 						break;
 					case 36000:
-						protocolCode = ProtocolCode.SA2C_SA_RESPONSE;
+						protocolCode = ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE;
 						break;
 					case 36001:
-						protocolCode = ProtocolCode.S2C_USER_BATTLED;
+						protocolCode = ProtocolCode.NA_NOT_USED_TO_SHOVEL;
 						break;
 					case 36002:
-						protocolCode = ProtocolCode.A2C_REFUSE_CHALLENGE;
+						protocolCode = ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE;
 						break;
 					case 36003:
-						protocolCode = ProtocolCode.A2C_AGREE_CHALLENGE;
+						protocolCode = ProtocolCode.NA_ISLAND_IS_NOT_EXIST;
 						break;
 					case 36004:
-						protocolCode = ProtocolCode.A2C_BATTLE_READY;
+						protocolCode = ProtocolCode.FB_UPDATASTAR_TOOBIG;
 						break;
 					case 36005:
-						protocolCode = ProtocolCode.A2C_BATTLE_READY_COUNT;
+						protocolCode = ProtocolCode.NA_TASK_ERROR_NODE;
 						break;
 					case 36006:
-						protocolCode = ProtocolCode.A2C_CONNECT_FAIL;
+						protocolCode = ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS;
 						break;
 					case 36007:
-						protocolCode = ProtocolCode.A2C_BATTLE_END;
+						protocolCode = ProtocolCode.NA_INVALID_FOR_CLEAN_MAP;
 						break;
 					case 37000:
-						protocolCode = ProtocolCode.C2C_MESSAGE_SEND;
+						protocolCode = ProtocolCode.COMMON_ENTERING_ERROR;
 						break;
 					case 37001:
-						protocolCode = ProtocolCode.C2C_MESSAGE_RECEIVED;
+						protocolCode = ProtocolCode.COMMON_NOT_FOUND_UUID;
 						break;
 					case 37002:
-						protocolCode = ProtocolCode.C2C_GETMESSAGE_QUERY;
+						protocolCode = ProtocolCode.COMMON_USER_NOT_FOUND;
 						break;
 					case 37003:
-						protocolCode = ProtocolCode.S2C_GETMESSAGE_QUERY;
+						protocolCode = ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED;
 						break;
 					case 37004:
-						protocolCode = ProtocolCode.C2C_DYNAMIC_SEND;
+						protocolCode = ProtocolCode.COMMON_JEDIS_FAIL;
 						break;
 					case 37005:
-						protocolCode = ProtocolCode.C2C_DYNAMIC_MODIFY;
+						protocolCode = ProtocolCode.COMMON_DATA_SAVE_ERROR;
 						break;
 					case 37006:
-						protocolCode = ProtocolCode.C2C_DYNAMIC_DELETE;
+						protocolCode = ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP;
 						break;
 					case 37007:
-						protocolCode = ProtocolCode.C2C_DYNAMIC_VIEW;
+						protocolCode = ProtocolCode.COMMON_PROP_NOT_EXIST;
 						break;
 					case 37008:
-						protocolCode = ProtocolCode.S2C_DYNAMIC_RECEIVED;
+						protocolCode = ProtocolCode.COMMON_FUNA_NOT_EXIST;
 						break;
 					case 37009:
-						protocolCode = ProtocolCode.C2C_DYNAMIC_PRAISE;
+						protocolCode = ProtocolCode.COMMON_COIN_NOT_ENOUGH;
 						break;
 					case 37010:
-						protocolCode = ProtocolCode.S2C_DYNAMIC_PRAISE_RECEIVED;
+						protocolCode = ProtocolCode.COMMON_DAO_FAIL;
 						break;
 					case 37011:
-						protocolCode = ProtocolCode.S2C_MESSAGE_RECEIVED;
+						protocolCode = ProtocolCode.COMMON_NA_CONNECTEXCEPTION;
 						break;
 					case 37012:
-						protocolCode = ProtocolCode.C2C_DYNAMIC_COMMENT_SEND;
+						protocolCode = ProtocolCode.COMMON_VIDEO_HAVE_UPDATE;
 						break;
 					case 37013:
-						protocolCode = ProtocolCode.S2C_DYNAMIC_COMMENT_RECEIVED;
+						protocolCode = ProtocolCode.COMMON_ADD_ISLAND_FLY;
 						break;
 					case 37014:
-						protocolCode = ProtocolCode.C2C_MESSAGE_PRAISE;
+						protocolCode = ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION;
 						break;
 					case 37015:
-						protocolCode = ProtocolCode.S2C_MESSAGE_PRAISE_RECEIVED;
+						protocolCode = ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE;
 						break;
 					case 37016:
-						protocolCode = ProtocolCode.C2C_TOWN_MESSAGE;
+						protocolCode = ProtocolCode.COMMON_PARSEERROR_ERROR;
 						break;
 					case 37017:
-						protocolCode = ProtocolCode.S2C_TOWN_MESSAGE;
+						protocolCode = ProtocolCode.COMMON_UNVALID_FUNCTION;
 						break;
 					case 37018:
-						protocolCode = ProtocolCode.C2C_TOWN_MESSAGE_READ;
+						protocolCode = ProtocolCode.COMMON_VIDEOSHARE_NOTNOW;
 						break;
 					case 37019:
-						protocolCode = ProtocolCode.S2C_TOWN_MESSAGE_READ_VOLUME;
+						protocolCode = ProtocolCode.COMMON_VIDEOKEY_DATAERROR;
 						break;
 					case 37020:
-						protocolCode = ProtocolCode.C2C_MESSAGE_UNREAD_HINT;
+						protocolCode = ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE;
 						break;
 					case 37021:
-						protocolCode = ProtocolCode.S2C_UNREAD_MESSAGE_RECEIVED;
+						protocolCode = ProtocolCode.COMMON_VIDEOKEY_NOISLAND;
 						break;
 					case 37022:
-						protocolCode = ProtocolCode.C2C_MM_MESSAGE_SEND;
+						protocolCode = ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL;
 						break;
 					case 37023:
-						protocolCode = ProtocolCode.S2C_MM_MESSAGE_RECEIVED;
+						protocolCode = ProtocolCode.COMMON_ORDERFULL_ERROR;
 						break;
 					case 37024:
-						protocolCode = ProtocolCode.C2C_MM_MESSAGE_TOP;
+						protocolCode = ProtocolCode.COMMONGIFT_CHARMONCE_ERROR;
 						break;
 					case 37025:
-						protocolCode = ProtocolCode.S2C_MM_MESSAGE_TOP;
+						protocolCode = ProtocolCode.COMMONGIFT_CHARMEND_ERROR;
 						break;
 					case 37026:
-						protocolCode = ProtocolCode.C2C_DYNAMIC_QUERY;
+						protocolCode = ProtocolCode.COMMON_NOTGETSTAR_ERROR;
 						break;
 					case 37027:
-						protocolCode = ProtocolCode.C2C_GET_COLLOCATION;
+						protocolCode = ProtocolCode.COMMON_LACKOFMAP_ERROR;
 						break;
 					case 37028:
-						protocolCode = ProtocolCode.C2C_EXTRA_MESSAGE_READ;
+						protocolCode = ProtocolCode.COMMON_EMPTYCHECKINFO;
 						break;
 					case 37029:
-						protocolCode = ProtocolCode.S2C_EXTRA_MESSAGE_READ_VOLUME;
+						protocolCode = ProtocolCode.COMMON_TESTFILEGENERERROR;
 						break;
 					case 37030:
-						protocolCode = ProtocolCode.C2C_EXTRA_MESSAGE;
+						protocolCode = ProtocolCode.COMMON_RECORDED_ERROR;
 						break;
 					case 37031:
-						protocolCode = ProtocolCode.S2C_EXTRA_MESSAGE;
+						protocolCode = ProtocolCode.COMMON_VIDEOAIR_ERROR;
 						break;
 					case 37032:
-						protocolCode = ProtocolCode.C2C_DELETE_FCM_MESSAGE;
+						protocolCode = ProtocolCode.COMMON_NOTFOUND_DATE_ERROR;
 						break;
 					case 37033:
-						protocolCode = ProtocolCode.C2C_SHIELD_FCM_MESSAGE;
+						protocolCode = ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR;
 						break;
 					case 37034:
-						protocolCode = ProtocolCode.C2C_DELETE_EXTRA_MESSAGE;
+						protocolCode = ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR;
 						break;
 					case 37035:
-						protocolCode = ProtocolCode.C2C_SHIELD_EXTRA_MESSAGE;
+						protocolCode = ProtocolCode.COMMON_UNKNOWN;
 						break;
 					case 37036:
-						protocolCode = ProtocolCode.C2C_DELETE_FCMD_MESSAGE;
+						protocolCode = ProtocolCode.COMMON_VIDEOIDERROR;
 						break;
 					case 37037:
-						protocolCode = ProtocolCode.C2C_CHECKIN_QUIZ_MESSAGE_SEND;
+						protocolCode = ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND;
 						break;
 					case 37038:
-						protocolCode = ProtocolCode.C2C_REQUEST_FCMD_HISTOTY;
+						protocolCode = ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET;
 						break;
 					case 37039:
-						protocolCode = ProtocolCode.C2C_NEARBY_USERS_QUERY;
+						protocolCode = ProtocolCode.COMMON_ERROR_NO_SHARE_DATA;
 						break;
 					case 37100:
-						protocolCode = ProtocolCode.C2C_GET_BATTLE_RESULT;
+						protocolCode = ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR;
 						break;
 					case 37101:
-						protocolCode = ProtocolCode.C2C_SAFETYCENTER_ALARM;
+						protocolCode = ProtocolCode.COMMON_FASHION_HAVE_DONE;
 						break;
 					case 38000:
-						protocolCode = ProtocolCode.C2B_MIX_RANK;
+						protocolCode = ProtocolCode.FRIENDS_NOT_FOUND;
 						break;
 					case 38001:
-						protocolCode = ProtocolCode.C2B_STAR_RANK;
+						protocolCode = ProtocolCode.USER_OTHER_FRIENDS;
 						break;
 					case 38002:
-						protocolCode = ProtocolCode.C2B_STATUS_RANK;
+						protocolCode = ProtocolCode.FRIENDS_NEW_USER;
 						break;
 					case 38003:
-						protocolCode = ProtocolCode.C2B_FLOWER_RANK;
+						protocolCode = ProtocolCode.TRASFERRING_DID_NOT_SUCCESS;
 						break;
 					case 38004:
-						protocolCode = ProtocolCode.C2B_KITTEN_RANK;
+						protocolCode = ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE;
 						break;
 					case 38005:
-						protocolCode = ProtocolCode.C2B_LOVE_GIFT_RANK;
+						protocolCode = ProtocolCode.RECEIVE_GIFT_MESSAGE;
 						break;
 					case 38006:
-						protocolCode = ProtocolCode.C2B_STUDY_RANK;
+						protocolCode = ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE;
 						break;
 					case 38007:
-						protocolCode = ProtocolCode.C2B_QQVIP_RANK;
+						protocolCode = ProtocolCode.JJ_GIVE_ISLAND_FAIL;
 						break;
 					case 38008:
-						protocolCode = ProtocolCode.C2B_STAR_MONEY_RANK;
+						protocolCode = ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO;
 						break;
 					case 38009:
-						protocolCode = ProtocolCode.C2B_WISH_TREE_RANK;
+						protocolCode = ProtocolCode.FRIENDS_ERROR_38009;
 						break;
 					case 38100:
-						protocolCode = ProtocolCode.C2B_NEAR_USER_NAME;
+						protocolCode = ProtocolCode.NA_SKIP_MORE_THAN_FUNA;
 						break;
 					case 38101:
-						protocolCode = ProtocolCode.C2B_OPEN_USER_INFO;
+						protocolCode = ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR;
 						break;
 					case 38102:
-						protocolCode = ProtocolCode.C2C_MAREYS_USER;
+						protocolCode = ProtocolCode.JJ_NOT_A_DOUBLE_ARRI;
 						break;
 					case 38103:
-						protocolCode = ProtocolCode.C2C_GETMARRY_USER;
+						protocolCode = ProtocolCode.JJ_HAVE_NO_BOX;
 						break;
 					case 38104:
-						protocolCode = ProtocolCode.C2B_TAG_CALENDAR;
+						protocolCode = ProtocolCode.JJ_SAVE_FAIL;
 						break;
 					case 38105:
-						protocolCode = ProtocolCode.C2B_TAG_CALENDAR_TASK;
+						protocolCode = ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST;
 						break;
 					case 38106:
-						protocolCode = ProtocolCode.C2B_TAG_CALENDAR_TASK_COMLETE;
+						protocolCode = ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU;
 						break;
 					case 38107:
-						protocolCode = ProtocolCode.C2B_TAG_DOUBLE_DATE_AWARD;
+						protocolCode = ProtocolCode.JJ_REMAININGTIME_ERROR;
 						break;
 					case 39000:
-						protocolCode = ProtocolCode.C2B_UNEXPECTED_HOUSE_QUERY;
+						protocolCode = ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART;
 						break;
 					case 39001:
-						protocolCode = ProtocolCode.C2B_HOTDATE_ENTRY;
+						protocolCode = ProtocolCode.ST_TIMEOVER_ERROR;
 						break;
 					case 39002:
-						protocolCode = ProtocolCode.C2C_CHALLENGE_HOTDATE_USER;
+						protocolCode = ProtocolCode.DATA_CASH_NO_RIGHT;
 						break;
 					case 39003:
-						protocolCode = ProtocolCode.C2B_DATE_REWARD_SWEETNESS;
+						protocolCode = ProtocolCode.CASH_DATA_RRROR;
 						break;
 					case 39004:
-						protocolCode = ProtocolCode.C2C_SYNC_NETWORK_QUALITY;
+						protocolCode = ProtocolCode.DATA_NOTSTRING;
 						break;
 					case 39005:
-						protocolCode = ProtocolCode.C2C_COLLOCATION_HOUSE_QUERY;
+						protocolCode = ProtocolCode.NOT_JSON_STR;
 						break;
 					case 39006:
-						protocolCode = ProtocolCode.C2C_AWARD_STRENGTH;
+						protocolCode = ProtocolCode.LEGALDATA_ERROR;
 						break;
 					case 39007:
-						protocolCode = ProtocolCode.B2C_USER_QUIT;
+						protocolCode = ProtocolCode.NOT_FAMILY;
 						break;
 					case 39008:
-						protocolCode = ProtocolCode.B2S_SPECIAL_DATE;
+						protocolCode = ProtocolCode.LEFT_OVER_TIME;
 						break;
 					case 39009:
-						protocolCode = ProtocolCode.C2B_CHECK_OTHER_INFO;
+						protocolCode = ProtocolCode.NOT_SCORETYPE;
 						break;
 					case 39100:
-						protocolCode = ProtocolCode.C2B_QUERY_UE_CONTENT;
+						protocolCode = ProtocolCode.MAP_ILLIGAL;
 						break;
 					case 39101:
-						protocolCode = ProtocolCode.C2B_JOIN_UE;
+						protocolCode = ProtocolCode.MAP_EXCHANGED;
 						break;
 					case 39102:
-						protocolCode = ProtocolCode.C2B_LEAVE_UE;
+						protocolCode = ProtocolCode.CAN_NOT_EXCHANGED;
 						break;
 					case 39103:
-						protocolCode = ProtocolCode.C2B_DROP_UE;
+						protocolCode = ProtocolCode.CHANGE_IN_UNSUCCESS;
 						break;
 					case 39104:
-						protocolCode = ProtocolCode.C2B_REDUCE_UE_TIME;
+						protocolCode = ProtocolCode.CHANGE_OUT_UNSUCCESS;
 						break;
 					case 39105:
-						protocolCode = ProtocolCode.C2B_UE_BE_INVITED;
+						protocolCode = ProtocolCode.NOT_CHANGE_TYPE;
 						break;
 					case 39106:
-						protocolCode = ProtocolCode.C2B_UE_INVITE_OTHERS;
+						protocolCode = ProtocolCode.NOT_HAS_SCORE;
 						break;
 					case 39107:
-						protocolCode = ProtocolCode.C2B_UE_CANCEL_INVITE;
+						protocolCode = ProtocolCode.PHOTO_ILLIGAL;
 						break;
 					case 39200:
-						protocolCode = ProtocolCode.C2B_QUERY_CARD_UNION;
+						protocolCode = ProtocolCode.NO_MONEY_FOR_PRIZE;
 						break;
 					case 39201:
-						protocolCode = ProtocolCode.C2B_JOIN_CARD_UNION;
+						protocolCode = ProtocolCode.NOT_UPMAXVERSION;
 						break;
 					case 39202:
-						protocolCode = ProtocolCode.C2B_LEAVE_CARD_UNION;
+						protocolCode = ProtocolCode.NOT_GET_STAR;
 						break;
 					case 39203:
-						protocolCode = ProtocolCode.C2B_CANCEL_INVITE_CARD_UNION;
+						protocolCode = ProtocolCode.REQUEST_ERROR;
 						break;
 					case 39300:
-						protocolCode = ProtocolCode.C2B_QUERY_QQ_VIP_TREASURE;
+						protocolCode = ProtocolCode.GET_CLIENT_ERROR;
 						break;
 					case 39301:
-						protocolCode = ProtocolCode.C2B_BROWSE_QQ_VIP_TREASURE_AWARD;
+						protocolCode = ProtocolCode.NOT_EXETED_USERDATA;
 						break;
 					case 39302:
-						protocolCode = ProtocolCode.C2B_RECEIVE_QQ_VIP_TREASURE_AWARD;
+						protocolCode = ProtocolCode.BACKOBJ_ERROR;
 						break;
 					case 39303:
-						protocolCode = ProtocolCode.C2B_PICK_QQ_VIP_TREASURE;
+						protocolCode = ProtocolCode.GIVE_USERSUCCESS;
 						break;
 					case 39304:
-						protocolCode = ProtocolCode.C2B_QUERY_QQ_VIP_TREASURE_PACKS;
+						protocolCode = ProtocolCode.LOST_USER_ERROR;
 						break;
 					case 39305:
-						protocolCode = ProtocolCode.C2B_OPEN_QQ_VIP_TREASURE_PACK;
+						protocolCode = ProtocolCode.SAVE_USER_ERROR;
 						break;
 					case 39306:
-						protocolCode = ProtocolCode.C2B_RECEIVE_QQ_VIP_TREASURE_PACK_AWARD;
+						protocolCode = ProtocolCode.VERSION_NOTEXETED;
 						break;
 					case 39307:
-						protocolCode = ProtocolCode.C2B_BROWSE_QQ_VIP_SALES_TIME;
+						protocolCode = ProtocolCode.VERSION_RATIO;
 						break;
 					case 39400:
-						protocolCode = ProtocolCode.C2B_BROWSE_SUPERDATE_GIFT_INFO;
+						protocolCode = ProtocolCode.CLIENTSIN_HAS;
 						break;
 					case 39401:
-						protocolCode = ProtocolCode.C2B_SEND_SUPERDATE_GIFT;
+						protocolCode = ProtocolCode.CLIENTSIN_UPDATE_ERROR;
 						break;
 					case 39402:
-						protocolCode = ProtocolCode.C2B_RECEIVED_SUPERDATE_GIFT_COUNT;
+						protocolCode = ProtocolCode.CLIENTSIN_ERROR;
 						break;
 					case 39403:
-						protocolCode = ProtocolCode.C2B_USE_SUPERDATE_GIFT;
+						protocolCode = ProtocolCode.CLIENTSIN_SAVE_ERROR;
 						break;
 					case 39404:
-						protocolCode = ProtocolCode.C2B_ACTIVATE_SUPERDATE_GIFT;
+						protocolCode = ProtocolCode.CLIENTSIN_TIME_ERROR;
 						break;
 					case 39405:
-						protocolCode = ProtocolCode.C2B_USE_ANOTHER_SUPERDATE_GIFT;
+						protocolCode = ProtocolCode.CLIENTSIN_NOT_THIS_PROP;
 						break;
 					case 40001:
-						protocolCode = ProtocolCode.C2B_VIP_MALL_INFO_QUERY;
+						protocolCode = ProtocolCode.WIPE_NOT_ERROR;
 						break;
 					case 40100:
-						protocolCode = ProtocolCode.C2B_24HOUR_POTION_BUY;
+						protocolCode = ProtocolCode.TODAY_TICKET_FULL;
 						break;
 					case 40101:
-						protocolCode = ProtocolCode.C2B_24HOUR_REDEEM;
+						protocolCode = ProtocolCode.ARGUMENT_NULL_LUCKY;
 						break;
 					case 40102:
-						protocolCode = ProtocolCode.C2B_24HOUR_BROWSE;
+						protocolCode = ProtocolCode.DRAW_ERROR;
 						break;
 					case 40103:
-						protocolCode = ProtocolCode.C2B_24HOUR_MINE_COUNT;
+						protocolCode = ProtocolCode.TICKET_NOTPURCHASE;
 						break;
 					case 40104:
-						protocolCode = ProtocolCode.C2B_24HOUR_ALL_COUNT;
+						protocolCode = ProtocolCode.INFOENTER_ERROR;
 						break;
 					case 40105:
-						protocolCode = ProtocolCode.C2B_RESET_BOX_COUNT;
+						protocolCode = ProtocolCode.OVER_TICKET_LIMIT;
 						break;
 					case 40200:
-						protocolCode = ProtocolCode.C2B_QUERY_QQ_VIP_AWARDS;
+						protocolCode = ProtocolCode.LUCKY_WHELL_20190117;
 						break;
 					case 40201:
-						protocolCode = ProtocolCode.C2B_RECEIVE_QQ_VIP_AWARDS;
+						protocolCode = ProtocolCode.REDUNDAN_PRIZE_ERROR;
 						break;
 					case 40300:
-						protocolCode = ProtocolCode.C2B_MIX_NUCLEAR_BATTLE;
+						protocolCode = ProtocolCode.NOT_VERSION_INFOENTER;
 						break;
 					case 40301:
-						protocolCode = ProtocolCode.C2E_CHECK_MONTH_PK_CHAMPION;
+						protocolCode = ProtocolCode.REWARD_ERRO;
 						break;
 					case 40400:
-						protocolCode = ProtocolCode.C2B_QUERY_WDSJ_TIME_COUNT;
+						protocolCode = ProtocolCode.GET_NATIVE_BTN_ERROR;
 						break;
 					case 40401:
-						protocolCode = ProtocolCode.B2C_GET_WDSJ_USERINFO;
+						protocolCode = ProtocolCode.PRIZE_GET_DTN_ERROR;
 						break;
 					case 40402:
-						protocolCode = ProtocolCode.C2B_ADD_BUY_WDSJ_TIME;
+						protocolCode = ProtocolCode.DRAW_PRIZE_ERROR;
 						break;
 					case 40403:
-						protocolCode = ProtocolCode.C2B_SET_WDSJ_GOAL;
+						protocolCode = ProtocolCode.SAVE_PRIZE_ERROR;
 						break;
 					case 40500:
-						protocolCode = ProtocolCode.C2B_CREATE_WISH;
+						protocolCode = ProtocolCode.DEDUCTION_TICKET_ERROR;
 						break;
 					case 40501:
-						protocolCode = ProtocolCode.S2C_QUERY_WISH;
+						protocolCode = ProtocolCode.READ_DATA_ERROR;
 						break;
 					case 40502:
-						protocolCode = ProtocolCode.S2C_LAST_NUMBER_QUERY;
+						protocolCode = ProtocolCode.GET_MAP_ERROR;
 						break;
 					case 40503:
-						protocolCode = ProtocolCode.S2C_FAIRLY_TREE_NUM;
+						protocolCode = ProtocolCode.LOSE_PB_ERROR;
 						break;
 					case 40504:
-						protocolCode = ProtocolCode.S2C_WISH_TREE_MONEY_COUNT;
+						protocolCode = ProtocolCode.UPDATE_DATA_ERROR;
 						break;
 					case 40505:
-						protocolCode = ProtocolCode.S2C_WISH_TREE_YESTODAY_MONEY;
+						protocolCode = ProtocolCode.PAY_FEREQ_ERROR;
 						break;
 					case 40510:
-						protocolCode = ProtocolCode.C2C_CHONGZHI_WISH_SUCCESS;
+						protocolCode = ProtocolCode.ACTIVITYTYPE_ERROR;
 						break;
 					case 40511:
-						protocolCode = ProtocolCode.C2C_CHONGZHI_WISH_SUCCESS_RESULT;
+						protocolCode = ProtocolCode.SAVA_TYPE_ERROR;
 						break;
 					case 40506:
-						protocolCode = ProtocolCode.C2B_BUY_WISH;
+						protocolCode = ProtocolCode.TICKETTYPE_ERROR;
 						break;
 					case 40507:
-						protocolCode = ProtocolCode.C2B_QUERY_TOPCHARGEUSER_WISH;
+						protocolCode = ProtocolCode.ACTIVITY_REART_ERROR;
 						break;
 					case 40508:
-						protocolCode = ProtocolCode.C2B_POINT_YESTODAY_QUERY;
+						protocolCode = ProtocolCode.COMMON_SAVE_ERROR;
 						break;
 					case 40509:
-						protocolCode = ProtocolCode.C2B_GET_MONEY_LASTMONTH;
+						protocolCode = ProtocolCode.ONTRIAL_ERROR;
 						break;
 					case 40610:
-						protocolCode = ProtocolCode.C2C_SEND_USER_BULLET;
+						protocolCode = ProtocolCode.ARR_LEN_ERROR;
 						break;
 					case 40611:
-						protocolCode = ProtocolCode.S2C_RECEIVE_USER_BULLET;
+						protocolCode = ProtocolCode.CURRENT_DATA_ERROR;
 						break;
 					case 40612:
-						protocolCode = ProtocolCode.C2C_SEND_USER_STAR_BULLET;
+						protocolCode = ProtocolCode.RECEIVE_ERROR;
 						break;
 					case 40613:
-						protocolCode = ProtocolCode.S2C_RECEIVE_USER_STAR_BULLET;
+						protocolCode = ProtocolCode.HAS_AWARD_ERROR;
 						break;
 					case 40614:
-						protocolCode = ProtocolCode.C2C_SEND_GIFT_NOTICE;
+						protocolCode = ProtocolCode.SAVE_RECEIVED_ERROR;
 						break;
 					case 40615:
-						protocolCode = ProtocolCode.S2C_GIFT_NOTICE;
+						protocolCode = ProtocolCode.COUNTER_TYPE_ERROR;
 						break;
 					case 40616:
-						protocolCode = ProtocolCode.C2C_SEND_WISH;
+						protocolCode = ProtocolCode.PROGRESS_ARR_ERROR;
 						break;
 					case 40617:
-						protocolCode = ProtocolCode.S2C_WISH;
+						protocolCode = ProtocolCode.BARRIER_ERROR;
 						break;
 					case 40700:
-						protocolCode = ProtocolCode.C2B_SIGN_IN;
+						protocolCode = ProtocolCode.OVER_DAY_ERROR;
 						break;
 					case 40701:
-						protocolCode = ProtocolCode.C2B_REFRESH_SIGN_IN;
+						protocolCode = ProtocolCode.UPDATE_NATIVEBTN_ERROR;
 						break;
 					case 40800:
-						protocolCode = ProtocolCode.C2B_VIP_TIP_GET_REWARD;
+						protocolCode = ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR;
 						break;
 					case 40801:
-						protocolCode = ProtocolCode.C2B_VIP_TIP_COUNT;
+						protocolCode = ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR;
 						break;
 					case 40900:
-						protocolCode = ProtocolCode.C2B_REQUEST_CHECKIN_QUIZ;
+						protocolCode = ProtocolCode.AWARDENTRY_ERROR;
 						break;
 					case 40901:
-						protocolCode = ProtocolCode.C2B_CHECK_ANSWER;
+						protocolCode = ProtocolCode.RECEIVED_ERROR;
 						break;
 					case 41000:
-						protocolCode = ProtocolCode.C2B_ENTER_COUPLE_FB;
+						protocolCode = ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
 						break;
 					case 41001:
-						protocolCode = ProtocolCode.C2B_QUERY_COUPLE_FB_LIST;
+						protocolCode = ProtocolCode.SING_COUNTINUTYKEY_ERROR;
 						break;
 					case 41002:
-						protocolCode = ProtocolCode.C2B_OPEN_COUPLE_FB;
+						protocolCode = ProtocolCode.PB_DECODE_ERROR;
 						break;
 					case 41003:
-						protocolCode = ProtocolCode.S2C_OPEN_COUPLE_FB;
+						protocolCode = ProtocolCode.GIFT_KEY_NO_SIGN_ERROR;
 						break;
 					case 41004:
-						protocolCode = ProtocolCode.C2B_BROWSE_COUPLE_FB;
+						protocolCode = ProtocolCode.GIFT_KEY_NO_TYPE_ERROR;
 						break;
 					case 41005:
-						protocolCode = ProtocolCode.C2B_FINISH_DRAGON_FB;
+						protocolCode = ProtocolCode.SIGN_LAST_WEEKERRO;
 						break;
 					case 41006:
-						protocolCode = ProtocolCode.C2B_END_DRAGON_LEVEL;
+						protocolCode = ProtocolCode.GIFT_CODE_NO_VER_ERROR;
 						break;
 					case 41007:
-						protocolCode = ProtocolCode.B2C_RELOAD_SCENE;
+						protocolCode = ProtocolCode.COULATI_SAVE_ERROR;
 						break;
 					case 41008:
-						protocolCode = ProtocolCode.C2B_DRAGON_FB_RANK;
+						protocolCode = ProtocolCode.SAVE_ACTIVITY_ERROR;
 						break;
 					case 41009:
-						protocolCode = ProtocolCode.C2B_DRAGON_FB_REWARD_COMMEND;
+						protocolCode = ProtocolCode.NOT_COULATI_ERROR;
 						break;
 					case 41010:
-						protocolCode = ProtocolCode.C2B_TOP_LEVEL_GOLD;
+						protocolCode = ProtocolCode.NO_SING_WEEK_ERR;
 						break;
 					case 41011:
-						protocolCode = ProtocolCode.C2B_DRAGON_BOX_START;
+						protocolCode = ProtocolCode.DOOR_TERM_ERROR;
 						break;
 					case 41012:
-						protocolCode = ProtocolCode.C2B_DRAGON_BOX_PICK;
+						protocolCode = ProtocolCode.EXPERIENCE_DAY_SEVEN;
 						break;
 					case 41013:
-						protocolCode = ProtocolCode.C2B_DRAGON_BOX_AWARD;
+						protocolCode = ProtocolCode.WEEK_ERROR;
 						break;
 					case 50001:
-						protocolCode = ProtocolCode.C2S_ENTER_SCENE;
+						protocolCode = ProtocolCode.SEARCH_BOARD_ERROR;
 						break;
 					case 50002:
-						protocolCode = ProtocolCode.C2S_EXIT_SCENE;
+						protocolCode = ProtocolCode.SEARCH_MAP_ERROR;
 						break;
 					case 50003:
-						protocolCode = ProtocolCode.C2S_RECONNECT_SCENE_2;
+						protocolCode = ProtocolCode.SEARCH_PROP_ERROR;
 						break;
 					case 50004:
-						protocolCode = ProtocolCode.C2S_SYNC_MOVE;
+						protocolCode = ProtocolCode.SEARCH_CACHE_ERROR;
 						break;
 					case 50005:
-						protocolCode = ProtocolCode.C2S_SYNC_EXPRESSION;
+						protocolCode = ProtocolCode.SEARCH_SAVE_ERROR;
 						break;
 					case 50006:
-						protocolCode = ProtocolCode.C2S_SYNC_ACTION;
+						protocolCode = ProtocolCode.SEARCH_SERVER_ERROR;
 						break;
 					case 50007:
-						protocolCode = ProtocolCode.C2S_SYNC_CHAT;
+						protocolCode = ProtocolCode.SEARCH_RECEIVE_ERROR;
 						break;
 					case 50008:
-						protocolCode = ProtocolCode.C2S_SYNC_SPAWN;
+						protocolCode = ProtocolCode.SEARCH_BUYITEM_ERROR;
 						break;
 					case 50009:
-						protocolCode = ProtocolCode.S2C_SYNC_ENTER_SCENE;
+						protocolCode = ProtocolCode.SEARCH_GIFT_ERROR;
 						break;
 					case 50010:
-						protocolCode = ProtocolCode.S2C_SYNC_EXIT_SCENE;
+						protocolCode = ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
 						break;
 					case 50011:
-						protocolCode = ProtocolCode.S2C_SYNC_MOVE;
+						protocolCode = ProtocolCode.SEARCH_GIFT_EMAIL_ERROR;
 						break;
 					case 50012:
-						protocolCode = ProtocolCode.S2C_SYNC_EXPRESSION;
+						protocolCode = ProtocolCode.SEARCH_ORDER_NULL;
 						break;
 					case 50013:
-						protocolCode = ProtocolCode.S2C_SYNC_ACTION;
+						protocolCode = ProtocolCode.HAVE_SIGNED;
 						break;
 					case 50014:
-						protocolCode = ProtocolCode.S2C_SYNC_CHAT;
+						protocolCode = ProtocolCode.HAVE_NOTCURTYPE;
 						break;
 					case 50015:
-						protocolCode = ProtocolCode.S2C_SYNC_SPAWN;
+						protocolCode = ProtocolCode.SEARCH_OTHER_ERROR;
 						break;
 					default:
 						// An unlisted wire value ends the read with an exception. The break after
@@ -1632,4 +1631,3 @@ namespace BS
 			return object_AckSetIcon_instance;
 		}
 	}
-}

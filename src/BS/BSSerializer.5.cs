@@ -2,8 +2,7 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 
-namespace BS
-{
+using BS;
     public sealed partial class BSSerializer: TypeModel
     {
         /// <summary>
@@ -216,4 +215,3 @@ namespace BS
          }
         
     }
-}

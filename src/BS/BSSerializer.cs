@@ -1,7 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021
 using System;
-namespace BS
-{
   public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
   {
 
@@ -59,1526 +57,1526 @@ namespace BS
             // will fail to read.
             switch (value)
             {
-              // Wire value 0 maps to None, which is also the value code starts with.
+              // Wire value 0 maps to STATUS_OK, which is also the value code starts with.
               case 0:
-                code = global::BS.ProtocolCode.None;
+                code = global::BS.ProtocolCode.STATUS_OK;
                 break;
               case 1:
-                code = global::BS.ProtocolCode.Ping;
+                code = global::BS.ProtocolCode.COMMON_EXCEPTION;
                 break;
               case 2:
-                code = global::BS.ProtocolCode.Version;
+                code = global::BS.ProtocolCode.COMMON_DUPLICATED;
                 break;
               case 3:
-                code = global::BS.ProtocolCode.VersionErr;
+                code = global::BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN;
                 break;
               case 10:
-                code = global::BS.ProtocolCode.Redirect;
+                code = global::BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET;
                 break;
               case 11:
-                code = global::BS.ProtocolCode.AckBallList;
+                code = global::BS.ProtocolCode.COMMON_ARGUMENT_INVALID;
                 break;
               // The 101xx block is listed before the 100xx block. Both are matched exactly, so the
               // order has no effect on the result.
               case 10101:
-                code = global::BS.ProtocolCode.End;
+                code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER;
                 break;
               case 10102:
-                code = global::BS.ProtocolCode.ErrTempBan;
+                code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED;
                 break;
               case 10103:
-                code = global::BS.ProtocolCode.ErrCmdTempBan;
+                code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST;
                 break;
               case 10104:
-                code = global::BS.ProtocolCode.ErrMsgTempBan;
+                code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER;
                 break;
               case 10105:
-                code = global::BS.ProtocolCode.ErrCmdMore;
+                code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL;
                 break;
               case 10106:
-                code = global::BS.ProtocolCode.ErrMsgMore;
+                code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER;
                 break;
               case 10001:
-                code = global::BS.ProtocolCode.DisconnectSocketError;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED;
                 break;
               case 10002:
-                code = global::BS.ProtocolCode.DisconnectCreateSessionError;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY;
                 break;
               case 10003:
-                code = global::BS.ProtocolCode.DisconnectSessionConnectError;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER;
                 break;
               case 10004:
-                code = global::BS.ProtocolCode.DisconnectConnectServerError;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM;
                 break;
               case 10005:
-                code = global::BS.ProtocolCode.DisconnectConnectPlayerError;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER;
                 break;
               case 10006:
-                code = global::BS.ProtocolCode.DisconnectClientRetryOut;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM;
                 break;
               case 10007:
-                code = global::BS.ProtocolCode.DisConnectPingFail;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL;
                 break;
               case 10008:
-                code = global::BS.ProtocolCode.DisConnectLoginTimeout;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES;
                 break;
               case 10009:
-                code = global::BS.ProtocolCode.DisConnectLogout;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE;
                 break;
               case 10010:
-                code = global::BS.ProtocolCode.DisConnectServerClose;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED;
                 break;
               case 10011:
-                code = global::BS.ProtocolCode.DisConnectOtherLogin;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE;
                 break;
               case 10012:
-                code = global::BS.ProtocolCode.DisConnectAccountDelete;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL;
                 break;
               case 10013:
-                code = global::BS.ProtocolCode.Closed;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER;
                 break;
               case 10014:
-                code = global::BS.ProtocolCode.DisConnectEtcReason;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS;
                 break;
               case 10015:
-                code = global::BS.ProtocolCode.DisConnectServerMaintenance;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM;
                 break;
               case 10016:
-                code = global::BS.ProtocolCode.ErrLoggedIn;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016;
                 break;
               case 10017:
-                code = global::BS.ProtocolCode.ErrSomeWhereLogin;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017;
                 break;
               case 10018:
-                code = global::BS.ProtocolCode.DisConnectAccountBlock;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018;
                 break;
               case 10019:
-                code = global::BS.ProtocolCode.ErrNotLogin;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019;
                 break;
               case 10020:
-                code = global::BS.ProtocolCode.ErrAlreadyLogin;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020;
                 break;
               case 10021:
-                code = global::BS.ProtocolCode.ErrLoginFailCount;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021;
                 break;
               case 10022:
-                code = global::BS.ProtocolCode.ErrLoginFailBan;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022;
                 break;
               case 10023:
-                code = global::BS.ProtocolCode.ErrGuestError;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023;
                 break;
               case 10024:
-                code = global::BS.ProtocolCode.ErrPasswordLoginOnly;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024;
                 break;
               case 10025:
-                code = global::BS.ProtocolCode.ErrServerMaintenance;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025;
                 break;
               case 10026:
-                code = global::BS.ProtocolCode.ErrServerJoinDisable;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026;
                 break;
               case 10027:
-                code = global::BS.ProtocolCode.ErrBadClientVersion;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027;
                 break;
               case 10028:
-                code = global::BS.ProtocolCode.StoreUpdateCancel;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028;
                 break;
               case 10029:
-                code = global::BS.ProtocolCode.StoreForceUpdate;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029;
                 break;
               case 10030:
-                code = global::BS.ProtocolCode.ErrAlreadyLogin_Platform;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030;
                 break;
               case 10031:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_ID;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031;
                 break;
               case 10032:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_TICKET;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032;
                 break;
               case 10033:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_VERISON_ID;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033;
                 break;
               case 10034:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_PUBLISHER_KEY;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034;
                 break;
               case 10035:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_KEY;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035;
                 break;
               case 10036:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_PARAM;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036;
                 break;
               case 10037:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_RESULT_FAIL;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037;
                 break;
               case 10038:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_SESSION_INVALID;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038;
                 break;
               case 10039:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_ERROR;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039;
                 break;
               case 10040:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_EXCEPTION;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040;
                 break;
               case 10041:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_NOT_FOUND_IP;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041;
                 break;
               case 10042:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_NOT_FOUND_RETURN_FIELD;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042;
                 break;
               case 10043:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_NOT_PREPERARE_RESPONSERE;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043;
                 break;
               case 10044:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_ACCOUNT_NOT_ENABLED;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044;
                 break;
               case 10045:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_SESSION_INVALID_GAME;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
                 break;
               case 10046:
-                code = global::BS.ProtocolCode.ErrLoginWRONG_STEAM_SESSION_WAIT;
+                code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046;
                 break;
               case 20001:
-                code = global::BS.ProtocolCode.AckConnectGuest;
+                code = global::BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID;
                 break;
               case 20002:
-                code = global::BS.ProtocolCode.AckConnectPlatform;
+                code = global::BS.ProtocolCode.MAP_NOT_EXIST;
                 break;
               case 20003:
-                code = global::BS.ProtocolCode.AckConnect;
+                code = global::BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY;
                 break;
               case 20004:
-                code = global::BS.ProtocolCode.AckNickChange;
+                code = global::BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH;
                 break;
               case 20005:
-                code = global::BS.ProtocolCode.AckBlockAdd;
+                code = global::BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE;
                 break;
               case 20006:
-                code = global::BS.ProtocolCode.AckBlockDel;
+                code = global::BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST;
                 break;
               case 20007:
-                code = global::BS.ProtocolCode.AckAddCoin;
+                code = global::BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS;
                 break;
               case 20008:
-                code = global::BS.ProtocolCode.AckRegist;
+                code = global::BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY;
                 break;
               case 20009:
-                code = global::BS.ProtocolCode.AckModifyAccount;
+                code = global::BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH;
                 break;
               case 20010:
-                code = global::BS.ProtocolCode.AckAddFriend;
+                code = global::BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND;
                 break;
               case 20011:
-                code = global::BS.ProtocolCode.AckRemoveFriend;
+                code = global::BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD;
                 break;
               case 20012:
-                code = global::BS.ProtocolCode.AckBringFriend;
+                code = global::BS.ProtocolCode.SHOP_NOT_REAL_ISLAND;
                 break;
               case 20101:
-                code = global::BS.ProtocolCode.AckPartyCreate;
+                code = global::BS.ProtocolCode.SHOP_ERROR_20101;
                 break;
               case 20102:
-                code = global::BS.ProtocolCode.AckPartyInvite;
+                code = global::BS.ProtocolCode.SHOP_ERROR_20102;
                 break;
               case 20103:
-                code = global::BS.ProtocolCode.AckPartyDeny;
+                code = global::BS.ProtocolCode.SHOP_ERROR_20103;
                 break;
               case 20104:
-                code = global::BS.ProtocolCode.AckPartyAccept;
+                code = global::BS.ProtocolCode.SHOP_ERROR_20104;
                 break;
               case 20105:
-                code = global::BS.ProtocolCode.AckPartyQuit;
+                code = global::BS.ProtocolCode.SHOP_ERROR_20105;
                 break;
               case 20106:
-                code = global::BS.ProtocolCode.AckPartyKick;
+                code = global::BS.ProtocolCode.SHOP_ERROR_20106;
                 break;
               case 20107:
-                code = global::BS.ProtocolCode.AckPartyBan;
+                code = global::BS.ProtocolCode.SHOP_ERROR_20107;
                 break;
               case 20108:
-                code = global::BS.ProtocolCode.AckPartyDissolve;
+                code = global::BS.ProtocolCode.SHOP_ERROR_20108;
                 break;
               case 20109:
-                code = global::BS.ProtocolCode.AckPartyChange;
+                code = global::BS.ProtocolCode.SHOP_ERROR_20109;
                 break;
               case 20110:
-                code = global::BS.ProtocolCode.AckPartySendInvite;
+                code = global::BS.ProtocolCode.SHOP_ERROR_20110;
                 break;
               case 20013:
-                code = global::BS.ProtocolCode.AckReport;
+                code = global::BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH;
                 break;
               case 20014:
-                code = global::BS.ProtocolCode.AckConnectPlatformRanking;
+                code = global::BS.ProtocolCode.USER_PROP_NOT_ENOUGH;
                 break;
               case 20201:
-                code = global::BS.ProtocolCode.AckUILobby;
+                code = global::BS.ProtocolCode.USER_PROP_ERROR_20201;
                 break;
               case 20202:
-                code = global::BS.ProtocolCode.AckUIManageFriend;
+                code = global::BS.ProtocolCode.USER_PROP_ERROR_20202;
                 break;
               case 20203:
-                code = global::BS.ProtocolCode.AckUIMail;
+                code = global::BS.ProtocolCode.USER_PROP_ERROR_20203;
                 break;
               case 20204:
-                code = global::BS.ProtocolCode.AckAskPeekNickAndIntro;
+                code = global::BS.ProtocolCode.USER_PROP_ERROR_20204;
                 break;
               case 20015:
-                code = global::BS.ProtocolCode.AckStoreReceipt;
+                code = global::BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH;
                 break;
               case 20016:
-                code = global::BS.ProtocolCode.AckStoreSales;
+                code = global::BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK;
                 break;
               case 20017:
-                code = global::BS.ProtocolCode.AckChargeCoin;
+                code = global::BS.ProtocolCode.MAP_NOT_FINISHED;
                 break;
               case 20018:
-                code = global::BS.ProtocolCode.AckPackageGoodsBuy;
+                code = global::BS.ProtocolCode.MAP_ERROR_20018;
                 break;
               case 20019:
-                code = global::BS.ProtocolCode.AckStoreInappWithdrawal;
+                code = global::BS.ProtocolCode.MAP_ERROR_20019;
                 break;
               case 20020:
-                code = global::BS.ProtocolCode.AckWarningNotice;
+                code = global::BS.ProtocolCode.MAP_ERROR_20020;
                 break;
               case 20021:
-                code = global::BS.ProtocolCode.AckLogTraceStart;
+                code = global::BS.ProtocolCode.MAP_ERROR_20021;
                 break;
               case 20022:
-                code = global::BS.ProtocolCode.AckQuestPassCheck;
+                code = global::BS.ProtocolCode.MAP_ERROR_20022;
                 break;
               case 20023:
-                code = global::BS.ProtocolCode.AckQuestSucceeded;
+                code = global::BS.ProtocolCode.MAP_ERROR_20023;
                 break;
               case 20024:
-                code = global::BS.ProtocolCode.AckCountryCodeNotice;
+                code = global::BS.ProtocolCode.MAP_ERROR_20024;
                 break;
               case 20025:
-                code = global::BS.ProtocolCode.AckQuestComplete;
+                code = global::BS.ProtocolCode.MAP_ERROR_20025;
                 break;
               case 20026:
-                code = global::BS.ProtocolCode.AckAskColloPaperType;
+                code = global::BS.ProtocolCode.MAP_ERROR_20026;
                 break;
               case 20027:
-                code = global::BS.ProtocolCode.AckAskUsePaper;
+                code = global::BS.ProtocolCode.MAP_ERROR_20027;
                 break;
               case 20028:
-                code = global::BS.ProtocolCode.AckAskChangedPaper;
+                code = global::BS.ProtocolCode.MAP_ERROR_20028;
                 break;
               case 20029:
-                code = global::BS.ProtocolCode.AckRankInfo;
+                code = global::BS.ProtocolCode.MAP_ERROR_20029;
                 break;
               case 20030:
-                code = global::BS.ProtocolCode.AckGetRankPlayerSayInfo;
+                code = global::BS.ProtocolCode.MAP_ERROR_20030;
                 break;
               case 20031:
-                code = global::BS.ProtocolCode.AckLogMatchingResultStart;
+                code = global::BS.ProtocolCode.MAP_ERROR_20031;
                 break;
               case 20032:
-                code = global::BS.ProtocolCode.AckUpdateVersion;
+                code = global::BS.ProtocolCode.MAP_ERROR_20032;
                 break;
               case 20033:
-                code = global::BS.ProtocolCode.AckAddRanking;
+                code = global::BS.ProtocolCode.MAP_ERROR_20033;
                 break;
               case 20034:
-                code = global::BS.ProtocolCode.AckRankingUI;
+                code = global::BS.ProtocolCode.MAP_ERROR_20034;
                 break;
               case 20035:
-                code = global::BS.ProtocolCode.AckWeeklyViewRanking;
+                code = global::BS.ProtocolCode.MAP_ERROR_20035;
                 break;
               case 20036:
-                code = global::BS.ProtocolCode.AckSeasonViewRanking;
+                code = global::BS.ProtocolCode.MAP_ERROR_20036;
                 break;
               case 20037:
-                code = global::BS.ProtocolCode.AckAchievementReward;
+                code = global::BS.ProtocolCode.MAP_ERROR_20037;
                 break;
               case 20038:
-                code = global::BS.ProtocolCode.AckEventRanking;
+                code = global::BS.ProtocolCode.MAP_ERROR_20038;
                 break;
               case 20039:
-                code = global::BS.ProtocolCode.AckWeeklyNotice;
+                code = global::BS.ProtocolCode.MAP_ERROR_20039;
                 break;
               case 20040:
-                code = global::BS.ProtocolCode.AckSeasonNotice;
+                code = global::BS.ProtocolCode.MAP_ERROR_20040;
                 break;
               case 20041:
-                code = global::BS.ProtocolCode.AckNotice;
+                code = global::BS.ProtocolCode.MAP_ERROR_20041;
                 break;
               case 20042:
-                code = global::BS.ProtocolCode.AckCountryRanking;
+                code = global::BS.ProtocolCode.MAP_ERROR_20042;
                 break;
               case 20043:
-                code = global::BS.ProtocolCode.AckLogEloRankTraceStart;
+                code = global::BS.ProtocolCode.MAP_ERROR_20043;
                 break;
               case 20044:
-                code = global::BS.ProtocolCode.AckClientPropertyChanged;
+                code = global::BS.ProtocolCode.MAP_ERROR_20044;
                 break;
               case 20045:
-                code = global::BS.ProtocolCode.AckRoomOption;
+                code = global::BS.ProtocolCode.MAP_ERROR_20045;
                 break;
               case 20046:
-                code = global::BS.ProtocolCode.AckRoomOptionChanged;
+                code = global::BS.ProtocolCode.MAP_ERROR_20046;
                 break;
               case 20047:
-                code = global::BS.ProtocolCode.AckDebugMessage;
+                code = global::BS.ProtocolCode.MAP_ERROR_20047;
                 break;
               case 20048:
-                code = global::BS.ProtocolCode.AckServerAppSettingChanged;
+                code = global::BS.ProtocolCode.MAP_ERROR_20048;
                 break;
               case 20521:
-                code = global::BS.ProtocolCode.AckAutoMatching;
+                code = global::BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH;
                 break;
               case 20522:
-                code = global::BS.ProtocolCode.AckManualMatching;
+                code = global::BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE;
                 break;
               case 20523:
-                code = global::BS.ProtocolCode.AckCancelQuickMatching;
+                code = global::BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK;
                 break;
               case 20524:
-                code = global::BS.ProtocolCode.AckCancelManualMatching;
+                code = global::BS.ProtocolCode.BUILDING;
                 break;
               case 20525:
-                code = global::BS.ProtocolCode.AckLobbyBlockLogTraceStart;
+                code = global::BS.ProtocolCode.BUILDING_ERROR_20525;
                 break;
               case 20526:
-                code = global::BS.ProtocolCode.AckConnectPlayerProperty;
+                code = global::BS.ProtocolCode.BUILDING_ERROR_20526;
                 break;
               case 20601:
-                code = global::BS.ProtocolCode.AckCreateRoom;
+                code = global::BS.ProtocolCode.DONAE_PROP_GET_FAIL;
                 break;
               case 20602:
-                code = global::BS.ProtocolCode.AckJoinRoom;
+                code = global::BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO;
                 break;
               case 20603:
-                code = global::BS.ProtocolCode.AckLeaveRoom;
+                code = global::BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG;
                 break;
               case 20604:
-                code = global::BS.ProtocolCode.AckKickRoom;
+                code = global::BS.ProtocolCode.DONAE_TASK_EXPIRED;
                 break;
               case 20605:
-                code = global::BS.ProtocolCode.AckRoomChange;
+                code = global::BS.ProtocolCode.MAP_INVALID_FOR_MAP;
                 break;
               case 20606:
-                code = global::BS.ProtocolCode.AckRoomOpenName;
+                code = global::BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST;
                 break;
               case 20607:
-                code = global::BS.ProtocolCode.AckRoomGameMap;
+                code = global::BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL;
                 break;
               case 20608:
-                code = global::BS.ProtocolCode.AckRoomChangeMembersPosition;
+                code = global::BS.ProtocolCode.DONAE_PROP_RECORD_FAIL;
                 break;
               case 20609:
-                code = global::BS.ProtocolCode.AckCancelGameStarting;
+                code = global::BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR;
                 break;
               case 20610:
-                code = global::BS.ProtocolCode.AckRoomLogTraceStart;
+                code = global::BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE;
                 break;
               case 20701:
-                code = global::BS.ProtocolCode.AckStartGame;
+                code = global::BS.ProtocolCode.ALREADY_CONSTRUCTION;
                 break;
               case 20702:
-                code = global::BS.ProtocolCode.AckStartGameSynchro;
+                code = global::BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD;
                 break;
               case 20703:
-                code = global::BS.ProtocolCode.AckCreateMonsterCard;
+                code = global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND;
                 break;
               case 20704:
-                code = global::BS.ProtocolCode.AckDeleteMonsterCard;
+                code = global::BS.ProtocolCode.MAP_LCOKED;
                 break;
               case 20705:
-                code = global::BS.ProtocolCode.AckCreateBall;
+                code = global::BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST;
                 break;
               case 20706:
-                code = global::BS.ProtocolCode.AckDeleteBall;
+                code = global::BS.ProtocolCode.TASKINDEX_ERROR;
                 break;
               case 20707:
-                code = global::BS.ProtocolCode.AckApplyBallForce;
+                code = global::BS.ProtocolCode.NA_BOARD_CONDITION_ERROR;
                 break;
               case 20708:
-                code = global::BS.ProtocolCode.AckFireBall;
+                code = global::BS.ProtocolCode.NA_UPDATE_BOARD_FAIL;
                 break;
               case 20709:
-                code = global::BS.ProtocolCode.AckReportLocation;
+                code = global::BS.ProtocolCode.NA_SUPER_LIMIT_FUNA;
                 break;
               case 20710:
-                code = global::BS.ProtocolCode.AckDeleteBallList;
+                code = global::BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER;
                 break;
               case 20711:
-                code = global::BS.ProtocolCode.AckCreateRandomBall;
+                code = global::BS.ProtocolCode.BOARD_ID_ALREADY_EXIST;
                 break;
               case 20712:
-                code = global::BS.ProtocolCode.AckAddCardResource;
+                code = global::BS.ProtocolCode.NA_INVALID_FOR_FUNA;
                 break;
               case 20713:
-                code = global::BS.ProtocolCode.AckGameOver;
+                code = global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP;
                 break;
               case 20714:
-                code = global::BS.ProtocolCode.AckCollisionDispatch;
+                code = global::BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA;
                 break;
               case 20715:
-                code = global::BS.ProtocolCode.AckMailAddItemSender;
+                code = global::BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD;
                 break;
               case 20716:
-                code = global::BS.ProtocolCode.AckMailAddItemReceiver;
+                code = global::BS.ProtocolCode.SHOVEL_IS_UNLOAD;
                 break;
               case 20717:
-                code = global::BS.ProtocolCode.AckClientRPC;
+                code = global::BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL;
                 break;
               case 20718:
-                code = global::BS.ProtocolCode.AckClientRPCTargets;
+                code = global::BS.ProtocolCode.NA_MANY_FUNA_WORK;
                 break;
               case 20719:
-                code = global::BS.ProtocolCode.AckQuickMatchingRoomEnterAsk;
+                code = global::BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE;
                 break;
               case 20720:
-                code = global::BS.ProtocolCode.AckQuickMatchingRoomEnterAlert;
+                code = global::BS.ProtocolCode.NA_UPDATE_BROAD_FAIL;
                 break;
               case 20721:
-                code = global::BS.ProtocolCode.AckSkillCommand;
+                code = global::BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL;
                 break;
               case 20722:
-                code = global::BS.ProtocolCode.AckSkillGaugeCommand;
+                code = global::BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH;
                 break;
               case 20723:
-                code = global::BS.ProtocolCode.AckLobbyExit;
+                code = global::BS.ProtocolCode.NA_CLICK_SUPERVISION;
                 break;
               case 20724:
-                code = global::BS.ProtocolCode.AckBallOutForAnotherPlayer;
+                code = global::BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH;
                 break;
               case 20725:
-                code = global::BS.ProtocolCode.AckApplyBallMecanimAnimation;
+                code = global::BS.ProtocolCode.NA_MAPSHOVELININVALID;
                 break;
               case 20726:
-                code = global::BS.ProtocolCode.AckApplyBallGrab;
+                code = global::BS.ProtocolCode.NA_CONSTRUCTION_FAILED;
                 break;
               case 20727:
-                code = global::BS.ProtocolCode.AckApplyBallDig;
+                code = global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE;
                 break;
               case 20728:
-                code = global::BS.ProtocolCode.AckApplyBallFacialExpression;
+                code = global::BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ;
                 break;
               case 20729:
-                code = global::BS.ProtocolCode.AckRoomHostKick;
+                code = global::BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ;
                 break;
               case 20730:
-                code = global::BS.ProtocolCode.AckRoomHostChange;
+                code = global::BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST;
                 break;
               case 20731:
-                code = global::BS.ProtocolCode.AckRoomHostChangeOnPrepare;
+                code = global::BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE;
                 break;
               case 20732:
-                code = global::BS.ProtocolCode.AckReportForcePosition;
+                code = global::BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND;
                 break;
               case 20733:
-                code = global::BS.ProtocolCode.AckInGameChat;
+                code = global::BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL;
                 break;
               case 20734:
-                code = global::BS.ProtocolCode.AckSetEnergyIngame;
+                code = global::BS.ProtocolCode.NA_MAX_ISLAND_COUNT;
                 break;
               case 20735:
-                code = global::BS.ProtocolCode.AckLevelupIngame;
+                code = global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND;
                 break;
               case 20736:
-                code = global::BS.ProtocolCode.AckForceShotAlert;
+                code = global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND;
                 break;
               case 20737:
-                code = global::BS.ProtocolCode.AckPaperCollisionDispatch;
+                code = global::BS.ProtocolCode.NA_MAP_ERROR;
                 break;
               case 20738:
-                code = global::BS.ProtocolCode.AckBreakCollisionDispatch;
+                code = global::BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME;
                 break;
               case 20801:
-                code = global::BS.ProtocolCode.AckMissionStart;
+                code = global::BS.ProtocolCode.COLDDOWN_DIG_FAIL;
                 break;
               case 20802:
-                code = global::BS.ProtocolCode.AckMissionSuccess;
+                code = global::BS.ProtocolCode.BUILDING_DAMAGED;
                 break;
               case 20803:
-                code = global::BS.ProtocolCode.AckMissionEnd;
+                code = global::BS.ProtocolCode.NA_MAP_DAMAGED;
                 break;
               case 20804:
-                code = global::BS.ProtocolCode.AckMissionUpdateBallKill;
+                code = global::BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA;
                 break;
               case 20805:
-                code = global::BS.ProtocolCode.AckMissionUpdateHit;
+                code = global::BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE;
                 break;
               case 20806:
-                code = global::BS.ProtocolCode.AckMissionUpdateScore;
+                code = global::BS.ProtocolCode.NA_SETMETA_ERROR;
                 break;
               case 20807:
-                code = global::BS.ProtocolCode.AckMissionUpdateRank;
+                code = global::BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING;
                 break;
               case 20808:
-                code = global::BS.ProtocolCode.AckMissionUpdateMissionSuccess;
+                code = global::BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR;
                 break;
               case 20809:
-                code = global::BS.ProtocolCode.AckMissionGetCoinItem;
+                code = global::BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25;
                 break;
               case 20810:
-                code = global::BS.ProtocolCode.AckMissionGetScoreItem;
+                code = global::BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START;
                 break;
               case 20811:
-                code = global::BS.ProtocolCode.AckMissionBallCollision;
+                code = global::BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION;
                 break;
               case 20812:
-                code = global::BS.ProtocolCode.AckMissionBallHitBreak;
+                code = global::BS.ProtocolCode.CONSTRUCTION_BAD_INPUT;
                 break;
               case 20813:
-                code = global::BS.ProtocolCode.AckMissionBallTouchBreak;
+                code = global::BS.ProtocolCode.QQZone_NOT_UNLOCK;
                 break;
               case 20814:
-                code = global::BS.ProtocolCode.AckMissionUpdateSpecialRank;
+                code = global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;
                 break;
               case 20815:
-                code = global::BS.ProtocolCode.AckMissionType;
+                code = global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
                 break;
               case 30000:
-                code = global::BS.ProtocolCode.AckDisconnectScreen;
+                code = global::BS.ProtocolCode.TASK_REWARD_RRROR;
                 break;
               case 20901:
-                code = global::BS.ProtocolCode.AckPressStartScreen;
+                code = global::BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD;
                 break;
               case 20902:
-                code = global::BS.ProtocolCode.AckBallList;
+                code = global::BS.ProtocolCode.NA_INVALID_FOR_OVERTIME;
                 break;
               case 20903:
-                code = global::BS.ProtocolCode.AckStatus;
+                code = global::BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP;
                 break;
               case 20904:
-                code = global::BS.ProtocolCode.AckStatusNick;
+                code = global::BS.ProtocolCode.NA_INVALID_WITH_REQDATE;
                 break;
               case 20905:
-                code = global::BS.ProtocolCode.AckGraphHost;
+                code = global::BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH;
                 break;
               case 20906:
-                code = global::BS.ProtocolCode.AckGraphBall;
+                code = global::BS.ProtocolCode.NA_INVALID_WITH_JSONERROR;
                 break;
               case 20907:
-                code = global::BS.ProtocolCode.AckGraphFriend;
+                code = global::BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL;
                 break;
               case 20908:
-                code = global::BS.ProtocolCode.AckLobbySelect;
+                code = global::BS.ProtocolCode.TASK_FINISHED_ERROR;
                 break;
               case 20909:
-                code = global::BS.ProtocolCode.AckMatchingEnd;
+                code = global::BS.ProtocolCode.NA_LEAD_GIFT_REPEAT;
                 break;
               case 20910:
-                code = global::BS.ProtocolCode.AckMatchingEndFriend;
+                code = global::BS.ProtocolCode.NA_BOARD_COUNT_ERROR;
                 break;
               case 20911:
-                code = global::BS.ProtocolCode.AckManageFriend;
+                code = global::BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR;
                 break;
               case 20912:
-                code = global::BS.ProtocolCode.AckMail;
+                code = global::BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR;
                 break;
               case 20913:
-                code = global::BS.ProtocolCode.AckMailReward;
+                code = global::BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL;
                 break;
               case 20914:
-                code = global::BS.ProtocolCode.AckMailClicked;
+                code = global::BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST;
                 break;
               case 20915:
-                code = global::BS.ProtocolCode.AckMailDeleted;
+                code = global::BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR;
                 break;
               case 20916:
-                code = global::BS.ProtocolCode.AckProfileImageSet;
+                code = global::BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL;
                 break;
               case 20917:
-                code = global::BS.ProtocolCode.AckProfileImageUnSet;
+                code = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE;
                 break;
               case 20918:
-                code = global::BS.ProtocolCode.AckProfileState;
+                code = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD;
                 break;
               case 20919:
-                code = global::BS.ProtocolCode.AckProfileIntro;
+                code = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE;
                 break;
               case 20920:
-                code = global::BS.ProtocolCode.AckProfileInfo;
+                code = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL;
                 break;
               case 20921:
-                code = global::BS.ProtocolCode.AckFriendsState;
+                code = global::BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST;
                 break;
               case 20922:
-                code = global::BS.ProtocolCode.AckChangeNick;
+                code = global::BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP;
                 break;
               case 20923:
-                code = global::BS.ProtocolCode.AckChangeIntro;
+                code = global::BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND;
                 break;
               case 20924:
-                code = global::BS.ProtocolCode.AckLobbyColloBoardAble;
+                code = global::BS.ProtocolCode.GIFT_SAVE_ERROR;
                 break;
               case 21001:
-                code = global::BS.ProtocolCode.AckRoomList;
+                code = global::BS.ProtocolCode.NA_SHOP_0_STARS_INVALID;
                 break;
               case 21002:
-                code = global::BS.ProtocolCode.AckCreateRoomString;
+                code = global::BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS;
                 break;
               case 21003:
-                code = global::BS.ProtocolCode.AckRoomBasicInfo;
+                code = global::BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP;
                 break;
               case 21004:
-                code = global::BS.ProtocolCode.AckBreakScreen;
+                code = global::BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL;
                 break;
               case 21005:
-                code = global::BS.ProtocolCode.AckRoomBall;
+                code = global::BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;
                 break;
               case 21006:
-                code = global::BS.ProtocolCode.AckRoomState;
+                code = global::BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;
                 break;
               case 30001:
-                code = global::BS.ProtocolCode.AckUIDialog;
+                code = global::BS.ProtocolCode.SETTING_ERROR;
                 break;
               case 30002:
-                code = global::BS.ProtocolCode.AckUIWebView;
+                code = global::BS.ProtocolCode.SETTING_SHARE_ERROR;
                 break;
               case 30003:
-                code = global::BS.ProtocolCode.AckUIPopup;
+                code = global::BS.ProtocolCode.SETTING_INFO_ERROR;
                 break;
               case 30004:
-                code = global::BS.ProtocolCode.AckUISetting;
+                code = global::BS.ProtocolCode.SETTING_OPENDATE_ERROR;
                 break;
               case 30005:
-                code = global::BS.ProtocolCode.AckUIMenu;
+                code = global::BS.ProtocolCode.SETTING_DOMAINREQ_ERROR;
                 break;
               case 30006:
-                code = global::BS.ProtocolCode.AckUIChangeState;
+                code = global::BS.ProtocolCode.SETTING_UPDATE_ERROR;
                 break;
               case 30007:
-                code = global::BS.ProtocolCode.AckUIToast;
+                code = global::BS.ProtocolCode.SETTING_SELECT_FAIL;
                 break;
               case 30008:
-                code = global::BS.ProtocolCode.AckUISound;
+                code = global::BS.ProtocolCode.SETTING_INSERT_FAIL;
                 break;
               case 30009:
-                code = global::BS.ProtocolCode.AckUIFriendAsk;
+                code = global::BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL;
                 break;
               case 30010:
-                code = global::BS.ProtocolCode.AckUIloadCanvas;
+                code = global::BS.ProtocolCode.SETTING_RE_SHARE_ERROR;
                 break;
               case 30011:
-                code = global::BS.ProtocolCode.AckUIMatchingState;
+                code = global::BS.ProtocolCode.SETTING_RE_GIFT_ERROR;
                 break;
               case 30012:
-                code = global::BS.ProtocolCode.AckUIPopupGetMatchingTicket;
+                code = global::BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR;
                 break;
               case 30013:
-                code = global::BS.ProtocolCode.DISCloseChattingChatDialogue;
+                code = global::BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR;
                 break;
               case 30014:
-                code = global::BS.ProtocolCode.AckUIGotoCoinShop;
+                code = global::BS.ProtocolCode.SETTING_RE_HOT_ERROR;
                 break;
               case 31001:
-                code = global::BS.ProtocolCode.AckChat;
+                code = global::BS.ProtocolCode.AUDIT_OPEN_ERROR;
                 break;
               case 31002:
-                code = global::BS.ProtocolCode.AckPrivateChat;
+                code = global::BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR;
                 break;
               case 31003:
-                code = global::BS.ProtocolCode.AckPassOn;
+                code = global::BS.ProtocolCode.AUDIT_ADD_SHART_ERROR;
                 break;
               case 31004:
-                code = global::BS.ProtocolCode.AckEmotion;
+                code = global::BS.ProtocolCode.AUDIT_GET_SHART_ERROR;
                 break;
               case 31005:
-                code = global::BS.ProtocolCode.AckFriendCommunity;
+                code = global::BS.ProtocolCode.AUDIT_DEL_SHART_ERROR;
                 break;
               case 31006:
-                code = global::BS.ProtocolCode.AckGameChat;
+                code = global::BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR;
                 break;
               case 31007:
-                code = global::BS.ProtocolCode.AckReportParty;
+                code = global::BS.ProtocolCode.AUDIT_GET_GIFT_ERROR;
                 break;
               case 31008:
-                code = global::BS.ProtocolCode.IsPartyMemberInviteExpired;
+                code = global::BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR;
                 break;
               case 31009:
-                code = global::BS.ProtocolCode.AckErrorExceptionOfChatting;
+                code = global::BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR;
                 break;
               case 31010:
-                code = global::BS.ProtocolCode.AckSetErrorMessage;
+                code = global::BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR;
                 break;
               case 31011:
-                code = global::BS.ProtocolCode.AckChatGoLobby;
+                code = global::BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR;
                 break;
               case 31012:
-                code = global::BS.ProtocolCode.AckChatWhisper;
+                code = global::BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR;
                 break;
               case 31013:
-                code = global::BS.ProtocolCode.AckChatChattingRoom;
+                code = global::BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR;
                 break;
               case 31014:
-                code = global::BS.ProtocolCode.AckChatServer;
+                code = global::BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR;
                 break;
               case 31015:
-                code = global::BS.ProtocolCode.AckBlockPlayerAdd;
+                code = global::BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR;
                 break;
               case 31016:
-                code = global::BS.ProtocolCode.AckBlockPlayerDel;
+                code = global::BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR;
                 break;
               case 31017:
-                code = global::BS.ProtocolCode.AckValidateNick;
+                code = global::BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR;
                 break;
               case 31018:
-                code = global::BS.ProtocolCode.AckExceptionOfChatting;
+                code = global::BS.ProtocolCode.AUDIT_YOUTUBE_INVALID;
                 break;
               case 31019:
-                code = global::BS.ProtocolCode.AckCallIntroScene;
+                code = global::BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID;
                 break;
               case 31020:
-                code = global::BS.ProtocolCode.AckLobbyChat;
+                code = global::BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS;
                 break;
               case 31021:
-                code = global::BS.ProtocolCode.RoomIsHostRoomCheck;
+                code = global::BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR;
                 break;
               case 31022:
-                code = global::BS.ProtocolCode.AckPassColloA;
+                code = global::BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR;
                 break;
               case 31023:
-                code = global::BS.ProtocolCode.AckPassColloB;
+                code = global::BS.ProtocolCode.AUDIT_YOUTUBE_ISSET;
                 break;
               case 31024:
-                code = global::BS.ProtocolCode.AckClientUMessage;
+                code = global::BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP;
                 break;
               case 32001:
-                code = global::BS.ProtocolCode.AckReward;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED;
                 break;
               case 32002:
-                code = global::BS.ProtocolCode.AckTrace;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN;
                 break;
               case 32003:
-                code = global::BS.ProtocolCode.AckTraceMenu;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY;
                 break;
               case 32004:
-                code = global::BS.ProtocolCode.AckTraceLogin;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR;
                 break;
               case 32005:
-                code = global::BS.ProtocolCode.AckTraceLobby;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED;
                 break;
               case 32006:
-                code = global::BS.ProtocolCode.AckTraceChatting;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL;
                 break;
               case 32007:
-                code = global::BS.ProtocolCode.AckTraceBlock;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR;
                 break;
               case 32008:
-                code = global::BS.ProtocolCode.AckTracePaperList;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED;
                 break;
               case 32009:
-                code = global::BS.ProtocolCode.AckTraceStore;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN;
                 break;
               case 32010:
-                code = global::BS.ProtocolCode.AckTracePlayerReport;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR;
                 break;
               case 33001:
-                code = global::BS.ProtocolCode.StoreFirstBuy;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED;
                 break;
               case 33002:
-                code = global::BS.ProtocolCode.StoreSales;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY;
                 break;
               case 33003:
-                code = global::BS.ProtocolCode.StoreSid;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY;
                 break;
               case 33004:
-                code = global::BS.ProtocolCode.StoreSendPurchase;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD;
                 break;
               case 33005:
-                code = global::BS.ProtocolCode.StoreAck;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY;
                 break;
               case 33006:
-                code = global::BS.ProtocolCode.StoreFail;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY;
                 break;
               case 33007:
-                code = global::BS.ProtocolCode.StoreCash;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY;
                 break;
               case 33008:
-                code = global::BS.ProtocolCode.ReturnScreenParer;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR;
                 break;
               case 33009:
-                code = global::BS.ProtocolCode.StoreCoinChargeSearch;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR;
                 break;
               case 33010:
-                code = global::BS.ProtocolCode.TutorialAttendance;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR;
                 break;
               case 33011:
-                code = global::BS.ProtocolCode.StoreGemChargeSearch;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR;
                 break;
               case 33012:
-                code = global::BS.ProtocolCode.StoreGemChargeBuy;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED;
                 break;
               case 33013:
-                code = global::BS.ProtocolCode.StoreSeasonSales;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE;
                 break;
               case 33014:
-                code = global::BS.ProtocolCode.StoreEventSales;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK;
                 break;
               case 33015:
-                code = global::BS.ProtocolCode.StoreCashChargeEventSales;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR;
                 break;
               case 33016:
-                code = global::BS.ProtocolCode.SlotMachineGetInitial;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED;
                 break;
               case 33017:
-                code = global::BS.ProtocolCode.SlotMachinePause;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL;
                 break;
               case 33018:
-                code = global::BS.ProtocolCode.SlotMachineStart;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR;
                 break;
               case 33019:
-                code = global::BS.ProtocolCode.StoreJewelryGachaSearchAsk;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR;
                 break;
               case 33020:
-                code = global::BS.ProtocolCode.StoreJewelryGachaPlay;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED;
                 break;
               case 34001:
-                code = global::BS.ProtocolCode.MissionCompleteAsk;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW;
                 break;
               case 34002:
-                code = global::BS.ProtocolCode.MissionAchievement;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL;
                 break;
               case 34003:
-                code = global::BS.ProtocolCode.DailyCompleteAsk;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL;
                 break;
               case 34004:
-                code = global::BS.ProtocolCode.QuestAchievement;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL;
                 break;
               case 34005:
-                code = global::BS.ProtocolCode.MasteryLevelUpAsk;
+                code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL;
                 break;
               case 34006:
-                code = global::BS.ProtocolCode.MasteryReward;
+                code = global::BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR;
                 break;
               case 34007:
-                code = global::BS.ProtocolCode.QuestEventComplete;
+                code = global::BS.ProtocolCode.STAR_PARASE_ERROR;
                 break;
               case 34008:
-                code = global::BS.ProtocolCode.MasteryRewardEach;
+                code = global::BS.ProtocolCode.STAR_GIFT_TYPE_ERROR;
                 break;
               case 34009:
-                code = global::BS.ProtocolCode.WeeklyCompleteAsk;
+                code = global::BS.ProtocolCode.STAR_GIFT_ERROR;
                 break;
               case 34010:
-                code = global::BS.ProtocolCode.WeeklyAchievement;
+                code = global::BS.ProtocolCode.STAR_PROGRESS_ERROR;
                 break;
               case 34011:
-                code = global::BS.ProtocolCode.AchievementCompleteAsk;
+                code = global::BS.ProtocolCode.STAR_GIFT_GETTED;
                 break;
               case 34012:
-                code = global::BS.ProtocolCode.AchievementAchievement;
+                code = global::BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR;
                 break;
               case 34013:
-                code = global::BS.ProtocolCode.DailyReward;
+                code = global::BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR;
                 break;
               case 34014:
-                code = global::BS.ProtocolCode.UseResources;
+                code = global::BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK;
                 break;
               case 34015:
-                code = global::BS.ProtocolCode.QuestTimer;
+                code = global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR;
                 break;
               case 34016:
-                code = global::BS.ProtocolCode.AckQuestList;
+                code = global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR;
                 break;
               case 34017:
-                code = global::BS.ProtocolCode.QuestReward;
+                code = global::BS.ProtocolCode.STAR_NOT_ENOUGH;
                 break;
               case 34018:
-                code = global::BS.ProtocolCode.QuestList;
+                code = global::BS.ProtocolCode.STAR_NOT_INGAME;
                 break;
               case 34021:
-                code = global::BS.ProtocolCode.SeasonPassReward;
+                code = global::BS.ProtocolCode.STAR_ALL_ERROR;
                 break;
               case 34022:
-                code = global::BS.ProtocolCode.SeasonPassGetReward;
+                code = global::BS.ProtocolCode.STAR_JSON_ERROR;
                 break;
               case 34023:
-                code = global::BS.ProtocolCode.AckMetaData;
+                code = global::BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR;
                 break;
               case 34024:
-                code = global::BS.ProtocolCode.SeasonPassInfo;
+                code = global::BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR;
                 break;
               case 34027:
-                code = global::BS.ProtocolCode.AckInGameMetaData;
+                code = global::BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR;
                 break;
               case 34028:
-                code = global::BS.ProtocolCode.XPTicket;
+                code = global::BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR;
                 break;
               case 34029:
-                code = global::BS.ProtocolCode.StoreLimitWithdrawCheck;
+                code = global::BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR;
                 break;
               case 34030:
-                code = global::BS.ProtocolCode.AckBattlePass;
+                code = global::BS.ProtocolCode.GIFT_CHARM_GOT_GIFT;
                 break;
               case 34031:
-                code = global::BS.ProtocolCode.StoreJackpotMonsterDisplay;
+                code = global::BS.ProtocolCode.GIFT_CHARM_ALL_PRE;
                 break;
               case 34032:
-                code = global::BS.ProtocolCode.TutorialReward;
+                code = global::BS.ProtocolCode.GIFT_CHARM_ALL_ERROR;
                 break;
               case 34033:
-                code = global::BS.ProtocolCode.AchievementReward;
+                code = global::BS.ProtocolCode.GIFT_CHARMTERM_ERROR;
                 break;
               case 34034:
-                code = global::BS.ProtocolCode.AckQuestEventList;
+                code = global::BS.ProtocolCode.GIFT_CHARM_RETURN_99;
                 break;
               case 34035:
-                code = global::BS.ProtocolCode.StoreCrystalBall;
+                code = global::BS.ProtocolCode.GIFT_CHARM_NOT_EXIST;
                 break;
               case 34036:
-                code = global::BS.ProtocolCode.GetOutPaper;
+                code = global::BS.ProtocolCode.GIFT_CHARM_FORMATERR;
                 break;
               case 34037:
-                code = global::BS.ProtocolCode.PaperList;
+                code = global::BS.ProtocolCode.GIFT_CHARM_UNKNOWN;
                 break;
               case 34038:
-                code = global::BS.ProtocolCode.PaperListAdd;
+                code = global::BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR;
                 break;
               case 34039:
-                code = global::BS.ProtocolCode.BackWard;
+                code = global::BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR;
                 break;
               case 34040:
-                code = global::BS.ProtocolCode.AckCollBoardSet;
+                code = global::BS.ProtocolCode.GIFT_CHARM_ERROR_34040;
                 break;
               case 35000:
-                code = global::BS.ProtocolCode.AckInventory;
+                code = global::BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR;
                 break;
               case 35001:
-                code = global::BS.ProtocolCode.CardGrowup;
+                code = global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR;
                 break;
               case 35002:
-                code = global::BS.ProtocolCode.EquipCard;
+                code = global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR;
                 break;
               case 35003:
-                code = global::BS.ProtocolCode.UnequipCard;
+                code = global::BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR;
                 break;
               case 35004:
-                code = global::BS.ProtocolCode.SellCard;
+                code = global::BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR;
                 break;
               case 35005:
-                code = global::BS.ProtocolCode.LoadInventoryCheck;
+                code = global::BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR;
                 break;
               case 35006:
-                code = global::BS.ProtocolCode.AckItemUnlock;
+                code = global::BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR;
                 break;
               case 35007:
-                code = global::BS.ProtocolCode.SpecialCardComposition;
+                code = global::BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR;
                 break;
               case 36000:
-                code = global::BS.ProtocolCode.GambleInitInfo;
+                code = global::BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE;
                 break;
               case 36001:
-                code = global::BS.ProtocolCode.GambleItemBuyCheck;
+                code = global::BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL;
                 break;
               case 36002:
-                code = global::BS.ProtocolCode.GambleExtractAsk;
+                code = global::BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE;
                 break;
               case 36003:
-                code = global::BS.ProtocolCode.GambleSynthesisCheckAsk;
+                code = global::BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST;
                 break;
               case 36004:
-                code = global::BS.ProtocolCode.GambleSynthesisConfirmAsk;
+                code = global::BS.ProtocolCode.FB_UPDATASTAR_TOOBIG;
                 break;
               case 36005:
-                code = global::BS.ProtocolCode.GambleSynthesisSuccessAsk;
+                code = global::BS.ProtocolCode.NA_TASK_ERROR_NODE;
                 break;
               case 36006:
-                code = global::BS.ProtocolCode.GambleSynthesisFailAsk;
+                code = global::BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS;
                 break;
               case 36007:
-                code = global::BS.ProtocolCode.StonePowerUpCheckAsk;
+                code = global::BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP;
                 break;
               case 37000:
-                code = global::BS.ProtocolCode.EquipField;
+                code = global::BS.ProtocolCode.COMMON_ENTERING_ERROR;
                 break;
               case 37001:
-                code = global::BS.ProtocolCode.UnequipField;
+                code = global::BS.ProtocolCode.COMMON_NOT_FOUND_UUID;
                 break;
               case 37002:
-                code = global::BS.ProtocolCode.EquipPaper;
+                code = global::BS.ProtocolCode.COMMON_USER_NOT_FOUND;
                 break;
               case 37003:
-                code = global::BS.ProtocolCode.UnequipPaper;
+                code = global::BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED;
                 break;
               case 37004:
-                code = global::BS.ProtocolCode.AckColloHostRoomAccept;
+                code = global::BS.ProtocolCode.COMMON_JEDIS_FAIL;
                 break;
               case 37005:
-                code = global::BS.ProtocolCode.CollectionStart;
+                code = global::BS.ProtocolCode.COMMON_DATA_SAVE_ERROR;
                 break;
               case 37006:
-                code = global::BS.ProtocolCode.CollectionItemMake;
+                code = global::BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP;
                 break;
               case 37007:
-                code = global::BS.ProtocolCode.EscapeCollection;
+                code = global::BS.ProtocolCode.COMMON_PROP_NOT_EXIST;
                 break;
               case 37008:
-                code = global::BS.ProtocolCode.CompleteCollection;
+                code = global::BS.ProtocolCode.COMMON_FUNA_NOT_EXIST;
                 break;
               case 37009:
-                code = global::BS.ProtocolCode.BakingResult;
+                code = global::BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH;
                 break;
               case 37010:
-                code = global::BS.ProtocolCode.TimeUpExchange;
+                code = global::BS.ProtocolCode.COMMON_DAO_FAIL;
                 break;
               case 37011:
-                code = global::BS.ProtocolCode.CompleteExchange;
+                code = global::BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION;
                 break;
               case 37012:
-                code = global::BS.ProtocolCode.AckColloInvenState;
+                code = global::BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE;
                 break;
               case 37013:
-                code = global::BS.ProtocolCode.AckColloQuestGivenInfo;
+                code = global::BS.ProtocolCode.COMMON_ADD_ISLAND_FLY;
                 break;
               case 37014:
-                code = global::BS.ProtocolCode.AckColloQuestCompleteInfo;
+                code = global::BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION;
                 break;
               case 37015:
-                code = global::BS.ProtocolCode.AckColloQuestRemove;
+                code = global::BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE;
                 break;
               case 37016:
-                code = global::BS.ProtocolCode.AckColloInvenPickUp;
+                code = global::BS.ProtocolCode.COMMON_PARSEERROR_ERROR;
                 break;
               case 37017:
-                code = global::BS.ProtocolCode.AckColloInvenPickUpFailed;
+                code = global::BS.ProtocolCode.COMMON_UNVALID_FUNCTION;
                 break;
               case 37018:
-                code = global::BS.ProtocolCode.AckColloInvenRejectToullup;
+                code = global::BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW;
                 break;
               case 37019:
-                code = global::BS.ProtocolCode.AckColloHostRoomReady;
+                code = global::BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR;
                 break;
               case 37020:
-                code = global::BS.ProtocolCode.AckCancelCollection;
+                code = global::BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE;
                 break;
               case 37021:
-                code = global::BS.ProtocolCode.AckOldCollection;
+                code = global::BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND;
                 break;
               case 37022:
-                code = global::BS.ProtocolCode.AckGacoaCollection;
+                code = global::BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL;
                 break;
               case 37023:
-                code = global::BS.ProtocolCode.AckColloRecycle;
+                code = global::BS.ProtocolCode.COMMON_ORDERFULL_ERROR;
                 break;
               case 37024:
-                code = global::BS.ProtocolCode.AckSynthesisJewelry;
+                code = global::BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR;
                 break;
               case 37025:
-                code = global::BS.ProtocolCode.AckExpiryBreadMake;
+                code = global::BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR;
                 break;
               case 37026:
-                code = global::BS.ProtocolCode.AckSynthesisBroken;
+                code = global::BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR;
                 break;
               case 37027:
-                code = global::BS.ProtocolCode.AckColloQuestCristallList;
+                code = global::BS.ProtocolCode.COMMON_LACKOFMAP_ERROR;
                 break;
               case 37028:
-                code = global::BS.ProtocolCode.AckColloQuestPainterList;
+                code = global::BS.ProtocolCode.COMMON_EMPTYCHECKINFO;
                 break;
               case 37029:
-                code = global::BS.ProtocolCode.AckColloQuestBreadList;
+                code = global::BS.ProtocolCode.COMMON_TESTFILEGENERERROR;
                 break;
               case 37030:
-                code = global::BS.ProtocolCode.AckCollectionBoard;
+                code = global::BS.ProtocolCode.COMMON_RECORDED_ERROR;
                 break;
               case 37031:
-                code = global::BS.ProtocolCode.AckGachaBonusList;
+                code = global::BS.ProtocolCode.COMMON_VIDEOAIR_ERROR;
                 break;
               case 37032:
-                code = global::BS.ProtocolCode.AckColloRecycleCrystal;
+                code = global::BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR;
                 break;
               case 37033:
-                code = global::BS.ProtocolCode.AckColloRecyclePainter;
+                code = global::BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR;
                 break;
               case 37034:
-                code = global::BS.ProtocolCode.AckCollectionBoardBonus;
+                code = global::BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR;
                 break;
               case 37035:
-                code = global::BS.ProtocolCode.AckCollectionBoardLog;
+                code = global::BS.ProtocolCode.COMMON_UNKNOWN;
                 break;
               case 37036:
-                code = global::BS.ProtocolCode.AckColloQuestCatapultList;
+                code = global::BS.ProtocolCode.COMMON_VIDEOIDERROR;
                 break;
               case 37037:
-                code = global::BS.ProtocolCode.AckColloCollBoardState;
+                code = global::BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND;
                 break;
               case 37038:
-                code = global::BS.ProtocolCode.AckColloCollBoardInit;
+                code = global::BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET;
                 break;
               case 37039:
-                code = global::BS.ProtocolCode.AckColloQuestArchtupList;
+                code = global::BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA;
                 break;
               case 37100:
-                code = global::BS.ProtocolCode.AckCreateCatapult;
+                code = global::BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR;
                 break;
               case 37101:
-                code = global::BS.ProtocolCode.AckReportCatapultForce;
+                code = global::BS.ProtocolCode.COMMON_FASHION_HAVE_DONE;
                 break;
               case 38000:
-                code = global::BS.ProtocolCode.AchievementStart;
+                code = global::BS.ProtocolCode.FRIENDS_NOT_FOUND;
                 break;
               case 38001:
-                code = global::BS.ProtocolCode.AckMissionStartCashier;
+                code = global::BS.ProtocolCode.USER_OTHER_FRIENDS;
                 break;
               case 38002:
-                code = global::BS.ProtocolCode.AckQuestStartCashier;
+                code = global::BS.ProtocolCode.FRIENDS_NEW_USER;
                 break;
               case 38003:
-                code = global::BS.ProtocolCode.AckAchievementGameComplete;
+                code = global::BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS;
                 break;
               case 38004:
-                code = global::BS.ProtocolCode.AchievementReceiver;
+                code = global::BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE;
                 break;
               case 38005:
-                code = global::BS.ProtocolCode.AckCheckQuestComplete;
+                code = global::BS.ProtocolCode.RECEIVE_GIFT_MESSAGE;
                 break;
               case 38006:
-                code = global::BS.ProtocolCode.AckMissionCompleteCashier;
+                code = global::BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE;
                 break;
               case 38007:
-                code = global::BS.ProtocolCode.AckQuestCompleteCashier;
+                code = global::BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL;
                 break;
               case 38008:
-                code = global::BS.ProtocolCode.AckMissionCompleteSucces;
+                code = global::BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO;
                 break;
               case 38009:
-                code = global::BS.ProtocolCode.AckQuestCompleteSucces;
+                code = global::BS.ProtocolCode.FRIENDS_ERROR_38009;
                 break;
               case 38100:
-                code = global::BS.ProtocolCode.AckEloPoint;
+                code = global::BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA;
                 break;
               case 38101:
-                code = global::BS.ProtocolCode.AckEloPointUpdate;
+                code = global::BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR;
                 break;
               case 38102:
-                code = global::BS.ProtocolCode.AckEloMatching;
+                code = global::BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI;
                 break;
               case 38103:
-                code = global::BS.ProtocolCode.AckEloPointError;
+                code = global::BS.ProtocolCode.JJ_HAVE_NO_BOX;
                 break;
               case 38104:
-                code = global::BS.ProtocolCode.AckPointMatchingStates;
+                code = global::BS.ProtocolCode.JJ_SAVE_FAIL;
                 break;
               case 38105:
-                code = global::BS.ProtocolCode.AckPointMatchingCancel;
+                code = global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST;
                 break;
               case 38106:
-                code = global::BS.ProtocolCode.AckPointMatchingCount;
+                code = global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU;
                 break;
               case 38107:
-                code = global::BS.ProtocolCode.AckPlayerSearchRequest;
+                code = global::BS.ProtocolCode.JJ_REMAININGTIME_ERROR;
                 break;
               case 39000:
-                code = global::BS.ProtocolCode.QuestDropAsk;
+                code = global::BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART;
                 break;
               case 39001:
-                code = global::BS.ProtocolCode.RewardReServe;
+                code = global::BS.ProtocolCode.ST_TIMEOVER_ERROR;
                 break;
               case 39002:
-                code = global::BS.ProtocolCode.RewardClaim;
+                code = global::BS.ProtocolCode.DATA_CASH_NO_RIGHT;
                 break;
               case 39003:
-                code = global::BS.ProtocolCode.SellItem;
+                code = global::BS.ProtocolCode.CASH_DATA_RRROR;
                 break;
               case 39004:
-                code = global::BS.ProtocolCode.RewardDailyClaim;
+                code = global::BS.ProtocolCode.DATA_NOTSTRING;
                 break;
               case 39005:
-                code = global::BS.ProtocolCode.EquipHandCursor;
+                code = global::BS.ProtocolCode.NOT_JSON_STR;
                 break;
               case 39006:
-                code = global::BS.ProtocolCode.UnequipHandCursor;
+                code = global::BS.ProtocolCode.LEGALDATA_ERROR;
                 break;
               case 39007:
-                code = global::BS.ProtocolCode.RewardReServeAsk;
+                code = global::BS.ProtocolCode.NOT_FAMILY;
                 break;
               case 39008:
-                code = global::BS.ProtocolCode.AckQuestItemTicket;
+                code = global::BS.ProtocolCode.LEFT_OVER_TIME;
                 break;
               case 39009:
-                code = global::BS.ProtocolCode.RewardWait;
+                code = global::BS.ProtocolCode.NOT_SCORETYPE;
                 break;
               case 39100:
-                code = global::BS.ProtocolCode.ProfileFrame;
+                code = global::BS.ProtocolCode.MAP_ILLIGAL;
                 break;
               case 39101:
-                code = global::BS.ProtocolCode.LeaveBreadBoard;
+                code = global::BS.ProtocolCode.MAP_EXCHANGED;
                 break;
               case 39102:
-                code = global::BS.ProtocolCode.EnterGambleDice;
+                code = global::BS.ProtocolCode.CAN_NOT_EXCHANGED;
                 break;
               case 39103:
-                code = global::BS.ProtocolCode.ResetDice;
+                code = global::BS.ProtocolCode.CHANGE_IN_UNSUCCESS;
                 break;
               case 39104:
-                code = global::BS.ProtocolCode.SocialServiceAck;
+                code = global::BS.ProtocolCode.CHANGE_OUT_UNSUCCESS;
                 break;
               case 39105:
-                code = global::BS.ProtocolCode.TCGCATAPULT;
+                code = global::BS.ProtocolCode.NOT_CHANGE_TYPE;
                 break;
               case 39106:
-                code = global::BS.ProtocolCode.AckResultStarBlob;
+                code = global::BS.ProtocolCode.NOT_HAS_SCORE;
                 break;
               case 39107:
-                code = global::BS.ProtocolCode.AckEmblemUnlock;
+                code = global::BS.ProtocolCode.PHOTO_ILLIGAL;
                 break;
               case 39200:
-                code = global::BS.ProtocolCode.WantCrystalballItem;
+                code = global::BS.ProtocolCode.NO_MONEY_FOR_PRIZE;
                 break;
               case 39201:
-                code = global::BS.ProtocolCode.ReceiveCrystalBallItem;
+                code = global::BS.ProtocolCode.NOT_UPMAXVERSION;
                 break;
               case 39202:
-                code = global::BS.ProtocolCode.InitItemLock;
+                code = global::BS.ProtocolCode.NOT_GET_STAR;
                 break;
               case 39203:
-                code = global::BS.ProtocolCode.ItemLockOption;
+                code = global::BS.ProtocolCode.REQUEST_ERROR;
                 break;
               case 39300:
-                code = global::BS.ProtocolCode.ItemHistoryList;
+                code = global::BS.ProtocolCode.GET_CLIENT_ERROR;
                 break;
               case 39301:
-                code = global::BS.ProtocolCode.AckItemHistoryInfo;
+                code = global::BS.ProtocolCode.NOT_EXETED_USERDATA;
                 break;
               case 39302:
-                code = global::BS.ProtocolCode.ResetItemInfo;
+                code = global::BS.ProtocolCode.BACKOBJ_ERROR;
                 break;
               case 39303:
-                code = global::BS.ProtocolCode.ItemHistorySellAdd;
+                code = global::BS.ProtocolCode.GIVE_USERSUCCESS;
                 break;
               case 39304:
-                code = global::BS.ProtocolCode.ItemHistoryReturned;
+                code = global::BS.ProtocolCode.LOST_USER_ERROR;
                 break;
               case 39305:
-                code = global::BS.ProtocolCode.ItemHistoryGraph;
+                code = global::BS.ProtocolCode.SAVE_USER_ERROR;
                 break;
               case 39306:
-                code = global::BS.ProtocolCode.AckItemHistoryGraph;
+                code = global::BS.ProtocolCode.VERSION_NOTEXETED;
                 break;
               case 39307:
-                code = global::BS.ProtocolCode.AckItemHistoryGraphLine;
+                code = global::BS.ProtocolCode.VERSION_RATIO;
                 break;
               case 39400:
-                code = global::BS.ProtocolCode.UseItem;
+                code = global::BS.ProtocolCode.CLIENTSIN_HAS;
                 break;
               case 39401:
-                code = global::BS.ProtocolCode.UseItemCntYellowNNote;
+                code = global::BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR;
                 break;
               case 39402:
-                code = global::BS.ProtocolCode.AplItemResultCheck;
+                code = global::BS.ProtocolCode.CLIENTSIN_ERROR;
                 break;
               case 39403:
-                code = global::BS.ProtocolCode.BeforeLevelUpSetEndTime;
+                code = global::BS.ProtocolCode.CLIENTSIN_SAVE_ERROR;
                 break;
               case 39404:
-                code = global::BS.ProtocolCode.GetItemCheckCnt;
+                code = global::BS.ProtocolCode.CLIENTSIN_TIME_ERROR;
                 break;
               case 39405:
-                code = global::BS.ProtocolCode.RemoveColloGold;
+                code = global::BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP;
                 break;
               case 40001:
-                code = global::BS.ProtocolCode.Error;
+                code = global::BS.ProtocolCode.WIPE_NOT_ERROR;
                 break;
               case 40100:
-                code = global::BS.ProtocolCode.MessageDialog;
+                code = global::BS.ProtocolCode.TODAY_TICKET_FULL;
                 break;
               case 40101:
-                code = global::BS.ProtocolCode.MessageGoodsCharge;
+                code = global::BS.ProtocolCode.ARGUMENT_NULL_LUCKY;
                 break;
               case 40102:
-                code = global::BS.ProtocolCode.MessageGemCharge;
+                code = global::BS.ProtocolCode.DRAW_ERROR;
                 break;
               case 40103:
-                code = global::BS.ProtocolCode.MessageLobby;
+                code = global::BS.ProtocolCode.TICKET_NOTPURCHASE;
                 break;
               case 40104:
-                code = global::BS.ProtocolCode.MessageResourcesShort;
+                code = global::BS.ProtocolCode.INFOENTER_ERROR;
                 break;
               case 40105:
-                code = global::BS.ProtocolCode.MessageShutdown;
+                code = global::BS.ProtocolCode.OVER_TICKET_LIMIT;
                 break;
               case 40200:
-                code = global::BS.ProtocolCode.ReportState;
+                code = global::BS.ProtocolCode.LUCKY_WHELL_20190117;
                 break;
               case 40201:
-                code = global::BS.ProtocolCode.NoHost;
+                code = global::BS.ProtocolCode.REDUNDAN_PRIZE_ERROR;
                 break;
               case 40300:
-                code = global::BS.ProtocolCode.AckChangeBetMeta;
+                code = global::BS.ProtocolCode.NOT_VERSION_INFOENTER;
                 break;
               case 40301:
-                code = global::BS.ProtocolCode.AckJackPotMonsterBallInfo;
+                code = global::BS.ProtocolCode.REWARD_ERRO;
                 break;
               case 40400:
-                code = global::BS.ProtocolCode.BlockPlayerAdd;
+                code = global::BS.ProtocolCode.GET_NATIVE_BTN_ERROR;
                 break;
               case 40401:
-                code = global::BS.ProtocolCode.BlockPlayerDel;
+                code = global::BS.ProtocolCode.PRIZE_GET_DTN_ERROR;
                 break;
               case 40402:
-                code = global::BS.ProtocolCode.PartyInvitePlayer;
+                code = global::BS.ProtocolCode.DRAW_PRIZE_ERROR;
                 break;
               case 40403:
-                code = global::BS.ProtocolCode.PartyInvite;
+                code = global::BS.ProtocolCode.SAVE_PRIZE_ERROR;
                 break;
               case 40500:
-                code = global::BS.ProtocolCode.PartyCreate;
+                code = global::BS.ProtocolCode.DEDUCTION_TICKET_ERROR;
                 break;
               case 40501:
-                code = global::BS.ProtocolCode.PartyDeny;
+                code = global::BS.ProtocolCode.READ_DATA_ERROR;
                 break;
               case 40502:
-                code = global::BS.ProtocolCode.PartyAccept;
+                code = global::BS.ProtocolCode.GET_MAP_ERROR;
                 break;
               case 40503:
-                code = global::BS.ProtocolCode.PartyQuit;
+                code = global::BS.ProtocolCode.LOSE_PB_ERROR;
                 break;
               case 40504:
-                code = global::BS.ProtocolCode.PartyKick;
+                code = global::BS.ProtocolCode.UPDATE_DATA_ERROR;
                 break;
               case 40505:
-                code = global::BS.ProtocolCode.PartyBan;
+                code = global::BS.ProtocolCode.PAY_FEREQ_ERROR;
                 break;
               case 40510:
-                code = global::BS.ProtocolCode.PartyDissolve;
+                code = global::BS.ProtocolCode.ACTIVITYTYPE_ERROR;
                 break;
               case 40511:
-                code = global::BS.ProtocolCode.PartyChange;
+                code = global::BS.ProtocolCode.SAVA_TYPE_ERROR;
                 break;
               case 40506:
-                code = global::BS.ProtocolCode.PartySendInvite;
+                code = global::BS.ProtocolCode.TICKETTYPE_ERROR;
                 break;
               case 40507:
-                code = global::BS.ProtocolCode.PartyInviteAsk;
+                code = global::BS.ProtocolCode.ACTIVITY_REART_ERROR;
                 break;
               case 40508:
-                code = global::BS.ProtocolCode.PartyInviteMyTurn;
+                code = global::BS.ProtocolCode.COMMON_SAVE_ERROR;
                 break;
               case 40509:
-                code = global::BS.ProtocolCode.PartyInvitedPlayerSituation;
+                code = global::BS.ProtocolCode.ONTRIAL_ERROR;
                 break;
               case 40610:
-                code = global::BS.ProtocolCode.TransPlayerPlatform;
+                code = global::BS.ProtocolCode.ARR_LEN_ERROR;
                 break;
               case 40611:
-                code = global::BS.ProtocolCode.TransPlayerMoveHost;
+                code = global::BS.ProtocolCode.CURRENT_DATA_ERROR;
                 break;
               case 40612:
-                code = global::BS.ProtocolCode.TransPlayerJoin;
+                code = global::BS.ProtocolCode.RECEIVE_ERROR;
                 break;
               case 40613:
-                code = global::BS.ProtocolCode.TransPlayerJoinHost;
+                code = global::BS.ProtocolCode.HAS_AWARD_ERROR;
                 break;
               case 40614:
-                code = global::BS.ProtocolCode.TransPlayerReJoin;
+                code = global::BS.ProtocolCode.SAVE_RECEIVED_ERROR;
                 break;
               case 40615:
-                code = global::BS.ProtocolCode.TransPlayerGetColloData;
+                code = global::BS.ProtocolCode.COUNTER_TYPE_ERROR;
                 break;
               case 40616:
-                code = global::BS.ProtocolCode.TransPlayerAddColloData;
+                code = global::BS.ProtocolCode.PROGRESS_ARR_ERROR;
                 break;
               case 40617:
-                code = global::BS.ProtocolCode.TransPlayerModifyHost;
+                code = global::BS.ProtocolCode.BARRIER_ERROR;
                 break;
               case 40700:
-                code = global::BS.ProtocolCode.Switch;
+                code = global::BS.ProtocolCode.OVER_DAY_ERROR;
                 break;
               case 40701:
-                code = global::BS.ProtocolCode.SwitchDelay;
+                code = global::BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR;
                 break;
               case 40800:
-                code = global::BS.ProtocolCode.ReconnectReady;
+                code = global::BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR;
                 break;
               case 40801:
-                code = global::BS.ProtocolCode.ReconnectCancel;
+                code = global::BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR;
                 break;
               case 40900:
-                code = global::BS.ProtocolCode.PingCheck;
+                code = global::BS.ProtocolCode.AWARDENTRY_ERROR;
                 break;
               case 40901:
-                code = global::BS.ProtocolCode.PingReturn;
+                code = global::BS.ProtocolCode.RECEIVED_ERROR;
                 break;
               case 41000:
-                code = global::BS.ProtocolCode.ConnectGuest;
+                code = global::BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
                 break;
               case 41001:
-                code = global::BS.ProtocolCode.Connect;
+                code = global::BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR;
                 break;
               case 41002:
-                code = global::BS.ProtocolCode.ConnectPlatform;
+                code = global::BS.ProtocolCode.PB_DECODE_ERROR;
                 break;
               case 41003:
-                code = global::BS.ProtocolCode.ProfileImageSet;
+                code = global::BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR;
                 break;
               case 41004:
-                code = global::BS.ProtocolCode.StoreCashFailAsk;
+                code = global::BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR;
                 break;
               case 41005:
-                code = global::BS.ProtocolCode.ColloGroundSet;
+                code = global::BS.ProtocolCode.SIGN_LAST_WEEKERRO;
                 break;
               case 41006:
-                code = global::BS.ProtocolCode.StateChanged;
+                code = global::BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR;
                 break;
               case 41007:
-                code = global::BS.ProtocolCode.SkipMating;
+                code = global::BS.ProtocolCode.COULATI_SAVE_ERROR;
                 break;
               case 41008:
-                code = global::BS.ProtocolCode.ConnectPlatformStoreAsk;
+                code = global::BS.ProtocolCode.SAVE_ACTIVITY_ERROR;
                 break;
               case 41009:
-                code = global::BS.ProtocolCode.UIPopup;
+                code = global::BS.ProtocolCode.NOT_COULATI_ERROR;
                 break;
               case 41010:
-                code = global::BS.ProtocolCode.QuestTicket;
+                code = global::BS.ProtocolCode.NO_SING_WEEK_ERR;
                 break;
               case 41011:
-                code = global::BS.ProtocolCode.ConnectPlatformRanking;
+                code = global::BS.ProtocolCode.DOOR_TERM_ERROR;
                 break;
               case 41012:
-                code = global::BS.ProtocolCode.InviteTicket;
+                code = global::BS.ProtocolCode.EXPERIENCE_DAY_SEVEN;
                 break;
               case 41013:
-                code = global::BS.ProtocolCode.ResearchTicket;
+                code = global::BS.ProtocolCode.WEEK_ERROR;
                 break;
               case 50001:
-                code = global::BS.ProtocolCode.ReqConnectGuest;
+                code = global::BS.ProtocolCode.SEARCH_BOARD_ERROR;
                 break;
               case 50002:
-                code = global::BS.ProtocolCode.ReqConnectPlatform;
+                code = global::BS.ProtocolCode.SEARCH_MAP_ERROR;
                 break;
               case 50003:
-                code = global::BS.ProtocolCode.ReqConnect;
+                code = global::BS.ProtocolCode.SEARCH_PROP_ERROR;
                 break;
               case 50004:
-                code = global::BS.ProtocolCode.ReqNickChange;
+                code = global::BS.ProtocolCode.SEARCH_CACHE_ERROR;
                 break;
               case 50005:
-                code = global::BS.ProtocolCode.ReqBlockAdd;
+                code = global::BS.ProtocolCode.SEARCH_SAVE_ERROR;
                 break;
               case 50006:
-                code = global::BS.ProtocolCode.ReqBlockDel;
+                code = global::BS.ProtocolCode.SEARCH_SERVER_ERROR;
                 break;
               case 50007:
-                code = global::BS.ProtocolCode.ReqAddCoin;
+                code = global::BS.ProtocolCode.SEARCH_RECEIVE_ERROR;
                 break;
               case 50008:
-                code = global::BS.ProtocolCode.ReqRegist;
+                code = global::BS.ProtocolCode.SEARCH_BUYITEM_ERROR;
                 break;
               case 50009:
-                code = global::BS.ProtocolCode.ReqModifyAccount;
+                code = global::BS.ProtocolCode.SEARCH_GIFT_ERROR;
                 break;
               case 50010:
-                code = global::BS.ProtocolCode.ReqAddFriend;
+                code = global::BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
                 break;
               case 50011:
-                code = global::BS.ProtocolCode.ReqRemoveFriend;
+                code = global::BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR;
                 break;
               case 50012:
-                code = global::BS.ProtocolCode.ReqBringFriend;
+                code = global::BS.ProtocolCode.SEARCH_ORDER_NULL;
                 break;
               case 50013:
-                code = global::BS.ProtocolCode.ReqReport;
+                code = global::BS.ProtocolCode.HAVE_SIGNED;
                 break;
               case 50014:
-                code = global::BS.ProtocolCode.ReqConnectPlatformRanking;
+                code = global::BS.ProtocolCode.HAVE_NOTCURTYPE;
                 break;
               case 50015:
-                code = global::BS.ProtocolCode.ProfileImage;
+                code = global::BS.ProtocolCode.SEARCH_OTHER_ERROR;
                 break;
               // Any wire number without a case, including negative numbers, is rejected.
               // ThrowEnumException raises, so the break after it is not reached and an unknown
@@ -1654,4 +1652,3 @@ namespace BS
       return instance;
     }
   }
-}

@@ -1,12 +1,10 @@
 using System;
 using System.Collections.Generic;
 
-using MELVANIA;
+using BS;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-namespace MELVANIA
-{
     public sealed partial class BSSerializer : TypeModel
     {
         #region ProtoBuf part
@@ -22,37 +20,37 @@ namespace MELVANIA
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
-                case Platform.unknown:
+                case Platform.None:
                     {
                         ProtoWriter.WriteInt32(0,writer);
                         break;
                     }
-                case Platform.android:
+                case Platform.IOS:
                     {
                         ProtoWriter.WriteInt32(1,writer);
                         break;
                     }
-                case Platform.iOS:
+                case Platform.Google:
                     {
                         ProtoWriter.WriteInt32(2,writer);
                         break;
                     }
-                case Platform.amazon:
+                case Platform.Qihu:
                     {
                         ProtoWriter.WriteInt32(3,writer);
                         break;
                     }
-                case Platform.windows:
+                case Platform.LieBao:
                     {
                         ProtoWriter.WriteInt32(4,writer);
                         break;
                     }
-                case Platform.mac:
+                case Platform.Huawei:
                     {
                         ProtoWriter.WriteInt32(5,writer);
                         break;
                     }
-                case Platform.linux:
+                case Platform.TouristIOS:
                     {
                         ProtoWriter.WriteInt32(6,writer);
                         break;
@@ -80,37 +78,37 @@ namespace MELVANIA
             {
                 case 0:
                     {
-                        ret = Platform.unknown;
+                        ret = Platform.None;
                         break;
                     }
                 case 1:
                     {
-                        ret = Platform.android;
+                        ret = Platform.IOS;
                         break;
                     }
                 case 2:
                     {
-                        ret = Platform.iOS;
+                        ret = Platform.Google;
                         break;
                     }
                 case 3:
                     {
-                        ret = Platform.amazon;
+                        ret = Platform.Qihu;
                         break;
                     }
                 case 4:
                     {
-                        ret = Platform.windows;
+                        ret = Platform.LieBao;
                         break;
                     }
                 case 5:
                     {
-                        ret = Platform.mac;
+                        ret = Platform.Huawei;
                         break;
                     }
                 case 6:
                     {
-                        ret = Platform.linux;
+                        ret = Platform.TouristIOS;
                         break;
                     }
                 default:
@@ -423,4 +421,3 @@ namespace MELVANIA
         }
         #endregion        
     }
-}

@@ -1,0 +1,22 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace BS
+{
+    [ProtoContract]
+    public class AckSetDateOffset : IExtensible
+    {
+        [ProtoMember(1)]
+        [DefaultValue(ProtocolCode.SEARCH_GIFT_SAVE_ERROR)]
+        public ProtocolCode code = ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
+
+        [ProtoMember(2, IsRequired = true)]
+        public long offset;
+
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using ProtoBuf;
+
+namespace BS
+{
+    [ProtoContract]
+    public enum AttendType
+    {
+        ATTEND_NORMAL = 0,
+        ATTEND_SUPER = 1,
+        ATTEND_VIP = 2,
+    }
+}

@@ -1,0 +1,22 @@
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace BS
+{
+    [ProtoContract]
+    public class Ping : IExtensible
+    {
+        [ProtoMember(1)]
+        [DefaultValue(ProtocolCode.COMMON_EXCEPTION)]
+        public ProtocolCode code = ProtocolCode.COMMON_EXCEPTION;
+
+        [ProtoMember(2, IsRequired = true)]
+        public int data;
+
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+}
