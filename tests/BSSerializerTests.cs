@@ -18,7 +18,7 @@ public class BSSerializerTests
 
     public static IEnumerable<object[]> KnownTypes() => Types(t => true);
     public static IEnumerable<object[]> Messages() => Types(t => t.IsClass);
-    public static IEnumerable<object[]> WithCode() => Types(t => t.GetField("code")?.FieldType == typeof(ProtocolCode));
+    public static IEnumerable<object[]> WithCode() => Types(t => (t.GetField("code")?.FieldType ?? t.GetProperty("code")?.PropertyType) == typeof(ProtocolCode));
 
     private static IEnumerable<object[]> Types(Func<Type, bool> which) =>
         typeof(ReqSignUp).Assembly.GetTypes().Where(t => t.Namespace == "BS" && Model.IsDefined(t) && which(t))
@@ -47,16 +47,15 @@ public class BSSerializerTests
     public void TakesEveryDefinedCodeAndRefusesOthers(string name)
     {
         var type = TypeOf(name);
-        var message = Fill(type);
-        var code = type.GetField("code");
+        dynamic message = Fill(type);
         foreach (ProtocolCode defined in Enum.GetValues(typeof(ProtocolCode)))
         {
-            code.SetValue(message, defined);
+            message.code = defined;
             var bytes = Write(Model, message);
             Assert.Equal(Write(Runtime, message), bytes);
-            Assert.Equal(defined, code.GetValue(Model.Deserialize(new MemoryStream(bytes), null, type)));
+            Assert.Equal(defined, ((dynamic)Model.Deserialize(new MemoryStream(bytes), null, type)).code);
         }
-        code.SetValue(message, (ProtocolCode)4);
+        message.code = (ProtocolCode)4;
         Assert.Throws<ProtoException>(() => Write(Model, message));
         Assert.Throws<ProtoException>(() => Model.Deserialize(new MemoryStream(new byte[] { 0x08, 0x04 }), null, type));
     }
@@ -116,9 +115,9 @@ public class BSSerializerTests
             seed++;
             field.SetValue(value, Fill(field.FieldType, seed, field.GetValue(value)));
         }
-        foreach (var property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => !p.CanWrite))
-            foreach (var item in (IList)Fill(property.PropertyType, ++seed))
-                ((IList)property.GetValue(value)).Add(item);
+        foreach (var property in type.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            if (property.CanWrite) property.SetValue(value, Fill(property.PropertyType, ++seed, property.GetValue(value)));
+            else foreach (var item in (IList)Fill(property.PropertyType, ++seed)) ((IList)property.GetValue(value)).Add(item);
         return value;
     }
 
