@@ -41,7 +41,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
             } else if (value == BS.ProtocolCode.COMMON_ARGUMENT_INVALID) {
                 ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             } else if (value == BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER) {
-                // A worked encoding: ReqCreateUser writes 08 then 10101 as a varint. 10101 mod 128
+                // A worked encoding: COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER writes 08 then 10101 as a varint. 10101 mod 128
                 // = 117 gives 0xF5 with the continuation bit, and 10101 / 128 = 78 gives 0x4E, so
                 // the bytes are 08 F5 4E.
                 ProtoBuf.ProtoWriter.WriteInt32(10101, writer);

@@ -73,8 +73,8 @@ public sealed partial class BSSerializer : TypeModel
             case 10024: result = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024; break;
             case 10025: result = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025; break;
             case 10026: result = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026; break;
-            // The response takes the lower number here: 10027 is ServerCheckSumRes and 10028 is
-            // ServerCheckSumReq. Keep this order when adding neighbours rather than assuming odd
+            // The response takes the lower number here: 10027 is COMMON_PLATFORM_EXCEPTION_10027 and 10028 is
+            // COMMON_PLATFORM_EXCEPTION_10028. Keep this order when adding neighbours rather than assuming odd
             // means request.
             case 10027: result = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027; break;
             case 10028: result = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028; break;

@@ -2,7 +2,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
     /// Writes the fields of one BS.ReqAuthTest in order: field 1 (code, varint, left out for
-    /// AUTH_TEST), then field 2 (data, varint, always), then any kept extension data. It writes no
+    /// SEARCH_BOARD_ERROR), then field 2 (data, varint, always), then any kept extension data. It writes no
     /// length prefix or group markers around them. Framing the message as a sub-message or a root
     /// object is up to the caller.
     /// </summary>
@@ -20,11 +20,11 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // The code is read into a local once, so the default test below and the switch both work
         // on the same value.
         BS.ProtocolCode code = value.code;
-        // AUTH_TEST is treated as the default code, so for it field 1 is left out entirely: no
-        // header and no value. A reader can only rebuild AUTH_TEST from a missing field 1. The
-        // member written as wire value 0 is TEST, and it goes out as a present field, so a missing
+        // SEARCH_BOARD_ERROR is treated as the default code, so for it field 1 is left out entirely: no
+        // header and no value. A reader can only rebuild SEARCH_BOARD_ERROR from a missing field 1. The
+        // member written as wire value 0 is STATUS_OK, and it goes out as a present field, so a missing
         // field 1 and a field 1 holding 0 mean different codes. Any decoder for this message has
-        // to map absence to AUTH_TEST and not to TEST, or the two round trips get swapped. If the
+        // to map absence to SEARCH_BOARD_ERROR and not to STATUS_OK, or the two round trips get swapped. If the
         // default code is ever changed, this comparison and every reader's fallback must change
         // together.
         if (code == BS.ProtocolCode.SEARCH_BOARD_ERROR) { }
@@ -44,13 +44,13 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             // the default branch.
             switch (code)
             {
-                // TEST goes out as an explicit 0. Only AUTH_TEST is left out, so a 0 on the wire
+                // STATUS_OK goes out as an explicit 0. Only SEARCH_BOARD_ERROR is left out, so a 0 on the wire
                 // here is a present field. Example bytes for field 1: 08 00.
                 case BS.ProtocolCode.STATUS_OK: ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
                 case BS.ProtocolCode.COMMON_EXCEPTION: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
                 case BS.ProtocolCode.COMMON_DUPLICATED: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 case BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                // TEST5 and TEST6 jump to 10 and 11 after TEST4 writes 3. No member in this table
+                // COMMON_ARGUMENT_NOT_SET and COMMON_ARGUMENT_INVALID jump to 10 and 11 after COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN writes 3. No member in this table
                 // writes the values from 4 to 9.
                 case BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
                 case BS.ProtocolCode.COMMON_ARGUMENT_INVALID: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
@@ -59,7 +59,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 // so read the literal on each line instead of counting from the line's neighbours.
                 case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER: ProtoBuf.ProtoWriter.WriteInt32(10101, writer); break;
                 // The size of field 1 grows with the number in this table. 10102 needs a 2-byte
-                // varint, so the field is 3 bytes with its header. For example, SC_DISCONNECT
+                // varint, so the field is 3 bytes with its header. For example, COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER
                 // writes 10101 as 08 F5 4E, since 78 * 128 + 117 = 10101.
                 case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED: ProtoBuf.ProtoWriter.WriteInt32(10102, writer); break;
                 case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST: ProtoBuf.ProtoWriter.WriteInt32(10103, writer); break;
@@ -138,7 +138,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.SHOP_ERROR_20108: ProtoBuf.ProtoWriter.WriteInt32(20108, writer); break;
                 case BS.ProtocolCode.SHOP_ERROR_20109: ProtoBuf.ProtoWriter.WriteInt32(20109, writer); break;
                 case BS.ProtocolCode.SHOP_ERROR_20110: ProtoBuf.ProtoWriter.WriteInt32(20110, writer); break;
-                // CS_LOGISTICS_UPDATE and its result use 20013 and 20014. They sit after the 201xx
+                // USE_SHOVEL_NOT_ENOUGH and its result use 20013 and 20014. They sit after the 201xx
                 // present codes, not next to 20012. Keep each member's number as listed when
                 // reordering or adding cases.
                 case BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH: ProtoBuf.ProtoWriter.WriteInt32(20013, writer); break;
@@ -180,8 +180,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.MAP_ERROR_20045: ProtoBuf.ProtoWriter.WriteInt32(20045, writer); break;
                 case BS.ProtocolCode.MAP_ERROR_20046: ProtoBuf.ProtoWriter.WriteInt32(20046, writer); break;
                 case BS.ProtocolCode.MAP_ERROR_20047: ProtoBuf.ProtoWriter.WriteInt32(20047, writer); break;
-                // This request and its result are not n and n + 1. CS_GETBCKE writes 20048 and
-                // CS_GETBCKE_RESULT writes 20521. A pairing rule must not be assumed when adding
+                // This request and its result are not n and n + 1. MAP_ERROR_20048 writes 20048 and
+                // BUILDING_MAP_LEVEL_NOT_ENOUGH writes 20521. A pairing rule must not be assumed when adding
                 // new pairs.
                 case BS.ProtocolCode.MAP_ERROR_20048: ProtoBuf.ProtoWriter.WriteInt32(20048, writer); break;
                 // The numbers continue from 20521 upward for the next block. Nothing is written
@@ -258,7 +258,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.QQZone_NOT_UNLOCK: ProtoBuf.ProtoWriter.WriteInt32(20813, writer); break;
                 case BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(20814, writer); break;
                 case BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(20815, writer); break;
-                // CS_OPEN_RED_ENVELOPE writes 30000 even though it is listed among the 209xx red
+                // TASK_REWARD_RRROR writes 30000 even though it is listed among the 209xx red
                 // envelope codes. The number comes from the literal, not from its place in the
                 // list.
                 case BS.ProtocolCode.TASK_REWARD_RRROR: ProtoBuf.ProtoWriter.WriteInt32(30000, writer); break;
@@ -293,7 +293,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP: ProtoBuf.ProtoWriter.WriteInt32(21003, writer); break;
                 case BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL: ProtoBuf.ProtoWriter.WriteInt32(21004, writer); break;
                 case BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK: ProtoBuf.ProtoWriter.WriteInt32(21005, writer); break;
-                // CS_SEND_TRADE_RED writes 21006, while SC_SEND_TRADE_RED on the next line writes
+                // NA_SHOP_DINO_NOTENOUGHLEVEL writes 21006, while SETTING_ERROR on the next line writes
                 // 30001. A request and its matching notice are not always close in number.
                 case BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL: ProtoBuf.ProtoWriter.WriteInt32(21006, writer); break;
                 case BS.ProtocolCode.SETTING_ERROR: ProtoBuf.ProtoWriter.WriteInt32(30001, writer); break;
@@ -348,7 +348,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED: ProtoBuf.ProtoWriter.WriteInt32(32008, writer); break;
                 case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN: ProtoBuf.ProtoWriter.WriteInt32(32009, writer); break;
                 case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(32010, writer); break;
-                // The QX codes run from 33001 to 33020 with no gaps. CS_QX_RULE_QUERY at 33020 has
+                // The QX codes run from 33001 to 33020 with no gaps. AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED at 33020 has
                 // no result code in this table.
                 case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED: ProtoBuf.ProtoWriter.WriteInt32(33001, writer); break;
                 case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY: ProtoBuf.ProtoWriter.WriteInt32(33002, writer); break;
@@ -370,7 +370,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR: ProtoBuf.ProtoWriter.WriteInt32(33018, writer); break;
                 case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR: ProtoBuf.ProtoWriter.WriteInt32(33019, writer); break;
                 case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED: ProtoBuf.ProtoWriter.WriteInt32(33020, writer); break;
-                // The room card and game codes use the 340xx block. CS_PLAY_CUSTOM at 34040 ends
+                // The room card and game codes use the 340xx block. GIFT_CHARM_ERROR_34040 at 34040 ends
                 // it, and the agent codes that follow move on to 35000.
                 case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW: ProtoBuf.ProtoWriter.WriteInt32(34001, writer); break;
                 case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL: ProtoBuf.ProtoWriter.WriteInt32(34002, writer); break;
@@ -493,7 +493,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST: ProtoBuf.ProtoWriter.WriteInt32(38105, writer); break;
                 case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU: ProtoBuf.ProtoWriter.WriteInt32(38106, writer); break;
                 case BS.ProtocolCode.JJ_REMAININGTIME_ERROR: ProtoBuf.ProtoWriter.WriteInt32(38107, writer); break;
-                // CS_BATTLE_EXIT_OPTION writes 38107 but its result writes 39000, and the
+                // JJ_REMAININGTIME_ERROR writes 38107 but its result writes 39000, and the
                 // following battle codes continue from 39001. The result's number does not come
                 // from the request's number.
                 case BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART: ProtoBuf.ProtoWriter.WriteInt32(39000, writer); break;
@@ -505,8 +505,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.LEGALDATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(39006, writer); break;
                 case BS.ProtocolCode.NOT_FAMILY: ProtoBuf.ProtoWriter.WriteInt32(39007, writer); break;
                 case BS.ProtocolCode.LEFT_OVER_TIME: ProtoBuf.ProtoWriter.WriteInt32(39008, writer); break;
-                // SC_ROOM_BROADCAST_INFO_ (with the trailing underscore) is a separate member from
-                // SC_ROOM_BROADCAST_INFO (38106) and SC_ROOM_BROADCAST_INFO_M (39107). The three
+                // NOT_SCORETYPE (with the trailing underscore) is a separate member from
+                // NA_CONSTRUCTIO_RESERVATION_BEEN_YOU (38106) and PHOTO_ILLIGAL (39107). The three
                 // near-identical names write three different numbers, so check the exact spelling
                 // when editing one of them.
                 case BS.ProtocolCode.NOT_SCORETYPE: ProtoBuf.ProtoWriter.WriteInt32(39009, writer); break;
@@ -517,7 +517,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.CHANGE_OUT_UNSUCCESS: ProtoBuf.ProtoWriter.WriteInt32(39104, writer); break;
                 case BS.ProtocolCode.NOT_CHANGE_TYPE: ProtoBuf.ProtoWriter.WriteInt32(39105, writer); break;
                 case BS.ProtocolCode.NOT_HAS_SCORE: ProtoBuf.ProtoWriter.WriteInt32(39106, writer); break;
-                // SC_ROOM_BROADCAST_INFO_M writes 39107. See the other two similarly named members
+                // PHOTO_ILLIGAL writes 39107. See the other two similarly named members
                 // above, which use 38106 and 39009.
                 case BS.ProtocolCode.PHOTO_ILLIGAL: ProtoBuf.ProtoWriter.WriteInt32(39107, writer); break;
                 case BS.ProtocolCode.NO_MONEY_FOR_PRIZE: ProtoBuf.ProtoWriter.WriteInt32(39200, writer); break;
@@ -540,7 +540,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.CLIENTSIN_SAVE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(39403, writer); break;
                 case BS.ProtocolCode.CLIENTSIN_TIME_ERROR: ProtoBuf.ProtoWriter.WriteInt32(39404, writer); break;
                 case BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP: ProtoBuf.ProtoWriter.WriteInt32(39405, writer); break;
-                // SC_CURR_ROUND_STATUS_INFO writes 40001, and the next block starts at 40100.
+                // WIPE_NOT_ERROR writes 40001, and the next block starts at 40100.
                 // Nothing in this table writes 40000 or 40002 to 40099.
                 case BS.ProtocolCode.WIPE_NOT_ERROR: ProtoBuf.ProtoWriter.WriteInt32(40001, writer); break;
                 case BS.ProtocolCode.TODAY_TICKET_FULL: ProtoBuf.ProtoWriter.WriteInt32(40100, writer); break;
@@ -564,7 +564,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.UPDATE_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(40504, writer); break;
                 case BS.ProtocolCode.PAY_FEREQ_ERROR: ProtoBuf.ProtoWriter.WriteInt32(40505, writer); break;
                 // These two seat-change codes write 40510 and 40511 but are listed before
-                // SC_COMMON_INFO (40506) and the codes up to 40509. The list order and the number
+                // TICKETTYPE_ERROR (40506) and the codes up to 40509. The list order and the number
                 // order differ here too.
                 case BS.ProtocolCode.ACTIVITYTYPE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(40510, writer); break;
                 case BS.ProtocolCode.SAVA_TYPE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(40511, writer); break;
@@ -572,8 +572,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.ACTIVITY_REART_ERROR: ProtoBuf.ProtoWriter.WriteInt32(40507, writer); break;
                 case BS.ProtocolCode.COMMON_SAVE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(40508, writer); break;
                 case BS.ProtocolCode.ONTRIAL_ERROR: ProtoBuf.ProtoWriter.WriteInt32(40509, writer); break;
-                // The announcement codes use 40610 to 40614. CS_QUERY_CC_ROOM_MATCH and
-                // SC_ROOM_INFO then continue at 40615 to 40617 in the same sequence.
+                // The announcement codes use 40610 to 40614. COUNTER_TYPE_ERROR and
+                // BARRIER_ERROR then continue at 40615 to 40617 in the same sequence.
                 case BS.ProtocolCode.ARR_LEN_ERROR: ProtoBuf.ProtoWriter.WriteInt32(40610, writer); break;
                 case BS.ProtocolCode.CURRENT_DATA_ERROR: ProtoBuf.ProtoWriter.WriteInt32(40611, writer); break;
                 case BS.ProtocolCode.RECEIVE_ERROR: ProtoBuf.ProtoWriter.WriteInt32(40612, writer); break;
@@ -606,7 +606,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case BS.ProtocolCode.WEEK_ERROR: ProtoBuf.ProtoWriter.WriteInt32(41013, writer); break;
                 case BS.ProtocolCode.SEARCH_BOARD_ERROR: ProtoBuf.ProtoWriter.WriteInt32(50001, writer); break;
                 // Numbers of 16384 or more need a 3-byte varint, so these codes take 4 bytes with
-                // the header. For example, AUTH_TEST2 writes 50002 as 08 D2 86 03, since 3 * 16384
+                // the header. For example, SEARCH_MAP_ERROR writes 50002 as 08 D2 86 03, since 3 * 16384
                 // + 6 * 128 + 82 = 50002.
                 case BS.ProtocolCode.SEARCH_MAP_ERROR: ProtoBuf.ProtoWriter.WriteInt32(50002, writer); break;
                 case BS.ProtocolCode.SEARCH_PROP_ERROR: ProtoBuf.ProtoWriter.WriteInt32(50003, writer); break;
@@ -631,8 +631,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             }
         }
         // Unlike code, data is written every time, even when it is 0, so field 2 is always present
-        // in the output. With code AUTH_TEST and data 0, the whole message is the two bytes 10 00,
-        // followed by any extension bytes. With code TEST and data 0 it is 08 00 10 00.
+        // in the output. With code SEARCH_BOARD_ERROR and data 0, the whole message is the two bytes 10 00,
+        // followed by any extension bytes. With code STATUS_OK and data 0 it is 08 00 10 00.
         int data = value.data;
         // Field 2 also uses the varint wire type, so its header is the single byte (2 << 3) | 0 =
         // 0x10. This header is written for every message, because data has no default that gets

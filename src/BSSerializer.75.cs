@@ -35,7 +35,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 // effect on the result.
                 switch (value)
                 {
-                    // Wire number 0 maps to TEST_EXCHANGE. An explicit 0 on the wire is therefore
+                    // Wire number 0 maps to STATUS_OK. An explicit 0 on the wire is therefore
                     // accepted like any other listed number.
                     case 0: code = BS.ProtocolCode.STATUS_OK; break;
                     case 1: code = BS.ProtocolCode.COMMON_EXCEPTION; break;

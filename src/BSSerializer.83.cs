@@ -22,10 +22,10 @@ public sealed partial class BSSerializer : TypeModel
             // see the same value.
             var tmp = obj.code;
             // The braceless if governs the whole switch below, so a code equal to
-            // op_get_user_base_information writes nothing at all, not even the field header. That
+            // STATUS_OK writes nothing at all, not even the field header. That
             // value is treated as the field's default. A reader that finds no field 1 leaves code
             // at its own default, so a round trip only restores this value if the reader's default
-            // is also op_get_user_base_information. If the default changes on either side, this
+            // is also STATUS_OK. If the default changes on either side, this
             // comparison has to change in step, or that code is silently lost on the wire.
             if (tmp != BS.ProtocolCode.STATUS_OK)
             switch(tmp)
@@ -886,7 +886,7 @@ public sealed partial class BSSerializer : TypeModel
             // Read once into a local so the switch and the write see the same value.
             var tmp = obj.authPlatform;
             // authPlatform has no default-value skip, so field 2 is always written, including for
-            // NONE. The header goes out before the switch decides whether the value is allowed, so
+            // None. The header goes out before the switch decides whether the value is allowed, so
             // an unknown platform throws with the field 2 header already written to dest. For
             // example, a platform whose int value is 3 comes out as the bytes 0x10 0x03. 0x10 is
             // field 2 shifted left by three, with wire type 0 for a varint.
@@ -895,7 +895,7 @@ public sealed partial class BSSerializer : TypeModel
             // is let through, so this list is the full set of platforms that can be sent.
             switch (tmp)
             {
-                // NONE is an ordinary value here. It is written explicitly rather than left out,
+                // None is an ordinary value here. It is written explicitly rather than left out,
                 // so the reader always receives field 2 whatever platform is set.
                 case BS.Platform.None:
                     global::ProtoBuf.ProtoWriter.WriteInt32((int)tmp, dest);

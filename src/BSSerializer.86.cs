@@ -42,7 +42,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 						switch (value)
 						{
 							// Zero is a listed value, so a code of 0 on the wire decodes normally
-							// to Undefine_0 and is not rejected.
+							// to STATUS_OK and is not rejected.
 							case 0: obj1 = global::BS.ProtocolCode.STATUS_OK; break;
 							case 1: obj1 = global::BS.ProtocolCode.COMMON_EXCEPTION; break;
 							case 2: obj1 = global::BS.ProtocolCode.COMMON_DUPLICATED; break;

@@ -32,8 +32,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // The wire value is read as a 32-bit integer and then mapped to an enum member
                     // case by case. The mapping is written out in full rather than cast, so only
-                    // listed numbers are accepted. For example, 10001 becomes ClientLoginReq and
-                    // 30000 becomes ReplyRequestInfoCatch.
+                    // listed numbers are accepted. For example, 10001 becomes COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED and
+                    // 30000 becomes TASK_REWARD_RRROR.
                     int value = source.ReadInt32();
                     // The case order does not follow the numbers. For example, 20013 comes after
                     // 20110 and 30000 sits between 20815 and 20901. Each case only matches its

@@ -18,7 +18,7 @@ public sealed partial class BSSerializer:TypeModel{
     // than a cast, so only the listed numbers become enum members.
     int value=source.ReadInt32();
     switch(value){
-    // A wire value of 0 maps to TITLE_PAGE_REQ. A code field explicitly written as 0 therefore
+    // A wire value of 0 maps to STATUS_OK. A code field explicitly written as 0 therefore
     // reads back as this member.
     case default(int):result.code=BS.ProtocolCode.STATUS_OK;break;
     case 1:result.code=BS.ProtocolCode.COMMON_EXCEPTION;break;
@@ -215,7 +215,7 @@ public sealed partial class BSSerializer:TypeModel{
     case 20813:result.code=BS.ProtocolCode.QQZone_NOT_UNLOCK;break;
     case 20814:result.code=BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;break;
     case 20815:result.code=BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;break;
-    // Wire value 30000 maps to TOWER_CLUB_UPDATE_ACK even though the neighbouring members use
+    // Wire value 30000 maps to TASK_REWARD_RRROR even though the neighbouring members use
     // 208xx numbers. Only this table decides the mapping, so it must not be renumbered to follow
     // the pattern.
     case 30000:result.code=BS.ProtocolCode.TASK_REWARD_RRROR;break;
@@ -250,7 +250,7 @@ public sealed partial class BSSerializer:TypeModel{
     case 21005:result.code=BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;break;
     case 21006:result.code=BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;break;
     // As with 30000 above, this member uses a 30xxx number while its pair,
-    // FOLLOWER_NOTIFICATION_PUSH_REQ, uses 21006. Request and acknowledgement numbers are not
+    // NA_SHOP_DINO_NOTENOUGHLEVEL, uses 21006. Request and acknowledgement numbers are not
     // always adjacent.
     case 30001:result.code=BS.ProtocolCode.SETTING_ERROR;break;
     case 30002:result.code=BS.ProtocolCode.SETTING_SHARE_ERROR;break;

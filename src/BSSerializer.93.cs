@@ -46,7 +46,7 @@ public sealed partial class BSSerializer : TypeModel
 				// compile.
 				switch (value)
 				{
-				// Zero maps to BS_UNKNOWN, so an explicitly sent zero is accepted as a valid value
+				// Zero maps to STATUS_OK, so an explicitly sent zero is accepted as a valid value
 				// rather than rejected.
 				case 0:
 					protocolCode = ProtocolCode.STATUS_OK;
@@ -615,7 +615,7 @@ public sealed partial class BSSerializer : TypeModel
 				case 20815:
 					protocolCode = ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
 					break;
-				// The wire value 30000 maps to BS_GET_POST_COUNT_RESPONSE, even though it sits
+				// The wire value 30000 maps to TASK_REWARD_RRROR, even though it sits
 				// outside the 208xx block used by the request. Any change to either number must
 				// match the peer exactly.
 				case 30000:

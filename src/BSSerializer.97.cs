@@ -43,7 +43,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
                     // so each new number must be unique within this switch.
                     switch (raw)
                     {
-                        // Zero is a real code here, CODE_SYSTEM_SERVER_MIN, so a raw 0 on the wire
+                        // Zero is a real code here, STATUS_OK, so a raw 0 on the wire
                         // is stored, not treated as "unset". It is also the value that
                         // default(ProtocolCode) holds only if the enum's zero member is this one,
                         // which this method does not depend on.
@@ -137,7 +137,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
                         case 20109: val = global::BS.ProtocolCode.SHOP_ERROR_20109; break;
                         case 20110: val = global::BS.ProtocolCode.SHOP_ERROR_20110; break;
                         // The ROLE_LOGIC numbers are not contiguous. They run 20001 to 20014 and
-                        // 20101 to 20110, and CODE_ROLE_LOGIC_MAX is 20013, which is below both
+                        // 20101 to 20110, and USE_SHOVEL_NOT_ENOUGH is 20013, which is below both
                         // SHOOT at 20101 and ROUND_TAP at 20014. The MIN and MAX names in this
                         // group therefore do not bound their raw values. Case order has no effect
                         // on matching.
@@ -184,7 +184,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
                         case 20045: val = global::BS.ProtocolCode.MAP_ERROR_20045; break;
                         case 20046: val = global::BS.ProtocolCode.MAP_ERROR_20046; break;
                         case 20047: val = global::BS.ProtocolCode.MAP_ERROR_20047; break;
-                        // CODE_MATH_MODEL_MAX is 20020, but MATH_MODEL codes 20021 to 20047 and
+                        // MAP_ERROR_20020 is 20020, but MATH_MODEL codes 20021 to 20047 and
                         // this BAT_MODEL_MAX at 20048 lie above it. The highest MATH_MODEL raw
                         // value here is 20048, not the one named MAX.
                         case 20048: val = global::BS.ProtocolCode.MAP_ERROR_20048; break;
@@ -260,7 +260,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
                         case 20813: val = global::BS.ProtocolCode.QQZone_NOT_UNLOCK; break;
                         case 20814: val = global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR; break;
                         case 20815: val = global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR; break;
-                        // CODE_UNIQUE_ID at 30000 is listed among the 20xxx groups. Its number is
+                        // TASK_REWARD_RRROR at 30000 is listed among the 20xxx groups. Its number is
                         // just below PAYMENT_API at 30001 to 30013.
                         case 30000: val = global::BS.ProtocolCode.TASK_REWARD_RRROR; break;
                         // BACKPACK_LOGIC runs 20901 to 20924 with no MAX entry. 20925 to 21000 are
@@ -290,7 +290,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
                         case 20923: val = global::BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND; break;
                         case 20924: val = global::BS.ProtocolCode.GIFT_SAVE_ERROR; break;
                         // SHARE_API runs 21001 to 21006. Everything from 21007 up to
-                        // CODE_UNIQUE_ID at 30000 is rejected.
+                        // TASK_REWARD_RRROR at 30000 is rejected.
                         case 21001: val = global::BS.ProtocolCode.NA_SHOP_0_STARS_INVALID; break;
                         case 21002: val = global::BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS; break;
                         case 21003: val = global::BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP; break;
@@ -312,7 +312,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
                         case 30011: val = global::BS.ProtocolCode.SETTING_RE_GIFT_ERROR; break;
                         case 30012: val = global::BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR; break;
                         case 30013: val = global::BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR; break;
-                        // CODE_OFFLINE_LOGIC_MIN is 30014, right after PAYMENT_API_MAX at 30013,
+                        // SETTING_RE_HOT_ERROR is 30014, right after PAYMENT_API_MAX at 30013,
                         // while the rest of the OFFLINE_LOGIC codes start at 31001. Every value
                         // from 30015 to 31000 is rejected.
                         case 30014: val = global::BS.ProtocolCode.SETTING_RE_HOT_ERROR; break;
@@ -534,7 +534,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
                         case 39403: val = global::BS.ProtocolCode.CLIENTSIN_SAVE_ERROR; break;
                         case 39404: val = global::BS.ProtocolCode.CLIENTSIN_TIME_ERROR; break;
                         case 39405: val = global::BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP; break;
-                        // CODE_PLAYER_LOGIC_MIN is 40001, but the next PLAYER_LOGIC code is 40100.
+                        // WIPE_NOT_ERROR is 40001, but the next PLAYER_LOGIC code is 40100.
                         // 40002 to 40099 are rejected.
                         case 40001: val = global::BS.ProtocolCode.WIPE_NOT_ERROR; break;
                         case 40100: val = global::BS.ProtocolCode.TODAY_TICKET_FULL; break;
