@@ -58,6 +58,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
                     List<int> list = a.levels;
                     if (list == null) {
                         list = new List<int>();
+                        a.levels = list;
                     }
 
                     // Packed form: a single length-delimited block of varints, read until the
