@@ -604,7 +604,7 @@ public sealed partial class BSSerializer : TypeModel
 					// Starts from any list already on the instance; otherwise a fresh list is used
 					// for the elements read in this pass.
 					var grow = instance.orders;
-					if (grow == null) grow = new System.Collections.Generic.List<BS.PurchaseOrder>();
+					if (grow == null) instance.orders = grow = new System.Collections.Generic.List<BS.PurchaseOrder>();
 					// Keeps the current field number (3) so the loop below can recognise further
 					// elements that directly follow under the same number.
 					num = source.FieldNumber;

@@ -561,7 +561,7 @@ public sealed partial class BSSerializer : TypeModel
 				// Field 2 is repeated, so entries are added to a list instead of replacing a
 				// single value.
 				List<BS.ActiveSkillInfo> activeInfos = instance.activeinfos;
-				if (activeInfos == null) activeInfos = new List<BS.ActiveSkillInfo>();
+				if (activeInfos == null) instance.activeinfos = activeInfos = new List<BS.ActiveSkillInfo>();
 				// The field number is captured before the loop because TryReadFieldHeader only
 				// consumes the next header when it matches this number. A header for any other
 				// field is left unread for the outer while loop.
@@ -588,7 +588,7 @@ public sealed partial class BSSerializer : TypeModel
 				if(instance == null) { instance = new BS.ReqSaveSkill(); ProtoReader.NoteObject(instance, source); }
 				// Field 3 holds one bool per unlock flag, and the order is kept as received.
 				List<bool> unlockList = instance.unlock;
-				if (unlockList == null) unlockList = new List<bool>();
+				if (unlockList == null) instance.unlock = unlockList = new List<bool>();
 				// A repeated bool field can arrive in two wire shapes: packed, where one
 				// length-delimited block (WireType.String) holds the values back to back, or
 				// unpacked, where each value has its own field header. Both shapes are accepted so

@@ -42,7 +42,7 @@ public sealed partial class BSSerializer : TypeModel
           ProtoReader.NoteObject(created, source);
           instance = created;
         }
-        List<TrophyInfo> trophies = instance.trophies ?? new List<TrophyInfo>();
+        List<TrophyInfo> trophies = instance.trophies ?? (instance.trophies = new List<TrophyInfo>());
         int fieldNumber = source.FieldNumber;
         // Consumes consecutive entries with the same field number in one pass; each entry is a
         // length-delimited sub-message read between StartSubItem and EndSubItem.

@@ -33,7 +33,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                         instance = new BS.ReqSetPushBlocks();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    List<BS.PushTypeInfo> types = instance.types ?? new List<global::BS.PushTypeInfo>();
+                    List<BS.PushTypeInfo> types = instance.types ?? (instance.types = new List<global::BS.PushTypeInfo>());
                     num = source.FieldNumber;
                     // Consecutive entries with the same field number are read in one pass;
                     // TryReadFieldHeader consumes the next header only when it matches, otherwise

@@ -31,6 +31,7 @@ public sealed partial class BSSerializer : TypeModel {
                 List<BS.PushTypeInfo> types = message.types;
                 if (types == null) {
                     types = new List<BS.PushTypeInfo>();
+                    message.types = types;
                 }
                 // Consumes every adjacent field-2 entry in one pass.
                 do {

@@ -614,7 +614,7 @@ public sealed partial class BSSerializer : TypeModel {
                     // Repeated message field. New heroes are appended after any already in the
                     // list; the list is never cleared here.
                     List<BS.HeroInfo> existingHeroes = instance.heroes;
-                    List<BS.HeroInfo> heroes = existingHeroes ?? new List<BS.HeroInfo>();
+                    List<BS.HeroInfo> heroes = existingHeroes ?? (instance.heroes = new List<BS.HeroInfo>());
                     // Remembers the field number so the do-while below can keep consuming
                     // back-to-back headers of the same field without going through the outer
                     // switch.
@@ -639,7 +639,7 @@ public sealed partial class BSSerializer : TypeModel {
                         instance = forLevels;
                     }
                     List<int> existingLevels = instance.levels;
-                    List<int> levels = existingLevels ?? new List<int>();
+                    List<int> levels = existingLevels ?? (instance.levels = new List<int>());
                     // Repeated int32 may arrive unpacked, with one varint per header, or packed,
                     // as a single length-delimited block (WireType.String). Both encodings are
                     // accepted, and they may be mixed within one message.
@@ -676,7 +676,7 @@ public sealed partial class BSSerializer : TypeModel {
                     // Same append-only rule as the hero list. Each ActiveSkillInfo is read from
                     // null, so entries are independent.
                     List<BS.ActiveSkillInfo> existingSkills = instance.activeinfos;
-                    List<BS.ActiveSkillInfo> skills = existingSkills ?? new List<BS.ActiveSkillInfo>();
+                    List<BS.ActiveSkillInfo> skills = existingSkills ?? (instance.activeinfos = new List<BS.ActiveSkillInfo>());
                     int skillField = source.FieldNumber;
                     do
                     {
@@ -696,7 +696,7 @@ public sealed partial class BSSerializer : TypeModel {
                         instance = forUnlock;
                     }
                     List<bool> existingUnlocks = instance.unlock;
-                    List<bool> unlocks = existingUnlocks ?? new List<bool>();
+                    List<bool> unlocks = existingUnlocks ?? (instance.unlock = new List<bool>());
                     // Repeated bool uses the same two encodings as the level list. Each value is
                     // read as a varint, where 0 is false and any other value is true.
                     if (source.WireType != WireType.String)
@@ -729,7 +729,7 @@ public sealed partial class BSSerializer : TypeModel {
                     }
                     // Same append-only rule as the hero list. Each TrophyInfo is read from null.
                     List<BS.TrophyInfo> existingTrophies = instance.trophies;
-                    List<BS.TrophyInfo> trophies = existingTrophies ?? new List<BS.TrophyInfo>();
+                    List<BS.TrophyInfo> trophies = existingTrophies ?? (instance.trophies = new List<BS.TrophyInfo>());
                     int trophyField = source.FieldNumber;
                     do
                     {

@@ -632,7 +632,7 @@ private static global::BS.AckPurchaseProduct Read(global::BS.AckPurchaseProduct 
                         value = new global::BS.AckPurchaseProduct();
                         global::ProtoBuf.ProtoReader.NoteObject(value, source);
                     }
-                    var __memberNew = value.results ?? new global::System.Collections.Generic.List<global::BS.PurchaseResult>();
+                    var __memberNew = value.results ?? (value.results = new global::System.Collections.Generic.List<global::BS.PurchaseResult>());
                     // The field number is captured so that the loop below only consumes entries
                     // that come directly after one another with this same number.
                     int __fieldNumber = source.FieldNumber;

@@ -574,6 +574,7 @@
                         if (heroes == null)
                         {
                             heroes = new global::System.Collections.Generic.List<global::BS.HeroInfo>();
+                            obj.heroes = heroes;
                         }
                         // The current field number is captured so the loop can keep consuming
                         // consecutive entries that carry the same number.

@@ -365,6 +365,7 @@ using ProtoBuf.Meta;
                                 if (lstBool == null)
                                 {
                                     lstBool = new List<bool>();
+                                    player.achieve = lstBool;
                                 }
                                 // Field 14 may arrive in either of two layouts. A non-string wire
                                 // type means each flag came with its own header, so this branch

@@ -581,6 +581,7 @@
                     var heroes = instance.heroes;
                     if (heroes == null) {
                         heroes = new System.Collections.Generic.List<global::BS.HeroInfo>();
+                        instance.heroes = heroes;
                     }
                     do {
                         global::ProtoBuf.SubItemToken heroToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -598,6 +599,7 @@
                     var levels = instance.levels;
                     if (levels == null) {
                         levels = new System.Collections.Generic.List<int>();
+                        instance.levels = levels;
                     }
                     // A repeated scalar field can arrive in two forms. Separate tagged varints
                     // come with a varint wire type, and a packed run comes as one length-delimited
@@ -631,6 +633,7 @@
                     var activeinfos = instance.activeinfos;
                     if (activeinfos == null) {
                         activeinfos = new System.Collections.Generic.List<global::BS.ActiveSkillInfo>();
+                        instance.activeinfos = activeinfos;
                     }
                     do {
                         global::ProtoBuf.SubItemToken activeinfoToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -648,6 +651,7 @@
                     var unlock = instance.unlock;
                     if (unlock == null) {
                         unlock = new System.Collections.Generic.List<bool>();
+                        instance.unlock = unlock;
                     }
                     // Unlock flags use the same two-form rule as the levels field. Each flag is a
                     // varint, whether tagged one by one or packed into a single length-delimited
@@ -674,6 +678,7 @@
                     var trophies = instance.trophies;
                     if (trophies == null) {
                         trophies = new System.Collections.Generic.List<global::BS.TrophyInfo>();
+                        instance.trophies = trophies;
                     }
                     do {
                         global::ProtoBuf.SubItemToken trophyToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
