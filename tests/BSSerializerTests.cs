@@ -18,6 +18,7 @@ public class BSSerializerTests
 
     public static IEnumerable<object[]> KnownTypes() => Types(t => true);
     public static IEnumerable<object[]> Messages() => Types(t => t.IsClass);
+    public static IEnumerable<object[]> WithLists() => Types(t => t.GetFields().Any(f => f.FieldType.IsGenericType));
     public static IEnumerable<object[]> WithCode() => Types(t => (t.GetField("code")?.FieldType ?? t.GetProperty("code")?.PropertyType) == typeof(ProtocolCode));
 
     private static IEnumerable<object[]> Types(Func<Type, bool> which) =>
@@ -79,6 +80,17 @@ public class BSSerializerTests
         var expected = Write(Model, existing);
         Assert.Same(existing, Model.Deserialize(new MemoryStream(Unknown), existing, type));
         Assert.Equal(expected.Concat(Unknown), Write(Model, existing));
+    }
+
+    [Theory]
+    [MemberData(nameof(WithLists))]
+    public void ReadIntoAnObjectWithoutListsFillsThem(string name)
+    {
+        var type = TypeOf(name);
+        var sent = Fill(type);
+        var existing = Activator.CreateInstance(type);
+        foreach (var field in type.GetFields().Where(f => f.FieldType.IsGenericType)) field.SetValue(existing, null);
+        AssertSame(sent, Model.Deserialize(new MemoryStream(Write(Model, sent)), existing, type));
     }
 
     private static Type TypeOf(string name) => typeof(ReqSignUp).Assembly.GetType("BS." + name);
