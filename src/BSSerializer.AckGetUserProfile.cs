@@ -20,7 +20,7 @@ public sealed partial class BSSerializer : TypeModel
         {
             switch (fieldNumber)
             {
-                case ((int)1):
+                case 1:
                 {
                     if ((object)value == null)
                     {
@@ -45,7 +45,7 @@ public sealed partial class BSSerializer : TypeModel
                     value.code = code;
                     continue;
                 }
-                case ((int)2):
+                case 2:
                 {
                     if ((object)value == null)
                     {
@@ -56,7 +56,7 @@ public sealed partial class BSSerializer : TypeModel
                     value.heroCode = heroCode;
                     continue;
                 }
-                case ((int)3):
+                case 3:
                 {
                     if ((object)value == null)
                     {
@@ -67,7 +67,7 @@ public sealed partial class BSSerializer : TypeModel
                     value.leagueGrade = leagueGrade;
                     continue;
                 }
-                case ((int)4):
+                case 4:
                 {
                     if ((object)value == null)
                     {
@@ -78,7 +78,7 @@ public sealed partial class BSSerializer : TypeModel
                     value.leaguePoint = leaguePoint;
                     continue;
                 }
-                case ((int)5):
+                case 5:
                 {
                     if ((object)value == null)
                     {

@@ -27,7 +27,7 @@ public sealed partial class BSSerializer : TypeModel
         // reader's default for this field is different, a message sent with code 10044 decodes as
         // that other value. Every other code, including 0, is written explicitly; code 0 costs the
         // two bytes 08 00.
-        if (val != (ProtocolCode)10044)
+        if (val != ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044)
         {
             // field 1, type Varint
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -43,22 +43,22 @@ public sealed partial class BSSerializer : TypeModel
             {
                 // Codes 0 through 11 fit in one varint byte, so field 1 takes two bytes with its
                 // tag. For example, code 3 is written as 08 03.
-                case (ProtocolCode)0:
+                case ProtocolCode.STATUS_OK:
                     ProtoWriter.WriteInt32((int)0, writer);
                     break;
-                case (ProtocolCode)1:
+                case ProtocolCode.COMMON_EXCEPTION:
                     ProtoWriter.WriteInt32((int)1, writer);
                     break;
-                case (ProtocolCode)2:
+                case ProtocolCode.COMMON_DUPLICATED:
                     ProtoWriter.WriteInt32((int)2, writer);
                     break;
-                case (ProtocolCode)3:
+                case ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
                     ProtoWriter.WriteInt32((int)3, writer);
                     break;
-                case (ProtocolCode)10:
+                case ProtocolCode.COMMON_ARGUMENT_NOT_SET:
                     ProtoWriter.WriteInt32((int)10, writer);
                     break;
-                case (ProtocolCode)11:
+                case ProtocolCode.COMMON_ARGUMENT_INVALID:
                     ProtoWriter.WriteInt32((int)11, writer);
                     break;
                 // Case order has no effect on which branch runs. Here 10101 to 10106 come before
@@ -67,1515 +67,1515 @@ public sealed partial class BSSerializer : TypeModel
                 // constants. Values from 128 to 16383, which covers every 10xxx code, take two
                 // varint bytes. For example, 10001 is 17 plus 78 times 128 and is written as 08 91
                 // 4E.
-                case (ProtocolCode)10101:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
                     ProtoWriter.WriteInt32((int)10101, writer);
                     break;
-                case (ProtocolCode)10102:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
                     ProtoWriter.WriteInt32((int)10102, writer);
                     break;
-                case (ProtocolCode)10103:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
                     ProtoWriter.WriteInt32((int)10103, writer);
                     break;
-                case (ProtocolCode)10104:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
                     ProtoWriter.WriteInt32((int)10104, writer);
                     break;
-                case (ProtocolCode)10105:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
                     ProtoWriter.WriteInt32((int)10105, writer);
                     break;
-                case (ProtocolCode)10106:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
                     ProtoWriter.WriteInt32((int)10106, writer);
                     break;
-                case (ProtocolCode)10001:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
                     ProtoWriter.WriteInt32((int)10001, writer);
                     break;
-                case (ProtocolCode)10002:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
                     ProtoWriter.WriteInt32((int)10002, writer);
                     break;
-                case (ProtocolCode)10003:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
                     ProtoWriter.WriteInt32((int)10003, writer);
                     break;
-                case (ProtocolCode)10004:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
                     ProtoWriter.WriteInt32((int)10004, writer);
                     break;
-                case (ProtocolCode)10005:
+                case ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
                     ProtoWriter.WriteInt32((int)10005, writer);
                     break;
-                case (ProtocolCode)10006:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
                     ProtoWriter.WriteInt32((int)10006, writer);
                     break;
-                case (ProtocolCode)10007:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
                     ProtoWriter.WriteInt32((int)10007, writer);
                     break;
-                case (ProtocolCode)10008:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
                     ProtoWriter.WriteInt32((int)10008, writer);
                     break;
-                case (ProtocolCode)10009:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
                     ProtoWriter.WriteInt32((int)10009, writer);
                     break;
-                case (ProtocolCode)10010:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
                     ProtoWriter.WriteInt32((int)10010, writer);
                     break;
-                case (ProtocolCode)10011:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
                     ProtoWriter.WriteInt32((int)10011, writer);
                     break;
-                case (ProtocolCode)10012:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
                     ProtoWriter.WriteInt32((int)10012, writer);
                     break;
-                case (ProtocolCode)10013:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
                     ProtoWriter.WriteInt32((int)10013, writer);
                     break;
-                case (ProtocolCode)10014:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
                     ProtoWriter.WriteInt32((int)10014, writer);
                     break;
-                case (ProtocolCode)10015:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
                     ProtoWriter.WriteInt32((int)10015, writer);
                     break;
-                case (ProtocolCode)10016:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
                     ProtoWriter.WriteInt32((int)10016, writer);
                     break;
-                case (ProtocolCode)10017:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
                     ProtoWriter.WriteInt32((int)10017, writer);
                     break;
-                case (ProtocolCode)10018:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
                     ProtoWriter.WriteInt32((int)10018, writer);
                     break;
-                case (ProtocolCode)10019:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
                     ProtoWriter.WriteInt32((int)10019, writer);
                     break;
-                case (ProtocolCode)10020:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
                     ProtoWriter.WriteInt32((int)10020, writer);
                     break;
-                case (ProtocolCode)10021:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
                     ProtoWriter.WriteInt32((int)10021, writer);
                     break;
-                case (ProtocolCode)10022:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
                     ProtoWriter.WriteInt32((int)10022, writer);
                     break;
-                case (ProtocolCode)10023:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
                     ProtoWriter.WriteInt32((int)10023, writer);
                     break;
-                case (ProtocolCode)10024:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
                     ProtoWriter.WriteInt32((int)10024, writer);
                     break;
-                case (ProtocolCode)10025:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
                     ProtoWriter.WriteInt32((int)10025, writer);
                     break;
-                case (ProtocolCode)10026:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
                     ProtoWriter.WriteInt32((int)10026, writer);
                     break;
-                case (ProtocolCode)10027:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
                     ProtoWriter.WriteInt32((int)10027, writer);
                     break;
-                case (ProtocolCode)10028:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
                     ProtoWriter.WriteInt32((int)10028, writer);
                     break;
-                case (ProtocolCode)10029:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
                     ProtoWriter.WriteInt32((int)10029, writer);
                     break;
-                case (ProtocolCode)10030:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
                     ProtoWriter.WriteInt32((int)10030, writer);
                     break;
-                case (ProtocolCode)10031:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
                     ProtoWriter.WriteInt32((int)10031, writer);
                     break;
-                case (ProtocolCode)10032:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
                     ProtoWriter.WriteInt32((int)10032, writer);
                     break;
-                case (ProtocolCode)10033:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
                     ProtoWriter.WriteInt32((int)10033, writer);
                     break;
-                case (ProtocolCode)10034:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
                     ProtoWriter.WriteInt32((int)10034, writer);
                     break;
-                case (ProtocolCode)10035:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
                     ProtoWriter.WriteInt32((int)10035, writer);
                     break;
-                case (ProtocolCode)10036:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
                     ProtoWriter.WriteInt32((int)10036, writer);
                     break;
-                case (ProtocolCode)10037:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
                     ProtoWriter.WriteInt32((int)10037, writer);
                     break;
-                case (ProtocolCode)10038:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
                     ProtoWriter.WriteInt32((int)10038, writer);
                     break;
-                case (ProtocolCode)10039:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
                     ProtoWriter.WriteInt32((int)10039, writer);
                     break;
-                case (ProtocolCode)10040:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
                     ProtoWriter.WriteInt32((int)10040, writer);
                     break;
-                case (ProtocolCode)10041:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
                     ProtoWriter.WriteInt32((int)10041, writer);
                     break;
-                case (ProtocolCode)10042:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
                     ProtoWriter.WriteInt32((int)10042, writer);
                     break;
-                case (ProtocolCode)10043:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
                     ProtoWriter.WriteInt32((int)10043, writer);
                     break;
-                case (ProtocolCode)10044:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
                     ProtoWriter.WriteInt32((int)10044, writer);
                     break;
-                case (ProtocolCode)10045:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
                     ProtoWriter.WriteInt32((int)10045, writer);
                     break;
-                case (ProtocolCode)10046:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
                     ProtoWriter.WriteInt32((int)10046, writer);
                     break;
                 // From 16384 upward a varint needs three bytes, and this holds for every code from
                 // 20001 on. 20001 is 33 plus 28 times 128 plus 1 times 16384, so it is written as
                 // 08 A1 9C 01. All listed values are non-negative, so none takes the ten-byte form
                 // protobuf uses for a negative int32.
-                case (ProtocolCode)20001:
+                case ProtocolCode.SHOP_NOT_REAL_EQUIPID:
                     ProtoWriter.WriteInt32((int)20001, writer);
                     break;
-                case (ProtocolCode)20002:
+                case ProtocolCode.MAP_NOT_EXIST:
                     ProtoWriter.WriteInt32((int)20002, writer);
                     break;
-                case (ProtocolCode)20003:
+                case ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
                     ProtoWriter.WriteInt32((int)20003, writer);
                     break;
-                case (ProtocolCode)20004:
+                case ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32((int)20004, writer);
                     break;
-                case (ProtocolCode)20005:
+                case ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
                     ProtoWriter.WriteInt32((int)20005, writer);
                     break;
-                case (ProtocolCode)20006:
+                case ProtocolCode.SHOP_ISLAND_NOT_EXIST:
                     ProtoWriter.WriteInt32((int)20006, writer);
                     break;
-                case (ProtocolCode)20007:
+                case ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
                     ProtoWriter.WriteInt32((int)20007, writer);
                     break;
-                case (ProtocolCode)20008:
+                case ProtocolCode.SHOP_PROP_NOT_VALIDITY:
                     ProtoWriter.WriteInt32((int)20008, writer);
                     break;
-                case (ProtocolCode)20009:
+                case ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32((int)20009, writer);
                     break;
-                case (ProtocolCode)20010:
+                case ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
                     ProtoWriter.WriteInt32((int)20010, writer);
                     break;
-                case (ProtocolCode)20011:
+                case ProtocolCode.SHOP_NOT_LOCKED_BOARD:
                     ProtoWriter.WriteInt32((int)20011, writer);
                     break;
-                case (ProtocolCode)20012:
+                case ProtocolCode.SHOP_NOT_REAL_ISLAND:
                     ProtoWriter.WriteInt32((int)20012, writer);
                     break;
-                case (ProtocolCode)20101:
+                case ProtocolCode.SHOP_ERROR_20101:
                     ProtoWriter.WriteInt32((int)20101, writer);
                     break;
-                case (ProtocolCode)20102:
+                case ProtocolCode.SHOP_ERROR_20102:
                     ProtoWriter.WriteInt32((int)20102, writer);
                     break;
-                case (ProtocolCode)20103:
+                case ProtocolCode.SHOP_ERROR_20103:
                     ProtoWriter.WriteInt32((int)20103, writer);
                     break;
-                case (ProtocolCode)20104:
+                case ProtocolCode.SHOP_ERROR_20104:
                     ProtoWriter.WriteInt32((int)20104, writer);
                     break;
-                case (ProtocolCode)20105:
+                case ProtocolCode.SHOP_ERROR_20105:
                     ProtoWriter.WriteInt32((int)20105, writer);
                     break;
-                case (ProtocolCode)20106:
+                case ProtocolCode.SHOP_ERROR_20106:
                     ProtoWriter.WriteInt32((int)20106, writer);
                     break;
-                case (ProtocolCode)20107:
+                case ProtocolCode.SHOP_ERROR_20107:
                     ProtoWriter.WriteInt32((int)20107, writer);
                     break;
-                case (ProtocolCode)20108:
+                case ProtocolCode.SHOP_ERROR_20108:
                     ProtoWriter.WriteInt32((int)20108, writer);
                     break;
-                case (ProtocolCode)20109:
+                case ProtocolCode.SHOP_ERROR_20109:
                     ProtoWriter.WriteInt32((int)20109, writer);
                     break;
-                case (ProtocolCode)20110:
+                case ProtocolCode.SHOP_ERROR_20110:
                     ProtoWriter.WriteInt32((int)20110, writer);
                     break;
-                case (ProtocolCode)20013:
+                case ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32((int)20013, writer);
                     break;
-                case (ProtocolCode)20014:
+                case ProtocolCode.USER_PROP_NOT_ENOUGH:
                     ProtoWriter.WriteInt32((int)20014, writer);
                     break;
-                case (ProtocolCode)20201:
+                case ProtocolCode.USER_PROP_ERROR_20201:
                     ProtoWriter.WriteInt32((int)20201, writer);
                     break;
-                case (ProtocolCode)20202:
+                case ProtocolCode.USER_PROP_ERROR_20202:
                     ProtoWriter.WriteInt32((int)20202, writer);
                     break;
-                case (ProtocolCode)20203:
+                case ProtocolCode.USER_PROP_ERROR_20203:
                     ProtoWriter.WriteInt32((int)20203, writer);
                     break;
-                case (ProtocolCode)20204:
+                case ProtocolCode.USER_PROP_ERROR_20204:
                     ProtoWriter.WriteInt32((int)20204, writer);
                     break;
-                case (ProtocolCode)20015:
+                case ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
                     ProtoWriter.WriteInt32((int)20015, writer);
                     break;
-                case (ProtocolCode)20016:
+                case ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
                     ProtoWriter.WriteInt32((int)20016, writer);
                     break;
-                case (ProtocolCode)20017:
+                case ProtocolCode.MAP_NOT_FINISHED:
                     ProtoWriter.WriteInt32((int)20017, writer);
                     break;
-                case (ProtocolCode)20018:
+                case ProtocolCode.MAP_ERROR_20018:
                     ProtoWriter.WriteInt32((int)20018, writer);
                     break;
-                case (ProtocolCode)20019:
+                case ProtocolCode.MAP_ERROR_20019:
                     ProtoWriter.WriteInt32((int)20019, writer);
                     break;
-                case (ProtocolCode)20020:
+                case ProtocolCode.MAP_ERROR_20020:
                     ProtoWriter.WriteInt32((int)20020, writer);
                     break;
-                case (ProtocolCode)20021:
+                case ProtocolCode.MAP_ERROR_20021:
                     ProtoWriter.WriteInt32((int)20021, writer);
                     break;
-                case (ProtocolCode)20022:
+                case ProtocolCode.MAP_ERROR_20022:
                     ProtoWriter.WriteInt32((int)20022, writer);
                     break;
-                case (ProtocolCode)20023:
+                case ProtocolCode.MAP_ERROR_20023:
                     ProtoWriter.WriteInt32((int)20023, writer);
                     break;
-                case (ProtocolCode)20024:
+                case ProtocolCode.MAP_ERROR_20024:
                     ProtoWriter.WriteInt32((int)20024, writer);
                     break;
-                case (ProtocolCode)20025:
+                case ProtocolCode.MAP_ERROR_20025:
                     ProtoWriter.WriteInt32((int)20025, writer);
                     break;
-                case (ProtocolCode)20026:
+                case ProtocolCode.MAP_ERROR_20026:
                     ProtoWriter.WriteInt32((int)20026, writer);
                     break;
-                case (ProtocolCode)20027:
+                case ProtocolCode.MAP_ERROR_20027:
                     ProtoWriter.WriteInt32((int)20027, writer);
                     break;
-                case (ProtocolCode)20028:
+                case ProtocolCode.MAP_ERROR_20028:
                     ProtoWriter.WriteInt32((int)20028, writer);
                     break;
-                case (ProtocolCode)20029:
+                case ProtocolCode.MAP_ERROR_20029:
                     ProtoWriter.WriteInt32((int)20029, writer);
                     break;
-                case (ProtocolCode)20030:
+                case ProtocolCode.MAP_ERROR_20030:
                     ProtoWriter.WriteInt32((int)20030, writer);
                     break;
-                case (ProtocolCode)20031:
+                case ProtocolCode.MAP_ERROR_20031:
                     ProtoWriter.WriteInt32((int)20031, writer);
                     break;
-                case (ProtocolCode)20032:
+                case ProtocolCode.MAP_ERROR_20032:
                     ProtoWriter.WriteInt32((int)20032, writer);
                     break;
-                case (ProtocolCode)20033:
+                case ProtocolCode.MAP_ERROR_20033:
                     ProtoWriter.WriteInt32((int)20033, writer);
                     break;
-                case (ProtocolCode)20034:
+                case ProtocolCode.MAP_ERROR_20034:
                     ProtoWriter.WriteInt32((int)20034, writer);
                     break;
-                case (ProtocolCode)20035:
+                case ProtocolCode.MAP_ERROR_20035:
                     ProtoWriter.WriteInt32((int)20035, writer);
                     break;
-                case (ProtocolCode)20036:
+                case ProtocolCode.MAP_ERROR_20036:
                     ProtoWriter.WriteInt32((int)20036, writer);
                     break;
-                case (ProtocolCode)20037:
+                case ProtocolCode.MAP_ERROR_20037:
                     ProtoWriter.WriteInt32((int)20037, writer);
                     break;
-                case (ProtocolCode)20038:
+                case ProtocolCode.MAP_ERROR_20038:
                     ProtoWriter.WriteInt32((int)20038, writer);
                     break;
-                case (ProtocolCode)20039:
+                case ProtocolCode.MAP_ERROR_20039:
                     ProtoWriter.WriteInt32((int)20039, writer);
                     break;
-                case (ProtocolCode)20040:
+                case ProtocolCode.MAP_ERROR_20040:
                     ProtoWriter.WriteInt32((int)20040, writer);
                     break;
-                case (ProtocolCode)20041:
+                case ProtocolCode.MAP_ERROR_20041:
                     ProtoWriter.WriteInt32((int)20041, writer);
                     break;
-                case (ProtocolCode)20042:
+                case ProtocolCode.MAP_ERROR_20042:
                     ProtoWriter.WriteInt32((int)20042, writer);
                     break;
-                case (ProtocolCode)20043:
+                case ProtocolCode.MAP_ERROR_20043:
                     ProtoWriter.WriteInt32((int)20043, writer);
                     break;
-                case (ProtocolCode)20044:
+                case ProtocolCode.MAP_ERROR_20044:
                     ProtoWriter.WriteInt32((int)20044, writer);
                     break;
-                case (ProtocolCode)20045:
+                case ProtocolCode.MAP_ERROR_20045:
                     ProtoWriter.WriteInt32((int)20045, writer);
                     break;
-                case (ProtocolCode)20046:
+                case ProtocolCode.MAP_ERROR_20046:
                     ProtoWriter.WriteInt32((int)20046, writer);
                     break;
-                case (ProtocolCode)20047:
+                case ProtocolCode.MAP_ERROR_20047:
                     ProtoWriter.WriteInt32((int)20047, writer);
                     break;
-                case (ProtocolCode)20048:
+                case ProtocolCode.MAP_ERROR_20048:
                     ProtoWriter.WriteInt32((int)20048, writer);
                     break;
-                case (ProtocolCode)20521:
+                case ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32((int)20521, writer);
                     break;
-                case (ProtocolCode)20522:
+                case ProtocolCode.BUILDING_INVALID_TASK_TYPE:
                     ProtoWriter.WriteInt32((int)20522, writer);
                     break;
-                case (ProtocolCode)20523:
+                case ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
                     ProtoWriter.WriteInt32((int)20523, writer);
                     break;
-                case (ProtocolCode)20524:
+                case ProtocolCode.BUILDING:
                     ProtoWriter.WriteInt32((int)20524, writer);
                     break;
-                case (ProtocolCode)20525:
+                case ProtocolCode.BUILDING_ERROR_20525:
                     ProtoWriter.WriteInt32((int)20525, writer);
                     break;
-                case (ProtocolCode)20526:
+                case ProtocolCode.BUILDING_ERROR_20526:
                     ProtoWriter.WriteInt32((int)20526, writer);
                     break;
-                case (ProtocolCode)20601:
+                case ProtocolCode.DONAE_PROP_GET_FAIL:
                     ProtoWriter.WriteInt32((int)20601, writer);
                     break;
-                case (ProtocolCode)20602:
+                case ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
                     ProtoWriter.WriteInt32((int)20602, writer);
                     break;
-                case (ProtocolCode)20603:
+                case ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
                     ProtoWriter.WriteInt32((int)20603, writer);
                     break;
-                case (ProtocolCode)20604:
+                case ProtocolCode.DONAE_TASK_EXPIRED:
                     ProtoWriter.WriteInt32((int)20604, writer);
                     break;
-                case (ProtocolCode)20605:
+                case ProtocolCode.MAP_INVALID_FOR_MAP:
                     ProtoWriter.WriteInt32((int)20605, writer);
                     break;
-                case (ProtocolCode)20606:
+                case ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
                     ProtoWriter.WriteInt32((int)20606, writer);
                     break;
-                case (ProtocolCode)20607:
+                case ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
                     ProtoWriter.WriteInt32((int)20607, writer);
                     break;
-                case (ProtocolCode)20608:
+                case ProtocolCode.DONAE_PROP_RECORD_FAIL:
                     ProtoWriter.WriteInt32((int)20608, writer);
                     break;
-                case (ProtocolCode)20609:
+                case ProtocolCode.DONAE_OTHER_DONATE_ERROR:
                     ProtoWriter.WriteInt32((int)20609, writer);
                     break;
-                case (ProtocolCode)20610:
+                case ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
                     ProtoWriter.WriteInt32((int)20610, writer);
                     break;
-                case (ProtocolCode)20701:
+                case ProtocolCode.ALREADY_CONSTRUCTION:
                     ProtoWriter.WriteInt32((int)20701, writer);
                     break;
-                case (ProtocolCode)20702:
+                case ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
                     ProtoWriter.WriteInt32((int)20702, writer);
                     break;
-                case (ProtocolCode)20703:
+                case ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
                     ProtoWriter.WriteInt32((int)20703, writer);
                     break;
-                case (ProtocolCode)20704:
+                case ProtocolCode.MAP_LCOKED:
                     ProtoWriter.WriteInt32((int)20704, writer);
                     break;
-                case (ProtocolCode)20705:
+                case ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
                     ProtoWriter.WriteInt32((int)20705, writer);
                     break;
-                case (ProtocolCode)20706:
+                case ProtocolCode.TASKINDEX_ERROR:
                     ProtoWriter.WriteInt32((int)20706, writer);
                     break;
-                case (ProtocolCode)20707:
+                case ProtocolCode.NA_BOARD_CONDITION_ERROR:
                     ProtoWriter.WriteInt32((int)20707, writer);
                     break;
-                case (ProtocolCode)20708:
+                case ProtocolCode.NA_UPDATE_BOARD_FAIL:
                     ProtoWriter.WriteInt32((int)20708, writer);
                     break;
-                case (ProtocolCode)20709:
+                case ProtocolCode.NA_SUPER_LIMIT_FUNA:
                     ProtoWriter.WriteInt32((int)20709, writer);
                     break;
-                case (ProtocolCode)20710:
+                case ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
                     ProtoWriter.WriteInt32((int)20710, writer);
                     break;
-                case (ProtocolCode)20711:
+                case ProtocolCode.BOARD_ID_ALREADY_EXIST:
                     ProtoWriter.WriteInt32((int)20711, writer);
                     break;
-                case (ProtocolCode)20712:
+                case ProtocolCode.NA_INVALID_FOR_FUNA:
                     ProtoWriter.WriteInt32((int)20712, writer);
                     break;
-                case (ProtocolCode)20713:
+                case ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
                     ProtoWriter.WriteInt32((int)20713, writer);
                     break;
-                case (ProtocolCode)20714:
+                case ProtocolCode.BOARD_NOT_A_VALID_FUNA:
                     ProtoWriter.WriteInt32((int)20714, writer);
                     break;
-                case (ProtocolCode)20715:
+                case ProtocolCode.NO_NEED_TO_SPEED_BUILD:
                     ProtoWriter.WriteInt32((int)20715, writer);
                     break;
-                case (ProtocolCode)20716:
+                case ProtocolCode.SHOVEL_IS_UNLOAD:
                     ProtoWriter.WriteInt32((int)20716, writer);
                     break;
-                case (ProtocolCode)20717:
+                case ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
                     ProtoWriter.WriteInt32((int)20717, writer);
                     break;
-                case (ProtocolCode)20718:
+                case ProtocolCode.NA_MANY_FUNA_WORK:
                     ProtoWriter.WriteInt32((int)20718, writer);
                     break;
-                case (ProtocolCode)20719:
+                case ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
                     ProtoWriter.WriteInt32((int)20719, writer);
                     break;
-                case (ProtocolCode)20720:
+                case ProtocolCode.NA_UPDATE_BROAD_FAIL:
                     ProtoWriter.WriteInt32((int)20720, writer);
                     break;
-                case (ProtocolCode)20721:
+                case ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
                     ProtoWriter.WriteInt32((int)20721, writer);
                     break;
-                case (ProtocolCode)20722:
+                case ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
                     ProtoWriter.WriteInt32((int)20722, writer);
                     break;
-                case (ProtocolCode)20723:
+                case ProtocolCode.NA_CLICK_SUPERVISION:
                     ProtoWriter.WriteInt32((int)20723, writer);
                     break;
-                case (ProtocolCode)20724:
+                case ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
                     ProtoWriter.WriteInt32((int)20724, writer);
                     break;
-                case (ProtocolCode)20725:
+                case ProtocolCode.NA_MAPSHOVELININVALID:
                     ProtoWriter.WriteInt32((int)20725, writer);
                     break;
-                case (ProtocolCode)20726:
+                case ProtocolCode.NA_CONSTRUCTION_FAILED:
                     ProtoWriter.WriteInt32((int)20726, writer);
                     break;
-                case (ProtocolCode)20727:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
                     ProtoWriter.WriteInt32((int)20727, writer);
                     break;
-                case (ProtocolCode)20728:
+                case ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
                     ProtoWriter.WriteInt32((int)20728, writer);
                     break;
-                case (ProtocolCode)20729:
+                case ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
                     ProtoWriter.WriteInt32((int)20729, writer);
                     break;
-                case (ProtocolCode)20730:
+                case ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
                     ProtoWriter.WriteInt32((int)20730, writer);
                     break;
-                case (ProtocolCode)20731:
+                case ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
                     ProtoWriter.WriteInt32((int)20731, writer);
                     break;
-                case (ProtocolCode)20732:
+                case ProtocolCode.NA_CANT_UNLOCK_ISLAND:
                     ProtoWriter.WriteInt32((int)20732, writer);
                     break;
-                case (ProtocolCode)20733:
+                case ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
                     ProtoWriter.WriteInt32((int)20733, writer);
                     break;
-                case (ProtocolCode)20734:
+                case ProtocolCode.NA_MAX_ISLAND_COUNT:
                     ProtoWriter.WriteInt32((int)20734, writer);
                     break;
-                case (ProtocolCode)20735:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
                     ProtoWriter.WriteInt32((int)20735, writer);
                     break;
-                case (ProtocolCode)20736:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
                     ProtoWriter.WriteInt32((int)20736, writer);
                     break;
-                case (ProtocolCode)20737:
+                case ProtocolCode.NA_MAP_ERROR:
                     ProtoWriter.WriteInt32((int)20737, writer);
                     break;
-                case (ProtocolCode)20738:
+                case ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
                     ProtoWriter.WriteInt32((int)20738, writer);
                     break;
-                case (ProtocolCode)20801:
+                case ProtocolCode.COLDDOWN_DIG_FAIL:
                     ProtoWriter.WriteInt32((int)20801, writer);
                     break;
-                case (ProtocolCode)20802:
+                case ProtocolCode.BUILDING_DAMAGED:
                     ProtoWriter.WriteInt32((int)20802, writer);
                     break;
-                case (ProtocolCode)20803:
+                case ProtocolCode.NA_MAP_DAMAGED:
                     ProtoWriter.WriteInt32((int)20803, writer);
                     break;
-                case (ProtocolCode)20804:
+                case ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
                     ProtoWriter.WriteInt32((int)20804, writer);
                     break;
-                case (ProtocolCode)20805:
+                case ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
                     ProtoWriter.WriteInt32((int)20805, writer);
                     break;
-                case (ProtocolCode)20806:
+                case ProtocolCode.NA_SETMETA_ERROR:
                     ProtoWriter.WriteInt32((int)20806, writer);
                     break;
-                case (ProtocolCode)20807:
+                case ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
                     ProtoWriter.WriteInt32((int)20807, writer);
                     break;
-                case (ProtocolCode)20808:
+                case ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
                     ProtoWriter.WriteInt32((int)20808, writer);
                     break;
-                case (ProtocolCode)20809:
+                case ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
                     ProtoWriter.WriteInt32((int)20809, writer);
                     break;
-                case (ProtocolCode)20810:
+                case ProtocolCode.CONSTRUCTION_COLDDOWN_START:
                     ProtoWriter.WriteInt32((int)20810, writer);
                     break;
-                case (ProtocolCode)20811:
+                case ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
                     ProtoWriter.WriteInt32((int)20811, writer);
                     break;
-                case (ProtocolCode)20812:
+                case ProtocolCode.CONSTRUCTION_BAD_INPUT:
                     ProtoWriter.WriteInt32((int)20812, writer);
                     break;
-                case (ProtocolCode)20813:
+                case ProtocolCode.QQZone_NOT_UNLOCK:
                     ProtoWriter.WriteInt32((int)20813, writer);
                     break;
-                case (ProtocolCode)20814:
+                case ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
                     ProtoWriter.WriteInt32((int)20814, writer);
                     break;
-                case (ProtocolCode)20815:
+                case ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
                     ProtoWriter.WriteInt32((int)20815, writer);
                     break;
-                case (ProtocolCode)30000:
+                case ProtocolCode.TASK_REWARD_RRROR:
                     ProtoWriter.WriteInt32((int)30000, writer);
                     break;
-                case (ProtocolCode)20901:
+                case ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
                     ProtoWriter.WriteInt32((int)20901, writer);
                     break;
-                case (ProtocolCode)20902:
+                case ProtocolCode.NA_INVALID_FOR_OVERTIME:
                     ProtoWriter.WriteInt32((int)20902, writer);
                     break;
-                case (ProtocolCode)20903:
+                case ProtocolCode.NA_INVALID_WITH_WRONGMAP:
                     ProtoWriter.WriteInt32((int)20903, writer);
                     break;
-                case (ProtocolCode)20904:
+                case ProtocolCode.NA_INVALID_WITH_REQDATE:
                     ProtoWriter.WriteInt32((int)20904, writer);
                     break;
-                case (ProtocolCode)20905:
+                case ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
                     ProtoWriter.WriteInt32((int)20905, writer);
                     break;
-                case (ProtocolCode)20906:
+                case ProtocolCode.NA_INVALID_WITH_JSONERROR:
                     ProtoWriter.WriteInt32((int)20906, writer);
                     break;
-                case (ProtocolCode)20907:
+                case ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
                     ProtoWriter.WriteInt32((int)20907, writer);
                     break;
-                case (ProtocolCode)20908:
+                case ProtocolCode.TASK_FINISHED_ERROR:
                     ProtoWriter.WriteInt32((int)20908, writer);
                     break;
-                case (ProtocolCode)20909:
+                case ProtocolCode.NA_LEAD_GIFT_REPEAT:
                     ProtoWriter.WriteInt32((int)20909, writer);
                     break;
-                case (ProtocolCode)20910:
+                case ProtocolCode.NA_BOARD_COUNT_ERROR:
                     ProtoWriter.WriteInt32((int)20910, writer);
                     break;
-                case (ProtocolCode)20911:
+                case ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
                     ProtoWriter.WriteInt32((int)20911, writer);
                     break;
-                case (ProtocolCode)20912:
+                case ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
                     ProtoWriter.WriteInt32((int)20912, writer);
                     break;
-                case (ProtocolCode)20913:
+                case ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
                     ProtoWriter.WriteInt32((int)20913, writer);
                     break;
-                case (ProtocolCode)20914:
+                case ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
                     ProtoWriter.WriteInt32((int)20914, writer);
                     break;
-                case (ProtocolCode)20915:
+                case ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
                     ProtoWriter.WriteInt32((int)20915, writer);
                     break;
-                case (ProtocolCode)20916:
+                case ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
                     ProtoWriter.WriteInt32((int)20916, writer);
                     break;
-                case (ProtocolCode)20917:
+                case ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
                     ProtoWriter.WriteInt32((int)20917, writer);
                     break;
-                case (ProtocolCode)20918:
+                case ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
                     ProtoWriter.WriteInt32((int)20918, writer);
                     break;
-                case (ProtocolCode)20919:
+                case ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
                     ProtoWriter.WriteInt32((int)20919, writer);
                     break;
-                case (ProtocolCode)20920:
+                case ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
                     ProtoWriter.WriteInt32((int)20920, writer);
                     break;
-                case (ProtocolCode)20921:
+                case ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
                     ProtoWriter.WriteInt32((int)20921, writer);
                     break;
-                case (ProtocolCode)20922:
+                case ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
                     ProtoWriter.WriteInt32((int)20922, writer);
                     break;
-                case (ProtocolCode)20923:
+                case ProtocolCode.NA_TASK_PUSH_NOTFOUND:
                     ProtoWriter.WriteInt32((int)20923, writer);
                     break;
-                case (ProtocolCode)20924:
+                case ProtocolCode.GIFT_SAVE_ERROR:
                     ProtoWriter.WriteInt32((int)20924, writer);
                     break;
-                case (ProtocolCode)21001:
+                case ProtocolCode.NA_SHOP_0_STARS_INVALID:
                     ProtoWriter.WriteInt32((int)21001, writer);
                     break;
-                case (ProtocolCode)21002:
+                case ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
                     ProtoWriter.WriteInt32((int)21002, writer);
                     break;
-                case (ProtocolCode)21003:
+                case ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
                     ProtoWriter.WriteInt32((int)21003, writer);
                     break;
-                case (ProtocolCode)21004:
+                case ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
                     ProtoWriter.WriteInt32((int)21004, writer);
                     break;
-                case (ProtocolCode)21005:
+                case ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
                     ProtoWriter.WriteInt32((int)21005, writer);
                     break;
-                case (ProtocolCode)21006:
+                case ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
                     ProtoWriter.WriteInt32((int)21006, writer);
                     break;
-                case (ProtocolCode)30001:
+                case ProtocolCode.SETTING_ERROR:
                     ProtoWriter.WriteInt32((int)30001, writer);
                     break;
-                case (ProtocolCode)30002:
+                case ProtocolCode.SETTING_SHARE_ERROR:
                     ProtoWriter.WriteInt32((int)30002, writer);
                     break;
-                case (ProtocolCode)30003:
+                case ProtocolCode.SETTING_INFO_ERROR:
                     ProtoWriter.WriteInt32((int)30003, writer);
                     break;
-                case (ProtocolCode)30004:
+                case ProtocolCode.SETTING_OPENDATE_ERROR:
                     ProtoWriter.WriteInt32((int)30004, writer);
                     break;
-                case (ProtocolCode)30005:
+                case ProtocolCode.SETTING_DOMAINREQ_ERROR:
                     ProtoWriter.WriteInt32((int)30005, writer);
                     break;
-                case (ProtocolCode)30006:
+                case ProtocolCode.SETTING_UPDATE_ERROR:
                     ProtoWriter.WriteInt32((int)30006, writer);
                     break;
-                case (ProtocolCode)30007:
+                case ProtocolCode.SETTING_SELECT_FAIL:
                     ProtoWriter.WriteInt32((int)30007, writer);
                     break;
-                case (ProtocolCode)30008:
+                case ProtocolCode.SETTING_INSERT_FAIL:
                     ProtoWriter.WriteInt32((int)30008, writer);
                     break;
-                case (ProtocolCode)30009:
+                case ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
                     ProtoWriter.WriteInt32((int)30009, writer);
                     break;
-                case (ProtocolCode)30010:
+                case ProtocolCode.SETTING_RE_SHARE_ERROR:
                     ProtoWriter.WriteInt32((int)30010, writer);
                     break;
-                case (ProtocolCode)30011:
+                case ProtocolCode.SETTING_RE_GIFT_ERROR:
                     ProtoWriter.WriteInt32((int)30011, writer);
                     break;
-                case (ProtocolCode)30012:
+                case ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32((int)30012, writer);
                     break;
-                case (ProtocolCode)30013:
+                case ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32((int)30013, writer);
                     break;
-                case (ProtocolCode)30014:
+                case ProtocolCode.SETTING_RE_HOT_ERROR:
                     ProtoWriter.WriteInt32((int)30014, writer);
                     break;
-                case (ProtocolCode)31001:
+                case ProtocolCode.AUDIT_OPEN_ERROR:
                     ProtoWriter.WriteInt32((int)31001, writer);
                     break;
-                case (ProtocolCode)31002:
+                case ProtocolCode.AUDIT_SHUTDOWN_ERROR:
                     ProtoWriter.WriteInt32((int)31002, writer);
                     break;
-                case (ProtocolCode)31003:
+                case ProtocolCode.AUDIT_ADD_SHART_ERROR:
                     ProtoWriter.WriteInt32((int)31003, writer);
                     break;
-                case (ProtocolCode)31004:
+                case ProtocolCode.AUDIT_GET_SHART_ERROR:
                     ProtoWriter.WriteInt32((int)31004, writer);
                     break;
-                case (ProtocolCode)31005:
+                case ProtocolCode.AUDIT_DEL_SHART_ERROR:
                     ProtoWriter.WriteInt32((int)31005, writer);
                     break;
-                case (ProtocolCode)31006:
+                case ProtocolCode.AUDIT_ADD_GIFT_ERROR:
                     ProtoWriter.WriteInt32((int)31006, writer);
                     break;
-                case (ProtocolCode)31007:
+                case ProtocolCode.AUDIT_GET_GIFT_ERROR:
                     ProtoWriter.WriteInt32((int)31007, writer);
                     break;
-                case (ProtocolCode)31008:
+                case ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
                     ProtoWriter.WriteInt32((int)31008, writer);
                     break;
-                case (ProtocolCode)31009:
+                case ProtocolCode.AUDIT_DEL_GIFT_ERROR:
                     ProtoWriter.WriteInt32((int)31009, writer);
                     break;
-                case (ProtocolCode)31010:
+                case ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32((int)31010, writer);
                     break;
-                case (ProtocolCode)31011:
+                case ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
                     ProtoWriter.WriteInt32((int)31011, writer);
                     break;
-                case (ProtocolCode)31012:
+                case ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32((int)31012, writer);
                     break;
-                case (ProtocolCode)31013:
+                case ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
                     ProtoWriter.WriteInt32((int)31013, writer);
                     break;
-                case (ProtocolCode)31014:
+                case ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32((int)31014, writer);
                     break;
-                case (ProtocolCode)31015:
+                case ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
                     ProtoWriter.WriteInt32((int)31015, writer);
                     break;
-                case (ProtocolCode)31016:
+                case ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
                     ProtoWriter.WriteInt32((int)31016, writer);
                     break;
-                case (ProtocolCode)31017:
+                case ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
                     ProtoWriter.WriteInt32((int)31017, writer);
                     break;
-                case (ProtocolCode)31018:
+                case ProtocolCode.AUDIT_YOUTUBE_INVALID:
                     ProtoWriter.WriteInt32((int)31018, writer);
                     break;
-                case (ProtocolCode)31019:
+                case ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
                     ProtoWriter.WriteInt32((int)31019, writer);
                     break;
-                case (ProtocolCode)31020:
+                case ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
                     ProtoWriter.WriteInt32((int)31020, writer);
                     break;
-                case (ProtocolCode)31021:
+                case ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32((int)31021, writer);
                     break;
-                case (ProtocolCode)31022:
+                case ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32((int)31022, writer);
                     break;
-                case (ProtocolCode)31023:
+                case ProtocolCode.AUDIT_YOUTUBE_ISSET:
                     ProtoWriter.WriteInt32((int)31023, writer);
                     break;
-                case (ProtocolCode)31024:
+                case ProtocolCode.AUDIT_DAMAGED2_0_STOP:
                     ProtoWriter.WriteInt32((int)31024, writer);
                     break;
-                case (ProtocolCode)32001:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
                     ProtoWriter.WriteInt32((int)32001, writer);
                     break;
-                case (ProtocolCode)32002:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
                     ProtoWriter.WriteInt32((int)32002, writer);
                     break;
-                case (ProtocolCode)32003:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
                     ProtoWriter.WriteInt32((int)32003, writer);
                     break;
-                case (ProtocolCode)32004:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
                     ProtoWriter.WriteInt32((int)32004, writer);
                     break;
-                case (ProtocolCode)32005:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
                     ProtoWriter.WriteInt32((int)32005, writer);
                     break;
-                case (ProtocolCode)32006:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
                     ProtoWriter.WriteInt32((int)32006, writer);
                     break;
-                case (ProtocolCode)32007:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
                     ProtoWriter.WriteInt32((int)32007, writer);
                     break;
-                case (ProtocolCode)32008:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
                     ProtoWriter.WriteInt32((int)32008, writer);
                     break;
-                case (ProtocolCode)32009:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
                     ProtoWriter.WriteInt32((int)32009, writer);
                     break;
-                case (ProtocolCode)32010:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
                     ProtoWriter.WriteInt32((int)32010, writer);
                     break;
-                case (ProtocolCode)33001:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
                     ProtoWriter.WriteInt32((int)33001, writer);
                     break;
-                case (ProtocolCode)33002:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
                     ProtoWriter.WriteInt32((int)33002, writer);
                     break;
-                case (ProtocolCode)33003:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
                     ProtoWriter.WriteInt32((int)33003, writer);
                     break;
-                case (ProtocolCode)33004:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
                     ProtoWriter.WriteInt32((int)33004, writer);
                     break;
-                case (ProtocolCode)33005:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
                     ProtoWriter.WriteInt32((int)33005, writer);
                     break;
-                case (ProtocolCode)33006:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
                     ProtoWriter.WriteInt32((int)33006, writer);
                     break;
-                case (ProtocolCode)33007:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
                     ProtoWriter.WriteInt32((int)33007, writer);
                     break;
-                case (ProtocolCode)33008:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
                     ProtoWriter.WriteInt32((int)33008, writer);
                     break;
-                case (ProtocolCode)33009:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
                     ProtoWriter.WriteInt32((int)33009, writer);
                     break;
-                case (ProtocolCode)33010:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
                     ProtoWriter.WriteInt32((int)33010, writer);
                     break;
-                case (ProtocolCode)33011:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
                     ProtoWriter.WriteInt32((int)33011, writer);
                     break;
-                case (ProtocolCode)33012:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
                     ProtoWriter.WriteInt32((int)33012, writer);
                     break;
-                case (ProtocolCode)33013:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
                     ProtoWriter.WriteInt32((int)33013, writer);
                     break;
-                case (ProtocolCode)33014:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
                     ProtoWriter.WriteInt32((int)33014, writer);
                     break;
-                case (ProtocolCode)33015:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
                     ProtoWriter.WriteInt32((int)33015, writer);
                     break;
-                case (ProtocolCode)33016:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
                     ProtoWriter.WriteInt32((int)33016, writer);
                     break;
-                case (ProtocolCode)33017:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
                     ProtoWriter.WriteInt32((int)33017, writer);
                     break;
-                case (ProtocolCode)33018:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
                     ProtoWriter.WriteInt32((int)33018, writer);
                     break;
-                case (ProtocolCode)33019:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
                     ProtoWriter.WriteInt32((int)33019, writer);
                     break;
-                case (ProtocolCode)33020:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
                     ProtoWriter.WriteInt32((int)33020, writer);
                     break;
-                case (ProtocolCode)34001:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
                     ProtoWriter.WriteInt32((int)34001, writer);
                     break;
-                case (ProtocolCode)34002:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
                     ProtoWriter.WriteInt32((int)34002, writer);
                     break;
-                case (ProtocolCode)34003:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
                     ProtoWriter.WriteInt32((int)34003, writer);
                     break;
-                case (ProtocolCode)34004:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
                     ProtoWriter.WriteInt32((int)34004, writer);
                     break;
-                case (ProtocolCode)34005:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
                     ProtoWriter.WriteInt32((int)34005, writer);
                     break;
-                case (ProtocolCode)34006:
+                case ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
                     ProtoWriter.WriteInt32((int)34006, writer);
                     break;
-                case (ProtocolCode)34007:
+                case ProtocolCode.STAR_PARASE_ERROR:
                     ProtoWriter.WriteInt32((int)34007, writer);
                     break;
-                case (ProtocolCode)34008:
+                case ProtocolCode.STAR_GIFT_TYPE_ERROR:
                     ProtoWriter.WriteInt32((int)34008, writer);
                     break;
-                case (ProtocolCode)34009:
+                case ProtocolCode.STAR_GIFT_ERROR:
                     ProtoWriter.WriteInt32((int)34009, writer);
                     break;
-                case (ProtocolCode)34010:
+                case ProtocolCode.STAR_PROGRESS_ERROR:
                     ProtoWriter.WriteInt32((int)34010, writer);
                     break;
-                case (ProtocolCode)34011:
+                case ProtocolCode.STAR_GIFT_GETTED:
                     ProtoWriter.WriteInt32((int)34011, writer);
                     break;
-                case (ProtocolCode)34012:
+                case ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
                     ProtoWriter.WriteInt32((int)34012, writer);
                     break;
-                case (ProtocolCode)34013:
+                case ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
                     ProtoWriter.WriteInt32((int)34013, writer);
                     break;
-                case (ProtocolCode)34014:
+                case ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
                     ProtoWriter.WriteInt32((int)34014, writer);
                     break;
-                case (ProtocolCode)34015:
+                case ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
                     ProtoWriter.WriteInt32((int)34015, writer);
                     break;
-                case (ProtocolCode)34016:
+                case ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
                     ProtoWriter.WriteInt32((int)34016, writer);
                     break;
-                case (ProtocolCode)34017:
+                case ProtocolCode.STAR_NOT_ENOUGH:
                     ProtoWriter.WriteInt32((int)34017, writer);
                     break;
-                case (ProtocolCode)34018:
+                case ProtocolCode.STAR_NOT_INGAME:
                     ProtoWriter.WriteInt32((int)34018, writer);
                     break;
                 // 34019 and 34020 have no case, so those values reach the default branch like any
                 // other unlisted code.
-                case (ProtocolCode)34021:
+                case ProtocolCode.STAR_ALL_ERROR:
                     ProtoWriter.WriteInt32((int)34021, writer);
                     break;
-                case (ProtocolCode)34022:
+                case ProtocolCode.STAR_JSON_ERROR:
                     ProtoWriter.WriteInt32((int)34022, writer);
                     break;
-                case (ProtocolCode)34023:
+                case ProtocolCode.STAR_SAVE_commonFairy_ERROR:
                     ProtoWriter.WriteInt32((int)34023, writer);
                     break;
-                case (ProtocolCode)34024:
+                case ProtocolCode.STAR_SAVE_COLLECT_ERROR:
                     ProtoWriter.WriteInt32((int)34024, writer);
                     break;
                 // 34025 and 34026 have no case either and also reach the default branch.
-                case (ProtocolCode)34027:
+                case ProtocolCode.GIFT_CHARM_TYPE_ERROR:
                     ProtoWriter.WriteInt32((int)34027, writer);
                     break;
-                case (ProtocolCode)34028:
+                case ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
                     ProtoWriter.WriteInt32((int)34028, writer);
                     break;
-                case (ProtocolCode)34029:
+                case ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
                     ProtoWriter.WriteInt32((int)34029, writer);
                     break;
-                case (ProtocolCode)34030:
+                case ProtocolCode.GIFT_CHARM_GOT_GIFT:
                     ProtoWriter.WriteInt32((int)34030, writer);
                     break;
-                case (ProtocolCode)34031:
+                case ProtocolCode.GIFT_CHARM_ALL_PRE:
                     ProtoWriter.WriteInt32((int)34031, writer);
                     break;
-                case (ProtocolCode)34032:
+                case ProtocolCode.GIFT_CHARM_ALL_ERROR:
                     ProtoWriter.WriteInt32((int)34032, writer);
                     break;
-                case (ProtocolCode)34033:
+                case ProtocolCode.GIFT_CHARMTERM_ERROR:
                     ProtoWriter.WriteInt32((int)34033, writer);
                     break;
-                case (ProtocolCode)34034:
+                case ProtocolCode.GIFT_CHARM_RETURN_99:
                     ProtoWriter.WriteInt32((int)34034, writer);
                     break;
-                case (ProtocolCode)34035:
+                case ProtocolCode.GIFT_CHARM_NOT_EXIST:
                     ProtoWriter.WriteInt32((int)34035, writer);
                     break;
-                case (ProtocolCode)34036:
+                case ProtocolCode.GIFT_CHARM_FORMATERR:
                     ProtoWriter.WriteInt32((int)34036, writer);
                     break;
-                case (ProtocolCode)34037:
+                case ProtocolCode.GIFT_CHARM_UNKNOWN:
                     ProtoWriter.WriteInt32((int)34037, writer);
                     break;
-                case (ProtocolCode)34038:
+                case ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
                     ProtoWriter.WriteInt32((int)34038, writer);
                     break;
-                case (ProtocolCode)34039:
+                case ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
                     ProtoWriter.WriteInt32((int)34039, writer);
                     break;
-                case (ProtocolCode)34040:
+                case ProtocolCode.GIFT_CHARM_ERROR_34040:
                     ProtoWriter.WriteInt32((int)34040, writer);
                     break;
-                case (ProtocolCode)35000:
+                case ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
                     ProtoWriter.WriteInt32((int)35000, writer);
                     break;
-                case (ProtocolCode)35001:
+                case ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
                     ProtoWriter.WriteInt32((int)35001, writer);
                     break;
-                case (ProtocolCode)35002:
+                case ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
                     ProtoWriter.WriteInt32((int)35002, writer);
                     break;
-                case (ProtocolCode)35003:
+                case ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
                     ProtoWriter.WriteInt32((int)35003, writer);
                     break;
-                case (ProtocolCode)35004:
+                case ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
                     ProtoWriter.WriteInt32((int)35004, writer);
                     break;
-                case (ProtocolCode)35005:
+                case ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
                     ProtoWriter.WriteInt32((int)35005, writer);
                     break;
-                case (ProtocolCode)35006:
+                case ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
                     ProtoWriter.WriteInt32((int)35006, writer);
                     break;
-                case (ProtocolCode)35007:
+                case ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
                     ProtoWriter.WriteInt32((int)35007, writer);
                     break;
-                case (ProtocolCode)36000:
+                case ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
                     ProtoWriter.WriteInt32((int)36000, writer);
                     break;
-                case (ProtocolCode)36001:
+                case ProtocolCode.NA_NOT_USED_TO_SHOVEL:
                     ProtoWriter.WriteInt32((int)36001, writer);
                     break;
-                case (ProtocolCode)36002:
+                case ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
                     ProtoWriter.WriteInt32((int)36002, writer);
                     break;
-                case (ProtocolCode)36003:
+                case ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
                     ProtoWriter.WriteInt32((int)36003, writer);
                     break;
-                case (ProtocolCode)36004:
+                case ProtocolCode.FB_UPDATASTAR_TOOBIG:
                     ProtoWriter.WriteInt32((int)36004, writer);
                     break;
-                case (ProtocolCode)36005:
+                case ProtocolCode.NA_TASK_ERROR_NODE:
                     ProtoWriter.WriteInt32((int)36005, writer);
                     break;
-                case (ProtocolCode)36006:
+                case ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
                     ProtoWriter.WriteInt32((int)36006, writer);
                     break;
-                case (ProtocolCode)36007:
+                case ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
                     ProtoWriter.WriteInt32((int)36007, writer);
                     break;
-                case (ProtocolCode)37000:
+                case ProtocolCode.COMMON_ENTERING_ERROR:
                     ProtoWriter.WriteInt32((int)37000, writer);
                     break;
-                case (ProtocolCode)37001:
+                case ProtocolCode.COMMON_NOT_FOUND_UUID:
                     ProtoWriter.WriteInt32((int)37001, writer);
                     break;
-                case (ProtocolCode)37002:
+                case ProtocolCode.COMMON_USER_NOT_FOUND:
                     ProtoWriter.WriteInt32((int)37002, writer);
                     break;
-                case (ProtocolCode)37003:
+                case ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
                     ProtoWriter.WriteInt32((int)37003, writer);
                     break;
-                case (ProtocolCode)37004:
+                case ProtocolCode.COMMON_JEDIS_FAIL:
                     ProtoWriter.WriteInt32((int)37004, writer);
                     break;
-                case (ProtocolCode)37005:
+                case ProtocolCode.COMMON_DATA_SAVE_ERROR:
                     ProtoWriter.WriteInt32((int)37005, writer);
                     break;
-                case (ProtocolCode)37006:
+                case ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
                     ProtoWriter.WriteInt32((int)37006, writer);
                     break;
-                case (ProtocolCode)37007:
+                case ProtocolCode.COMMON_PROP_NOT_EXIST:
                     ProtoWriter.WriteInt32((int)37007, writer);
                     break;
-                case (ProtocolCode)37008:
+                case ProtocolCode.COMMON_FUNA_NOT_EXIST:
                     ProtoWriter.WriteInt32((int)37008, writer);
                     break;
-                case (ProtocolCode)37009:
+                case ProtocolCode.COMMON_COIN_NOT_ENOUGH:
                     ProtoWriter.WriteInt32((int)37009, writer);
                     break;
-                case (ProtocolCode)37010:
+                case ProtocolCode.COMMON_DAO_FAIL:
                     ProtoWriter.WriteInt32((int)37010, writer);
                     break;
-                case (ProtocolCode)37011:
+                case ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
                     ProtoWriter.WriteInt32((int)37011, writer);
                     break;
-                case (ProtocolCode)37012:
+                case ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
                     ProtoWriter.WriteInt32((int)37012, writer);
                     break;
-                case (ProtocolCode)37013:
+                case ProtocolCode.COMMON_ADD_ISLAND_FLY:
                     ProtoWriter.WriteInt32((int)37013, writer);
                     break;
-                case (ProtocolCode)37014:
+                case ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
                     ProtoWriter.WriteInt32((int)37014, writer);
                     break;
-                case (ProtocolCode)37015:
+                case ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
                     ProtoWriter.WriteInt32((int)37015, writer);
                     break;
-                case (ProtocolCode)37016:
+                case ProtocolCode.COMMON_PARSEERROR_ERROR:
                     ProtoWriter.WriteInt32((int)37016, writer);
                     break;
-                case (ProtocolCode)37017:
+                case ProtocolCode.COMMON_UNVALID_FUNCTION:
                     ProtoWriter.WriteInt32((int)37017, writer);
                     break;
-                case (ProtocolCode)37018:
+                case ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
                     ProtoWriter.WriteInt32((int)37018, writer);
                     break;
-                case (ProtocolCode)37019:
+                case ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
                     ProtoWriter.WriteInt32((int)37019, writer);
                     break;
-                case (ProtocolCode)37020:
+                case ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
                     ProtoWriter.WriteInt32((int)37020, writer);
                     break;
-                case (ProtocolCode)37021:
+                case ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
                     ProtoWriter.WriteInt32((int)37021, writer);
                     break;
-                case (ProtocolCode)37022:
+                case ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
                     ProtoWriter.WriteInt32((int)37022, writer);
                     break;
-                case (ProtocolCode)37023:
+                case ProtocolCode.COMMON_ORDERFULL_ERROR:
                     ProtoWriter.WriteInt32((int)37023, writer);
                     break;
-                case (ProtocolCode)37024:
+                case ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
                     ProtoWriter.WriteInt32((int)37024, writer);
                     break;
-                case (ProtocolCode)37025:
+                case ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
                     ProtoWriter.WriteInt32((int)37025, writer);
                     break;
-                case (ProtocolCode)37026:
+                case ProtocolCode.COMMON_NOTGETSTAR_ERROR:
                     ProtoWriter.WriteInt32((int)37026, writer);
                     break;
-                case (ProtocolCode)37027:
+                case ProtocolCode.COMMON_LACKOFMAP_ERROR:
                     ProtoWriter.WriteInt32((int)37027, writer);
                     break;
-                case (ProtocolCode)37028:
+                case ProtocolCode.COMMON_EMPTYCHECKINFO:
                     ProtoWriter.WriteInt32((int)37028, writer);
                     break;
-                case (ProtocolCode)37029:
+                case ProtocolCode.COMMON_TESTFILEGENERERROR:
                     ProtoWriter.WriteInt32((int)37029, writer);
                     break;
-                case (ProtocolCode)37030:
+                case ProtocolCode.COMMON_RECORDED_ERROR:
                     ProtoWriter.WriteInt32((int)37030, writer);
                     break;
-                case (ProtocolCode)37031:
+                case ProtocolCode.COMMON_VIDEOAIR_ERROR:
                     ProtoWriter.WriteInt32((int)37031, writer);
                     break;
-                case (ProtocolCode)37032:
+                case ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
                     ProtoWriter.WriteInt32((int)37032, writer);
                     break;
-                case (ProtocolCode)37033:
+                case ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
                     ProtoWriter.WriteInt32((int)37033, writer);
                     break;
-                case (ProtocolCode)37034:
+                case ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
                     ProtoWriter.WriteInt32((int)37034, writer);
                     break;
-                case (ProtocolCode)37035:
+                case ProtocolCode.COMMON_UNKNOWN:
                     ProtoWriter.WriteInt32((int)37035, writer);
                     break;
-                case (ProtocolCode)37036:
+                case ProtocolCode.COMMON_VIDEOIDERROR:
                     ProtoWriter.WriteInt32((int)37036, writer);
                     break;
-                case (ProtocolCode)37037:
+                case ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
                     ProtoWriter.WriteInt32((int)37037, writer);
                     break;
-                case (ProtocolCode)37038:
+                case ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
                     ProtoWriter.WriteInt32((int)37038, writer);
                     break;
-                case (ProtocolCode)37039:
+                case ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
                     ProtoWriter.WriteInt32((int)37039, writer);
                     break;
                 // Only 37100 and 37101 are listed above 37039, so 37040 through 37099 reach the
                 // default branch. The other hundreds blocks below have gaps of the same kind.
-                case (ProtocolCode)37100:
+                case ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
                     ProtoWriter.WriteInt32((int)37100, writer);
                     break;
-                case (ProtocolCode)37101:
+                case ProtocolCode.COMMON_FASHION_HAVE_DONE:
                     ProtoWriter.WriteInt32((int)37101, writer);
                     break;
-                case (ProtocolCode)38000:
+                case ProtocolCode.FRIENDS_NOT_FOUND:
                     ProtoWriter.WriteInt32((int)38000, writer);
                     break;
-                case (ProtocolCode)38001:
+                case ProtocolCode.USER_OTHER_FRIENDS:
                     ProtoWriter.WriteInt32((int)38001, writer);
                     break;
-                case (ProtocolCode)38002:
+                case ProtocolCode.FRIENDS_NEW_USER:
                     ProtoWriter.WriteInt32((int)38002, writer);
                     break;
-                case (ProtocolCode)38003:
+                case ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
                     ProtoWriter.WriteInt32((int)38003, writer);
                     break;
-                case (ProtocolCode)38004:
+                case ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
                     ProtoWriter.WriteInt32((int)38004, writer);
                     break;
-                case (ProtocolCode)38005:
+                case ProtocolCode.RECEIVE_GIFT_MESSAGE:
                     ProtoWriter.WriteInt32((int)38005, writer);
                     break;
-                case (ProtocolCode)38006:
+                case ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
                     ProtoWriter.WriteInt32((int)38006, writer);
                     break;
-                case (ProtocolCode)38007:
+                case ProtocolCode.JJ_GIVE_ISLAND_FAIL:
                     ProtoWriter.WriteInt32((int)38007, writer);
                     break;
-                case (ProtocolCode)38008:
+                case ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
                     ProtoWriter.WriteInt32((int)38008, writer);
                     break;
-                case (ProtocolCode)38009:
+                case ProtocolCode.FRIENDS_ERROR_38009:
                     ProtoWriter.WriteInt32((int)38009, writer);
                     break;
-                case (ProtocolCode)38100:
+                case ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
                     ProtoWriter.WriteInt32((int)38100, writer);
                     break;
-                case (ProtocolCode)38101:
+                case ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
                     ProtoWriter.WriteInt32((int)38101, writer);
                     break;
-                case (ProtocolCode)38102:
+                case ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
                     ProtoWriter.WriteInt32((int)38102, writer);
                     break;
-                case (ProtocolCode)38103:
+                case ProtocolCode.JJ_HAVE_NO_BOX:
                     ProtoWriter.WriteInt32((int)38103, writer);
                     break;
-                case (ProtocolCode)38104:
+                case ProtocolCode.JJ_SAVE_FAIL:
                     ProtoWriter.WriteInt32((int)38104, writer);
                     break;
-                case (ProtocolCode)38105:
+                case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
                     ProtoWriter.WriteInt32((int)38105, writer);
                     break;
-                case (ProtocolCode)38106:
+                case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
                     ProtoWriter.WriteInt32((int)38106, writer);
                     break;
-                case (ProtocolCode)38107:
+                case ProtocolCode.JJ_REMAININGTIME_ERROR:
                     ProtoWriter.WriteInt32((int)38107, writer);
                     break;
-                case (ProtocolCode)39000:
+                case ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
                     ProtoWriter.WriteInt32((int)39000, writer);
                     break;
-                case (ProtocolCode)39001:
+                case ProtocolCode.ST_TIMEOVER_ERROR:
                     ProtoWriter.WriteInt32((int)39001, writer);
                     break;
-                case (ProtocolCode)39002:
+                case ProtocolCode.DATA_CASH_NO_RIGHT:
                     ProtoWriter.WriteInt32((int)39002, writer);
                     break;
-                case (ProtocolCode)39003:
+                case ProtocolCode.CASH_DATA_RRROR:
                     ProtoWriter.WriteInt32((int)39003, writer);
                     break;
-                case (ProtocolCode)39004:
+                case ProtocolCode.DATA_NOTSTRING:
                     ProtoWriter.WriteInt32((int)39004, writer);
                     break;
-                case (ProtocolCode)39005:
+                case ProtocolCode.NOT_JSON_STR:
                     ProtoWriter.WriteInt32((int)39005, writer);
                     break;
-                case (ProtocolCode)39006:
+                case ProtocolCode.LEGALDATA_ERROR:
                     ProtoWriter.WriteInt32((int)39006, writer);
                     break;
-                case (ProtocolCode)39007:
+                case ProtocolCode.NOT_FAMILY:
                     ProtoWriter.WriteInt32((int)39007, writer);
                     break;
-                case (ProtocolCode)39008:
+                case ProtocolCode.LEFT_OVER_TIME:
                     ProtoWriter.WriteInt32((int)39008, writer);
                     break;
-                case (ProtocolCode)39009:
+                case ProtocolCode.NOT_SCORETYPE:
                     ProtoWriter.WriteInt32((int)39009, writer);
                     break;
-                case (ProtocolCode)39100:
+                case ProtocolCode.MAP_ILLIGAL:
                     ProtoWriter.WriteInt32((int)39100, writer);
                     break;
-                case (ProtocolCode)39101:
+                case ProtocolCode.MAP_EXCHANGED:
                     ProtoWriter.WriteInt32((int)39101, writer);
                     break;
-                case (ProtocolCode)39102:
+                case ProtocolCode.CAN_NOT_EXCHANGED:
                     ProtoWriter.WriteInt32((int)39102, writer);
                     break;
-                case (ProtocolCode)39103:
+                case ProtocolCode.CHANGE_IN_UNSUCCESS:
                     ProtoWriter.WriteInt32((int)39103, writer);
                     break;
-                case (ProtocolCode)39104:
+                case ProtocolCode.CHANGE_OUT_UNSUCCESS:
                     ProtoWriter.WriteInt32((int)39104, writer);
                     break;
-                case (ProtocolCode)39105:
+                case ProtocolCode.NOT_CHANGE_TYPE:
                     ProtoWriter.WriteInt32((int)39105, writer);
                     break;
-                case (ProtocolCode)39106:
+                case ProtocolCode.NOT_HAS_SCORE:
                     ProtoWriter.WriteInt32((int)39106, writer);
                     break;
-                case (ProtocolCode)39107:
+                case ProtocolCode.PHOTO_ILLIGAL:
                     ProtoWriter.WriteInt32((int)39107, writer);
                     break;
-                case (ProtocolCode)39200:
+                case ProtocolCode.NO_MONEY_FOR_PRIZE:
                     ProtoWriter.WriteInt32((int)39200, writer);
                     break;
-                case (ProtocolCode)39201:
+                case ProtocolCode.NOT_UPMAXVERSION:
                     ProtoWriter.WriteInt32((int)39201, writer);
                     break;
-                case (ProtocolCode)39202:
+                case ProtocolCode.NOT_GET_STAR:
                     ProtoWriter.WriteInt32((int)39202, writer);
                     break;
-                case (ProtocolCode)39203:
+                case ProtocolCode.REQUEST_ERROR:
                     ProtoWriter.WriteInt32((int)39203, writer);
                     break;
-                case (ProtocolCode)39300:
+                case ProtocolCode.GET_CLIENT_ERROR:
                     ProtoWriter.WriteInt32((int)39300, writer);
                     break;
-                case (ProtocolCode)39301:
+                case ProtocolCode.NOT_EXETED_USERDATA:
                     ProtoWriter.WriteInt32((int)39301, writer);
                     break;
-                case (ProtocolCode)39302:
+                case ProtocolCode.BACKOBJ_ERROR:
                     ProtoWriter.WriteInt32((int)39302, writer);
                     break;
-                case (ProtocolCode)39303:
+                case ProtocolCode.GIVE_USERSUCCESS:
                     ProtoWriter.WriteInt32((int)39303, writer);
                     break;
-                case (ProtocolCode)39304:
+                case ProtocolCode.LOST_USER_ERROR:
                     ProtoWriter.WriteInt32((int)39304, writer);
                     break;
-                case (ProtocolCode)39305:
+                case ProtocolCode.SAVE_USER_ERROR:
                     ProtoWriter.WriteInt32((int)39305, writer);
                     break;
-                case (ProtocolCode)39306:
+                case ProtocolCode.VERSION_NOTEXETED:
                     ProtoWriter.WriteInt32((int)39306, writer);
                     break;
-                case (ProtocolCode)39307:
+                case ProtocolCode.VERSION_RATIO:
                     ProtoWriter.WriteInt32((int)39307, writer);
                     break;
-                case (ProtocolCode)39400:
+                case ProtocolCode.CLIENTSIN_HAS:
                     ProtoWriter.WriteInt32((int)39400, writer);
                     break;
-                case (ProtocolCode)39401:
+                case ProtocolCode.CLIENTSIN_UPDATE_ERROR:
                     ProtoWriter.WriteInt32((int)39401, writer);
                     break;
-                case (ProtocolCode)39402:
+                case ProtocolCode.CLIENTSIN_ERROR:
                     ProtoWriter.WriteInt32((int)39402, writer);
                     break;
-                case (ProtocolCode)39403:
+                case ProtocolCode.CLIENTSIN_SAVE_ERROR:
                     ProtoWriter.WriteInt32((int)39403, writer);
                     break;
-                case (ProtocolCode)39404:
+                case ProtocolCode.CLIENTSIN_TIME_ERROR:
                     ProtoWriter.WriteInt32((int)39404, writer);
                     break;
-                case (ProtocolCode)39405:
+                case ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
                     ProtoWriter.WriteInt32((int)39405, writer);
                     break;
-                case (ProtocolCode)40001:
+                case ProtocolCode.WIPE_NOT_ERROR:
                     ProtoWriter.WriteInt32((int)40001, writer);
                     break;
-                case (ProtocolCode)40100:
+                case ProtocolCode.TODAY_TICKET_FULL:
                     ProtoWriter.WriteInt32((int)40100, writer);
                     break;
-                case (ProtocolCode)40101:
+                case ProtocolCode.ARGUMENT_NULL_LUCKY:
                     ProtoWriter.WriteInt32((int)40101, writer);
                     break;
-                case (ProtocolCode)40102:
+                case ProtocolCode.DRAW_ERROR:
                     ProtoWriter.WriteInt32((int)40102, writer);
                     break;
-                case (ProtocolCode)40103:
+                case ProtocolCode.TICKET_NOTPURCHASE:
                     ProtoWriter.WriteInt32((int)40103, writer);
                     break;
-                case (ProtocolCode)40104:
+                case ProtocolCode.INFOENTER_ERROR:
                     ProtoWriter.WriteInt32((int)40104, writer);
                     break;
-                case (ProtocolCode)40105:
+                case ProtocolCode.OVER_TICKET_LIMIT:
                     ProtoWriter.WriteInt32((int)40105, writer);
                     break;
-                case (ProtocolCode)40200:
+                case ProtocolCode.LUCKY_WHELL_20190117:
                     ProtoWriter.WriteInt32((int)40200, writer);
                     break;
-                case (ProtocolCode)40201:
+                case ProtocolCode.REDUNDAN_PRIZE_ERROR:
                     ProtoWriter.WriteInt32((int)40201, writer);
                     break;
-                case (ProtocolCode)40300:
+                case ProtocolCode.NOT_VERSION_INFOENTER:
                     ProtoWriter.WriteInt32((int)40300, writer);
                     break;
-                case (ProtocolCode)40301:
+                case ProtocolCode.REWARD_ERRO:
                     ProtoWriter.WriteInt32((int)40301, writer);
                     break;
-                case (ProtocolCode)40400:
+                case ProtocolCode.GET_NATIVE_BTN_ERROR:
                     ProtoWriter.WriteInt32((int)40400, writer);
                     break;
-                case (ProtocolCode)40401:
+                case ProtocolCode.PRIZE_GET_DTN_ERROR:
                     ProtoWriter.WriteInt32((int)40401, writer);
                     break;
-                case (ProtocolCode)40402:
+                case ProtocolCode.DRAW_PRIZE_ERROR:
                     ProtoWriter.WriteInt32((int)40402, writer);
                     break;
-                case (ProtocolCode)40403:
+                case ProtocolCode.SAVE_PRIZE_ERROR:
                     ProtoWriter.WriteInt32((int)40403, writer);
                     break;
-                case (ProtocolCode)40500:
+                case ProtocolCode.DEDUCTION_TICKET_ERROR:
                     ProtoWriter.WriteInt32((int)40500, writer);
                     break;
-                case (ProtocolCode)40501:
+                case ProtocolCode.READ_DATA_ERROR:
                     ProtoWriter.WriteInt32((int)40501, writer);
                     break;
-                case (ProtocolCode)40502:
+                case ProtocolCode.GET_MAP_ERROR:
                     ProtoWriter.WriteInt32((int)40502, writer);
                     break;
-                case (ProtocolCode)40503:
+                case ProtocolCode.LOSE_PB_ERROR:
                     ProtoWriter.WriteInt32((int)40503, writer);
                     break;
-                case (ProtocolCode)40504:
+                case ProtocolCode.UPDATE_DATA_ERROR:
                     ProtoWriter.WriteInt32((int)40504, writer);
                     break;
-                case (ProtocolCode)40505:
+                case ProtocolCode.PAY_FEREQ_ERROR:
                     ProtoWriter.WriteInt32((int)40505, writer);
                     break;
-                case (ProtocolCode)40510:
+                case ProtocolCode.ACTIVITYTYPE_ERROR:
                     ProtoWriter.WriteInt32((int)40510, writer);
                     break;
-                case (ProtocolCode)40511:
+                case ProtocolCode.SAVA_TYPE_ERROR:
                     ProtoWriter.WriteInt32((int)40511, writer);
                     break;
-                case (ProtocolCode)40506:
+                case ProtocolCode.TICKETTYPE_ERROR:
                     ProtoWriter.WriteInt32((int)40506, writer);
                     break;
-                case (ProtocolCode)40507:
+                case ProtocolCode.ACTIVITY_REART_ERROR:
                     ProtoWriter.WriteInt32((int)40507, writer);
                     break;
-                case (ProtocolCode)40508:
+                case ProtocolCode.COMMON_SAVE_ERROR:
                     ProtoWriter.WriteInt32((int)40508, writer);
                     break;
-                case (ProtocolCode)40509:
+                case ProtocolCode.ONTRIAL_ERROR:
                     ProtoWriter.WriteInt32((int)40509, writer);
                     break;
-                case (ProtocolCode)40610:
+                case ProtocolCode.ARR_LEN_ERROR:
                     ProtoWriter.WriteInt32((int)40610, writer);
                     break;
-                case (ProtocolCode)40611:
+                case ProtocolCode.CURRENT_DATA_ERROR:
                     ProtoWriter.WriteInt32((int)40611, writer);
                     break;
-                case (ProtocolCode)40612:
+                case ProtocolCode.RECEIVE_ERROR:
                     ProtoWriter.WriteInt32((int)40612, writer);
                     break;
-                case (ProtocolCode)40613:
+                case ProtocolCode.HAS_AWARD_ERROR:
                     ProtoWriter.WriteInt32((int)40613, writer);
                     break;
-                case (ProtocolCode)40614:
+                case ProtocolCode.SAVE_RECEIVED_ERROR:
                     ProtoWriter.WriteInt32((int)40614, writer);
                     break;
-                case (ProtocolCode)40615:
+                case ProtocolCode.COUNTER_TYPE_ERROR:
                     ProtoWriter.WriteInt32((int)40615, writer);
                     break;
-                case (ProtocolCode)40616:
+                case ProtocolCode.PROGRESS_ARR_ERROR:
                     ProtoWriter.WriteInt32((int)40616, writer);
                     break;
-                case (ProtocolCode)40617:
+                case ProtocolCode.BARRIER_ERROR:
                     ProtoWriter.WriteInt32((int)40617, writer);
                     break;
-                case (ProtocolCode)40700:
+                case ProtocolCode.OVER_DAY_ERROR:
                     ProtoWriter.WriteInt32((int)40700, writer);
                     break;
-                case (ProtocolCode)40701:
+                case ProtocolCode.UPDATE_NATIVEBTN_ERROR:
                     ProtoWriter.WriteInt32((int)40701, writer);
                     break;
-                case (ProtocolCode)40800:
+                case ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
                     ProtoWriter.WriteInt32((int)40800, writer);
                     break;
-                case (ProtocolCode)40801:
+                case ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
                     ProtoWriter.WriteInt32((int)40801, writer);
                     break;
-                case (ProtocolCode)40900:
+                case ProtocolCode.AWARDENTRY_ERROR:
                     ProtoWriter.WriteInt32((int)40900, writer);
                     break;
-                case (ProtocolCode)40901:
+                case ProtocolCode.RECEIVED_ERROR:
                     ProtoWriter.WriteInt32((int)40901, writer);
                     break;
-                case (ProtocolCode)41000:
+                case ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
                     ProtoWriter.WriteInt32((int)41000, writer);
                     break;
-                case (ProtocolCode)41001:
+                case ProtocolCode.SING_COUNTINUTYKEY_ERROR:
                     ProtoWriter.WriteInt32((int)41001, writer);
                     break;
-                case (ProtocolCode)41002:
+                case ProtocolCode.PB_DECODE_ERROR:
                     ProtoWriter.WriteInt32((int)41002, writer);
                     break;
-                case (ProtocolCode)41003:
+                case ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
                     ProtoWriter.WriteInt32((int)41003, writer);
                     break;
-                case (ProtocolCode)41004:
+                case ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
                     ProtoWriter.WriteInt32((int)41004, writer);
                     break;
-                case (ProtocolCode)41005:
+                case ProtocolCode.SIGN_LAST_WEEKERRO:
                     ProtoWriter.WriteInt32((int)41005, writer);
                     break;
-                case (ProtocolCode)41006:
+                case ProtocolCode.GIFT_CODE_NO_VER_ERROR:
                     ProtoWriter.WriteInt32((int)41006, writer);
                     break;
-                case (ProtocolCode)41007:
+                case ProtocolCode.COULATI_SAVE_ERROR:
                     ProtoWriter.WriteInt32((int)41007, writer);
                     break;
-                case (ProtocolCode)41008:
+                case ProtocolCode.SAVE_ACTIVITY_ERROR:
                     ProtoWriter.WriteInt32((int)41008, writer);
                     break;
-                case (ProtocolCode)41009:
+                case ProtocolCode.NOT_COULATI_ERROR:
                     ProtoWriter.WriteInt32((int)41009, writer);
                     break;
-                case (ProtocolCode)41010:
+                case ProtocolCode.NO_SING_WEEK_ERR:
                     ProtoWriter.WriteInt32((int)41010, writer);
                     break;
-                case (ProtocolCode)41011:
+                case ProtocolCode.DOOR_TERM_ERROR:
                     ProtoWriter.WriteInt32((int)41011, writer);
                     break;
-                case (ProtocolCode)41012:
+                case ProtocolCode.EXPERIENCE_DAY_SEVEN:
                     ProtoWriter.WriteInt32((int)41012, writer);
                     break;
-                case (ProtocolCode)41013:
+                case ProtocolCode.WEEK_ERROR:
                     ProtoWriter.WriteInt32((int)41013, writer);
                     break;
-                case (ProtocolCode)50001:
+                case ProtocolCode.SEARCH_BOARD_ERROR:
                     ProtoWriter.WriteInt32((int)50001, writer);
                     break;
-                case (ProtocolCode)50002:
+                case ProtocolCode.SEARCH_MAP_ERROR:
                     ProtoWriter.WriteInt32((int)50002, writer);
                     break;
-                case (ProtocolCode)50003:
+                case ProtocolCode.SEARCH_PROP_ERROR:
                     ProtoWriter.WriteInt32((int)50003, writer);
                     break;
-                case (ProtocolCode)50004:
+                case ProtocolCode.SEARCH_CACHE_ERROR:
                     ProtoWriter.WriteInt32((int)50004, writer);
                     break;
-                case (ProtocolCode)50005:
+                case ProtocolCode.SEARCH_SAVE_ERROR:
                     ProtoWriter.WriteInt32((int)50005, writer);
                     break;
-                case (ProtocolCode)50006:
+                case ProtocolCode.SEARCH_SERVER_ERROR:
                     ProtoWriter.WriteInt32((int)50006, writer);
                     break;
-                case (ProtocolCode)50007:
+                case ProtocolCode.SEARCH_RECEIVE_ERROR:
                     ProtoWriter.WriteInt32((int)50007, writer);
                     break;
-                case (ProtocolCode)50008:
+                case ProtocolCode.SEARCH_BUYITEM_ERROR:
                     ProtoWriter.WriteInt32((int)50008, writer);
                     break;
-                case (ProtocolCode)50009:
+                case ProtocolCode.SEARCH_GIFT_ERROR:
                     ProtoWriter.WriteInt32((int)50009, writer);
                     break;
-                case (ProtocolCode)50010:
+                case ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
                     ProtoWriter.WriteInt32((int)50010, writer);
                     break;
-                case (ProtocolCode)50011:
+                case ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
                     ProtoWriter.WriteInt32((int)50011, writer);
                     break;
-                case (ProtocolCode)50012:
+                case ProtocolCode.SEARCH_ORDER_NULL:
                     ProtoWriter.WriteInt32((int)50012, writer);
                     break;
-                case (ProtocolCode)50013:
+                case ProtocolCode.HAVE_SIGNED:
                     ProtoWriter.WriteInt32((int)50013, writer);
                     break;
-                case (ProtocolCode)50014:
+                case ProtocolCode.HAVE_NOTCURTYPE:
                     ProtoWriter.WriteInt32((int)50014, writer);
                     break;
                 // 50015 is the largest listed code. It is 95 plus 6 times 128 plus 3 times 16384,
                 // so it is written as 08 DF 86 03, four bytes with the tag.
-                case (ProtocolCode)50015:
+                case ProtocolCode.SEARCH_OTHER_ERROR:
                     ProtoWriter.WriteInt32((int)50015, writer);
                     break;
                 // Reached for every ProtocolCode value not listed above. This includes integers

@@ -22,7 +22,7 @@ public sealed partial class BSSerializer : TypeModel
         // 39003 is the default for code, so a message with that code carries no field 1 at all. A
         // reader must treat a missing field 1 as 39003. If this value changes here and not on the
         // reading side, messages sent with the old default would decode with a different code.
-        if (a.code != (BS.ProtocolCode)39003)
+        if (a.code != BS.ProtocolCode.CASH_DATA_RRROR)
         {
             // This header is written before the switch checks that the code is a known value.
             // Field 1 with wire type 0 (varint) gives the header byte (1 << 3) | 0 = 0x08.
@@ -38,1529 +38,1529 @@ public sealed partial class BSSerializer : TypeModel
                 case 0:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case (BS.ProtocolCode)1:
+                case BS.ProtocolCode.COMMON_EXCEPTION:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case (BS.ProtocolCode)2:
+                case BS.ProtocolCode.COMMON_DUPLICATED:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case (BS.ProtocolCode)3:
+                case BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case (BS.ProtocolCode)10:
+                case BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET:
                     ProtoWriter.WriteInt32(10, b);
                     break;
-                case (BS.ProtocolCode)11:
+                case BS.ProtocolCode.COMMON_ARGUMENT_INVALID:
                     ProtoWriter.WriteInt32(11, b);
                     break;
                 // Codes from 128 to 16383 take two varint bytes. For example, 10101 is 0x2775. The
                 // low 7 bits are 117, written with the continuation bit as 0xF5, then 78 as 0x4E,
                 // so field 1 is 0x08 0xF5 0x4E.
-                case (BS.ProtocolCode)10101:
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
                     ProtoWriter.WriteInt32(10101, b);
                     break;
-                case (BS.ProtocolCode)10102:
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
                     ProtoWriter.WriteInt32(10102, b);
                     break;
-                case (BS.ProtocolCode)10103:
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
                     ProtoWriter.WriteInt32(10103, b);
                     break;
-                case (BS.ProtocolCode)10104:
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
                     ProtoWriter.WriteInt32(10104, b);
                     break;
-                case (BS.ProtocolCode)10105:
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
                     ProtoWriter.WriteInt32(10105, b);
                     break;
-                case (BS.ProtocolCode)10106:
+                case BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
                     ProtoWriter.WriteInt32(10106, b);
                     break;
-                case (BS.ProtocolCode)10001:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
                     ProtoWriter.WriteInt32(10001, b);
                     break;
-                case (BS.ProtocolCode)10002:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
                     ProtoWriter.WriteInt32(10002, b);
                     break;
-                case (BS.ProtocolCode)10003:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
                     ProtoWriter.WriteInt32(10003, b);
                     break;
-                case (BS.ProtocolCode)10004:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
                     ProtoWriter.WriteInt32(10004, b);
                     break;
-                case (BS.ProtocolCode)10005:
+                case BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
                     ProtoWriter.WriteInt32(10005, b);
                     break;
-                case (BS.ProtocolCode)10006:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
                     ProtoWriter.WriteInt32(10006, b);
                     break;
-                case (BS.ProtocolCode)10007:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
                     ProtoWriter.WriteInt32(10007, b);
                     break;
-                case (BS.ProtocolCode)10008:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
                     ProtoWriter.WriteInt32(10008, b);
                     break;
-                case (BS.ProtocolCode)10009:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
                     ProtoWriter.WriteInt32(10009, b);
                     break;
-                case (BS.ProtocolCode)10010:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
                     ProtoWriter.WriteInt32(10010, b);
                     break;
-                case (BS.ProtocolCode)10011:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
                     ProtoWriter.WriteInt32(10011, b);
                     break;
-                case (BS.ProtocolCode)10012:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
                     ProtoWriter.WriteInt32(10012, b);
                     break;
-                case (BS.ProtocolCode)10013:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
                     ProtoWriter.WriteInt32(10013, b);
                     break;
-                case (BS.ProtocolCode)10014:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
                     ProtoWriter.WriteInt32(10014, b);
                     break;
-                case (BS.ProtocolCode)10015:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
                     ProtoWriter.WriteInt32(10015, b);
                     break;
-                case (BS.ProtocolCode)10016:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
                     ProtoWriter.WriteInt32(10016, b);
                     break;
-                case (BS.ProtocolCode)10017:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
                     ProtoWriter.WriteInt32(10017, b);
                     break;
-                case (BS.ProtocolCode)10018:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
                     ProtoWriter.WriteInt32(10018, b);
                     break;
-                case (BS.ProtocolCode)10019:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
                     ProtoWriter.WriteInt32(10019, b);
                     break;
-                case (BS.ProtocolCode)10020:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
                     ProtoWriter.WriteInt32(10020, b);
                     break;
-                case (BS.ProtocolCode)10021:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
                     ProtoWriter.WriteInt32(10021, b);
                     break;
-                case (BS.ProtocolCode)10022:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
                     ProtoWriter.WriteInt32(10022, b);
                     break;
-                case (BS.ProtocolCode)10023:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
                     ProtoWriter.WriteInt32(10023, b);
                     break;
-                case (BS.ProtocolCode)10024:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
                     ProtoWriter.WriteInt32(10024, b);
                     break;
-                case (BS.ProtocolCode)10025:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
                     ProtoWriter.WriteInt32(10025, b);
                     break;
-                case (BS.ProtocolCode)10026:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
                     ProtoWriter.WriteInt32(10026, b);
                     break;
-                case (BS.ProtocolCode)10027:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
                     ProtoWriter.WriteInt32(10027, b);
                     break;
-                case (BS.ProtocolCode)10028:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
                     ProtoWriter.WriteInt32(10028, b);
                     break;
-                case (BS.ProtocolCode)10029:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
                     ProtoWriter.WriteInt32(10029, b);
                     break;
-                case (BS.ProtocolCode)10030:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
                     ProtoWriter.WriteInt32(10030, b);
                     break;
-                case (BS.ProtocolCode)10031:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
                     ProtoWriter.WriteInt32(10031, b);
                     break;
-                case (BS.ProtocolCode)10032:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
                     ProtoWriter.WriteInt32(10032, b);
                     break;
-                case (BS.ProtocolCode)10033:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
                     ProtoWriter.WriteInt32(10033, b);
                     break;
-                case (BS.ProtocolCode)10034:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
                     ProtoWriter.WriteInt32(10034, b);
                     break;
-                case (BS.ProtocolCode)10035:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
                     ProtoWriter.WriteInt32(10035, b);
                     break;
-                case (BS.ProtocolCode)10036:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
                     ProtoWriter.WriteInt32(10036, b);
                     break;
-                case (BS.ProtocolCode)10037:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
                     ProtoWriter.WriteInt32(10037, b);
                     break;
-                case (BS.ProtocolCode)10038:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
                     ProtoWriter.WriteInt32(10038, b);
                     break;
-                case (BS.ProtocolCode)10039:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
                     ProtoWriter.WriteInt32(10039, b);
                     break;
-                case (BS.ProtocolCode)10040:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
                     ProtoWriter.WriteInt32(10040, b);
                     break;
-                case (BS.ProtocolCode)10041:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
                     ProtoWriter.WriteInt32(10041, b);
                     break;
-                case (BS.ProtocolCode)10042:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
                     ProtoWriter.WriteInt32(10042, b);
                     break;
-                case (BS.ProtocolCode)10043:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
                     ProtoWriter.WriteInt32(10043, b);
                     break;
-                case (BS.ProtocolCode)10044:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
                     ProtoWriter.WriteInt32(10044, b);
                     break;
-                case (BS.ProtocolCode)10045:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
                     ProtoWriter.WriteInt32(10045, b);
                     break;
-                case (BS.ProtocolCode)10046:
+                case BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
                     ProtoWriter.WriteInt32(10046, b);
                     break;
                 // From 16384 upward a code takes three varint bytes. For example, 20001 is written
                 // as 0xA1 0x9C 0x01 after the 0x08 header.
-                case (BS.ProtocolCode)20001:
+                case BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID:
                     ProtoWriter.WriteInt32(20001, b);
                     break;
-                case (BS.ProtocolCode)20002:
+                case BS.ProtocolCode.MAP_NOT_EXIST:
                     ProtoWriter.WriteInt32(20002, b);
                     break;
-                case (BS.ProtocolCode)20003:
+                case BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
                     ProtoWriter.WriteInt32(20003, b);
                     break;
-                case (BS.ProtocolCode)20004:
+                case BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20004, b);
                     break;
-                case (BS.ProtocolCode)20005:
+                case BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
                     ProtoWriter.WriteInt32(20005, b);
                     break;
-                case (BS.ProtocolCode)20006:
+                case BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST:
                     ProtoWriter.WriteInt32(20006, b);
                     break;
-                case (BS.ProtocolCode)20007:
+                case BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
                     ProtoWriter.WriteInt32(20007, b);
                     break;
-                case (BS.ProtocolCode)20008:
+                case BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY:
                     ProtoWriter.WriteInt32(20008, b);
                     break;
-                case (BS.ProtocolCode)20009:
+                case BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20009, b);
                     break;
-                case (BS.ProtocolCode)20010:
+                case BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
                     ProtoWriter.WriteInt32(20010, b);
                     break;
-                case (BS.ProtocolCode)20011:
+                case BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD:
                     ProtoWriter.WriteInt32(20011, b);
                     break;
-                case (BS.ProtocolCode)20012:
+                case BS.ProtocolCode.SHOP_NOT_REAL_ISLAND:
                     ProtoWriter.WriteInt32(20012, b);
                     break;
-                case (BS.ProtocolCode)20101:
+                case BS.ProtocolCode.SHOP_ERROR_20101:
                     ProtoWriter.WriteInt32(20101, b);
                     break;
-                case (BS.ProtocolCode)20102:
+                case BS.ProtocolCode.SHOP_ERROR_20102:
                     ProtoWriter.WriteInt32(20102, b);
                     break;
-                case (BS.ProtocolCode)20103:
+                case BS.ProtocolCode.SHOP_ERROR_20103:
                     ProtoWriter.WriteInt32(20103, b);
                     break;
-                case (BS.ProtocolCode)20104:
+                case BS.ProtocolCode.SHOP_ERROR_20104:
                     ProtoWriter.WriteInt32(20104, b);
                     break;
-                case (BS.ProtocolCode)20105:
+                case BS.ProtocolCode.SHOP_ERROR_20105:
                     ProtoWriter.WriteInt32(20105, b);
                     break;
-                case (BS.ProtocolCode)20106:
+                case BS.ProtocolCode.SHOP_ERROR_20106:
                     ProtoWriter.WriteInt32(20106, b);
                     break;
-                case (BS.ProtocolCode)20107:
+                case BS.ProtocolCode.SHOP_ERROR_20107:
                     ProtoWriter.WriteInt32(20107, b);
                     break;
-                case (BS.ProtocolCode)20108:
+                case BS.ProtocolCode.SHOP_ERROR_20108:
                     ProtoWriter.WriteInt32(20108, b);
                     break;
-                case (BS.ProtocolCode)20109:
+                case BS.ProtocolCode.SHOP_ERROR_20109:
                     ProtoWriter.WriteInt32(20109, b);
                     break;
-                case (BS.ProtocolCode)20110:
+                case BS.ProtocolCode.SHOP_ERROR_20110:
                     ProtoWriter.WriteInt32(20110, b);
                     break;
                 // This case sits after 20110 rather than next to 20012. Since each case writes
                 // exactly the value it matches, placement in the switch changes nothing.
-                case (BS.ProtocolCode)20013:
+                case BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20013, b);
                     break;
-                case (BS.ProtocolCode)20014:
+                case BS.ProtocolCode.USER_PROP_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20014, b);
                     break;
-                case (BS.ProtocolCode)20201:
+                case BS.ProtocolCode.USER_PROP_ERROR_20201:
                     ProtoWriter.WriteInt32(20201, b);
                     break;
-                case (BS.ProtocolCode)20202:
+                case BS.ProtocolCode.USER_PROP_ERROR_20202:
                     ProtoWriter.WriteInt32(20202, b);
                     break;
-                case (BS.ProtocolCode)20203:
+                case BS.ProtocolCode.USER_PROP_ERROR_20203:
                     ProtoWriter.WriteInt32(20203, b);
                     break;
-                case (BS.ProtocolCode)20204:
+                case BS.ProtocolCode.USER_PROP_ERROR_20204:
                     ProtoWriter.WriteInt32(20204, b);
                     break;
-                case (BS.ProtocolCode)20015:
+                case BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
                     ProtoWriter.WriteInt32(20015, b);
                     break;
-                case (BS.ProtocolCode)20016:
+                case BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
                     ProtoWriter.WriteInt32(20016, b);
                     break;
-                case (BS.ProtocolCode)20017:
+                case BS.ProtocolCode.MAP_NOT_FINISHED:
                     ProtoWriter.WriteInt32(20017, b);
                     break;
-                case (BS.ProtocolCode)20018:
+                case BS.ProtocolCode.MAP_ERROR_20018:
                     ProtoWriter.WriteInt32(20018, b);
                     break;
-                case (BS.ProtocolCode)20019:
+                case BS.ProtocolCode.MAP_ERROR_20019:
                     ProtoWriter.WriteInt32(20019, b);
                     break;
-                case (BS.ProtocolCode)20020:
+                case BS.ProtocolCode.MAP_ERROR_20020:
                     ProtoWriter.WriteInt32(20020, b);
                     break;
-                case (BS.ProtocolCode)20021:
+                case BS.ProtocolCode.MAP_ERROR_20021:
                     ProtoWriter.WriteInt32(20021, b);
                     break;
-                case (BS.ProtocolCode)20022:
+                case BS.ProtocolCode.MAP_ERROR_20022:
                     ProtoWriter.WriteInt32(20022, b);
                     break;
-                case (BS.ProtocolCode)20023:
+                case BS.ProtocolCode.MAP_ERROR_20023:
                     ProtoWriter.WriteInt32(20023, b);
                     break;
-                case (BS.ProtocolCode)20024:
+                case BS.ProtocolCode.MAP_ERROR_20024:
                     ProtoWriter.WriteInt32(20024, b);
                     break;
-                case (BS.ProtocolCode)20025:
+                case BS.ProtocolCode.MAP_ERROR_20025:
                     ProtoWriter.WriteInt32(20025, b);
                     break;
-                case (BS.ProtocolCode)20026:
+                case BS.ProtocolCode.MAP_ERROR_20026:
                     ProtoWriter.WriteInt32(20026, b);
                     break;
-                case (BS.ProtocolCode)20027:
+                case BS.ProtocolCode.MAP_ERROR_20027:
                     ProtoWriter.WriteInt32(20027, b);
                     break;
-                case (BS.ProtocolCode)20028:
+                case BS.ProtocolCode.MAP_ERROR_20028:
                     ProtoWriter.WriteInt32(20028, b);
                     break;
-                case (BS.ProtocolCode)20029:
+                case BS.ProtocolCode.MAP_ERROR_20029:
                     ProtoWriter.WriteInt32(20029, b);
                     break;
-                case (BS.ProtocolCode)20030:
+                case BS.ProtocolCode.MAP_ERROR_20030:
                     ProtoWriter.WriteInt32(20030, b);
                     break;
-                case (BS.ProtocolCode)20031:
+                case BS.ProtocolCode.MAP_ERROR_20031:
                     ProtoWriter.WriteInt32(20031, b);
                     break;
-                case (BS.ProtocolCode)20032:
+                case BS.ProtocolCode.MAP_ERROR_20032:
                     ProtoWriter.WriteInt32(20032, b);
                     break;
-                case (BS.ProtocolCode)20033:
+                case BS.ProtocolCode.MAP_ERROR_20033:
                     ProtoWriter.WriteInt32(20033, b);
                     break;
-                case (BS.ProtocolCode)20034:
+                case BS.ProtocolCode.MAP_ERROR_20034:
                     ProtoWriter.WriteInt32(20034, b);
                     break;
-                case (BS.ProtocolCode)20035:
+                case BS.ProtocolCode.MAP_ERROR_20035:
                     ProtoWriter.WriteInt32(20035, b);
                     break;
-                case (BS.ProtocolCode)20036:
+                case BS.ProtocolCode.MAP_ERROR_20036:
                     ProtoWriter.WriteInt32(20036, b);
                     break;
-                case (BS.ProtocolCode)20037:
+                case BS.ProtocolCode.MAP_ERROR_20037:
                     ProtoWriter.WriteInt32(20037, b);
                     break;
-                case (BS.ProtocolCode)20038:
+                case BS.ProtocolCode.MAP_ERROR_20038:
                     ProtoWriter.WriteInt32(20038, b);
                     break;
-                case (BS.ProtocolCode)20039:
+                case BS.ProtocolCode.MAP_ERROR_20039:
                     ProtoWriter.WriteInt32(20039, b);
                     break;
-                case (BS.ProtocolCode)20040:
+                case BS.ProtocolCode.MAP_ERROR_20040:
                     ProtoWriter.WriteInt32(20040, b);
                     break;
-                case (BS.ProtocolCode)20041:
+                case BS.ProtocolCode.MAP_ERROR_20041:
                     ProtoWriter.WriteInt32(20041, b);
                     break;
-                case (BS.ProtocolCode)20042:
+                case BS.ProtocolCode.MAP_ERROR_20042:
                     ProtoWriter.WriteInt32(20042, b);
                     break;
-                case (BS.ProtocolCode)20043:
+                case BS.ProtocolCode.MAP_ERROR_20043:
                     ProtoWriter.WriteInt32(20043, b);
                     break;
-                case (BS.ProtocolCode)20044:
+                case BS.ProtocolCode.MAP_ERROR_20044:
                     ProtoWriter.WriteInt32(20044, b);
                     break;
-                case (BS.ProtocolCode)20045:
+                case BS.ProtocolCode.MAP_ERROR_20045:
                     ProtoWriter.WriteInt32(20045, b);
                     break;
-                case (BS.ProtocolCode)20046:
+                case BS.ProtocolCode.MAP_ERROR_20046:
                     ProtoWriter.WriteInt32(20046, b);
                     break;
-                case (BS.ProtocolCode)20047:
+                case BS.ProtocolCode.MAP_ERROR_20047:
                     ProtoWriter.WriteInt32(20047, b);
                     break;
-                case (BS.ProtocolCode)20048:
+                case BS.ProtocolCode.MAP_ERROR_20048:
                     ProtoWriter.WriteInt32(20048, b);
                     break;
-                case (BS.ProtocolCode)20521:
+                case BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20521, b);
                     break;
-                case (BS.ProtocolCode)20522:
+                case BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE:
                     ProtoWriter.WriteInt32(20522, b);
                     break;
-                case (BS.ProtocolCode)20523:
+                case BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
                     ProtoWriter.WriteInt32(20523, b);
                     break;
-                case (BS.ProtocolCode)20524:
+                case BS.ProtocolCode.BUILDING:
                     ProtoWriter.WriteInt32(20524, b);
                     break;
-                case (BS.ProtocolCode)20525:
+                case BS.ProtocolCode.BUILDING_ERROR_20525:
                     ProtoWriter.WriteInt32(20525, b);
                     break;
-                case (BS.ProtocolCode)20526:
+                case BS.ProtocolCode.BUILDING_ERROR_20526:
                     ProtoWriter.WriteInt32(20526, b);
                     break;
-                case (BS.ProtocolCode)20601:
+                case BS.ProtocolCode.DONAE_PROP_GET_FAIL:
                     ProtoWriter.WriteInt32(20601, b);
                     break;
-                case (BS.ProtocolCode)20602:
+                case BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
                     ProtoWriter.WriteInt32(20602, b);
                     break;
-                case (BS.ProtocolCode)20603:
+                case BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
                     ProtoWriter.WriteInt32(20603, b);
                     break;
-                case (BS.ProtocolCode)20604:
+                case BS.ProtocolCode.DONAE_TASK_EXPIRED:
                     ProtoWriter.WriteInt32(20604, b);
                     break;
-                case (BS.ProtocolCode)20605:
+                case BS.ProtocolCode.MAP_INVALID_FOR_MAP:
                     ProtoWriter.WriteInt32(20605, b);
                     break;
-                case (BS.ProtocolCode)20606:
+                case BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
                     ProtoWriter.WriteInt32(20606, b);
                     break;
-                case (BS.ProtocolCode)20607:
+                case BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
                     ProtoWriter.WriteInt32(20607, b);
                     break;
-                case (BS.ProtocolCode)20608:
+                case BS.ProtocolCode.DONAE_PROP_RECORD_FAIL:
                     ProtoWriter.WriteInt32(20608, b);
                     break;
-                case (BS.ProtocolCode)20609:
+                case BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR:
                     ProtoWriter.WriteInt32(20609, b);
                     break;
-                case (BS.ProtocolCode)20610:
+                case BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
                     ProtoWriter.WriteInt32(20610, b);
                     break;
-                case (BS.ProtocolCode)20701:
+                case BS.ProtocolCode.ALREADY_CONSTRUCTION:
                     ProtoWriter.WriteInt32(20701, b);
                     break;
-                case (BS.ProtocolCode)20702:
+                case BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
                     ProtoWriter.WriteInt32(20702, b);
                     break;
-                case (BS.ProtocolCode)20703:
+                case BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
                     ProtoWriter.WriteInt32(20703, b);
                     break;
-                case (BS.ProtocolCode)20704:
+                case BS.ProtocolCode.MAP_LCOKED:
                     ProtoWriter.WriteInt32(20704, b);
                     break;
-                case (BS.ProtocolCode)20705:
+                case BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
                     ProtoWriter.WriteInt32(20705, b);
                     break;
-                case (BS.ProtocolCode)20706:
+                case BS.ProtocolCode.TASKINDEX_ERROR:
                     ProtoWriter.WriteInt32(20706, b);
                     break;
-                case (BS.ProtocolCode)20707:
+                case BS.ProtocolCode.NA_BOARD_CONDITION_ERROR:
                     ProtoWriter.WriteInt32(20707, b);
                     break;
-                case (BS.ProtocolCode)20708:
+                case BS.ProtocolCode.NA_UPDATE_BOARD_FAIL:
                     ProtoWriter.WriteInt32(20708, b);
                     break;
-                case (BS.ProtocolCode)20709:
+                case BS.ProtocolCode.NA_SUPER_LIMIT_FUNA:
                     ProtoWriter.WriteInt32(20709, b);
                     break;
-                case (BS.ProtocolCode)20710:
+                case BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
                     ProtoWriter.WriteInt32(20710, b);
                     break;
-                case (BS.ProtocolCode)20711:
+                case BS.ProtocolCode.BOARD_ID_ALREADY_EXIST:
                     ProtoWriter.WriteInt32(20711, b);
                     break;
-                case (BS.ProtocolCode)20712:
+                case BS.ProtocolCode.NA_INVALID_FOR_FUNA:
                     ProtoWriter.WriteInt32(20712, b);
                     break;
-                case (BS.ProtocolCode)20713:
+                case BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
                     ProtoWriter.WriteInt32(20713, b);
                     break;
-                case (BS.ProtocolCode)20714:
+                case BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA:
                     ProtoWriter.WriteInt32(20714, b);
                     break;
-                case (BS.ProtocolCode)20715:
+                case BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD:
                     ProtoWriter.WriteInt32(20715, b);
                     break;
-                case (BS.ProtocolCode)20716:
+                case BS.ProtocolCode.SHOVEL_IS_UNLOAD:
                     ProtoWriter.WriteInt32(20716, b);
                     break;
-                case (BS.ProtocolCode)20717:
+                case BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
                     ProtoWriter.WriteInt32(20717, b);
                     break;
-                case (BS.ProtocolCode)20718:
+                case BS.ProtocolCode.NA_MANY_FUNA_WORK:
                     ProtoWriter.WriteInt32(20718, b);
                     break;
-                case (BS.ProtocolCode)20719:
+                case BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
                     ProtoWriter.WriteInt32(20719, b);
                     break;
-                case (BS.ProtocolCode)20720:
+                case BS.ProtocolCode.NA_UPDATE_BROAD_FAIL:
                     ProtoWriter.WriteInt32(20720, b);
                     break;
-                case (BS.ProtocolCode)20721:
+                case BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
                     ProtoWriter.WriteInt32(20721, b);
                     break;
-                case (BS.ProtocolCode)20722:
+                case BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
                     ProtoWriter.WriteInt32(20722, b);
                     break;
-                case (BS.ProtocolCode)20723:
+                case BS.ProtocolCode.NA_CLICK_SUPERVISION:
                     ProtoWriter.WriteInt32(20723, b);
                     break;
-                case (BS.ProtocolCode)20724:
+                case BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(20724, b);
                     break;
-                case (BS.ProtocolCode)20725:
+                case BS.ProtocolCode.NA_MAPSHOVELININVALID:
                     ProtoWriter.WriteInt32(20725, b);
                     break;
-                case (BS.ProtocolCode)20726:
+                case BS.ProtocolCode.NA_CONSTRUCTION_FAILED:
                     ProtoWriter.WriteInt32(20726, b);
                     break;
-                case (BS.ProtocolCode)20727:
+                case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
                     ProtoWriter.WriteInt32(20727, b);
                     break;
-                case (BS.ProtocolCode)20728:
+                case BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
                     ProtoWriter.WriteInt32(20728, b);
                     break;
-                case (BS.ProtocolCode)20729:
+                case BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
                     ProtoWriter.WriteInt32(20729, b);
                     break;
-                case (BS.ProtocolCode)20730:
+                case BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
                     ProtoWriter.WriteInt32(20730, b);
                     break;
-                case (BS.ProtocolCode)20731:
+                case BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
                     ProtoWriter.WriteInt32(20731, b);
                     break;
-                case (BS.ProtocolCode)20732:
+                case BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND:
                     ProtoWriter.WriteInt32(20732, b);
                     break;
-                case (BS.ProtocolCode)20733:
+                case BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
                     ProtoWriter.WriteInt32(20733, b);
                     break;
-                case (BS.ProtocolCode)20734:
+                case BS.ProtocolCode.NA_MAX_ISLAND_COUNT:
                     ProtoWriter.WriteInt32(20734, b);
                     break;
-                case (BS.ProtocolCode)20735:
+                case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
                     ProtoWriter.WriteInt32(20735, b);
                     break;
-                case (BS.ProtocolCode)20736:
+                case BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
                     ProtoWriter.WriteInt32(20736, b);
                     break;
-                case (BS.ProtocolCode)20737:
+                case BS.ProtocolCode.NA_MAP_ERROR:
                     ProtoWriter.WriteInt32(20737, b);
                     break;
-                case (BS.ProtocolCode)20738:
+                case BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
                     ProtoWriter.WriteInt32(20738, b);
                     break;
-                case (BS.ProtocolCode)20801:
+                case BS.ProtocolCode.COLDDOWN_DIG_FAIL:
                     ProtoWriter.WriteInt32(20801, b);
                     break;
-                case (BS.ProtocolCode)20802:
+                case BS.ProtocolCode.BUILDING_DAMAGED:
                     ProtoWriter.WriteInt32(20802, b);
                     break;
-                case (BS.ProtocolCode)20803:
+                case BS.ProtocolCode.NA_MAP_DAMAGED:
                     ProtoWriter.WriteInt32(20803, b);
                     break;
-                case (BS.ProtocolCode)20804:
+                case BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
                     ProtoWriter.WriteInt32(20804, b);
                     break;
-                case (BS.ProtocolCode)20805:
+                case BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
                     ProtoWriter.WriteInt32(20805, b);
                     break;
-                case (BS.ProtocolCode)20806:
+                case BS.ProtocolCode.NA_SETMETA_ERROR:
                     ProtoWriter.WriteInt32(20806, b);
                     break;
-                case (BS.ProtocolCode)20807:
+                case BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
                     ProtoWriter.WriteInt32(20807, b);
                     break;
-                case (BS.ProtocolCode)20808:
+                case BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
                     ProtoWriter.WriteInt32(20808, b);
                     break;
-                case (BS.ProtocolCode)20809:
+                case BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
                     ProtoWriter.WriteInt32(20809, b);
                     break;
-                case (BS.ProtocolCode)20810:
+                case BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START:
                     ProtoWriter.WriteInt32(20810, b);
                     break;
-                case (BS.ProtocolCode)20811:
+                case BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
                     ProtoWriter.WriteInt32(20811, b);
                     break;
-                case (BS.ProtocolCode)20812:
+                case BS.ProtocolCode.CONSTRUCTION_BAD_INPUT:
                     ProtoWriter.WriteInt32(20812, b);
                     break;
-                case (BS.ProtocolCode)20813:
+                case BS.ProtocolCode.QQZone_NOT_UNLOCK:
                     ProtoWriter.WriteInt32(20813, b);
                     break;
-                case (BS.ProtocolCode)20814:
+                case BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
                     ProtoWriter.WriteInt32(20814, b);
                     break;
-                case (BS.ProtocolCode)20815:
+                case BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
                     ProtoWriter.WriteInt32(20815, b);
                     break;
-                case (BS.ProtocolCode)30000:
+                case BS.ProtocolCode.TASK_REWARD_RRROR:
                     ProtoWriter.WriteInt32(30000, b);
                     break;
-                case (BS.ProtocolCode)20901:
+                case BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
                     ProtoWriter.WriteInt32(20901, b);
                     break;
-                case (BS.ProtocolCode)20902:
+                case BS.ProtocolCode.NA_INVALID_FOR_OVERTIME:
                     ProtoWriter.WriteInt32(20902, b);
                     break;
-                case (BS.ProtocolCode)20903:
+                case BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP:
                     ProtoWriter.WriteInt32(20903, b);
                     break;
-                case (BS.ProtocolCode)20904:
+                case BS.ProtocolCode.NA_INVALID_WITH_REQDATE:
                     ProtoWriter.WriteInt32(20904, b);
                     break;
-                case (BS.ProtocolCode)20905:
+                case BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
                     ProtoWriter.WriteInt32(20905, b);
                     break;
-                case (BS.ProtocolCode)20906:
+                case BS.ProtocolCode.NA_INVALID_WITH_JSONERROR:
                     ProtoWriter.WriteInt32(20906, b);
                     break;
-                case (BS.ProtocolCode)20907:
+                case BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
                     ProtoWriter.WriteInt32(20907, b);
                     break;
-                case (BS.ProtocolCode)20908:
+                case BS.ProtocolCode.TASK_FINISHED_ERROR:
                     ProtoWriter.WriteInt32(20908, b);
                     break;
-                case (BS.ProtocolCode)20909:
+                case BS.ProtocolCode.NA_LEAD_GIFT_REPEAT:
                     ProtoWriter.WriteInt32(20909, b);
                     break;
-                case (BS.ProtocolCode)20910:
+                case BS.ProtocolCode.NA_BOARD_COUNT_ERROR:
                     ProtoWriter.WriteInt32(20910, b);
                     break;
-                case (BS.ProtocolCode)20911:
+                case BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
                     ProtoWriter.WriteInt32(20911, b);
                     break;
-                case (BS.ProtocolCode)20912:
+                case BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
                     ProtoWriter.WriteInt32(20912, b);
                     break;
-                case (BS.ProtocolCode)20913:
+                case BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
                     ProtoWriter.WriteInt32(20913, b);
                     break;
-                case (BS.ProtocolCode)20914:
+                case BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
                     ProtoWriter.WriteInt32(20914, b);
                     break;
-                case (BS.ProtocolCode)20915:
+                case BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
                     ProtoWriter.WriteInt32(20915, b);
                     break;
-                case (BS.ProtocolCode)20916:
+                case BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
                     ProtoWriter.WriteInt32(20916, b);
                     break;
-                case (BS.ProtocolCode)20917:
+                case BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
                     ProtoWriter.WriteInt32(20917, b);
                     break;
-                case (BS.ProtocolCode)20918:
+                case BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
                     ProtoWriter.WriteInt32(20918, b);
                     break;
-                case (BS.ProtocolCode)20919:
+                case BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
                     ProtoWriter.WriteInt32(20919, b);
                     break;
-                case (BS.ProtocolCode)20920:
+                case BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
                     ProtoWriter.WriteInt32(20920, b);
                     break;
-                case (BS.ProtocolCode)20921:
+                case BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
                     ProtoWriter.WriteInt32(20921, b);
                     break;
-                case (BS.ProtocolCode)20922:
+                case BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
                     ProtoWriter.WriteInt32(20922, b);
                     break;
-                case (BS.ProtocolCode)20923:
+                case BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND:
                     ProtoWriter.WriteInt32(20923, b);
                     break;
-                case (BS.ProtocolCode)20924:
+                case BS.ProtocolCode.GIFT_SAVE_ERROR:
                     ProtoWriter.WriteInt32(20924, b);
                     break;
-                case (BS.ProtocolCode)21001:
+                case BS.ProtocolCode.NA_SHOP_0_STARS_INVALID:
                     ProtoWriter.WriteInt32(21001, b);
                     break;
-                case (BS.ProtocolCode)21002:
+                case BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
                     ProtoWriter.WriteInt32(21002, b);
                     break;
-                case (BS.ProtocolCode)21003:
+                case BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
                     ProtoWriter.WriteInt32(21003, b);
                     break;
-                case (BS.ProtocolCode)21004:
+                case BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
                     ProtoWriter.WriteInt32(21004, b);
                     break;
-                case (BS.ProtocolCode)21005:
+                case BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
                     ProtoWriter.WriteInt32(21005, b);
                     break;
-                case (BS.ProtocolCode)21006:
+                case BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
                     ProtoWriter.WriteInt32(21006, b);
                     break;
-                case (BS.ProtocolCode)30001:
+                case BS.ProtocolCode.SETTING_ERROR:
                     ProtoWriter.WriteInt32(30001, b);
                     break;
-                case (BS.ProtocolCode)30002:
+                case BS.ProtocolCode.SETTING_SHARE_ERROR:
                     ProtoWriter.WriteInt32(30002, b);
                     break;
-                case (BS.ProtocolCode)30003:
+                case BS.ProtocolCode.SETTING_INFO_ERROR:
                     ProtoWriter.WriteInt32(30003, b);
                     break;
-                case (BS.ProtocolCode)30004:
+                case BS.ProtocolCode.SETTING_OPENDATE_ERROR:
                     ProtoWriter.WriteInt32(30004, b);
                     break;
-                case (BS.ProtocolCode)30005:
+                case BS.ProtocolCode.SETTING_DOMAINREQ_ERROR:
                     ProtoWriter.WriteInt32(30005, b);
                     break;
-                case (BS.ProtocolCode)30006:
+                case BS.ProtocolCode.SETTING_UPDATE_ERROR:
                     ProtoWriter.WriteInt32(30006, b);
                     break;
-                case (BS.ProtocolCode)30007:
+                case BS.ProtocolCode.SETTING_SELECT_FAIL:
                     ProtoWriter.WriteInt32(30007, b);
                     break;
-                case (BS.ProtocolCode)30008:
+                case BS.ProtocolCode.SETTING_INSERT_FAIL:
                     ProtoWriter.WriteInt32(30008, b);
                     break;
-                case (BS.ProtocolCode)30009:
+                case BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
                     ProtoWriter.WriteInt32(30009, b);
                     break;
-                case (BS.ProtocolCode)30010:
+                case BS.ProtocolCode.SETTING_RE_SHARE_ERROR:
                     ProtoWriter.WriteInt32(30010, b);
                     break;
-                case (BS.ProtocolCode)30011:
+                case BS.ProtocolCode.SETTING_RE_GIFT_ERROR:
                     ProtoWriter.WriteInt32(30011, b);
                     break;
-                case (BS.ProtocolCode)30012:
+                case BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32(30012, b);
                     break;
-                case (BS.ProtocolCode)30013:
+                case BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(30013, b);
                     break;
-                case (BS.ProtocolCode)30014:
+                case BS.ProtocolCode.SETTING_RE_HOT_ERROR:
                     ProtoWriter.WriteInt32(30014, b);
                     break;
-                case (BS.ProtocolCode)31001:
+                case BS.ProtocolCode.AUDIT_OPEN_ERROR:
                     ProtoWriter.WriteInt32(31001, b);
                     break;
-                case (BS.ProtocolCode)31002:
+                case BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR:
                     ProtoWriter.WriteInt32(31002, b);
                     break;
-                case (BS.ProtocolCode)31003:
+                case BS.ProtocolCode.AUDIT_ADD_SHART_ERROR:
                     ProtoWriter.WriteInt32(31003, b);
                     break;
-                case (BS.ProtocolCode)31004:
+                case BS.ProtocolCode.AUDIT_GET_SHART_ERROR:
                     ProtoWriter.WriteInt32(31004, b);
                     break;
-                case (BS.ProtocolCode)31005:
+                case BS.ProtocolCode.AUDIT_DEL_SHART_ERROR:
                     ProtoWriter.WriteInt32(31005, b);
                     break;
-                case (BS.ProtocolCode)31006:
+                case BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31006, b);
                     break;
-                case (BS.ProtocolCode)31007:
+                case BS.ProtocolCode.AUDIT_GET_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31007, b);
                     break;
-                case (BS.ProtocolCode)31008:
+                case BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31008, b);
                     break;
-                case (BS.ProtocolCode)31009:
+                case BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR:
                     ProtoWriter.WriteInt32(31009, b);
                     break;
-                case (BS.ProtocolCode)31010:
+                case BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(31010, b);
                     break;
-                case (BS.ProtocolCode)31011:
+                case BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
                     ProtoWriter.WriteInt32(31011, b);
                     break;
-                case (BS.ProtocolCode)31012:
+                case BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(31012, b);
                     break;
-                case (BS.ProtocolCode)31013:
+                case BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
                     ProtoWriter.WriteInt32(31013, b);
                     break;
-                case (BS.ProtocolCode)31014:
+                case BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
                     ProtoWriter.WriteInt32(31014, b);
                     break;
-                case (BS.ProtocolCode)31015:
+                case BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
                     ProtoWriter.WriteInt32(31015, b);
                     break;
-                case (BS.ProtocolCode)31016:
+                case BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
                     ProtoWriter.WriteInt32(31016, b);
                     break;
-                case (BS.ProtocolCode)31017:
+                case BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
                     ProtoWriter.WriteInt32(31017, b);
                     break;
-                case (BS.ProtocolCode)31018:
+                case BS.ProtocolCode.AUDIT_YOUTUBE_INVALID:
                     ProtoWriter.WriteInt32(31018, b);
                     break;
-                case (BS.ProtocolCode)31019:
+                case BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
                     ProtoWriter.WriteInt32(31019, b);
                     break;
-                case (BS.ProtocolCode)31020:
+                case BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
                     ProtoWriter.WriteInt32(31020, b);
                     break;
-                case (BS.ProtocolCode)31021:
+                case BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32(31021, b);
                     break;
-                case (BS.ProtocolCode)31022:
+                case BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
                     ProtoWriter.WriteInt32(31022, b);
                     break;
-                case (BS.ProtocolCode)31023:
+                case BS.ProtocolCode.AUDIT_YOUTUBE_ISSET:
                     ProtoWriter.WriteInt32(31023, b);
                     break;
-                case (BS.ProtocolCode)31024:
+                case BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP:
                     ProtoWriter.WriteInt32(31024, b);
                     break;
-                case (BS.ProtocolCode)32001:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
                     ProtoWriter.WriteInt32(32001, b);
                     break;
-                case (BS.ProtocolCode)32002:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
                     ProtoWriter.WriteInt32(32002, b);
                     break;
-                case (BS.ProtocolCode)32003:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
                     ProtoWriter.WriteInt32(32003, b);
                     break;
-                case (BS.ProtocolCode)32004:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
                     ProtoWriter.WriteInt32(32004, b);
                     break;
-                case (BS.ProtocolCode)32005:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
                     ProtoWriter.WriteInt32(32005, b);
                     break;
-                case (BS.ProtocolCode)32006:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
                     ProtoWriter.WriteInt32(32006, b);
                     break;
-                case (BS.ProtocolCode)32007:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
                     ProtoWriter.WriteInt32(32007, b);
                     break;
-                case (BS.ProtocolCode)32008:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
                     ProtoWriter.WriteInt32(32008, b);
                     break;
-                case (BS.ProtocolCode)32009:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
                     ProtoWriter.WriteInt32(32009, b);
                     break;
-                case (BS.ProtocolCode)32010:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
                     ProtoWriter.WriteInt32(32010, b);
                     break;
-                case (BS.ProtocolCode)33001:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
                     ProtoWriter.WriteInt32(33001, b);
                     break;
-                case (BS.ProtocolCode)33002:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
                     ProtoWriter.WriteInt32(33002, b);
                     break;
-                case (BS.ProtocolCode)33003:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
                     ProtoWriter.WriteInt32(33003, b);
                     break;
-                case (BS.ProtocolCode)33004:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
                     ProtoWriter.WriteInt32(33004, b);
                     break;
-                case (BS.ProtocolCode)33005:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
                     ProtoWriter.WriteInt32(33005, b);
                     break;
-                case (BS.ProtocolCode)33006:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
                     ProtoWriter.WriteInt32(33006, b);
                     break;
-                case (BS.ProtocolCode)33007:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
                     ProtoWriter.WriteInt32(33007, b);
                     break;
-                case (BS.ProtocolCode)33008:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
                     ProtoWriter.WriteInt32(33008, b);
                     break;
-                case (BS.ProtocolCode)33009:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
                     ProtoWriter.WriteInt32(33009, b);
                     break;
-                case (BS.ProtocolCode)33010:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
                     ProtoWriter.WriteInt32(33010, b);
                     break;
-                case (BS.ProtocolCode)33011:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
                     ProtoWriter.WriteInt32(33011, b);
                     break;
-                case (BS.ProtocolCode)33012:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
                     ProtoWriter.WriteInt32(33012, b);
                     break;
-                case (BS.ProtocolCode)33013:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
                     ProtoWriter.WriteInt32(33013, b);
                     break;
-                case (BS.ProtocolCode)33014:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
                     ProtoWriter.WriteInt32(33014, b);
                     break;
-                case (BS.ProtocolCode)33015:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
                     ProtoWriter.WriteInt32(33015, b);
                     break;
-                case (BS.ProtocolCode)33016:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
                     ProtoWriter.WriteInt32(33016, b);
                     break;
-                case (BS.ProtocolCode)33017:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
                     ProtoWriter.WriteInt32(33017, b);
                     break;
-                case (BS.ProtocolCode)33018:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
                     ProtoWriter.WriteInt32(33018, b);
                     break;
-                case (BS.ProtocolCode)33019:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
                     ProtoWriter.WriteInt32(33019, b);
                     break;
-                case (BS.ProtocolCode)33020:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
                     ProtoWriter.WriteInt32(33020, b);
                     break;
-                case (BS.ProtocolCode)34001:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
                     ProtoWriter.WriteInt32(34001, b);
                     break;
-                case (BS.ProtocolCode)34002:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
                     ProtoWriter.WriteInt32(34002, b);
                     break;
-                case (BS.ProtocolCode)34003:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
                     ProtoWriter.WriteInt32(34003, b);
                     break;
-                case (BS.ProtocolCode)34004:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
                     ProtoWriter.WriteInt32(34004, b);
                     break;
-                case (BS.ProtocolCode)34005:
+                case BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
                     ProtoWriter.WriteInt32(34005, b);
                     break;
-                case (BS.ProtocolCode)34006:
+                case BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
                     ProtoWriter.WriteInt32(34006, b);
                     break;
-                case (BS.ProtocolCode)34007:
+                case BS.ProtocolCode.STAR_PARASE_ERROR:
                     ProtoWriter.WriteInt32(34007, b);
                     break;
-                case (BS.ProtocolCode)34008:
+                case BS.ProtocolCode.STAR_GIFT_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34008, b);
                     break;
-                case (BS.ProtocolCode)34009:
+                case BS.ProtocolCode.STAR_GIFT_ERROR:
                     ProtoWriter.WriteInt32(34009, b);
                     break;
-                case (BS.ProtocolCode)34010:
+                case BS.ProtocolCode.STAR_PROGRESS_ERROR:
                     ProtoWriter.WriteInt32(34010, b);
                     break;
-                case (BS.ProtocolCode)34011:
+                case BS.ProtocolCode.STAR_GIFT_GETTED:
                     ProtoWriter.WriteInt32(34011, b);
                     break;
-                case (BS.ProtocolCode)34012:
+                case BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34012, b);
                     break;
-                case (BS.ProtocolCode)34013:
+                case BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34013, b);
                     break;
-                case (BS.ProtocolCode)34014:
+                case BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
                     ProtoWriter.WriteInt32(34014, b);
                     break;
-                case (BS.ProtocolCode)34015:
+                case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34015, b);
                     break;
-                case (BS.ProtocolCode)34016:
+                case BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
                     ProtoWriter.WriteInt32(34016, b);
                     break;
-                case (BS.ProtocolCode)34017:
+                case BS.ProtocolCode.STAR_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(34017, b);
                     break;
-                case (BS.ProtocolCode)34018:
+                case BS.ProtocolCode.STAR_NOT_INGAME:
                     ProtoWriter.WriteInt32(34018, b);
                     break;
-                case (BS.ProtocolCode)34021:
+                case BS.ProtocolCode.STAR_ALL_ERROR:
                     ProtoWriter.WriteInt32(34021, b);
                     break;
-                case (BS.ProtocolCode)34022:
+                case BS.ProtocolCode.STAR_JSON_ERROR:
                     ProtoWriter.WriteInt32(34022, b);
                     break;
-                case (BS.ProtocolCode)34023:
+                case BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR:
                     ProtoWriter.WriteInt32(34023, b);
                     break;
-                case (BS.ProtocolCode)34024:
+                case BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR:
                     ProtoWriter.WriteInt32(34024, b);
                     break;
-                case (BS.ProtocolCode)34027:
+                case BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR:
                     ProtoWriter.WriteInt32(34027, b);
                     break;
-                case (BS.ProtocolCode)34028:
+                case BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
                     ProtoWriter.WriteInt32(34028, b);
                     break;
-                case (BS.ProtocolCode)34029:
+                case BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
                     ProtoWriter.WriteInt32(34029, b);
                     break;
-                case (BS.ProtocolCode)34030:
+                case BS.ProtocolCode.GIFT_CHARM_GOT_GIFT:
                     ProtoWriter.WriteInt32(34030, b);
                     break;
-                case (BS.ProtocolCode)34031:
+                case BS.ProtocolCode.GIFT_CHARM_ALL_PRE:
                     ProtoWriter.WriteInt32(34031, b);
                     break;
-                case (BS.ProtocolCode)34032:
+                case BS.ProtocolCode.GIFT_CHARM_ALL_ERROR:
                     ProtoWriter.WriteInt32(34032, b);
                     break;
-                case (BS.ProtocolCode)34033:
+                case BS.ProtocolCode.GIFT_CHARMTERM_ERROR:
                     ProtoWriter.WriteInt32(34033, b);
                     break;
-                case (BS.ProtocolCode)34034:
+                case BS.ProtocolCode.GIFT_CHARM_RETURN_99:
                     ProtoWriter.WriteInt32(34034, b);
                     break;
-                case (BS.ProtocolCode)34035:
+                case BS.ProtocolCode.GIFT_CHARM_NOT_EXIST:
                     ProtoWriter.WriteInt32(34035, b);
                     break;
-                case (BS.ProtocolCode)34036:
+                case BS.ProtocolCode.GIFT_CHARM_FORMATERR:
                     ProtoWriter.WriteInt32(34036, b);
                     break;
-                case (BS.ProtocolCode)34037:
+                case BS.ProtocolCode.GIFT_CHARM_UNKNOWN:
                     ProtoWriter.WriteInt32(34037, b);
                     break;
-                case (BS.ProtocolCode)34038:
+                case BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
                     ProtoWriter.WriteInt32(34038, b);
                     break;
-                case (BS.ProtocolCode)34039:
+                case BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
                     ProtoWriter.WriteInt32(34039, b);
                     break;
-                case (BS.ProtocolCode)34040:
+                case BS.ProtocolCode.GIFT_CHARM_ERROR_34040:
                     ProtoWriter.WriteInt32(34040, b);
                     break;
-                case (BS.ProtocolCode)35000:
+                case BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
                     ProtoWriter.WriteInt32(35000, b);
                     break;
-                case (BS.ProtocolCode)35001:
+                case BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
                     ProtoWriter.WriteInt32(35001, b);
                     break;
-                case (BS.ProtocolCode)35002:
+                case BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
                     ProtoWriter.WriteInt32(35002, b);
                     break;
-                case (BS.ProtocolCode)35003:
+                case BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
                     ProtoWriter.WriteInt32(35003, b);
                     break;
-                case (BS.ProtocolCode)35004:
+                case BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
                     ProtoWriter.WriteInt32(35004, b);
                     break;
-                case (BS.ProtocolCode)35005:
+                case BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
                     ProtoWriter.WriteInt32(35005, b);
                     break;
-                case (BS.ProtocolCode)35006:
+                case BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
                     ProtoWriter.WriteInt32(35006, b);
                     break;
-                case (BS.ProtocolCode)35007:
+                case BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
                     ProtoWriter.WriteInt32(35007, b);
                     break;
-                case (BS.ProtocolCode)36000:
+                case BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
                     ProtoWriter.WriteInt32(36000, b);
                     break;
-                case (BS.ProtocolCode)36001:
+                case BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL:
                     ProtoWriter.WriteInt32(36001, b);
                     break;
-                case (BS.ProtocolCode)36002:
+                case BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
                     ProtoWriter.WriteInt32(36002, b);
                     break;
-                case (BS.ProtocolCode)36003:
+                case BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
                     ProtoWriter.WriteInt32(36003, b);
                     break;
-                case (BS.ProtocolCode)36004:
+                case BS.ProtocolCode.FB_UPDATASTAR_TOOBIG:
                     ProtoWriter.WriteInt32(36004, b);
                     break;
-                case (BS.ProtocolCode)36005:
+                case BS.ProtocolCode.NA_TASK_ERROR_NODE:
                     ProtoWriter.WriteInt32(36005, b);
                     break;
-                case (BS.ProtocolCode)36006:
+                case BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
                     ProtoWriter.WriteInt32(36006, b);
                     break;
-                case (BS.ProtocolCode)36007:
+                case BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
                     ProtoWriter.WriteInt32(36007, b);
                     break;
-                case (BS.ProtocolCode)37000:
+                case BS.ProtocolCode.COMMON_ENTERING_ERROR:
                     ProtoWriter.WriteInt32(37000, b);
                     break;
-                case (BS.ProtocolCode)37001:
+                case BS.ProtocolCode.COMMON_NOT_FOUND_UUID:
                     ProtoWriter.WriteInt32(37001, b);
                     break;
-                case (BS.ProtocolCode)37002:
+                case BS.ProtocolCode.COMMON_USER_NOT_FOUND:
                     ProtoWriter.WriteInt32(37002, b);
                     break;
-                case (BS.ProtocolCode)37003:
+                case BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
                     ProtoWriter.WriteInt32(37003, b);
                     break;
-                case (BS.ProtocolCode)37004:
+                case BS.ProtocolCode.COMMON_JEDIS_FAIL:
                     ProtoWriter.WriteInt32(37004, b);
                     break;
-                case (BS.ProtocolCode)37005:
+                case BS.ProtocolCode.COMMON_DATA_SAVE_ERROR:
                     ProtoWriter.WriteInt32(37005, b);
                     break;
-                case (BS.ProtocolCode)37006:
+                case BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
                     ProtoWriter.WriteInt32(37006, b);
                     break;
-                case (BS.ProtocolCode)37007:
+                case BS.ProtocolCode.COMMON_PROP_NOT_EXIST:
                     ProtoWriter.WriteInt32(37007, b);
                     break;
-                case (BS.ProtocolCode)37008:
+                case BS.ProtocolCode.COMMON_FUNA_NOT_EXIST:
                     ProtoWriter.WriteInt32(37008, b);
                     break;
-                case (BS.ProtocolCode)37009:
+                case BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH:
                     ProtoWriter.WriteInt32(37009, b);
                     break;
-                case (BS.ProtocolCode)37010:
+                case BS.ProtocolCode.COMMON_DAO_FAIL:
                     ProtoWriter.WriteInt32(37010, b);
                     break;
-                case (BS.ProtocolCode)37011:
+                case BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
                     ProtoWriter.WriteInt32(37011, b);
                     break;
-                case (BS.ProtocolCode)37012:
+                case BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
                     ProtoWriter.WriteInt32(37012, b);
                     break;
-                case (BS.ProtocolCode)37013:
+                case BS.ProtocolCode.COMMON_ADD_ISLAND_FLY:
                     ProtoWriter.WriteInt32(37013, b);
                     break;
-                case (BS.ProtocolCode)37014:
+                case BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
                     ProtoWriter.WriteInt32(37014, b);
                     break;
-                case (BS.ProtocolCode)37015:
+                case BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
                     ProtoWriter.WriteInt32(37015, b);
                     break;
-                case (BS.ProtocolCode)37016:
+                case BS.ProtocolCode.COMMON_PARSEERROR_ERROR:
                     ProtoWriter.WriteInt32(37016, b);
                     break;
-                case (BS.ProtocolCode)37017:
+                case BS.ProtocolCode.COMMON_UNVALID_FUNCTION:
                     ProtoWriter.WriteInt32(37017, b);
                     break;
-                case (BS.ProtocolCode)37018:
+                case BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
                     ProtoWriter.WriteInt32(37018, b);
                     break;
-                case (BS.ProtocolCode)37019:
+                case BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
                     ProtoWriter.WriteInt32(37019, b);
                     break;
-                case (BS.ProtocolCode)37020:
+                case BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
                     ProtoWriter.WriteInt32(37020, b);
                     break;
-                case (BS.ProtocolCode)37021:
+                case BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
                     ProtoWriter.WriteInt32(37021, b);
                     break;
-                case (BS.ProtocolCode)37022:
+                case BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
                     ProtoWriter.WriteInt32(37022, b);
                     break;
-                case (BS.ProtocolCode)37023:
+                case BS.ProtocolCode.COMMON_ORDERFULL_ERROR:
                     ProtoWriter.WriteInt32(37023, b);
                     break;
-                case (BS.ProtocolCode)37024:
+                case BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
                     ProtoWriter.WriteInt32(37024, b);
                     break;
-                case (BS.ProtocolCode)37025:
+                case BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
                     ProtoWriter.WriteInt32(37025, b);
                     break;
-                case (BS.ProtocolCode)37026:
+                case BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR:
                     ProtoWriter.WriteInt32(37026, b);
                     break;
-                case (BS.ProtocolCode)37027:
+                case BS.ProtocolCode.COMMON_LACKOFMAP_ERROR:
                     ProtoWriter.WriteInt32(37027, b);
                     break;
-                case (BS.ProtocolCode)37028:
+                case BS.ProtocolCode.COMMON_EMPTYCHECKINFO:
                     ProtoWriter.WriteInt32(37028, b);
                     break;
-                case (BS.ProtocolCode)37029:
+                case BS.ProtocolCode.COMMON_TESTFILEGENERERROR:
                     ProtoWriter.WriteInt32(37029, b);
                     break;
-                case (BS.ProtocolCode)37030:
+                case BS.ProtocolCode.COMMON_RECORDED_ERROR:
                     ProtoWriter.WriteInt32(37030, b);
                     break;
-                case (BS.ProtocolCode)37031:
+                case BS.ProtocolCode.COMMON_VIDEOAIR_ERROR:
                     ProtoWriter.WriteInt32(37031, b);
                     break;
-                case (BS.ProtocolCode)37032:
+                case BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
                     ProtoWriter.WriteInt32(37032, b);
                     break;
-                case (BS.ProtocolCode)37033:
+                case BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
                     ProtoWriter.WriteInt32(37033, b);
                     break;
-                case (BS.ProtocolCode)37034:
+                case BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
                     ProtoWriter.WriteInt32(37034, b);
                     break;
-                case (BS.ProtocolCode)37035:
+                case BS.ProtocolCode.COMMON_UNKNOWN:
                     ProtoWriter.WriteInt32(37035, b);
                     break;
-                case (BS.ProtocolCode)37036:
+                case BS.ProtocolCode.COMMON_VIDEOIDERROR:
                     ProtoWriter.WriteInt32(37036, b);
                     break;
-                case (BS.ProtocolCode)37037:
+                case BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
                     ProtoWriter.WriteInt32(37037, b);
                     break;
-                case (BS.ProtocolCode)37038:
+                case BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
                     ProtoWriter.WriteInt32(37038, b);
                     break;
-                case (BS.ProtocolCode)37039:
+                case BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
                     ProtoWriter.WriteInt32(37039, b);
                     break;
-                case (BS.ProtocolCode)37100:
+                case BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
                     ProtoWriter.WriteInt32(37100, b);
                     break;
-                case (BS.ProtocolCode)37101:
+                case BS.ProtocolCode.COMMON_FASHION_HAVE_DONE:
                     ProtoWriter.WriteInt32(37101, b);
                     break;
-                case (BS.ProtocolCode)38000:
+                case BS.ProtocolCode.FRIENDS_NOT_FOUND:
                     ProtoWriter.WriteInt32(38000, b);
                     break;
-                case (BS.ProtocolCode)38001:
+                case BS.ProtocolCode.USER_OTHER_FRIENDS:
                     ProtoWriter.WriteInt32(38001, b);
                     break;
-                case (BS.ProtocolCode)38002:
+                case BS.ProtocolCode.FRIENDS_NEW_USER:
                     ProtoWriter.WriteInt32(38002, b);
                     break;
-                case (BS.ProtocolCode)38003:
+                case BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
                     ProtoWriter.WriteInt32(38003, b);
                     break;
-                case (BS.ProtocolCode)38004:
+                case BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
                     ProtoWriter.WriteInt32(38004, b);
                     break;
-                case (BS.ProtocolCode)38005:
+                case BS.ProtocolCode.RECEIVE_GIFT_MESSAGE:
                     ProtoWriter.WriteInt32(38005, b);
                     break;
-                case (BS.ProtocolCode)38006:
+                case BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
                     ProtoWriter.WriteInt32(38006, b);
                     break;
-                case (BS.ProtocolCode)38007:
+                case BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL:
                     ProtoWriter.WriteInt32(38007, b);
                     break;
-                case (BS.ProtocolCode)38008:
+                case BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
                     ProtoWriter.WriteInt32(38008, b);
                     break;
-                case (BS.ProtocolCode)38009:
+                case BS.ProtocolCode.FRIENDS_ERROR_38009:
                     ProtoWriter.WriteInt32(38009, b);
                     break;
-                case (BS.ProtocolCode)38100:
+                case BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
                     ProtoWriter.WriteInt32(38100, b);
                     break;
-                case (BS.ProtocolCode)38101:
+                case BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
                     ProtoWriter.WriteInt32(38101, b);
                     break;
-                case (BS.ProtocolCode)38102:
+                case BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
                     ProtoWriter.WriteInt32(38102, b);
                     break;
-                case (BS.ProtocolCode)38103:
+                case BS.ProtocolCode.JJ_HAVE_NO_BOX:
                     ProtoWriter.WriteInt32(38103, b);
                     break;
-                case (BS.ProtocolCode)38104:
+                case BS.ProtocolCode.JJ_SAVE_FAIL:
                     ProtoWriter.WriteInt32(38104, b);
                     break;
-                case (BS.ProtocolCode)38105:
+                case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
                     ProtoWriter.WriteInt32(38105, b);
                     break;
-                case (BS.ProtocolCode)38106:
+                case BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
                     ProtoWriter.WriteInt32(38106, b);
                     break;
-                case (BS.ProtocolCode)38107:
+                case BS.ProtocolCode.JJ_REMAININGTIME_ERROR:
                     ProtoWriter.WriteInt32(38107, b);
                     break;
-                case (BS.ProtocolCode)39000:
+                case BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
                     ProtoWriter.WriteInt32(39000, b);
                     break;
-                case (BS.ProtocolCode)39001:
+                case BS.ProtocolCode.ST_TIMEOVER_ERROR:
                     ProtoWriter.WriteInt32(39001, b);
                     break;
-                case (BS.ProtocolCode)39002:
+                case BS.ProtocolCode.DATA_CASH_NO_RIGHT:
                     ProtoWriter.WriteInt32(39002, b);
                     break;
-                case (BS.ProtocolCode)39003:
+                case BS.ProtocolCode.CASH_DATA_RRROR:
                     ProtoWriter.WriteInt32(39003, b);
                     break;
-                case (BS.ProtocolCode)39004:
+                case BS.ProtocolCode.DATA_NOTSTRING:
                     ProtoWriter.WriteInt32(39004, b);
                     break;
-                case (BS.ProtocolCode)39005:
+                case BS.ProtocolCode.NOT_JSON_STR:
                     ProtoWriter.WriteInt32(39005, b);
                     break;
-                case (BS.ProtocolCode)39006:
+                case BS.ProtocolCode.LEGALDATA_ERROR:
                     ProtoWriter.WriteInt32(39006, b);
                     break;
-                case (BS.ProtocolCode)39007:
+                case BS.ProtocolCode.NOT_FAMILY:
                     ProtoWriter.WriteInt32(39007, b);
                     break;
-                case (BS.ProtocolCode)39008:
+                case BS.ProtocolCode.LEFT_OVER_TIME:
                     ProtoWriter.WriteInt32(39008, b);
                     break;
-                case (BS.ProtocolCode)39009:
+                case BS.ProtocolCode.NOT_SCORETYPE:
                     ProtoWriter.WriteInt32(39009, b);
                     break;
-                case (BS.ProtocolCode)39100:
+                case BS.ProtocolCode.MAP_ILLIGAL:
                     ProtoWriter.WriteInt32(39100, b);
                     break;
-                case (BS.ProtocolCode)39101:
+                case BS.ProtocolCode.MAP_EXCHANGED:
                     ProtoWriter.WriteInt32(39101, b);
                     break;
-                case (BS.ProtocolCode)39102:
+                case BS.ProtocolCode.CAN_NOT_EXCHANGED:
                     ProtoWriter.WriteInt32(39102, b);
                     break;
-                case (BS.ProtocolCode)39103:
+                case BS.ProtocolCode.CHANGE_IN_UNSUCCESS:
                     ProtoWriter.WriteInt32(39103, b);
                     break;
-                case (BS.ProtocolCode)39104:
+                case BS.ProtocolCode.CHANGE_OUT_UNSUCCESS:
                     ProtoWriter.WriteInt32(39104, b);
                     break;
-                case (BS.ProtocolCode)39105:
+                case BS.ProtocolCode.NOT_CHANGE_TYPE:
                     ProtoWriter.WriteInt32(39105, b);
                     break;
-                case (BS.ProtocolCode)39106:
+                case BS.ProtocolCode.NOT_HAS_SCORE:
                     ProtoWriter.WriteInt32(39106, b);
                     break;
-                case (BS.ProtocolCode)39107:
+                case BS.ProtocolCode.PHOTO_ILLIGAL:
                     ProtoWriter.WriteInt32(39107, b);
                     break;
-                case (BS.ProtocolCode)39200:
+                case BS.ProtocolCode.NO_MONEY_FOR_PRIZE:
                     ProtoWriter.WriteInt32(39200, b);
                     break;
-                case (BS.ProtocolCode)39201:
+                case BS.ProtocolCode.NOT_UPMAXVERSION:
                     ProtoWriter.WriteInt32(39201, b);
                     break;
-                case (BS.ProtocolCode)39202:
+                case BS.ProtocolCode.NOT_GET_STAR:
                     ProtoWriter.WriteInt32(39202, b);
                     break;
-                case (BS.ProtocolCode)39203:
+                case BS.ProtocolCode.REQUEST_ERROR:
                     ProtoWriter.WriteInt32(39203, b);
                     break;
-                case (BS.ProtocolCode)39300:
+                case BS.ProtocolCode.GET_CLIENT_ERROR:
                     ProtoWriter.WriteInt32(39300, b);
                     break;
-                case (BS.ProtocolCode)39301:
+                case BS.ProtocolCode.NOT_EXETED_USERDATA:
                     ProtoWriter.WriteInt32(39301, b);
                     break;
-                case (BS.ProtocolCode)39302:
+                case BS.ProtocolCode.BACKOBJ_ERROR:
                     ProtoWriter.WriteInt32(39302, b);
                     break;
-                case (BS.ProtocolCode)39303:
+                case BS.ProtocolCode.GIVE_USERSUCCESS:
                     ProtoWriter.WriteInt32(39303, b);
                     break;
-                case (BS.ProtocolCode)39304:
+                case BS.ProtocolCode.LOST_USER_ERROR:
                     ProtoWriter.WriteInt32(39304, b);
                     break;
-                case (BS.ProtocolCode)39305:
+                case BS.ProtocolCode.SAVE_USER_ERROR:
                     ProtoWriter.WriteInt32(39305, b);
                     break;
-                case (BS.ProtocolCode)39306:
+                case BS.ProtocolCode.VERSION_NOTEXETED:
                     ProtoWriter.WriteInt32(39306, b);
                     break;
-                case (BS.ProtocolCode)39307:
+                case BS.ProtocolCode.VERSION_RATIO:
                     ProtoWriter.WriteInt32(39307, b);
                     break;
-                case (BS.ProtocolCode)39400:
+                case BS.ProtocolCode.CLIENTSIN_HAS:
                     ProtoWriter.WriteInt32(39400, b);
                     break;
-                case (BS.ProtocolCode)39401:
+                case BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR:
                     ProtoWriter.WriteInt32(39401, b);
                     break;
-                case (BS.ProtocolCode)39402:
+                case BS.ProtocolCode.CLIENTSIN_ERROR:
                     ProtoWriter.WriteInt32(39402, b);
                     break;
-                case (BS.ProtocolCode)39403:
+                case BS.ProtocolCode.CLIENTSIN_SAVE_ERROR:
                     ProtoWriter.WriteInt32(39403, b);
                     break;
-                case (BS.ProtocolCode)39404:
+                case BS.ProtocolCode.CLIENTSIN_TIME_ERROR:
                     ProtoWriter.WriteInt32(39404, b);
                     break;
-                case (BS.ProtocolCode)39405:
+                case BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
                     ProtoWriter.WriteInt32(39405, b);
                     break;
-                case (BS.ProtocolCode)40001:
+                case BS.ProtocolCode.WIPE_NOT_ERROR:
                     ProtoWriter.WriteInt32(40001, b);
                     break;
-                case (BS.ProtocolCode)40100:
+                case BS.ProtocolCode.TODAY_TICKET_FULL:
                     ProtoWriter.WriteInt32(40100, b);
                     break;
-                case (BS.ProtocolCode)40101:
+                case BS.ProtocolCode.ARGUMENT_NULL_LUCKY:
                     ProtoWriter.WriteInt32(40101, b);
                     break;
-                case (BS.ProtocolCode)40102:
+                case BS.ProtocolCode.DRAW_ERROR:
                     ProtoWriter.WriteInt32(40102, b);
                     break;
-                case (BS.ProtocolCode)40103:
+                case BS.ProtocolCode.TICKET_NOTPURCHASE:
                     ProtoWriter.WriteInt32(40103, b);
                     break;
-                case (BS.ProtocolCode)40104:
+                case BS.ProtocolCode.INFOENTER_ERROR:
                     ProtoWriter.WriteInt32(40104, b);
                     break;
-                case (BS.ProtocolCode)40105:
+                case BS.ProtocolCode.OVER_TICKET_LIMIT:
                     ProtoWriter.WriteInt32(40105, b);
                     break;
-                case (BS.ProtocolCode)40200:
+                case BS.ProtocolCode.LUCKY_WHELL_20190117:
                     ProtoWriter.WriteInt32(40200, b);
                     break;
-                case (BS.ProtocolCode)40201:
+                case BS.ProtocolCode.REDUNDAN_PRIZE_ERROR:
                     ProtoWriter.WriteInt32(40201, b);
                     break;
-                case (BS.ProtocolCode)40300:
+                case BS.ProtocolCode.NOT_VERSION_INFOENTER:
                     ProtoWriter.WriteInt32(40300, b);
                     break;
-                case (BS.ProtocolCode)40301:
+                case BS.ProtocolCode.REWARD_ERRO:
                     ProtoWriter.WriteInt32(40301, b);
                     break;
-                case (BS.ProtocolCode)40400:
+                case BS.ProtocolCode.GET_NATIVE_BTN_ERROR:
                     ProtoWriter.WriteInt32(40400, b);
                     break;
-                case (BS.ProtocolCode)40401:
+                case BS.ProtocolCode.PRIZE_GET_DTN_ERROR:
                     ProtoWriter.WriteInt32(40401, b);
                     break;
-                case (BS.ProtocolCode)40402:
+                case BS.ProtocolCode.DRAW_PRIZE_ERROR:
                     ProtoWriter.WriteInt32(40402, b);
                     break;
-                case (BS.ProtocolCode)40403:
+                case BS.ProtocolCode.SAVE_PRIZE_ERROR:
                     ProtoWriter.WriteInt32(40403, b);
                     break;
-                case (BS.ProtocolCode)40500:
+                case BS.ProtocolCode.DEDUCTION_TICKET_ERROR:
                     ProtoWriter.WriteInt32(40500, b);
                     break;
-                case (BS.ProtocolCode)40501:
+                case BS.ProtocolCode.READ_DATA_ERROR:
                     ProtoWriter.WriteInt32(40501, b);
                     break;
-                case (BS.ProtocolCode)40502:
+                case BS.ProtocolCode.GET_MAP_ERROR:
                     ProtoWriter.WriteInt32(40502, b);
                     break;
-                case (BS.ProtocolCode)40503:
+                case BS.ProtocolCode.LOSE_PB_ERROR:
                     ProtoWriter.WriteInt32(40503, b);
                     break;
-                case (BS.ProtocolCode)40504:
+                case BS.ProtocolCode.UPDATE_DATA_ERROR:
                     ProtoWriter.WriteInt32(40504, b);
                     break;
-                case (BS.ProtocolCode)40505:
+                case BS.ProtocolCode.PAY_FEREQ_ERROR:
                     ProtoWriter.WriteInt32(40505, b);
                     break;
-                case (BS.ProtocolCode)40510:
+                case BS.ProtocolCode.ACTIVITYTYPE_ERROR:
                     ProtoWriter.WriteInt32(40510, b);
                     break;
-                case (BS.ProtocolCode)40511:
+                case BS.ProtocolCode.SAVA_TYPE_ERROR:
                     ProtoWriter.WriteInt32(40511, b);
                     break;
-                case (BS.ProtocolCode)40506:
+                case BS.ProtocolCode.TICKETTYPE_ERROR:
                     ProtoWriter.WriteInt32(40506, b);
                     break;
-                case (BS.ProtocolCode)40507:
+                case BS.ProtocolCode.ACTIVITY_REART_ERROR:
                     ProtoWriter.WriteInt32(40507, b);
                     break;
-                case (BS.ProtocolCode)40508:
+                case BS.ProtocolCode.COMMON_SAVE_ERROR:
                     ProtoWriter.WriteInt32(40508, b);
                     break;
-                case (BS.ProtocolCode)40509:
+                case BS.ProtocolCode.ONTRIAL_ERROR:
                     ProtoWriter.WriteInt32(40509, b);
                     break;
-                case (BS.ProtocolCode)40610:
+                case BS.ProtocolCode.ARR_LEN_ERROR:
                     ProtoWriter.WriteInt32(40610, b);
                     break;
-                case (BS.ProtocolCode)40611:
+                case BS.ProtocolCode.CURRENT_DATA_ERROR:
                     ProtoWriter.WriteInt32(40611, b);
                     break;
-                case (BS.ProtocolCode)40612:
+                case BS.ProtocolCode.RECEIVE_ERROR:
                     ProtoWriter.WriteInt32(40612, b);
                     break;
-                case (BS.ProtocolCode)40613:
+                case BS.ProtocolCode.HAS_AWARD_ERROR:
                     ProtoWriter.WriteInt32(40613, b);
                     break;
-                case (BS.ProtocolCode)40614:
+                case BS.ProtocolCode.SAVE_RECEIVED_ERROR:
                     ProtoWriter.WriteInt32(40614, b);
                     break;
-                case (BS.ProtocolCode)40615:
+                case BS.ProtocolCode.COUNTER_TYPE_ERROR:
                     ProtoWriter.WriteInt32(40615, b);
                     break;
-                case (BS.ProtocolCode)40616:
+                case BS.ProtocolCode.PROGRESS_ARR_ERROR:
                     ProtoWriter.WriteInt32(40616, b);
                     break;
-                case (BS.ProtocolCode)40617:
+                case BS.ProtocolCode.BARRIER_ERROR:
                     ProtoWriter.WriteInt32(40617, b);
                     break;
-                case (BS.ProtocolCode)40700:
+                case BS.ProtocolCode.OVER_DAY_ERROR:
                     ProtoWriter.WriteInt32(40700, b);
                     break;
-                case (BS.ProtocolCode)40701:
+                case BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR:
                     ProtoWriter.WriteInt32(40701, b);
                     break;
-                case (BS.ProtocolCode)40800:
+                case BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
                     ProtoWriter.WriteInt32(40800, b);
                     break;
-                case (BS.ProtocolCode)40801:
+                case BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
                     ProtoWriter.WriteInt32(40801, b);
                     break;
-                case (BS.ProtocolCode)40900:
+                case BS.ProtocolCode.AWARDENTRY_ERROR:
                     ProtoWriter.WriteInt32(40900, b);
                     break;
-                case (BS.ProtocolCode)40901:
+                case BS.ProtocolCode.RECEIVED_ERROR:
                     ProtoWriter.WriteInt32(40901, b);
                     break;
-                case (BS.ProtocolCode)41000:
+                case BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
                     ProtoWriter.WriteInt32(41000, b);
                     break;
-                case (BS.ProtocolCode)41001:
+                case BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR:
                     ProtoWriter.WriteInt32(41001, b);
                     break;
-                case (BS.ProtocolCode)41002:
+                case BS.ProtocolCode.PB_DECODE_ERROR:
                     ProtoWriter.WriteInt32(41002, b);
                     break;
-                case (BS.ProtocolCode)41003:
+                case BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
                     ProtoWriter.WriteInt32(41003, b);
                     break;
-                case (BS.ProtocolCode)41004:
+                case BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
                     ProtoWriter.WriteInt32(41004, b);
                     break;
-                case (BS.ProtocolCode)41005:
+                case BS.ProtocolCode.SIGN_LAST_WEEKERRO:
                     ProtoWriter.WriteInt32(41005, b);
                     break;
-                case (BS.ProtocolCode)41006:
+                case BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR:
                     ProtoWriter.WriteInt32(41006, b);
                     break;
-                case (BS.ProtocolCode)41007:
+                case BS.ProtocolCode.COULATI_SAVE_ERROR:
                     ProtoWriter.WriteInt32(41007, b);
                     break;
-                case (BS.ProtocolCode)41008:
+                case BS.ProtocolCode.SAVE_ACTIVITY_ERROR:
                     ProtoWriter.WriteInt32(41008, b);
                     break;
-                case (BS.ProtocolCode)41009:
+                case BS.ProtocolCode.NOT_COULATI_ERROR:
                     ProtoWriter.WriteInt32(41009, b);
                     break;
-                case (BS.ProtocolCode)41010:
+                case BS.ProtocolCode.NO_SING_WEEK_ERR:
                     ProtoWriter.WriteInt32(41010, b);
                     break;
-                case (BS.ProtocolCode)41011:
+                case BS.ProtocolCode.DOOR_TERM_ERROR:
                     ProtoWriter.WriteInt32(41011, b);
                     break;
-                case (BS.ProtocolCode)41012:
+                case BS.ProtocolCode.EXPERIENCE_DAY_SEVEN:
                     ProtoWriter.WriteInt32(41012, b);
                     break;
-                case (BS.ProtocolCode)41013:
+                case BS.ProtocolCode.WEEK_ERROR:
                     ProtoWriter.WriteInt32(41013, b);
                     break;
                 // 50015 is the largest listed code and encodes as 0xDF 0x86 0x03, which is three
                 // varint bytes. Every listed code fits in an Int32, so WriteInt32 never truncates
                 // here.
-                case (BS.ProtocolCode)50001:
+                case BS.ProtocolCode.SEARCH_BOARD_ERROR:
                     ProtoWriter.WriteInt32(50001, b);
                     break;
-                case (BS.ProtocolCode)50002:
+                case BS.ProtocolCode.SEARCH_MAP_ERROR:
                     ProtoWriter.WriteInt32(50002, b);
                     break;
-                case (BS.ProtocolCode)50003:
+                case BS.ProtocolCode.SEARCH_PROP_ERROR:
                     ProtoWriter.WriteInt32(50003, b);
                     break;
-                case (BS.ProtocolCode)50004:
+                case BS.ProtocolCode.SEARCH_CACHE_ERROR:
                     ProtoWriter.WriteInt32(50004, b);
                     break;
-                case (BS.ProtocolCode)50005:
+                case BS.ProtocolCode.SEARCH_SAVE_ERROR:
                     ProtoWriter.WriteInt32(50005, b);
                     break;
-                case (BS.ProtocolCode)50006:
+                case BS.ProtocolCode.SEARCH_SERVER_ERROR:
                     ProtoWriter.WriteInt32(50006, b);
                     break;
-                case (BS.ProtocolCode)50007:
+                case BS.ProtocolCode.SEARCH_RECEIVE_ERROR:
                     ProtoWriter.WriteInt32(50007, b);
                     break;
-                case (BS.ProtocolCode)50008:
+                case BS.ProtocolCode.SEARCH_BUYITEM_ERROR:
                     ProtoWriter.WriteInt32(50008, b);
                     break;
-                case (BS.ProtocolCode)50009:
+                case BS.ProtocolCode.SEARCH_GIFT_ERROR:
                     ProtoWriter.WriteInt32(50009, b);
                     break;
-                case (BS.ProtocolCode)50010:
+                case BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
                     ProtoWriter.WriteInt32(50010, b);
                     break;
-                case (BS.ProtocolCode)50011:
+                case BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
                     ProtoWriter.WriteInt32(50011, b);
                     break;
-                case (BS.ProtocolCode)50012:
+                case BS.ProtocolCode.SEARCH_ORDER_NULL:
                     ProtoWriter.WriteInt32(50012, b);
                     break;
-                case (BS.ProtocolCode)50013:
+                case BS.ProtocolCode.HAVE_SIGNED:
                     ProtoWriter.WriteInt32(50013, b);
                     break;
-                case (BS.ProtocolCode)50014:
+                case BS.ProtocolCode.HAVE_NOTCURTYPE:
                     ProtoWriter.WriteInt32(50014, b);
                     break;
-                case (BS.ProtocolCode)50015:
+                case BS.ProtocolCode.SEARCH_OTHER_ERROR:
                     ProtoWriter.WriteInt32(50015, b);
                     break;
                 // An unknown code reaches this branch only after the field 1 header has already

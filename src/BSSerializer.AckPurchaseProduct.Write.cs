@@ -49,19 +49,19 @@ public sealed partial class BSSerializer : TypeModel
                 case 0:
                     ProtoWriter.WriteInt32(0, b);
                     break;
-                case (ProtocolCode)1:
+                case ProtocolCode.COMMON_EXCEPTION:
                     ProtoWriter.WriteInt32(1, b);
                     break;
-                case (ProtocolCode)2:
+                case ProtocolCode.COMMON_DUPLICATED:
                     ProtoWriter.WriteInt32(2, b);
                     break;
-                case (ProtocolCode)3:
+                case ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
                     ProtoWriter.WriteInt32(3, b);
                     break;
-                case (ProtocolCode)10:
+                case ProtocolCode.COMMON_ARGUMENT_NOT_SET:
                     ProtoWriter.WriteInt32(10, b);
                     break;
-                case (ProtocolCode)11:
+                case ProtocolCode.COMMON_ARGUMENT_INVALID:
                     ProtoWriter.WriteInt32(11, b);
                     break;
                 // Named members start here. The wire numbers jump from 11 to 10101, and the 10001

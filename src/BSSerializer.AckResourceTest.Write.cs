@@ -35,1534 +35,1534 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             switch (e) {
                 // Zero is not the default here, so code 0 is written out: header 0x08 then one
                 // byte 0x00, two bytes in all.
-                case (ProtocolCode)0:
+                case ProtocolCode.STATUS_OK:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)0, b);
                     break;
-                case (ProtocolCode)1:
+                case ProtocolCode.COMMON_EXCEPTION:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)1, b);
                     break;
-                case (ProtocolCode)2:
+                case ProtocolCode.COMMON_DUPLICATED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)2, b);
                     break;
-                case (ProtocolCode)3:
+                case ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)3, b);
                     break;
-                case (ProtocolCode)10:
+                case ProtocolCode.COMMON_ARGUMENT_NOT_SET:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10, b);
                     break;
-                case (ProtocolCode)11:
+                case ProtocolCode.COMMON_ARGUMENT_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)11, b);
                     break;
                 // From here the values are 128 or more and need two varint bytes. Field 1 with a
                 // varint has the header byte (1 << 3) | 0 = 0x08. For 10101, the low seven bits
                 // give 10101 - 78 * 128 = 117, written as 0x75 | 0x80 = 0xF5, followed by 78 =
                 // 0x4E. So the field is 08 F5 4E.
-                case (ProtocolCode)10101:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10101, b);
                     break;
-                case (ProtocolCode)10102:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10102, b);
                     break;
-                case (ProtocolCode)10103:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10103, b);
                     break;
-                case (ProtocolCode)10104:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10104, b);
                     break;
-                case (ProtocolCode)10105:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10105, b);
                     break;
-                case (ProtocolCode)10106:
+                case ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10106, b);
                     break;
-                case (ProtocolCode)10001:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10001, b);
                     break;
-                case (ProtocolCode)10002:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10002, b);
                     break;
-                case (ProtocolCode)10003:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10003, b);
                     break;
-                case (ProtocolCode)10004:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10004, b);
                     break;
-                case (ProtocolCode)10005:
+                case ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10005, b);
                     break;
-                case (ProtocolCode)10006:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10006, b);
                     break;
-                case (ProtocolCode)10007:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10007, b);
                     break;
-                case (ProtocolCode)10008:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10008, b);
                     break;
-                case (ProtocolCode)10009:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10009, b);
                     break;
-                case (ProtocolCode)10010:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10010, b);
                     break;
-                case (ProtocolCode)10011:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10011, b);
                     break;
-                case (ProtocolCode)10012:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10012, b);
                     break;
-                case (ProtocolCode)10013:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10013, b);
                     break;
-                case (ProtocolCode)10014:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10014, b);
                     break;
-                case (ProtocolCode)10015:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10015, b);
                     break;
-                case (ProtocolCode)10016:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10016, b);
                     break;
-                case (ProtocolCode)10017:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10017, b);
                     break;
-                case (ProtocolCode)10018:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10018, b);
                     break;
-                case (ProtocolCode)10019:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10019, b);
                     break;
-                case (ProtocolCode)10020:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10020, b);
                     break;
-                case (ProtocolCode)10021:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10021, b);
                     break;
-                case (ProtocolCode)10022:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10022, b);
                     break;
-                case (ProtocolCode)10023:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10023, b);
                     break;
-                case (ProtocolCode)10024:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10024, b);
                     break;
-                case (ProtocolCode)10025:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10025, b);
                     break;
-                case (ProtocolCode)10026:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10026, b);
                     break;
-                case (ProtocolCode)10027:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10027, b);
                     break;
-                case (ProtocolCode)10028:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10028, b);
                     break;
-                case (ProtocolCode)10029:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10029, b);
                     break;
-                case (ProtocolCode)10030:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10030, b);
                     break;
-                case (ProtocolCode)10031:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10031, b);
                     break;
-                case (ProtocolCode)10032:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10032, b);
                     break;
-                case (ProtocolCode)10033:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10033, b);
                     break;
-                case (ProtocolCode)10034:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10034, b);
                     break;
-                case (ProtocolCode)10035:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10035, b);
                     break;
-                case (ProtocolCode)10036:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10036, b);
                     break;
-                case (ProtocolCode)10037:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10037, b);
                     break;
-                case (ProtocolCode)10038:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10038, b);
                     break;
-                case (ProtocolCode)10039:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10039, b);
                     break;
-                case (ProtocolCode)10040:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10040, b);
                     break;
-                case (ProtocolCode)10041:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10041, b);
                     break;
-                case (ProtocolCode)10042:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10042, b);
                     break;
-                case (ProtocolCode)10043:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10043, b);
                     break;
-                case (ProtocolCode)10044:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10044, b);
                     break;
-                case (ProtocolCode)10045:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10045, b);
                     break;
-                case (ProtocolCode)10046:
+                case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)10046, b);
                     break;
                 // Values above 16383 need three varint bytes, so every code from 20001 up takes
                 // four bytes including the header.
-                case (ProtocolCode)20001:
+                case ProtocolCode.SHOP_NOT_REAL_EQUIPID:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20001, b);
                     break;
-                case (ProtocolCode)20002:
+                case ProtocolCode.MAP_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20002, b);
                     break;
-                case (ProtocolCode)20003:
+                case ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20003, b);
                     break;
-                case (ProtocolCode)20004:
+                case ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20004, b);
                     break;
-                case (ProtocolCode)20005:
+                case ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20005, b);
                     break;
-                case (ProtocolCode)20006:
+                case ProtocolCode.SHOP_ISLAND_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20006, b);
                     break;
-                case (ProtocolCode)20007:
+                case ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20007, b);
                     break;
-                case (ProtocolCode)20008:
+                case ProtocolCode.SHOP_PROP_NOT_VALIDITY:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20008, b);
                     break;
-                case (ProtocolCode)20009:
+                case ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20009, b);
                     break;
-                case (ProtocolCode)20010:
+                case ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20010, b);
                     break;
-                case (ProtocolCode)20011:
+                case ProtocolCode.SHOP_NOT_LOCKED_BOARD:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20011, b);
                     break;
-                case (ProtocolCode)20012:
+                case ProtocolCode.SHOP_NOT_REAL_ISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20012, b);
                     break;
-                case (ProtocolCode)20101:
+                case ProtocolCode.SHOP_ERROR_20101:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20101, b);
                     break;
-                case (ProtocolCode)20102:
+                case ProtocolCode.SHOP_ERROR_20102:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20102, b);
                     break;
-                case (ProtocolCode)20103:
+                case ProtocolCode.SHOP_ERROR_20103:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20103, b);
                     break;
-                case (ProtocolCode)20104:
+                case ProtocolCode.SHOP_ERROR_20104:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20104, b);
                     break;
-                case (ProtocolCode)20105:
+                case ProtocolCode.SHOP_ERROR_20105:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20105, b);
                     break;
-                case (ProtocolCode)20106:
+                case ProtocolCode.SHOP_ERROR_20106:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20106, b);
                     break;
-                case (ProtocolCode)20107:
+                case ProtocolCode.SHOP_ERROR_20107:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20107, b);
                     break;
-                case (ProtocolCode)20108:
+                case ProtocolCode.SHOP_ERROR_20108:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20108, b);
                     break;
-                case (ProtocolCode)20109:
+                case ProtocolCode.SHOP_ERROR_20109:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20109, b);
                     break;
-                case (ProtocolCode)20110:
+                case ProtocolCode.SHOP_ERROR_20110:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20110, b);
                     break;
                 // 20013 and 20014 are listed after the 201xx codes. The position changes nothing,
                 // because a switch on constants does not depend on case order.
-                case (ProtocolCode)20013:
+                case ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20013, b);
                     break;
-                case (ProtocolCode)20014:
+                case ProtocolCode.USER_PROP_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20014, b);
                     break;
-                case (ProtocolCode)20201:
+                case ProtocolCode.USER_PROP_ERROR_20201:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20201, b);
                     break;
-                case (ProtocolCode)20202:
+                case ProtocolCode.USER_PROP_ERROR_20202:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20202, b);
                     break;
-                case (ProtocolCode)20203:
+                case ProtocolCode.USER_PROP_ERROR_20203:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20203, b);
                     break;
-                case (ProtocolCode)20204:
+                case ProtocolCode.USER_PROP_ERROR_20204:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20204, b);
                     break;
-                case (ProtocolCode)20015:
+                case ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20015, b);
                     break;
-                case (ProtocolCode)20016:
+                case ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20016, b);
                     break;
-                case (ProtocolCode)20017:
+                case ProtocolCode.MAP_NOT_FINISHED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20017, b);
                     break;
-                case (ProtocolCode)20018:
+                case ProtocolCode.MAP_ERROR_20018:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20018, b);
                     break;
-                case (ProtocolCode)20019:
+                case ProtocolCode.MAP_ERROR_20019:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20019, b);
                     break;
-                case (ProtocolCode)20020:
+                case ProtocolCode.MAP_ERROR_20020:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20020, b);
                     break;
-                case (ProtocolCode)20021:
+                case ProtocolCode.MAP_ERROR_20021:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20021, b);
                     break;
-                case (ProtocolCode)20022:
+                case ProtocolCode.MAP_ERROR_20022:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20022, b);
                     break;
-                case (ProtocolCode)20023:
+                case ProtocolCode.MAP_ERROR_20023:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20023, b);
                     break;
-                case (ProtocolCode)20024:
+                case ProtocolCode.MAP_ERROR_20024:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20024, b);
                     break;
-                case (ProtocolCode)20025:
+                case ProtocolCode.MAP_ERROR_20025:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20025, b);
                     break;
-                case (ProtocolCode)20026:
+                case ProtocolCode.MAP_ERROR_20026:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20026, b);
                     break;
-                case (ProtocolCode)20027:
+                case ProtocolCode.MAP_ERROR_20027:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20027, b);
                     break;
-                case (ProtocolCode)20028:
+                case ProtocolCode.MAP_ERROR_20028:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20028, b);
                     break;
-                case (ProtocolCode)20029:
+                case ProtocolCode.MAP_ERROR_20029:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20029, b);
                     break;
-                case (ProtocolCode)20030:
+                case ProtocolCode.MAP_ERROR_20030:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20030, b);
                     break;
-                case (ProtocolCode)20031:
+                case ProtocolCode.MAP_ERROR_20031:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20031, b);
                     break;
-                case (ProtocolCode)20032:
+                case ProtocolCode.MAP_ERROR_20032:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20032, b);
                     break;
-                case (ProtocolCode)20033:
+                case ProtocolCode.MAP_ERROR_20033:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20033, b);
                     break;
-                case (ProtocolCode)20034:
+                case ProtocolCode.MAP_ERROR_20034:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20034, b);
                     break;
-                case (ProtocolCode)20035:
+                case ProtocolCode.MAP_ERROR_20035:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20035, b);
                     break;
-                case (ProtocolCode)20036:
+                case ProtocolCode.MAP_ERROR_20036:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20036, b);
                     break;
-                case (ProtocolCode)20037:
+                case ProtocolCode.MAP_ERROR_20037:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20037, b);
                     break;
-                case (ProtocolCode)20038:
+                case ProtocolCode.MAP_ERROR_20038:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20038, b);
                     break;
-                case (ProtocolCode)20039:
+                case ProtocolCode.MAP_ERROR_20039:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20039, b);
                     break;
-                case (ProtocolCode)20040:
+                case ProtocolCode.MAP_ERROR_20040:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20040, b);
                     break;
-                case (ProtocolCode)20041:
+                case ProtocolCode.MAP_ERROR_20041:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20041, b);
                     break;
-                case (ProtocolCode)20042:
+                case ProtocolCode.MAP_ERROR_20042:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20042, b);
                     break;
-                case (ProtocolCode)20043:
+                case ProtocolCode.MAP_ERROR_20043:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20043, b);
                     break;
-                case (ProtocolCode)20044:
+                case ProtocolCode.MAP_ERROR_20044:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20044, b);
                     break;
-                case (ProtocolCode)20045:
+                case ProtocolCode.MAP_ERROR_20045:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20045, b);
                     break;
-                case (ProtocolCode)20046:
+                case ProtocolCode.MAP_ERROR_20046:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20046, b);
                     break;
-                case (ProtocolCode)20047:
+                case ProtocolCode.MAP_ERROR_20047:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20047, b);
                     break;
-                case (ProtocolCode)20048:
+                case ProtocolCode.MAP_ERROR_20048:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20048, b);
                     break;
-                case (ProtocolCode)20521:
+                case ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20521, b);
                     break;
-                case (ProtocolCode)20522:
+                case ProtocolCode.BUILDING_INVALID_TASK_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20522, b);
                     break;
-                case (ProtocolCode)20523:
+                case ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20523, b);
                     break;
-                case (ProtocolCode)20524:
+                case ProtocolCode.BUILDING:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20524, b);
                     break;
-                case (ProtocolCode)20525:
+                case ProtocolCode.BUILDING_ERROR_20525:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20525, b);
                     break;
-                case (ProtocolCode)20526:
+                case ProtocolCode.BUILDING_ERROR_20526:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20526, b);
                     break;
-                case (ProtocolCode)20601:
+                case ProtocolCode.DONAE_PROP_GET_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20601, b);
                     break;
-                case (ProtocolCode)20602:
+                case ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20602, b);
                     break;
-                case (ProtocolCode)20603:
+                case ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20603, b);
                     break;
-                case (ProtocolCode)20604:
+                case ProtocolCode.DONAE_TASK_EXPIRED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20604, b);
                     break;
-                case (ProtocolCode)20605:
+                case ProtocolCode.MAP_INVALID_FOR_MAP:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20605, b);
                     break;
-                case (ProtocolCode)20606:
+                case ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20606, b);
                     break;
-                case (ProtocolCode)20607:
+                case ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20607, b);
                     break;
-                case (ProtocolCode)20608:
+                case ProtocolCode.DONAE_PROP_RECORD_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20608, b);
                     break;
-                case (ProtocolCode)20609:
+                case ProtocolCode.DONAE_OTHER_DONATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20609, b);
                     break;
-                case (ProtocolCode)20610:
+                case ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20610, b);
                     break;
-                case (ProtocolCode)20701:
+                case ProtocolCode.ALREADY_CONSTRUCTION:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20701, b);
                     break;
-                case (ProtocolCode)20702:
+                case ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20702, b);
                     break;
-                case (ProtocolCode)20703:
+                case ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20703, b);
                     break;
-                case (ProtocolCode)20704:
+                case ProtocolCode.MAP_LCOKED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20704, b);
                     break;
-                case (ProtocolCode)20705:
+                case ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20705, b);
                     break;
-                case (ProtocolCode)20706:
+                case ProtocolCode.TASKINDEX_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20706, b);
                     break;
-                case (ProtocolCode)20707:
+                case ProtocolCode.NA_BOARD_CONDITION_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20707, b);
                     break;
-                case (ProtocolCode)20708:
+                case ProtocolCode.NA_UPDATE_BOARD_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20708, b);
                     break;
-                case (ProtocolCode)20709:
+                case ProtocolCode.NA_SUPER_LIMIT_FUNA:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20709, b);
                     break;
-                case (ProtocolCode)20710:
+                case ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20710, b);
                     break;
-                case (ProtocolCode)20711:
+                case ProtocolCode.BOARD_ID_ALREADY_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20711, b);
                     break;
-                case (ProtocolCode)20712:
+                case ProtocolCode.NA_INVALID_FOR_FUNA:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20712, b);
                     break;
-                case (ProtocolCode)20713:
+                case ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20713, b);
                     break;
-                case (ProtocolCode)20714:
+                case ProtocolCode.BOARD_NOT_A_VALID_FUNA:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20714, b);
                     break;
-                case (ProtocolCode)20715:
+                case ProtocolCode.NO_NEED_TO_SPEED_BUILD:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20715, b);
                     break;
-                case (ProtocolCode)20716:
+                case ProtocolCode.SHOVEL_IS_UNLOAD:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20716, b);
                     break;
-                case (ProtocolCode)20717:
+                case ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20717, b);
                     break;
-                case (ProtocolCode)20718:
+                case ProtocolCode.NA_MANY_FUNA_WORK:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20718, b);
                     break;
-                case (ProtocolCode)20719:
+                case ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20719, b);
                     break;
-                case (ProtocolCode)20720:
+                case ProtocolCode.NA_UPDATE_BROAD_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20720, b);
                     break;
-                case (ProtocolCode)20721:
+                case ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20721, b);
                     break;
-                case (ProtocolCode)20722:
+                case ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20722, b);
                     break;
-                case (ProtocolCode)20723:
+                case ProtocolCode.NA_CLICK_SUPERVISION:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20723, b);
                     break;
-                case (ProtocolCode)20724:
+                case ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20724, b);
                     break;
-                case (ProtocolCode)20725:
+                case ProtocolCode.NA_MAPSHOVELININVALID:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20725, b);
                     break;
-                case (ProtocolCode)20726:
+                case ProtocolCode.NA_CONSTRUCTION_FAILED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20726, b);
                     break;
-                case (ProtocolCode)20727:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20727, b);
                     break;
-                case (ProtocolCode)20728:
+                case ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20728, b);
                     break;
-                case (ProtocolCode)20729:
+                case ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20729, b);
                     break;
-                case (ProtocolCode)20730:
+                case ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20730, b);
                     break;
-                case (ProtocolCode)20731:
+                case ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20731, b);
                     break;
-                case (ProtocolCode)20732:
+                case ProtocolCode.NA_CANT_UNLOCK_ISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20732, b);
                     break;
-                case (ProtocolCode)20733:
+                case ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20733, b);
                     break;
-                case (ProtocolCode)20734:
+                case ProtocolCode.NA_MAX_ISLAND_COUNT:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20734, b);
                     break;
-                case (ProtocolCode)20735:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20735, b);
                     break;
-                case (ProtocolCode)20736:
+                case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20736, b);
                     break;
-                case (ProtocolCode)20737:
+                case ProtocolCode.NA_MAP_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20737, b);
                     break;
-                case (ProtocolCode)20738:
+                case ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20738, b);
                     break;
-                case (ProtocolCode)20801:
+                case ProtocolCode.COLDDOWN_DIG_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20801, b);
                     break;
-                case (ProtocolCode)20802:
+                case ProtocolCode.BUILDING_DAMAGED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20802, b);
                     break;
-                case (ProtocolCode)20803:
+                case ProtocolCode.NA_MAP_DAMAGED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20803, b);
                     break;
-                case (ProtocolCode)20804:
+                case ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20804, b);
                     break;
-                case (ProtocolCode)20805:
+                case ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20805, b);
                     break;
-                case (ProtocolCode)20806:
+                case ProtocolCode.NA_SETMETA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20806, b);
                     break;
-                case (ProtocolCode)20807:
+                case ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20807, b);
                     break;
-                case (ProtocolCode)20808:
+                case ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20808, b);
                     break;
-                case (ProtocolCode)20809:
+                case ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20809, b);
                     break;
-                case (ProtocolCode)20810:
+                case ProtocolCode.CONSTRUCTION_COLDDOWN_START:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20810, b);
                     break;
-                case (ProtocolCode)20811:
+                case ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20811, b);
                     break;
-                case (ProtocolCode)20812:
+                case ProtocolCode.CONSTRUCTION_BAD_INPUT:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20812, b);
                     break;
-                case (ProtocolCode)20813:
+                case ProtocolCode.QQZone_NOT_UNLOCK:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20813, b);
                     break;
-                case (ProtocolCode)20814:
+                case ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20814, b);
                     break;
-                case (ProtocolCode)20815:
+                case ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20815, b);
                     break;
                 // 30000 is listed among the 20xxx codes. This is harmless for the same reason:
                 // case order does not matter.
-                case (ProtocolCode)30000:
+                case ProtocolCode.TASK_REWARD_RRROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30000, b);
                     break;
-                case (ProtocolCode)20901:
+                case ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20901, b);
                     break;
-                case (ProtocolCode)20902:
+                case ProtocolCode.NA_INVALID_FOR_OVERTIME:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20902, b);
                     break;
-                case (ProtocolCode)20903:
+                case ProtocolCode.NA_INVALID_WITH_WRONGMAP:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20903, b);
                     break;
-                case (ProtocolCode)20904:
+                case ProtocolCode.NA_INVALID_WITH_REQDATE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20904, b);
                     break;
-                case (ProtocolCode)20905:
+                case ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20905, b);
                     break;
-                case (ProtocolCode)20906:
+                case ProtocolCode.NA_INVALID_WITH_JSONERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20906, b);
                     break;
-                case (ProtocolCode)20907:
+                case ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20907, b);
                     break;
-                case (ProtocolCode)20908:
+                case ProtocolCode.TASK_FINISHED_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20908, b);
                     break;
-                case (ProtocolCode)20909:
+                case ProtocolCode.NA_LEAD_GIFT_REPEAT:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20909, b);
                     break;
-                case (ProtocolCode)20910:
+                case ProtocolCode.NA_BOARD_COUNT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20910, b);
                     break;
-                case (ProtocolCode)20911:
+                case ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20911, b);
                     break;
-                case (ProtocolCode)20912:
+                case ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20912, b);
                     break;
-                case (ProtocolCode)20913:
+                case ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20913, b);
                     break;
-                case (ProtocolCode)20914:
+                case ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20914, b);
                     break;
-                case (ProtocolCode)20915:
+                case ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20915, b);
                     break;
-                case (ProtocolCode)20916:
+                case ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20916, b);
                     break;
-                case (ProtocolCode)20917:
+                case ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20917, b);
                     break;
-                case (ProtocolCode)20918:
+                case ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20918, b);
                     break;
-                case (ProtocolCode)20919:
+                case ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20919, b);
                     break;
-                case (ProtocolCode)20920:
+                case ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20920, b);
                     break;
-                case (ProtocolCode)20921:
+                case ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20921, b);
                     break;
-                case (ProtocolCode)20922:
+                case ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20922, b);
                     break;
-                case (ProtocolCode)20923:
+                case ProtocolCode.NA_TASK_PUSH_NOTFOUND:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20923, b);
                     break;
-                case (ProtocolCode)20924:
+                case ProtocolCode.GIFT_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)20924, b);
                     break;
-                case (ProtocolCode)21001:
+                case ProtocolCode.NA_SHOP_0_STARS_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)21001, b);
                     break;
-                case (ProtocolCode)21002:
+                case ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)21002, b);
                     break;
-                case (ProtocolCode)21003:
+                case ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)21003, b);
                     break;
-                case (ProtocolCode)21004:
+                case ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)21004, b);
                     break;
-                case (ProtocolCode)21005:
+                case ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)21005, b);
                     break;
-                case (ProtocolCode)21006:
+                case ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)21006, b);
                     break;
-                case (ProtocolCode)30001:
+                case ProtocolCode.SETTING_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30001, b);
                     break;
-                case (ProtocolCode)30002:
+                case ProtocolCode.SETTING_SHARE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30002, b);
                     break;
-                case (ProtocolCode)30003:
+                case ProtocolCode.SETTING_INFO_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30003, b);
                     break;
-                case (ProtocolCode)30004:
+                case ProtocolCode.SETTING_OPENDATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30004, b);
                     break;
-                case (ProtocolCode)30005:
+                case ProtocolCode.SETTING_DOMAINREQ_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30005, b);
                     break;
-                case (ProtocolCode)30006:
+                case ProtocolCode.SETTING_UPDATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30006, b);
                     break;
-                case (ProtocolCode)30007:
+                case ProtocolCode.SETTING_SELECT_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30007, b);
                     break;
-                case (ProtocolCode)30008:
+                case ProtocolCode.SETTING_INSERT_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30008, b);
                     break;
-                case (ProtocolCode)30009:
+                case ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30009, b);
                     break;
-                case (ProtocolCode)30010:
+                case ProtocolCode.SETTING_RE_SHARE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30010, b);
                     break;
-                case (ProtocolCode)30011:
+                case ProtocolCode.SETTING_RE_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30011, b);
                     break;
-                case (ProtocolCode)30012:
+                case ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30012, b);
                     break;
-                case (ProtocolCode)30013:
+                case ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30013, b);
                     break;
-                case (ProtocolCode)30014:
+                case ProtocolCode.SETTING_RE_HOT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)30014, b);
                     break;
-                case (ProtocolCode)31001:
+                case ProtocolCode.AUDIT_OPEN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31001, b);
                     break;
-                case (ProtocolCode)31002:
+                case ProtocolCode.AUDIT_SHUTDOWN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31002, b);
                     break;
-                case (ProtocolCode)31003:
+                case ProtocolCode.AUDIT_ADD_SHART_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31003, b);
                     break;
-                case (ProtocolCode)31004:
+                case ProtocolCode.AUDIT_GET_SHART_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31004, b);
                     break;
-                case (ProtocolCode)31005:
+                case ProtocolCode.AUDIT_DEL_SHART_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31005, b);
                     break;
-                case (ProtocolCode)31006:
+                case ProtocolCode.AUDIT_ADD_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31006, b);
                     break;
-                case (ProtocolCode)31007:
+                case ProtocolCode.AUDIT_GET_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31007, b);
                     break;
-                case (ProtocolCode)31008:
+                case ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31008, b);
                     break;
-                case (ProtocolCode)31009:
+                case ProtocolCode.AUDIT_DEL_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31009, b);
                     break;
-                case (ProtocolCode)31010:
+                case ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31010, b);
                     break;
-                case (ProtocolCode)31011:
+                case ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31011, b);
                     break;
-                case (ProtocolCode)31012:
+                case ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31012, b);
                     break;
-                case (ProtocolCode)31013:
+                case ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31013, b);
                     break;
-                case (ProtocolCode)31014:
+                case ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31014, b);
                     break;
-                case (ProtocolCode)31015:
+                case ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31015, b);
                     break;
-                case (ProtocolCode)31016:
+                case ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31016, b);
                     break;
-                case (ProtocolCode)31017:
+                case ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31017, b);
                     break;
-                case (ProtocolCode)31018:
+                case ProtocolCode.AUDIT_YOUTUBE_INVALID:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31018, b);
                     break;
-                case (ProtocolCode)31019:
+                case ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31019, b);
                     break;
-                case (ProtocolCode)31020:
+                case ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31020, b);
                     break;
-                case (ProtocolCode)31021:
+                case ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31021, b);
                     break;
-                case (ProtocolCode)31022:
+                case ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31022, b);
                     break;
-                case (ProtocolCode)31023:
+                case ProtocolCode.AUDIT_YOUTUBE_ISSET:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31023, b);
                     break;
-                case (ProtocolCode)31024:
+                case ProtocolCode.AUDIT_DAMAGED2_0_STOP:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)31024, b);
                     break;
-                case (ProtocolCode)32001:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)32001, b);
                     break;
-                case (ProtocolCode)32002:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)32002, b);
                     break;
-                case (ProtocolCode)32003:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)32003, b);
                     break;
-                case (ProtocolCode)32004:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)32004, b);
                     break;
-                case (ProtocolCode)32005:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)32005, b);
                     break;
-                case (ProtocolCode)32006:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)32006, b);
                     break;
-                case (ProtocolCode)32007:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)32007, b);
                     break;
-                case (ProtocolCode)32008:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)32008, b);
                     break;
-                case (ProtocolCode)32009:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)32009, b);
                     break;
-                case (ProtocolCode)32010:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)32010, b);
                     break;
-                case (ProtocolCode)33001:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33001, b);
                     break;
-                case (ProtocolCode)33002:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33002, b);
                     break;
-                case (ProtocolCode)33003:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33003, b);
                     break;
-                case (ProtocolCode)33004:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33004, b);
                     break;
-                case (ProtocolCode)33005:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33005, b);
                     break;
-                case (ProtocolCode)33006:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33006, b);
                     break;
-                case (ProtocolCode)33007:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33007, b);
                     break;
-                case (ProtocolCode)33008:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33008, b);
                     break;
-                case (ProtocolCode)33009:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33009, b);
                     break;
-                case (ProtocolCode)33010:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33010, b);
                     break;
-                case (ProtocolCode)33011:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33011, b);
                     break;
-                case (ProtocolCode)33012:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33012, b);
                     break;
-                case (ProtocolCode)33013:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33013, b);
                     break;
-                case (ProtocolCode)33014:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33014, b);
                     break;
-                case (ProtocolCode)33015:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33015, b);
                     break;
-                case (ProtocolCode)33016:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33016, b);
                     break;
-                case (ProtocolCode)33017:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33017, b);
                     break;
-                case (ProtocolCode)33018:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33018, b);
                     break;
-                case (ProtocolCode)33019:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33019, b);
                     break;
-                case (ProtocolCode)33020:
+                case ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)33020, b);
                     break;
-                case (ProtocolCode)34001:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34001, b);
                     break;
-                case (ProtocolCode)34002:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34002, b);
                     break;
-                case (ProtocolCode)34003:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34003, b);
                     break;
-                case (ProtocolCode)34004:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34004, b);
                     break;
-                case (ProtocolCode)34005:
+                case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34005, b);
                     break;
-                case (ProtocolCode)34006:
+                case ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34006, b);
                     break;
-                case (ProtocolCode)34007:
+                case ProtocolCode.STAR_PARASE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34007, b);
                     break;
-                case (ProtocolCode)34008:
+                case ProtocolCode.STAR_GIFT_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34008, b);
                     break;
-                case (ProtocolCode)34009:
+                case ProtocolCode.STAR_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34009, b);
                     break;
-                case (ProtocolCode)34010:
+                case ProtocolCode.STAR_PROGRESS_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34010, b);
                     break;
-                case (ProtocolCode)34011:
+                case ProtocolCode.STAR_GIFT_GETTED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34011, b);
                     break;
-                case (ProtocolCode)34012:
+                case ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34012, b);
                     break;
-                case (ProtocolCode)34013:
+                case ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34013, b);
                     break;
-                case (ProtocolCode)34014:
+                case ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34014, b);
                     break;
-                case (ProtocolCode)34015:
+                case ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34015, b);
                     break;
-                case (ProtocolCode)34016:
+                case ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34016, b);
                     break;
-                case (ProtocolCode)34017:
+                case ProtocolCode.STAR_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34017, b);
                     break;
-                case (ProtocolCode)34018:
+                case ProtocolCode.STAR_NOT_INGAME:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34018, b);
                     break;
-                case (ProtocolCode)34021:
+                case ProtocolCode.STAR_ALL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34021, b);
                     break;
-                case (ProtocolCode)34022:
+                case ProtocolCode.STAR_JSON_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34022, b);
                     break;
-                case (ProtocolCode)34023:
+                case ProtocolCode.STAR_SAVE_commonFairy_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34023, b);
                     break;
-                case (ProtocolCode)34024:
+                case ProtocolCode.STAR_SAVE_COLLECT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34024, b);
                     break;
-                case (ProtocolCode)34027:
+                case ProtocolCode.GIFT_CHARM_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34027, b);
                     break;
-                case (ProtocolCode)34028:
+                case ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34028, b);
                     break;
-                case (ProtocolCode)34029:
+                case ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34029, b);
                     break;
-                case (ProtocolCode)34030:
+                case ProtocolCode.GIFT_CHARM_GOT_GIFT:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34030, b);
                     break;
-                case (ProtocolCode)34031:
+                case ProtocolCode.GIFT_CHARM_ALL_PRE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34031, b);
                     break;
-                case (ProtocolCode)34032:
+                case ProtocolCode.GIFT_CHARM_ALL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34032, b);
                     break;
-                case (ProtocolCode)34033:
+                case ProtocolCode.GIFT_CHARMTERM_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34033, b);
                     break;
-                case (ProtocolCode)34034:
+                case ProtocolCode.GIFT_CHARM_RETURN_99:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34034, b);
                     break;
-                case (ProtocolCode)34035:
+                case ProtocolCode.GIFT_CHARM_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34035, b);
                     break;
-                case (ProtocolCode)34036:
+                case ProtocolCode.GIFT_CHARM_FORMATERR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34036, b);
                     break;
-                case (ProtocolCode)34037:
+                case ProtocolCode.GIFT_CHARM_UNKNOWN:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34037, b);
                     break;
-                case (ProtocolCode)34038:
+                case ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34038, b);
                     break;
-                case (ProtocolCode)34039:
+                case ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34039, b);
                     break;
-                case (ProtocolCode)34040:
+                case ProtocolCode.GIFT_CHARM_ERROR_34040:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)34040, b);
                     break;
-                case (ProtocolCode)35000:
+                case ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)35000, b);
                     break;
-                case (ProtocolCode)35001:
+                case ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)35001, b);
                     break;
-                case (ProtocolCode)35002:
+                case ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)35002, b);
                     break;
-                case (ProtocolCode)35003:
+                case ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)35003, b);
                     break;
-                case (ProtocolCode)35004:
+                case ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)35004, b);
                     break;
-                case (ProtocolCode)35005:
+                case ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)35005, b);
                     break;
-                case (ProtocolCode)35006:
+                case ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)35006, b);
                     break;
-                case (ProtocolCode)35007:
+                case ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)35007, b);
                     break;
-                case (ProtocolCode)36000:
+                case ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)36000, b);
                     break;
-                case (ProtocolCode)36001:
+                case ProtocolCode.NA_NOT_USED_TO_SHOVEL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)36001, b);
                     break;
-                case (ProtocolCode)36002:
+                case ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)36002, b);
                     break;
-                case (ProtocolCode)36003:
+                case ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)36003, b);
                     break;
-                case (ProtocolCode)36004:
+                case ProtocolCode.FB_UPDATASTAR_TOOBIG:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)36004, b);
                     break;
-                case (ProtocolCode)36005:
+                case ProtocolCode.NA_TASK_ERROR_NODE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)36005, b);
                     break;
-                case (ProtocolCode)36006:
+                case ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)36006, b);
                     break;
-                case (ProtocolCode)36007:
+                case ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)36007, b);
                     break;
-                case (ProtocolCode)37000:
+                case ProtocolCode.COMMON_ENTERING_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37000, b);
                     break;
-                case (ProtocolCode)37001:
+                case ProtocolCode.COMMON_NOT_FOUND_UUID:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37001, b);
                     break;
-                case (ProtocolCode)37002:
+                case ProtocolCode.COMMON_USER_NOT_FOUND:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37002, b);
                     break;
-                case (ProtocolCode)37003:
+                case ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37003, b);
                     break;
-                case (ProtocolCode)37004:
+                case ProtocolCode.COMMON_JEDIS_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37004, b);
                     break;
-                case (ProtocolCode)37005:
+                case ProtocolCode.COMMON_DATA_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37005, b);
                     break;
-                case (ProtocolCode)37006:
+                case ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37006, b);
                     break;
-                case (ProtocolCode)37007:
+                case ProtocolCode.COMMON_PROP_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37007, b);
                     break;
-                case (ProtocolCode)37008:
+                case ProtocolCode.COMMON_FUNA_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37008, b);
                     break;
-                case (ProtocolCode)37009:
+                case ProtocolCode.COMMON_COIN_NOT_ENOUGH:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37009, b);
                     break;
-                case (ProtocolCode)37010:
+                case ProtocolCode.COMMON_DAO_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37010, b);
                     break;
-                case (ProtocolCode)37011:
+                case ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37011, b);
                     break;
-                case (ProtocolCode)37012:
+                case ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37012, b);
                     break;
-                case (ProtocolCode)37013:
+                case ProtocolCode.COMMON_ADD_ISLAND_FLY:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37013, b);
                     break;
-                case (ProtocolCode)37014:
+                case ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37014, b);
                     break;
-                case (ProtocolCode)37015:
+                case ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37015, b);
                     break;
-                case (ProtocolCode)37016:
+                case ProtocolCode.COMMON_PARSEERROR_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37016, b);
                     break;
-                case (ProtocolCode)37017:
+                case ProtocolCode.COMMON_UNVALID_FUNCTION:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37017, b);
                     break;
-                case (ProtocolCode)37018:
+                case ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37018, b);
                     break;
-                case (ProtocolCode)37019:
+                case ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37019, b);
                     break;
-                case (ProtocolCode)37020:
+                case ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37020, b);
                     break;
-                case (ProtocolCode)37021:
+                case ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37021, b);
                     break;
-                case (ProtocolCode)37022:
+                case ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37022, b);
                     break;
-                case (ProtocolCode)37023:
+                case ProtocolCode.COMMON_ORDERFULL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37023, b);
                     break;
-                case (ProtocolCode)37024:
+                case ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37024, b);
                     break;
-                case (ProtocolCode)37025:
+                case ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37025, b);
                     break;
-                case (ProtocolCode)37026:
+                case ProtocolCode.COMMON_NOTGETSTAR_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37026, b);
                     break;
-                case (ProtocolCode)37027:
+                case ProtocolCode.COMMON_LACKOFMAP_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37027, b);
                     break;
-                case (ProtocolCode)37028:
+                case ProtocolCode.COMMON_EMPTYCHECKINFO:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37028, b);
                     break;
-                case (ProtocolCode)37029:
+                case ProtocolCode.COMMON_TESTFILEGENERERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37029, b);
                     break;
-                case (ProtocolCode)37030:
+                case ProtocolCode.COMMON_RECORDED_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37030, b);
                     break;
-                case (ProtocolCode)37031:
+                case ProtocolCode.COMMON_VIDEOAIR_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37031, b);
                     break;
-                case (ProtocolCode)37032:
+                case ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37032, b);
                     break;
-                case (ProtocolCode)37033:
+                case ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37033, b);
                     break;
-                case (ProtocolCode)37034:
+                case ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37034, b);
                     break;
-                case (ProtocolCode)37035:
+                case ProtocolCode.COMMON_UNKNOWN:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37035, b);
                     break;
-                case (ProtocolCode)37036:
+                case ProtocolCode.COMMON_VIDEOIDERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37036, b);
                     break;
-                case (ProtocolCode)37037:
+                case ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37037, b);
                     break;
-                case (ProtocolCode)37038:
+                case ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37038, b);
                     break;
-                case (ProtocolCode)37039:
+                case ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37039, b);
                     break;
-                case (ProtocolCode)37100:
+                case ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37100, b);
                     break;
-                case (ProtocolCode)37101:
+                case ProtocolCode.COMMON_FASHION_HAVE_DONE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)37101, b);
                     break;
-                case (ProtocolCode)38000:
+                case ProtocolCode.FRIENDS_NOT_FOUND:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38000, b);
                     break;
-                case (ProtocolCode)38001:
+                case ProtocolCode.USER_OTHER_FRIENDS:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38001, b);
                     break;
-                case (ProtocolCode)38002:
+                case ProtocolCode.FRIENDS_NEW_USER:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38002, b);
                     break;
-                case (ProtocolCode)38003:
+                case ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38003, b);
                     break;
-                case (ProtocolCode)38004:
+                case ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38004, b);
                     break;
-                case (ProtocolCode)38005:
+                case ProtocolCode.RECEIVE_GIFT_MESSAGE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38005, b);
                     break;
-                case (ProtocolCode)38006:
+                case ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38006, b);
                     break;
-                case (ProtocolCode)38007:
+                case ProtocolCode.JJ_GIVE_ISLAND_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38007, b);
                     break;
-                case (ProtocolCode)38008:
+                case ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38008, b);
                     break;
-                case (ProtocolCode)38009:
+                case ProtocolCode.FRIENDS_ERROR_38009:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38009, b);
                     break;
-                case (ProtocolCode)38100:
+                case ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38100, b);
                     break;
-                case (ProtocolCode)38101:
+                case ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38101, b);
                     break;
-                case (ProtocolCode)38102:
+                case ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38102, b);
                     break;
-                case (ProtocolCode)38103:
+                case ProtocolCode.JJ_HAVE_NO_BOX:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38103, b);
                     break;
-                case (ProtocolCode)38104:
+                case ProtocolCode.JJ_SAVE_FAIL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38104, b);
                     break;
-                case (ProtocolCode)38105:
+                case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38105, b);
                     break;
-                case (ProtocolCode)38106:
+                case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38106, b);
                     break;
-                case (ProtocolCode)38107:
+                case ProtocolCode.JJ_REMAININGTIME_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)38107, b);
                     break;
-                case (ProtocolCode)39000:
+                case ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39000, b);
                     break;
-                case (ProtocolCode)39001:
+                case ProtocolCode.ST_TIMEOVER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39001, b);
                     break;
-                case (ProtocolCode)39002:
+                case ProtocolCode.DATA_CASH_NO_RIGHT:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39002, b);
                     break;
-                case (ProtocolCode)39003:
+                case ProtocolCode.CASH_DATA_RRROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39003, b);
                     break;
-                case (ProtocolCode)39004:
+                case ProtocolCode.DATA_NOTSTRING:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39004, b);
                     break;
-                case (ProtocolCode)39005:
+                case ProtocolCode.NOT_JSON_STR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39005, b);
                     break;
-                case (ProtocolCode)39006:
+                case ProtocolCode.LEGALDATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39006, b);
                     break;
-                case (ProtocolCode)39007:
+                case ProtocolCode.NOT_FAMILY:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39007, b);
                     break;
-                case (ProtocolCode)39008:
+                case ProtocolCode.LEFT_OVER_TIME:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39008, b);
                     break;
-                case (ProtocolCode)39009:
+                case ProtocolCode.NOT_SCORETYPE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39009, b);
                     break;
-                case (ProtocolCode)39100:
+                case ProtocolCode.MAP_ILLIGAL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39100, b);
                     break;
-                case (ProtocolCode)39101:
+                case ProtocolCode.MAP_EXCHANGED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39101, b);
                     break;
-                case (ProtocolCode)39102:
+                case ProtocolCode.CAN_NOT_EXCHANGED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39102, b);
                     break;
-                case (ProtocolCode)39103:
+                case ProtocolCode.CHANGE_IN_UNSUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39103, b);
                     break;
-                case (ProtocolCode)39104:
+                case ProtocolCode.CHANGE_OUT_UNSUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39104, b);
                     break;
-                case (ProtocolCode)39105:
+                case ProtocolCode.NOT_CHANGE_TYPE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39105, b);
                     break;
-                case (ProtocolCode)39106:
+                case ProtocolCode.NOT_HAS_SCORE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39106, b);
                     break;
-                case (ProtocolCode)39107:
+                case ProtocolCode.PHOTO_ILLIGAL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39107, b);
                     break;
-                case (ProtocolCode)39200:
+                case ProtocolCode.NO_MONEY_FOR_PRIZE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39200, b);
                     break;
-                case (ProtocolCode)39201:
+                case ProtocolCode.NOT_UPMAXVERSION:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39201, b);
                     break;
-                case (ProtocolCode)39202:
+                case ProtocolCode.NOT_GET_STAR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39202, b);
                     break;
-                case (ProtocolCode)39203:
+                case ProtocolCode.REQUEST_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39203, b);
                     break;
-                case (ProtocolCode)39300:
+                case ProtocolCode.GET_CLIENT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39300, b);
                     break;
-                case (ProtocolCode)39301:
+                case ProtocolCode.NOT_EXETED_USERDATA:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39301, b);
                     break;
-                case (ProtocolCode)39302:
+                case ProtocolCode.BACKOBJ_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39302, b);
                     break;
-                case (ProtocolCode)39303:
+                case ProtocolCode.GIVE_USERSUCCESS:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39303, b);
                     break;
-                case (ProtocolCode)39304:
+                case ProtocolCode.LOST_USER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39304, b);
                     break;
-                case (ProtocolCode)39305:
+                case ProtocolCode.SAVE_USER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39305, b);
                     break;
-                case (ProtocolCode)39306:
+                case ProtocolCode.VERSION_NOTEXETED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39306, b);
                     break;
-                case (ProtocolCode)39307:
+                case ProtocolCode.VERSION_RATIO:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39307, b);
                     break;
-                case (ProtocolCode)39400:
+                case ProtocolCode.CLIENTSIN_HAS:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39400, b);
                     break;
-                case (ProtocolCode)39401:
+                case ProtocolCode.CLIENTSIN_UPDATE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39401, b);
                     break;
-                case (ProtocolCode)39402:
+                case ProtocolCode.CLIENTSIN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39402, b);
                     break;
-                case (ProtocolCode)39403:
+                case ProtocolCode.CLIENTSIN_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39403, b);
                     break;
-                case (ProtocolCode)39404:
+                case ProtocolCode.CLIENTSIN_TIME_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39404, b);
                     break;
-                case (ProtocolCode)39405:
+                case ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)39405, b);
                     break;
-                case (ProtocolCode)40001:
+                case ProtocolCode.WIPE_NOT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40001, b);
                     break;
-                case (ProtocolCode)40100:
+                case ProtocolCode.TODAY_TICKET_FULL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40100, b);
                     break;
-                case (ProtocolCode)40101:
+                case ProtocolCode.ARGUMENT_NULL_LUCKY:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40101, b);
                     break;
-                case (ProtocolCode)40102:
+                case ProtocolCode.DRAW_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40102, b);
                     break;
-                case (ProtocolCode)40103:
+                case ProtocolCode.TICKET_NOTPURCHASE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40103, b);
                     break;
-                case (ProtocolCode)40104:
+                case ProtocolCode.INFOENTER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40104, b);
                     break;
-                case (ProtocolCode)40105:
+                case ProtocolCode.OVER_TICKET_LIMIT:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40105, b);
                     break;
-                case (ProtocolCode)40200:
+                case ProtocolCode.LUCKY_WHELL_20190117:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40200, b);
                     break;
-                case (ProtocolCode)40201:
+                case ProtocolCode.REDUNDAN_PRIZE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40201, b);
                     break;
-                case (ProtocolCode)40300:
+                case ProtocolCode.NOT_VERSION_INFOENTER:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40300, b);
                     break;
-                case (ProtocolCode)40301:
+                case ProtocolCode.REWARD_ERRO:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40301, b);
                     break;
-                case (ProtocolCode)40400:
+                case ProtocolCode.GET_NATIVE_BTN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40400, b);
                     break;
-                case (ProtocolCode)40401:
+                case ProtocolCode.PRIZE_GET_DTN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40401, b);
                     break;
-                case (ProtocolCode)40402:
+                case ProtocolCode.DRAW_PRIZE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40402, b);
                     break;
-                case (ProtocolCode)40403:
+                case ProtocolCode.SAVE_PRIZE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40403, b);
                     break;
-                case (ProtocolCode)40500:
+                case ProtocolCode.DEDUCTION_TICKET_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40500, b);
                     break;
-                case (ProtocolCode)40501:
+                case ProtocolCode.READ_DATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40501, b);
                     break;
-                case (ProtocolCode)40502:
+                case ProtocolCode.GET_MAP_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40502, b);
                     break;
-                case (ProtocolCode)40503:
+                case ProtocolCode.LOSE_PB_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40503, b);
                     break;
-                case (ProtocolCode)40504:
+                case ProtocolCode.UPDATE_DATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40504, b);
                     break;
-                case (ProtocolCode)40505:
+                case ProtocolCode.PAY_FEREQ_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40505, b);
                     break;
                 // 40510 and 40511 come before 40506 to 40509. Only the set of listed values
                 // matters, not their order.
-                case (ProtocolCode)40510:
+                case ProtocolCode.ACTIVITYTYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40510, b);
                     break;
-                case (ProtocolCode)40511:
+                case ProtocolCode.SAVA_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40511, b);
                     break;
-                case (ProtocolCode)40506:
+                case ProtocolCode.TICKETTYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40506, b);
                     break;
-                case (ProtocolCode)40507:
+                case ProtocolCode.ACTIVITY_REART_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40507, b);
                     break;
-                case (ProtocolCode)40508:
+                case ProtocolCode.COMMON_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40508, b);
                     break;
-                case (ProtocolCode)40509:
+                case ProtocolCode.ONTRIAL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40509, b);
                     break;
-                case (ProtocolCode)40610:
+                case ProtocolCode.ARR_LEN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40610, b);
                     break;
-                case (ProtocolCode)40611:
+                case ProtocolCode.CURRENT_DATA_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40611, b);
                     break;
-                case (ProtocolCode)40612:
+                case ProtocolCode.RECEIVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40612, b);
                     break;
-                case (ProtocolCode)40613:
+                case ProtocolCode.HAS_AWARD_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40613, b);
                     break;
-                case (ProtocolCode)40614:
+                case ProtocolCode.SAVE_RECEIVED_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40614, b);
                     break;
-                case (ProtocolCode)40615:
+                case ProtocolCode.COUNTER_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40615, b);
                     break;
-                case (ProtocolCode)40616:
+                case ProtocolCode.PROGRESS_ARR_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40616, b);
                     break;
-                case (ProtocolCode)40617:
+                case ProtocolCode.BARRIER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40617, b);
                     break;
-                case (ProtocolCode)40700:
+                case ProtocolCode.OVER_DAY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40700, b);
                     break;
-                case (ProtocolCode)40701:
+                case ProtocolCode.UPDATE_NATIVEBTN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40701, b);
                     break;
-                case (ProtocolCode)40800:
+                case ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40800, b);
                     break;
-                case (ProtocolCode)40801:
+                case ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40801, b);
                     break;
-                case (ProtocolCode)40900:
+                case ProtocolCode.AWARDENTRY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40900, b);
                     break;
-                case (ProtocolCode)40901:
+                case ProtocolCode.RECEIVED_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)40901, b);
                     break;
-                case (ProtocolCode)41000:
+                case ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41000, b);
                     break;
-                case (ProtocolCode)41001:
+                case ProtocolCode.SING_COUNTINUTYKEY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41001, b);
                     break;
-                case (ProtocolCode)41002:
+                case ProtocolCode.PB_DECODE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41002, b);
                     break;
-                case (ProtocolCode)41003:
+                case ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41003, b);
                     break;
-                case (ProtocolCode)41004:
+                case ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41004, b);
                     break;
-                case (ProtocolCode)41005:
+                case ProtocolCode.SIGN_LAST_WEEKERRO:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41005, b);
                     break;
-                case (ProtocolCode)41006:
+                case ProtocolCode.GIFT_CODE_NO_VER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41006, b);
                     break;
-                case (ProtocolCode)41007:
+                case ProtocolCode.COULATI_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41007, b);
                     break;
-                case (ProtocolCode)41008:
+                case ProtocolCode.SAVE_ACTIVITY_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41008, b);
                     break;
-                case (ProtocolCode)41009:
+                case ProtocolCode.NOT_COULATI_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41009, b);
                     break;
-                case (ProtocolCode)41010:
+                case ProtocolCode.NO_SING_WEEK_ERR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41010, b);
                     break;
-                case (ProtocolCode)41011:
+                case ProtocolCode.DOOR_TERM_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41011, b);
                     break;
-                case (ProtocolCode)41012:
+                case ProtocolCode.EXPERIENCE_DAY_SEVEN:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41012, b);
                     break;
-                case (ProtocolCode)41013:
+                case ProtocolCode.WEEK_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)41013, b);
                     break;
-                case (ProtocolCode)50001:
+                case ProtocolCode.SEARCH_BOARD_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50001, b);
                     break;
-                case (ProtocolCode)50002:
+                case ProtocolCode.SEARCH_MAP_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50002, b);
                     break;
-                case (ProtocolCode)50003:
+                case ProtocolCode.SEARCH_PROP_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50003, b);
                     break;
-                case (ProtocolCode)50004:
+                case ProtocolCode.SEARCH_CACHE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50004, b);
                     break;
-                case (ProtocolCode)50005:
+                case ProtocolCode.SEARCH_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50005, b);
                     break;
-                case (ProtocolCode)50006:
+                case ProtocolCode.SEARCH_SERVER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50006, b);
                     break;
-                case (ProtocolCode)50007:
+                case ProtocolCode.SEARCH_RECEIVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50007, b);
                     break;
-                case (ProtocolCode)50008:
+                case ProtocolCode.SEARCH_BUYITEM_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50008, b);
                     break;
-                case (ProtocolCode)50009:
+                case ProtocolCode.SEARCH_GIFT_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50009, b);
                     break;
-                case (ProtocolCode)50010:
+                case ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50010, b);
                     break;
-                case (ProtocolCode)50011:
+                case ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50011, b);
                     break;
-                case (ProtocolCode)50012:
+                case ProtocolCode.SEARCH_ORDER_NULL:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50012, b);
                     break;
-                case (ProtocolCode)50013:
+                case ProtocolCode.HAVE_SIGNED:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50013, b);
                     break;
-                case (ProtocolCode)50014:
+                case ProtocolCode.HAVE_NOTCURTYPE:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50014, b);
                     break;
-                case (ProtocolCode)50015:
+                case ProtocolCode.SEARCH_OTHER_ERROR:
                     ProtoBuf.ProtoWriter.WriteInt32((Int32)50015, b);
                     break;
                 // A C# enum can hold any int through a cast, so unlisted numbers such as 34019,

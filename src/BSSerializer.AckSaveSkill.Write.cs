@@ -11,7 +11,7 @@ public sealed partial class BSSerializer : TypeModel
         BS.ProtocolCode code = a.code;
         // Code 41005 is the default and is omitted; the header precedes validation, so an
         // undefined code throws after writing it.
-        if (code != (BS.ProtocolCode) 41005)
+        if (code != BS.ProtocolCode.SIGN_LAST_WEEKERRO)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             if (Enum.IsDefined(typeof (BS.ProtocolCode), code))

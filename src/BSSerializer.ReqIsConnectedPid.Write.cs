@@ -44,3050 +44,3050 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             switch (((int)(code)))
             {
                 // Values 0 to 127 fit in one varint byte; code 3, for example, goes out as 08 03.
-                case ((int)0):
+                case 0:
                 {
                     // Every listed value is non-negative, so WriteInt32 never takes the ten-byte
                     // varint form that a negative Int32 needs.
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)0), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
 
-                case ((int)1):
+                case 1:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)1), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
 
-                case ((int)2):
+                case 2:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)2), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
 
-                case ((int)3):
+                case 3:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)3), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
 
-                case ((int)10):
+                case 10:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
                 }
 
-                case ((int)11):
+                case 11:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)11), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
                 }
 
                 // Values from 128 to 16383 take two varint bytes, low seven bits first with the
                 // continuation bit set. For example, 10101 = 78 * 128 + 117 is written F5 4E, so
                 // the whole field is 08 F5 4E.
-                case ((int)10101):
+                case 10101:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10101), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10101, writer);
                     break;
                 }
 
-                case ((int)10102):
+                case 10102:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10102), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10102, writer);
                     break;
                 }
 
-                case ((int)10103):
+                case 10103:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10103), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10103, writer);
                     break;
                 }
 
-                case ((int)10104):
+                case 10104:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10104), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10104, writer);
                     break;
                 }
 
-                case ((int)10105):
+                case 10105:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10105), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10105, writer);
                     break;
                 }
 
-                case ((int)10106):
+                case 10106:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10106), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10106, writer);
                     break;
                 }
 
-                case ((int)10001):
+                case 10001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10001, writer);
                     break;
                 }
 
-                case ((int)10002):
+                case 10002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10002, writer);
                     break;
                 }
 
-                case ((int)10003):
+                case 10003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10003, writer);
                     break;
                 }
 
-                case ((int)10004):
+                case 10004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10004, writer);
                     break;
                 }
 
-                case ((int)10005):
+                case 10005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10005, writer);
                     break;
                 }
 
-                case ((int)10006):
+                case 10006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10006, writer);
                     break;
                 }
 
-                case ((int)10007):
+                case 10007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10007, writer);
                     break;
                 }
 
-                case ((int)10008):
+                case 10008:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10008), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10008, writer);
                     break;
                 }
 
-                case ((int)10009):
+                case 10009:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10009), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10009, writer);
                     break;
                 }
 
-                case ((int)10010):
+                case 10010:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10010), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10010, writer);
                     break;
                 }
 
-                case ((int)10011):
+                case 10011:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10011), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10011, writer);
                     break;
                 }
 
-                case ((int)10012):
+                case 10012:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10012), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10012, writer);
                     break;
                 }
 
-                case ((int)10013):
+                case 10013:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10013), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10013, writer);
                     break;
                 }
 
-                case ((int)10014):
+                case 10014:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10014), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10014, writer);
                     break;
                 }
 
-                case ((int)10015):
+                case 10015:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10015), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10015, writer);
                     break;
                 }
 
-                case ((int)10016):
+                case 10016:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10016), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10016, writer);
                     break;
                 }
 
-                case ((int)10017):
+                case 10017:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10017), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10017, writer);
                     break;
                 }
 
-                case ((int)10018):
+                case 10018:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10018), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10018, writer);
                     break;
                 }
 
-                case ((int)10019):
+                case 10019:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10019), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10019, writer);
                     break;
                 }
 
-                case ((int)10020):
+                case 10020:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10020), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10020, writer);
                     break;
                 }
 
-                case ((int)10021):
+                case 10021:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10021), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10021, writer);
                     break;
                 }
 
-                case ((int)10022):
+                case 10022:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10022), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10022, writer);
                     break;
                 }
 
-                case ((int)10023):
+                case 10023:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10023), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10023, writer);
                     break;
                 }
 
-                case ((int)10024):
+                case 10024:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10024), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10024, writer);
                     break;
                 }
 
-                case ((int)10025):
+                case 10025:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10025), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10025, writer);
                     break;
                 }
 
-                case ((int)10026):
+                case 10026:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10026), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10026, writer);
                     break;
                 }
 
-                case ((int)10027):
+                case 10027:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10027), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10027, writer);
                     break;
                 }
 
-                case ((int)10028):
+                case 10028:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10028), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10028, writer);
                     break;
                 }
 
-                case ((int)10029):
+                case 10029:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10029), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10029, writer);
                     break;
                 }
 
-                case ((int)10030):
+                case 10030:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10030), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10030, writer);
                     break;
                 }
 
-                case ((int)10031):
+                case 10031:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10031), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10031, writer);
                     break;
                 }
 
-                case ((int)10032):
+                case 10032:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10032), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10032, writer);
                     break;
                 }
 
-                case ((int)10033):
+                case 10033:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10033), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10033, writer);
                     break;
                 }
 
-                case ((int)10034):
+                case 10034:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10034), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10034, writer);
                     break;
                 }
 
-                case ((int)10035):
+                case 10035:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10035), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10035, writer);
                     break;
                 }
 
-                case ((int)10036):
+                case 10036:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10036), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10036, writer);
                     break;
                 }
 
-                case ((int)10037):
+                case 10037:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10037), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10037, writer);
                     break;
                 }
 
-                case ((int)10038):
+                case 10038:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10038), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10038, writer);
                     break;
                 }
 
-                case ((int)10039):
+                case 10039:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10039), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10039, writer);
                     break;
                 }
 
-                case ((int)10040):
+                case 10040:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10040), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10040, writer);
                     break;
                 }
 
-                case ((int)10041):
+                case 10041:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10041), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10041, writer);
                     break;
                 }
 
-                case ((int)10042):
+                case 10042:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10042), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10042, writer);
                     break;
                 }
 
-                case ((int)10043):
+                case 10043:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10043), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10043, writer);
                     break;
                 }
 
-                case ((int)10044):
+                case 10044:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10044), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10044, writer);
                     break;
                 }
 
-                case ((int)10045):
+                case 10045:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10045), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10045, writer);
                     break;
                 }
 
-                case ((int)10046):
+                case 10046:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)10046), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(10046, writer);
                     break;
                 }
 
                 // 20001 is the first listed value above 16383, so from here on codes take three
                 // varint bytes. 20001 = 1 * 16384 + 28 * 128 + 33 is written A1 9C 01, or 08 A1 9C
                 // 01 with the tag.
-                case ((int)20001):
+                case 20001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20001, writer);
                     break;
                 }
 
-                case ((int)20002):
+                case 20002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20002, writer);
                     break;
                 }
 
-                case ((int)20003):
+                case 20003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20003, writer);
                     break;
                 }
 
-                case ((int)20004):
+                case 20004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20004, writer);
                     break;
                 }
 
-                case ((int)20005):
+                case 20005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20005, writer);
                     break;
                 }
 
-                case ((int)20006):
+                case 20006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20006, writer);
                     break;
                 }
 
-                case ((int)20007):
+                case 20007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20007, writer);
                     break;
                 }
 
-                case ((int)20008):
+                case 20008:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20008), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20008, writer);
                     break;
                 }
 
-                case ((int)20009):
+                case 20009:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20009), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20009, writer);
                     break;
                 }
 
-                case ((int)20010):
+                case 20010:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20010), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20010, writer);
                     break;
                 }
 
-                case ((int)20011):
+                case 20011:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20011), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20011, writer);
                     break;
                 }
 
-                case ((int)20012):
+                case 20012:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20012), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20012, writer);
                     break;
                 }
 
-                case ((int)20101):
+                case 20101:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20101), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20101, writer);
                     break;
                 }
 
-                case ((int)20102):
+                case 20102:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20102), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20102, writer);
                     break;
                 }
 
-                case ((int)20103):
+                case 20103:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20103), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20103, writer);
                     break;
                 }
 
-                case ((int)20104):
+                case 20104:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20104), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20104, writer);
                     break;
                 }
 
-                case ((int)20105):
+                case 20105:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20105), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20105, writer);
                     break;
                 }
 
-                case ((int)20106):
+                case 20106:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20106), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20106, writer);
                     break;
                 }
 
-                case ((int)20107):
+                case 20107:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20107), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20107, writer);
                     break;
                 }
 
-                case ((int)20108):
+                case 20108:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20108), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20108, writer);
                     break;
                 }
 
-                case ((int)20109):
+                case 20109:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20109), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20109, writer);
                     break;
                 }
 
-                case ((int)20110):
+                case 20110:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20110), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20110, writer);
                     break;
                 }
 
-                case ((int)20013):
+                case 20013:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20013), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20013, writer);
                     break;
                 }
 
-                case ((int)20014):
+                case 20014:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20014), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20014, writer);
                     break;
                 }
 
-                case ((int)20201):
+                case 20201:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20201), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20201, writer);
                     break;
                 }
 
-                case ((int)20202):
+                case 20202:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20202), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20202, writer);
                     break;
                 }
 
-                case ((int)20203):
+                case 20203:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20203), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20203, writer);
                     break;
                 }
 
-                case ((int)20204):
+                case 20204:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20204), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20204, writer);
                     break;
                 }
 
-                case ((int)20015):
+                case 20015:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20015), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20015, writer);
                     break;
                 }
 
-                case ((int)20016):
+                case 20016:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20016), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20016, writer);
                     break;
                 }
 
-                case ((int)20017):
+                case 20017:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20017), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20017, writer);
                     break;
                 }
 
-                case ((int)20018):
+                case 20018:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20018), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20018, writer);
                     break;
                 }
 
-                case ((int)20019):
+                case 20019:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20019), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20019, writer);
                     break;
                 }
 
-                case ((int)20020):
+                case 20020:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20020), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20020, writer);
                     break;
                 }
 
-                case ((int)20021):
+                case 20021:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20021), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20021, writer);
                     break;
                 }
 
-                case ((int)20022):
+                case 20022:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20022), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20022, writer);
                     break;
                 }
 
-                case ((int)20023):
+                case 20023:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20023), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20023, writer);
                     break;
                 }
 
-                case ((int)20024):
+                case 20024:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20024), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20024, writer);
                     break;
                 }
 
-                case ((int)20025):
+                case 20025:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20025), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20025, writer);
                     break;
                 }
 
-                case ((int)20026):
+                case 20026:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20026), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20026, writer);
                     break;
                 }
 
-                case ((int)20027):
+                case 20027:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20027), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20027, writer);
                     break;
                 }
 
-                case ((int)20028):
+                case 20028:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20028), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20028, writer);
                     break;
                 }
 
-                case ((int)20029):
+                case 20029:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20029), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20029, writer);
                     break;
                 }
 
-                case ((int)20030):
+                case 20030:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20030), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20030, writer);
                     break;
                 }
 
-                case ((int)20031):
+                case 20031:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20031), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20031, writer);
                     break;
                 }
 
-                case ((int)20032):
+                case 20032:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20032), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20032, writer);
                     break;
                 }
 
-                case ((int)20033):
+                case 20033:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20033), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20033, writer);
                     break;
                 }
 
-                case ((int)20034):
+                case 20034:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20034), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20034, writer);
                     break;
                 }
 
-                case ((int)20035):
+                case 20035:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20035), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20035, writer);
                     break;
                 }
 
-                case ((int)20036):
+                case 20036:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20036), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20036, writer);
                     break;
                 }
 
-                case ((int)20037):
+                case 20037:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20037), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20037, writer);
                     break;
                 }
 
-                case ((int)20038):
+                case 20038:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20038), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20038, writer);
                     break;
                 }
 
-                case ((int)20039):
+                case 20039:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20039), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20039, writer);
                     break;
                 }
 
-                case ((int)20040):
+                case 20040:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20040), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20040, writer);
                     break;
                 }
 
-                case ((int)20041):
+                case 20041:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20041), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20041, writer);
                     break;
                 }
 
-                case ((int)20042):
+                case 20042:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20042), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20042, writer);
                     break;
                 }
 
-                case ((int)20043):
+                case 20043:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20043), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20043, writer);
                     break;
                 }
 
-                case ((int)20044):
+                case 20044:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20044), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20044, writer);
                     break;
                 }
 
-                case ((int)20045):
+                case 20045:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20045), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20045, writer);
                     break;
                 }
 
-                case ((int)20046):
+                case 20046:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20046), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20046, writer);
                     break;
                 }
 
-                case ((int)20047):
+                case 20047:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20047), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20047, writer);
                     break;
                 }
 
-                case ((int)20048):
+                case 20048:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20048), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20048, writer);
                     break;
                 }
 
-                case ((int)20521):
+                case 20521:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20521), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20521, writer);
                     break;
                 }
 
-                case ((int)20522):
+                case 20522:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20522), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20522, writer);
                     break;
                 }
 
-                case ((int)20523):
+                case 20523:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20523), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20523, writer);
                     break;
                 }
 
-                case ((int)20524):
+                case 20524:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20524), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20524, writer);
                     break;
                 }
 
-                case ((int)20525):
+                case 20525:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20525), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20525, writer);
                     break;
                 }
 
-                case ((int)20526):
+                case 20526:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20526), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20526, writer);
                     break;
                 }
 
-                case ((int)20601):
+                case 20601:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20601), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20601, writer);
                     break;
                 }
 
-                case ((int)20602):
+                case 20602:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20602), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20602, writer);
                     break;
                 }
 
-                case ((int)20603):
+                case 20603:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20603), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20603, writer);
                     break;
                 }
 
-                case ((int)20604):
+                case 20604:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20604), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20604, writer);
                     break;
                 }
 
-                case ((int)20605):
+                case 20605:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20605), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20605, writer);
                     break;
                 }
 
-                case ((int)20606):
+                case 20606:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20606), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20606, writer);
                     break;
                 }
 
-                case ((int)20607):
+                case 20607:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20607), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20607, writer);
                     break;
                 }
 
-                case ((int)20608):
+                case 20608:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20608), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20608, writer);
                     break;
                 }
 
-                case ((int)20609):
+                case 20609:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20609), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20609, writer);
                     break;
                 }
 
-                case ((int)20610):
+                case 20610:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20610), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20610, writer);
                     break;
                 }
 
-                case ((int)20701):
+                case 20701:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20701), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20701, writer);
                     break;
                 }
 
-                case ((int)20702):
+                case 20702:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20702), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20702, writer);
                     break;
                 }
 
-                case ((int)20703):
+                case 20703:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20703), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20703, writer);
                     break;
                 }
 
-                case ((int)20704):
+                case 20704:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20704), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20704, writer);
                     break;
                 }
 
-                case ((int)20705):
+                case 20705:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20705), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20705, writer);
                     break;
                 }
 
-                case ((int)20706):
+                case 20706:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20706), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20706, writer);
                     break;
                 }
 
-                case ((int)20707):
+                case 20707:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20707), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20707, writer);
                     break;
                 }
 
-                case ((int)20708):
+                case 20708:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20708), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20708, writer);
                     break;
                 }
 
-                case ((int)20709):
+                case 20709:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20709), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20709, writer);
                     break;
                 }
 
-                case ((int)20710):
+                case 20710:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20710), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20710, writer);
                     break;
                 }
 
-                case ((int)20711):
+                case 20711:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20711), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20711, writer);
                     break;
                 }
 
-                case ((int)20712):
+                case 20712:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20712), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20712, writer);
                     break;
                 }
 
-                case ((int)20713):
+                case 20713:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20713), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20713, writer);
                     break;
                 }
 
-                case ((int)20714):
+                case 20714:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20714), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20714, writer);
                     break;
                 }
 
-                case ((int)20715):
+                case 20715:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20715), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20715, writer);
                     break;
                 }
 
-                case ((int)20716):
+                case 20716:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20716), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20716, writer);
                     break;
                 }
 
-                case ((int)20717):
+                case 20717:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20717), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20717, writer);
                     break;
                 }
 
-                case ((int)20718):
+                case 20718:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20718), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20718, writer);
                     break;
                 }
 
-                case ((int)20719):
+                case 20719:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20719), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20719, writer);
                     break;
                 }
 
-                case ((int)20720):
+                case 20720:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20720), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20720, writer);
                     break;
                 }
 
-                case ((int)20721):
+                case 20721:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20721), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20721, writer);
                     break;
                 }
 
-                case ((int)20722):
+                case 20722:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20722), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20722, writer);
                     break;
                 }
 
-                case ((int)20723):
+                case 20723:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20723), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20723, writer);
                     break;
                 }
 
-                case ((int)20724):
+                case 20724:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20724), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20724, writer);
                     break;
                 }
 
-                case ((int)20725):
+                case 20725:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20725), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20725, writer);
                     break;
                 }
 
-                case ((int)20726):
+                case 20726:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20726), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20726, writer);
                     break;
                 }
 
-                case ((int)20727):
+                case 20727:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20727), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20727, writer);
                     break;
                 }
 
-                case ((int)20728):
+                case 20728:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20728), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20728, writer);
                     break;
                 }
 
-                case ((int)20729):
+                case 20729:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20729), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20729, writer);
                     break;
                 }
 
-                case ((int)20730):
+                case 20730:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20730), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20730, writer);
                     break;
                 }
 
-                case ((int)20731):
+                case 20731:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20731), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20731, writer);
                     break;
                 }
 
-                case ((int)20732):
+                case 20732:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20732), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20732, writer);
                     break;
                 }
 
-                case ((int)20733):
+                case 20733:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20733), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20733, writer);
                     break;
                 }
 
-                case ((int)20734):
+                case 20734:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20734), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20734, writer);
                     break;
                 }
 
-                case ((int)20735):
+                case 20735:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20735), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20735, writer);
                     break;
                 }
 
-                case ((int)20736):
+                case 20736:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20736), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20736, writer);
                     break;
                 }
 
-                case ((int)20737):
+                case 20737:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20737), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20737, writer);
                     break;
                 }
 
-                case ((int)20738):
+                case 20738:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20738), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20738, writer);
                     break;
                 }
 
-                case ((int)20801):
+                case 20801:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20801), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20801, writer);
                     break;
                 }
 
-                case ((int)20802):
+                case 20802:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20802), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20802, writer);
                     break;
                 }
 
-                case ((int)20803):
+                case 20803:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20803), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20803, writer);
                     break;
                 }
 
-                case ((int)20804):
+                case 20804:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20804), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20804, writer);
                     break;
                 }
 
-                case ((int)20805):
+                case 20805:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20805), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20805, writer);
                     break;
                 }
 
-                case ((int)20806):
+                case 20806:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20806), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20806, writer);
                     break;
                 }
 
-                case ((int)20807):
+                case 20807:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20807), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20807, writer);
                     break;
                 }
 
-                case ((int)20808):
+                case 20808:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20808), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20808, writer);
                     break;
                 }
 
-                case ((int)20809):
+                case 20809:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20809), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20809, writer);
                     break;
                 }
 
-                case ((int)20810):
+                case 20810:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20810), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20810, writer);
                     break;
                 }
 
-                case ((int)20811):
+                case 20811:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20811), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20811, writer);
                     break;
                 }
 
-                case ((int)20812):
+                case 20812:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20812), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20812, writer);
                     break;
                 }
 
-                case ((int)20813):
+                case 20813:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20813), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20813, writer);
                     break;
                 }
 
-                case ((int)20814):
+                case 20814:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20814), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20814, writer);
                     break;
                 }
 
-                case ((int)20815):
+                case 20815:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20815), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20815, writer);
                     break;
                 }
 
-                case ((int)30000):
+                case 30000:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30000), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30000, writer);
                     break;
                 }
 
-                case ((int)20901):
+                case 20901:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20901), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20901, writer);
                     break;
                 }
 
-                case ((int)20902):
+                case 20902:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20902), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20902, writer);
                     break;
                 }
 
-                case ((int)20903):
+                case 20903:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20903), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20903, writer);
                     break;
                 }
 
-                case ((int)20904):
+                case 20904:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20904), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20904, writer);
                     break;
                 }
 
-                case ((int)20905):
+                case 20905:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20905), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20905, writer);
                     break;
                 }
 
-                case ((int)20906):
+                case 20906:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20906), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20906, writer);
                     break;
                 }
 
-                case ((int)20907):
+                case 20907:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20907), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20907, writer);
                     break;
                 }
 
-                case ((int)20908):
+                case 20908:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20908), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20908, writer);
                     break;
                 }
 
-                case ((int)20909):
+                case 20909:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20909), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20909, writer);
                     break;
                 }
 
-                case ((int)20910):
+                case 20910:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20910), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20910, writer);
                     break;
                 }
 
-                case ((int)20911):
+                case 20911:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20911), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20911, writer);
                     break;
                 }
 
-                case ((int)20912):
+                case 20912:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20912), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20912, writer);
                     break;
                 }
 
-                case ((int)20913):
+                case 20913:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20913), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20913, writer);
                     break;
                 }
 
-                case ((int)20914):
+                case 20914:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20914), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20914, writer);
                     break;
                 }
 
-                case ((int)20915):
+                case 20915:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20915), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20915, writer);
                     break;
                 }
 
-                case ((int)20916):
+                case 20916:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20916), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20916, writer);
                     break;
                 }
 
-                case ((int)20917):
+                case 20917:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20917), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20917, writer);
                     break;
                 }
 
-                case ((int)20918):
+                case 20918:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20918), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20918, writer);
                     break;
                 }
 
-                case ((int)20919):
+                case 20919:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20919), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20919, writer);
                     break;
                 }
 
-                case ((int)20920):
+                case 20920:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20920), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20920, writer);
                     break;
                 }
 
-                case ((int)20921):
+                case 20921:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20921), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20921, writer);
                     break;
                 }
 
-                case ((int)20922):
+                case 20922:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20922), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20922, writer);
                     break;
                 }
 
-                case ((int)20923):
+                case 20923:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20923), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20923, writer);
                     break;
                 }
 
-                case ((int)20924):
+                case 20924:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)20924), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(20924, writer);
                     break;
                 }
 
-                case ((int)21001):
+                case 21001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)21001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(21001, writer);
                     break;
                 }
 
-                case ((int)21002):
+                case 21002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)21002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(21002, writer);
                     break;
                 }
 
-                case ((int)21003):
+                case 21003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)21003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(21003, writer);
                     break;
                 }
 
-                case ((int)21004):
+                case 21004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)21004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(21004, writer);
                     break;
                 }
 
-                case ((int)21005):
+                case 21005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)21005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(21005, writer);
                     break;
                 }
 
-                case ((int)21006):
+                case 21006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)21006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(21006, writer);
                     break;
                 }
 
-                case ((int)30001):
+                case 30001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30001, writer);
                     break;
                 }
 
-                case ((int)30002):
+                case 30002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30002, writer);
                     break;
                 }
 
-                case ((int)30003):
+                case 30003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30003, writer);
                     break;
                 }
 
-                case ((int)30004):
+                case 30004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30004, writer);
                     break;
                 }
 
-                case ((int)30005):
+                case 30005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30005, writer);
                     break;
                 }
 
-                case ((int)30006):
+                case 30006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30006, writer);
                     break;
                 }
 
-                case ((int)30007):
+                case 30007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30007, writer);
                     break;
                 }
 
-                case ((int)30008):
+                case 30008:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30008), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30008, writer);
                     break;
                 }
 
-                case ((int)30009):
+                case 30009:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30009), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30009, writer);
                     break;
                 }
 
-                case ((int)30010):
+                case 30010:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30010), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30010, writer);
                     break;
                 }
 
-                case ((int)30011):
+                case 30011:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30011), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30011, writer);
                     break;
                 }
 
-                case ((int)30012):
+                case 30012:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30012), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30012, writer);
                     break;
                 }
 
-                case ((int)30013):
+                case 30013:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30013), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30013, writer);
                     break;
                 }
 
-                case ((int)30014):
+                case 30014:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)30014), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(30014, writer);
                     break;
                 }
 
-                case ((int)31001):
+                case 31001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31001, writer);
                     break;
                 }
 
-                case ((int)31002):
+                case 31002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31002, writer);
                     break;
                 }
 
-                case ((int)31003):
+                case 31003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31003, writer);
                     break;
                 }
 
-                case ((int)31004):
+                case 31004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31004, writer);
                     break;
                 }
 
-                case ((int)31005):
+                case 31005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31005, writer);
                     break;
                 }
 
-                case ((int)31006):
+                case 31006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31006, writer);
                     break;
                 }
 
-                case ((int)31007):
+                case 31007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31007, writer);
                     break;
                 }
 
-                case ((int)31008):
+                case 31008:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31008), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31008, writer);
                     break;
                 }
 
-                case ((int)31009):
+                case 31009:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31009), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31009, writer);
                     break;
                 }
 
-                case ((int)31010):
+                case 31010:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31010), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31010, writer);
                     break;
                 }
 
-                case ((int)31011):
+                case 31011:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31011), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31011, writer);
                     break;
                 }
 
-                case ((int)31012):
+                case 31012:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31012), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31012, writer);
                     break;
                 }
 
-                case ((int)31013):
+                case 31013:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31013), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31013, writer);
                     break;
                 }
 
-                case ((int)31014):
+                case 31014:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31014), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31014, writer);
                     break;
                 }
 
-                case ((int)31015):
+                case 31015:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31015), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31015, writer);
                     break;
                 }
 
-                case ((int)31016):
+                case 31016:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31016), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31016, writer);
                     break;
                 }
 
-                case ((int)31017):
+                case 31017:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31017), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31017, writer);
                     break;
                 }
 
-                case ((int)31018):
+                case 31018:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31018), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31018, writer);
                     break;
                 }
 
-                case ((int)31019):
+                case 31019:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31019), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31019, writer);
                     break;
                 }
 
-                case ((int)31020):
+                case 31020:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31020), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31020, writer);
                     break;
                 }
 
-                case ((int)31021):
+                case 31021:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31021), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31021, writer);
                     break;
                 }
 
-                case ((int)31022):
+                case 31022:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31022), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31022, writer);
                     break;
                 }
 
-                case ((int)31023):
+                case 31023:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31023), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31023, writer);
                     break;
                 }
 
-                case ((int)31024):
+                case 31024:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)31024), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(31024, writer);
                     break;
                 }
 
-                case ((int)32001):
+                case 32001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)32001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(32001, writer);
                     break;
                 }
 
-                case ((int)32002):
+                case 32002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)32002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(32002, writer);
                     break;
                 }
 
-                case ((int)32003):
+                case 32003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)32003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(32003, writer);
                     break;
                 }
 
-                case ((int)32004):
+                case 32004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)32004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(32004, writer);
                     break;
                 }
 
-                case ((int)32005):
+                case 32005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)32005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(32005, writer);
                     break;
                 }
 
-                case ((int)32006):
+                case 32006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)32006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(32006, writer);
                     break;
                 }
 
-                case ((int)32007):
+                case 32007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)32007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(32007, writer);
                     break;
                 }
 
-                case ((int)32008):
+                case 32008:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)32008), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(32008, writer);
                     break;
                 }
 
-                case ((int)32009):
+                case 32009:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)32009), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(32009, writer);
                     break;
                 }
 
-                case ((int)32010):
+                case 32010:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)32010), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(32010, writer);
                     break;
                 }
 
-                case ((int)33001):
+                case 33001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33001, writer);
                     break;
                 }
 
-                case ((int)33002):
+                case 33002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33002, writer);
                     break;
                 }
 
-                case ((int)33003):
+                case 33003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33003, writer);
                     break;
                 }
 
-                case ((int)33004):
+                case 33004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33004, writer);
                     break;
                 }
 
-                case ((int)33005):
+                case 33005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33005, writer);
                     break;
                 }
 
-                case ((int)33006):
+                case 33006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33006, writer);
                     break;
                 }
 
-                case ((int)33007):
+                case 33007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33007, writer);
                     break;
                 }
 
-                case ((int)33008):
+                case 33008:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33008), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33008, writer);
                     break;
                 }
 
-                case ((int)33009):
+                case 33009:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33009), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33009, writer);
                     break;
                 }
 
-                case ((int)33010):
+                case 33010:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33010), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33010, writer);
                     break;
                 }
 
-                case ((int)33011):
+                case 33011:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33011), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33011, writer);
                     break;
                 }
 
-                case ((int)33012):
+                case 33012:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33012), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33012, writer);
                     break;
                 }
 
-                case ((int)33013):
+                case 33013:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33013), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33013, writer);
                     break;
                 }
 
-                case ((int)33014):
+                case 33014:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33014), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33014, writer);
                     break;
                 }
 
-                case ((int)33015):
+                case 33015:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33015), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33015, writer);
                     break;
                 }
 
-                case ((int)33016):
+                case 33016:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33016), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33016, writer);
                     break;
                 }
 
-                case ((int)33017):
+                case 33017:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33017), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33017, writer);
                     break;
                 }
 
-                case ((int)33018):
+                case 33018:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33018), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33018, writer);
                     break;
                 }
 
-                case ((int)33019):
+                case 33019:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33019), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33019, writer);
                     break;
                 }
 
-                case ((int)33020):
+                case 33020:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)33020), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(33020, writer);
                     break;
                 }
 
-                case ((int)34001):
+                case 34001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34001, writer);
                     break;
                 }
 
-                case ((int)34002):
+                case 34002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34002, writer);
                     break;
                 }
 
-                case ((int)34003):
+                case 34003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34003, writer);
                     break;
                 }
 
-                case ((int)34004):
+                case 34004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34004, writer);
                     break;
                 }
 
-                case ((int)34005):
+                case 34005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34005, writer);
                     break;
                 }
 
-                case ((int)34006):
+                case 34006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34006, writer);
                     break;
                 }
 
-                case ((int)34007):
+                case 34007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34007, writer);
                     break;
                 }
 
-                case ((int)34008):
+                case 34008:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34008), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34008, writer);
                     break;
                 }
 
-                case ((int)34009):
+                case 34009:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34009), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34009, writer);
                     break;
                 }
 
-                case ((int)34010):
+                case 34010:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34010), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34010, writer);
                     break;
                 }
 
-                case ((int)34011):
+                case 34011:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34011), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34011, writer);
                     break;
                 }
 
-                case ((int)34012):
+                case 34012:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34012), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34012, writer);
                     break;
                 }
 
-                case ((int)34013):
+                case 34013:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34013), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34013, writer);
                     break;
                 }
 
-                case ((int)34014):
+                case 34014:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34014), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34014, writer);
                     break;
                 }
 
-                case ((int)34015):
+                case 34015:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34015), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34015, writer);
                     break;
                 }
 
-                case ((int)34016):
+                case 34016:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34016), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34016, writer);
                     break;
                 }
 
-                case ((int)34017):
+                case 34017:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34017), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34017, writer);
                     break;
                 }
 
-                case ((int)34018):
+                case 34018:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34018), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34018, writer);
                     break;
                 }
 
-                case ((int)34021):
+                case 34021:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34021), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34021, writer);
                     break;
                 }
 
-                case ((int)34022):
+                case 34022:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34022), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34022, writer);
                     break;
                 }
 
-                case ((int)34023):
+                case 34023:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34023), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34023, writer);
                     break;
                 }
 
-                case ((int)34024):
+                case 34024:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34024), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34024, writer);
                     break;
                 }
 
-                case ((int)34027):
+                case 34027:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34027), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34027, writer);
                     break;
                 }
 
-                case ((int)34028):
+                case 34028:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34028), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34028, writer);
                     break;
                 }
 
-                case ((int)34029):
+                case 34029:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34029), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34029, writer);
                     break;
                 }
 
-                case ((int)34030):
+                case 34030:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34030), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34030, writer);
                     break;
                 }
 
-                case ((int)34031):
+                case 34031:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34031), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34031, writer);
                     break;
                 }
 
-                case ((int)34032):
+                case 34032:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34032), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34032, writer);
                     break;
                 }
 
-                case ((int)34033):
+                case 34033:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34033), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34033, writer);
                     break;
                 }
 
-                case ((int)34034):
+                case 34034:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34034), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34034, writer);
                     break;
                 }
 
-                case ((int)34035):
+                case 34035:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34035), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34035, writer);
                     break;
                 }
 
-                case ((int)34036):
+                case 34036:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34036), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34036, writer);
                     break;
                 }
 
-                case ((int)34037):
+                case 34037:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34037), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34037, writer);
                     break;
                 }
 
-                case ((int)34038):
+                case 34038:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34038), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34038, writer);
                     break;
                 }
 
-                case ((int)34039):
+                case 34039:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34039), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34039, writer);
                     break;
                 }
 
-                case ((int)34040):
+                case 34040:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)34040), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(34040, writer);
                     break;
                 }
 
-                case ((int)35000):
+                case 35000:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)35000), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(35000, writer);
                     break;
                 }
 
-                case ((int)35001):
+                case 35001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)35001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(35001, writer);
                     break;
                 }
 
-                case ((int)35002):
+                case 35002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)35002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(35002, writer);
                     break;
                 }
 
-                case ((int)35003):
+                case 35003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)35003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(35003, writer);
                     break;
                 }
 
-                case ((int)35004):
+                case 35004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)35004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(35004, writer);
                     break;
                 }
 
-                case ((int)35005):
+                case 35005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)35005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(35005, writer);
                     break;
                 }
 
-                case ((int)35006):
+                case 35006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)35006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(35006, writer);
                     break;
                 }
 
-                case ((int)35007):
+                case 35007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)35007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(35007, writer);
                     break;
                 }
 
-                case ((int)36000):
+                case 36000:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)36000), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(36000, writer);
                     break;
                 }
 
-                case ((int)36001):
+                case 36001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)36001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(36001, writer);
                     break;
                 }
 
-                case ((int)36002):
+                case 36002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)36002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(36002, writer);
                     break;
                 }
 
-                case ((int)36003):
+                case 36003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)36003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(36003, writer);
                     break;
                 }
 
-                case ((int)36004):
+                case 36004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)36004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(36004, writer);
                     break;
                 }
 
-                case ((int)36005):
+                case 36005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)36005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(36005, writer);
                     break;
                 }
 
-                case ((int)36006):
+                case 36006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)36006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(36006, writer);
                     break;
                 }
 
-                case ((int)36007):
+                case 36007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)36007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(36007, writer);
                     break;
                 }
 
-                case ((int)37000):
+                case 37000:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37000), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37000, writer);
                     break;
                 }
 
-                case ((int)37001):
+                case 37001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37001, writer);
                     break;
                 }
 
-                case ((int)37002):
+                case 37002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37002, writer);
                     break;
                 }
 
-                case ((int)37003):
+                case 37003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37003, writer);
                     break;
                 }
 
-                case ((int)37004):
+                case 37004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37004, writer);
                     break;
                 }
 
-                case ((int)37005):
+                case 37005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37005, writer);
                     break;
                 }
 
-                case ((int)37006):
+                case 37006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37006, writer);
                     break;
                 }
 
-                case ((int)37007):
+                case 37007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37007, writer);
                     break;
                 }
 
-                case ((int)37008):
+                case 37008:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37008), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37008, writer);
                     break;
                 }
 
-                case ((int)37009):
+                case 37009:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37009), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37009, writer);
                     break;
                 }
 
-                case ((int)37010):
+                case 37010:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37010), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37010, writer);
                     break;
                 }
 
-                case ((int)37011):
+                case 37011:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37011), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37011, writer);
                     break;
                 }
 
-                case ((int)37012):
+                case 37012:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37012), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37012, writer);
                     break;
                 }
 
-                case ((int)37013):
+                case 37013:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37013), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37013, writer);
                     break;
                 }
 
-                case ((int)37014):
+                case 37014:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37014), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37014, writer);
                     break;
                 }
 
-                case ((int)37015):
+                case 37015:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37015), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37015, writer);
                     break;
                 }
 
-                case ((int)37016):
+                case 37016:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37016), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37016, writer);
                     break;
                 }
 
-                case ((int)37017):
+                case 37017:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37017), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37017, writer);
                     break;
                 }
 
-                case ((int)37018):
+                case 37018:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37018), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37018, writer);
                     break;
                 }
 
-                case ((int)37019):
+                case 37019:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37019), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37019, writer);
                     break;
                 }
 
-                case ((int)37020):
+                case 37020:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37020), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37020, writer);
                     break;
                 }
 
-                case ((int)37021):
+                case 37021:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37021), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37021, writer);
                     break;
                 }
 
-                case ((int)37022):
+                case 37022:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37022), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37022, writer);
                     break;
                 }
 
-                case ((int)37023):
+                case 37023:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37023), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37023, writer);
                     break;
                 }
 
-                case ((int)37024):
+                case 37024:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37024), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37024, writer);
                     break;
                 }
 
-                case ((int)37025):
+                case 37025:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37025), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37025, writer);
                     break;
                 }
 
-                case ((int)37026):
+                case 37026:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37026), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37026, writer);
                     break;
                 }
 
-                case ((int)37027):
+                case 37027:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37027), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37027, writer);
                     break;
                 }
 
-                case ((int)37028):
+                case 37028:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37028), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37028, writer);
                     break;
                 }
 
-                case ((int)37029):
+                case 37029:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37029), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37029, writer);
                     break;
                 }
 
-                case ((int)37030):
+                case 37030:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37030), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37030, writer);
                     break;
                 }
 
-                case ((int)37031):
+                case 37031:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37031), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37031, writer);
                     break;
                 }
 
-                case ((int)37032):
+                case 37032:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37032), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37032, writer);
                     break;
                 }
 
-                case ((int)37033):
+                case 37033:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37033), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37033, writer);
                     break;
                 }
 
-                case ((int)37034):
+                case 37034:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37034), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37034, writer);
                     break;
                 }
 
-                case ((int)37035):
+                case 37035:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37035), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37035, writer);
                     break;
                 }
 
-                case ((int)37036):
+                case 37036:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37036), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37036, writer);
                     break;
                 }
 
-                case ((int)37037):
+                case 37037:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37037), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37037, writer);
                     break;
                 }
 
-                case ((int)37038):
+                case 37038:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37038), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37038, writer);
                     break;
                 }
 
-                case ((int)37039):
+                case 37039:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37039), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37039, writer);
                     break;
                 }
 
-                case ((int)37100):
+                case 37100:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37100), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37100, writer);
                     break;
                 }
 
-                case ((int)37101):
+                case 37101:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)37101), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(37101, writer);
                     break;
                 }
 
-                case ((int)38000):
+                case 38000:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38000), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38000, writer);
                     break;
                 }
 
-                case ((int)38001):
+                case 38001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38001, writer);
                     break;
                 }
 
-                case ((int)38002):
+                case 38002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38002, writer);
                     break;
                 }
 
-                case ((int)38003):
+                case 38003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38003, writer);
                     break;
                 }
 
-                case ((int)38004):
+                case 38004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38004, writer);
                     break;
                 }
 
-                case ((int)38005):
+                case 38005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38005, writer);
                     break;
                 }
 
-                case ((int)38006):
+                case 38006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38006, writer);
                     break;
                 }
 
-                case ((int)38007):
+                case 38007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38007, writer);
                     break;
                 }
 
-                case ((int)38008):
+                case 38008:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38008), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38008, writer);
                     break;
                 }
 
-                case ((int)38009):
+                case 38009:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38009), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38009, writer);
                     break;
                 }
 
-                case ((int)38100):
+                case 38100:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38100), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38100, writer);
                     break;
                 }
 
-                case ((int)38101):
+                case 38101:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38101), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38101, writer);
                     break;
                 }
 
-                case ((int)38102):
+                case 38102:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38102), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38102, writer);
                     break;
                 }
 
-                case ((int)38103):
+                case 38103:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38103), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38103, writer);
                     break;
                 }
 
-                case ((int)38104):
+                case 38104:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38104), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38104, writer);
                     break;
                 }
 
-                case ((int)38105):
+                case 38105:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38105), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38105, writer);
                     break;
                 }
 
-                case ((int)38106):
+                case 38106:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38106), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38106, writer);
                     break;
                 }
 
-                case ((int)38107):
+                case 38107:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)38107), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(38107, writer);
                     break;
                 }
 
-                case ((int)39000):
+                case 39000:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39000), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39000, writer);
                     break;
                 }
 
-                case ((int)39001):
+                case 39001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39001, writer);
                     break;
                 }
 
-                case ((int)39002):
+                case 39002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39002, writer);
                     break;
                 }
 
-                case ((int)39003):
+                case 39003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39003, writer);
                     break;
                 }
 
-                case ((int)39004):
+                case 39004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39004, writer);
                     break;
                 }
 
-                case ((int)39005):
+                case 39005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39005, writer);
                     break;
                 }
 
-                case ((int)39006):
+                case 39006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39006, writer);
                     break;
                 }
 
-                case ((int)39007):
+                case 39007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39007, writer);
                     break;
                 }
 
-                case ((int)39008):
+                case 39008:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39008), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39008, writer);
                     break;
                 }
 
-                case ((int)39009):
+                case 39009:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39009), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39009, writer);
                     break;
                 }
 
-                case ((int)39100):
+                case 39100:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39100), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39100, writer);
                     break;
                 }
 
-                case ((int)39101):
+                case 39101:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39101), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39101, writer);
                     break;
                 }
 
-                case ((int)39102):
+                case 39102:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39102), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39102, writer);
                     break;
                 }
 
-                case ((int)39103):
+                case 39103:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39103), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39103, writer);
                     break;
                 }
 
-                case ((int)39104):
+                case 39104:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39104), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39104, writer);
                     break;
                 }
 
-                case ((int)39105):
+                case 39105:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39105), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39105, writer);
                     break;
                 }
 
-                case ((int)39106):
+                case 39106:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39106), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39106, writer);
                     break;
                 }
 
-                case ((int)39107):
+                case 39107:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39107), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39107, writer);
                     break;
                 }
 
-                case ((int)39200):
+                case 39200:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39200), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39200, writer);
                     break;
                 }
 
-                case ((int)39201):
+                case 39201:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39201), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39201, writer);
                     break;
                 }
 
-                case ((int)39202):
+                case 39202:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39202), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39202, writer);
                     break;
                 }
 
-                case ((int)39203):
+                case 39203:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39203), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39203, writer);
                     break;
                 }
 
-                case ((int)39300):
+                case 39300:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39300), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39300, writer);
                     break;
                 }
 
-                case ((int)39301):
+                case 39301:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39301), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39301, writer);
                     break;
                 }
 
-                case ((int)39302):
+                case 39302:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39302), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39302, writer);
                     break;
                 }
 
-                case ((int)39303):
+                case 39303:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39303), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39303, writer);
                     break;
                 }
 
-                case ((int)39304):
+                case 39304:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39304), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39304, writer);
                     break;
                 }
 
-                case ((int)39305):
+                case 39305:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39305), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39305, writer);
                     break;
                 }
 
-                case ((int)39306):
+                case 39306:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39306), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39306, writer);
                     break;
                 }
 
-                case ((int)39307):
+                case 39307:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39307), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39307, writer);
                     break;
                 }
 
-                case ((int)39400):
+                case 39400:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39400), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39400, writer);
                     break;
                 }
 
-                case ((int)39401):
+                case 39401:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39401), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39401, writer);
                     break;
                 }
 
-                case ((int)39402):
+                case 39402:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39402), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39402, writer);
                     break;
                 }
 
-                case ((int)39403):
+                case 39403:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39403), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39403, writer);
                     break;
                 }
 
-                case ((int)39404):
+                case 39404:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39404), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39404, writer);
                     break;
                 }
 
-                case ((int)39405):
+                case 39405:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)39405), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(39405, writer);
                     break;
                 }
 
-                case ((int)40001):
+                case 40001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40001, writer);
                     break;
                 }
 
-                case ((int)40100):
+                case 40100:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40100), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40100, writer);
                     break;
                 }
 
-                case ((int)40101):
+                case 40101:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40101), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40101, writer);
                     break;
                 }
 
-                case ((int)40102):
+                case 40102:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40102), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40102, writer);
                     break;
                 }
 
-                case ((int)40103):
+                case 40103:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40103), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40103, writer);
                     break;
                 }
 
-                case ((int)40104):
+                case 40104:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40104), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40104, writer);
                     break;
                 }
 
-                case ((int)40105):
+                case 40105:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40105), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40105, writer);
                     break;
                 }
 
-                case ((int)40200):
+                case 40200:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40200), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40200, writer);
                     break;
                 }
 
-                case ((int)40201):
+                case 40201:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40201), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40201, writer);
                     break;
                 }
 
-                case ((int)40300):
+                case 40300:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40300), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40300, writer);
                     break;
                 }
 
-                case ((int)40301):
+                case 40301:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40301), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40301, writer);
                     break;
                 }
 
-                case ((int)40400):
+                case 40400:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40400), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40400, writer);
                     break;
                 }
 
-                case ((int)40401):
+                case 40401:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40401), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40401, writer);
                     break;
                 }
 
-                case ((int)40402):
+                case 40402:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40402), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40402, writer);
                     break;
                 }
 
-                case ((int)40403):
+                case 40403:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40403), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40403, writer);
                     break;
                 }
 
-                case ((int)40500):
+                case 40500:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40500), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40500, writer);
                     break;
                 }
 
-                case ((int)40501):
+                case 40501:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40501), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40501, writer);
                     break;
                 }
 
-                case ((int)40502):
+                case 40502:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40502), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40502, writer);
                     break;
                 }
 
-                case ((int)40503):
+                case 40503:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40503), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40503, writer);
                     break;
                 }
 
-                case ((int)40504):
+                case 40504:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40504), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40504, writer);
                     break;
                 }
 
-                case ((int)40505):
+                case 40505:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40505), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40505, writer);
                     break;
                 }
 
-                case ((int)40510):
+                case 40510:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40510), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40510, writer);
                     break;
                 }
 
-                case ((int)40511):
+                case 40511:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40511), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40511, writer);
                     break;
                 }
 
-                case ((int)40506):
+                case 40506:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40506), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40506, writer);
                     break;
                 }
 
-                case ((int)40507):
+                case 40507:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40507), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40507, writer);
                     break;
                 }
 
-                case ((int)40508):
+                case 40508:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40508), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40508, writer);
                     break;
                 }
 
-                case ((int)40509):
+                case 40509:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40509), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40509, writer);
                     break;
                 }
 
-                case ((int)40610):
+                case 40610:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40610), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40610, writer);
                     break;
                 }
 
-                case ((int)40611):
+                case 40611:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40611), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40611, writer);
                     break;
                 }
 
-                case ((int)40612):
+                case 40612:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40612), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40612, writer);
                     break;
                 }
 
-                case ((int)40613):
+                case 40613:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40613), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40613, writer);
                     break;
                 }
 
-                case ((int)40614):
+                case 40614:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40614), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40614, writer);
                     break;
                 }
 
-                case ((int)40615):
+                case 40615:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40615), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40615, writer);
                     break;
                 }
 
-                case ((int)40616):
+                case 40616:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40616), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40616, writer);
                     break;
                 }
 
-                case ((int)40617):
+                case 40617:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40617), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40617, writer);
                     break;
                 }
 
-                case ((int)40700):
+                case 40700:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40700), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40700, writer);
                     break;
                 }
 
-                case ((int)40701):
+                case 40701:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40701), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40701, writer);
                     break;
                 }
 
-                case ((int)40800):
+                case 40800:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40800), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40800, writer);
                     break;
                 }
 
-                case ((int)40801):
+                case 40801:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40801), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40801, writer);
                     break;
                 }
 
-                case ((int)40900):
+                case 40900:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40900), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40900, writer);
                     break;
                 }
 
-                case ((int)40901):
+                case 40901:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)40901), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(40901, writer);
                     break;
                 }
 
-                case ((int)41000):
+                case 41000:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41000), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41000, writer);
                     break;
                 }
 
-                case ((int)41001):
+                case 41001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41001, writer);
                     break;
                 }
 
-                case ((int)41002):
+                case 41002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41002, writer);
                     break;
                 }
 
-                case ((int)41003):
+                case 41003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41003, writer);
                     break;
                 }
 
-                case ((int)41004):
+                case 41004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41004, writer);
                     break;
                 }
 
-                case ((int)41005):
+                case 41005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41005, writer);
                     break;
                 }
 
-                case ((int)41006):
+                case 41006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41006, writer);
                     break;
                 }
 
-                case ((int)41007):
+                case 41007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41007, writer);
                     break;
                 }
 
-                case ((int)41008):
+                case 41008:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41008), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41008, writer);
                     break;
                 }
 
-                case ((int)41009):
+                case 41009:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41009), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41009, writer);
                     break;
                 }
 
-                case ((int)41010):
+                case 41010:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41010), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41010, writer);
                     break;
                 }
 
-                case ((int)41011):
+                case 41011:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41011), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41011, writer);
                     break;
                 }
 
-                case ((int)41012):
+                case 41012:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41012), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41012, writer);
                     break;
                 }
 
-                case ((int)41013):
+                case 41013:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)41013), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(41013, writer);
                     break;
                 }
 
-                case ((int)50001):
+                case 50001:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50001), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50001, writer);
                     break;
                 }
 
-                case ((int)50002):
+                case 50002:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50002), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50002, writer);
                     break;
                 }
 
-                case ((int)50003):
+                case 50003:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50003), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50003, writer);
                     break;
                 }
 
-                case ((int)50004):
+                case 50004:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50004), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50004, writer);
                     break;
                 }
 
-                case ((int)50005):
+                case 50005:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50005), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50005, writer);
                     break;
                 }
 
-                case ((int)50006):
+                case 50006:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50006), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50006, writer);
                     break;
                 }
 
-                case ((int)50007):
+                case 50007:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50007), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50007, writer);
                     break;
                 }
 
-                case ((int)50008):
+                case 50008:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50008), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50008, writer);
                     break;
                 }
 
-                case ((int)50009):
+                case 50009:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50009), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50009, writer);
                     break;
                 }
 
-                case ((int)50010):
+                case 50010:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50010), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50010, writer);
                     break;
                 }
 
-                case ((int)50011):
+                case 50011:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50011), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50011, writer);
                     break;
                 }
 
-                case ((int)50012):
+                case 50012:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50012), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50012, writer);
                     break;
                 }
 
-                case ((int)50013):
+                case 50013:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50013), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50013, writer);
                     break;
                 }
 
-                case ((int)50014):
+                case 50014:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50014), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50014, writer);
                     break;
                 }
 
                 // 50015 is the largest listed value and still fits in three varint bytes, whose
                 // limit is 2097151. 50015 = 3 * 16384 + 6 * 128 + 95 is written DF 86 03, so field
                 // 1 never takes more than four bytes including the tag.
-                case ((int)50015):
+                case 50015:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(((int)50015), writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(50015, writer);
                     break;
                 }
 

@@ -10,7 +10,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         }
         BS.ProtocolCode code = message.code;
         // Code 10 is omitted entirely, leaving field 1 absent; every other code is written.
-        if (code != (BS.ProtocolCode)10)
+        if (code != BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if (System.Enum.IsDefined(typeof(BS.ProtocolCode), code))
