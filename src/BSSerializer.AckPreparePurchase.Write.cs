@@ -26,7 +26,7 @@ public sealed partial class BSSerializer : TypeModel
         {
             // This header is written before the switch checks that the code is a known value.
             // Field 1 with wire type 0 (varint) gives the header byte (1 << 3) | 0 = 0x08.
-            ProtoWriter.WriteFieldHeader(1, (WireType)0, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
             // Each listed ProtocolCode is written as its own integer value. Any value not listed,
             // including negative numbers and values cast into the enum, goes to the default branch
             // and throws. A new member added to ProtocolCode needs its own case here, or writing
@@ -1576,14 +1576,14 @@ public sealed partial class BSSerializer : TypeModel
         // 0x62: the header (2 << 3) | 2, the byte length, then the UTF-8 bytes.
         if (a.itemId != null)
         {
-            ProtoWriter.WriteFieldHeader(2, (WireType)2, b);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, b);
             ProtoWriter.WriteString(a.itemId, b);
         }
         // tid follows the same null rule as itemId: null leaves out field 3, and an empty string
         // writes header 0x1A with length 0. The header byte is (3 << 3) | 2 = 0x1A.
         if (a.tid != null)
         {
-            ProtoWriter.WriteFieldHeader(3, (WireType)2, b);
+            ProtoWriter.WriteFieldHeader(3, WireType.String, b);
             ProtoWriter.WriteString(a.tid, b);
         }
         // This appends whatever extension data the object carries after the known fields, so data

@@ -577,13 +577,13 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 				{
 				// 0 is a listed value, so a zero sent explicitly is accepted and stored like any
 				// other platform value.
-				case 0: pushPlatform_ = (global::BS.Platform)0; break;
-				case 1: pushPlatform_ = (global::BS.Platform)1; break;
-				case 2: pushPlatform_ = (global::BS.Platform)2; break;
-				case 3: pushPlatform_ = (global::BS.Platform)3; break;
-				case 4: pushPlatform_ = (global::BS.Platform)4; break;
-				case 5: pushPlatform_ = (global::BS.Platform)5; break;
-				case 6: pushPlatform_ = (global::BS.Platform)6; break;
+				case 0: pushPlatform_ = global::BS.Platform.None; break;
+				case 1: pushPlatform_ = global::BS.Platform.IOS; break;
+				case 2: pushPlatform_ = global::BS.Platform.Google; break;
+				case 3: pushPlatform_ = global::BS.Platform.Qihu; break;
+				case 4: pushPlatform_ = global::BS.Platform.LieBao; break;
+				case 5: pushPlatform_ = global::BS.Platform.Huawei; break;
+				case 6: pushPlatform_ = global::BS.Platform.TouristIOS; break;
 				default: source.ThrowEnumException(typeof(global::BS.Platform), enumValue); break;
 				}
 				// The last occurrence of field 3 wins. pushPlatform_ is written on every path that
