@@ -9,11 +9,11 @@ public sealed partial class BSSerializer : TypeModel
     /// pass null; the object is then created the first time a field arrives, or at the end if none
     /// does. The method never returns null.
     /// </summary>
-    private static AckAuthTest Read(AckAuthTest AckAuthTest, ProtoBuf.ProtoReader source)
+    private static AckAuthTest Read(AckAuthTest instance, ProtoBuf.ProtoReader source)
     {
         // Declared once for the whole message, not per field. Each field-1 branch either assigns
         // it or throws, so a stale value from an earlier field-1 read is never stored by mistake.
-        ProtocolCode Header = default(ProtocolCode);
+        ProtocolCode code = default(ProtocolCode);
         int field;
         // ReadFieldHeader returns 0 at the end of this message or group, which ends the loop.
         // Fields may come in any order and may repeat.
@@ -25,1561 +25,1561 @@ public sealed partial class BSSerializer : TypeModel
                     // Each branch creates the target only when a field is actually present. A
                     // message with only unknown fields still gets an instance to hold the
                     // extension data.
-                    if (AckAuthTest == null)
+                    if (instance == null)
                     {
                         AckAuthTest val = new AckAuthTest();
                         // The new object is registered with the reader before any of its fields
                         // are read. Reference tracking can then resolve back-references to it.
                         // Keep this call before the assignment and the field reads.
                         ProtoBuf.ProtoReader.NoteObject(val, source);
-                        AckAuthTest = val;
+                        instance = val;
                     }
-                    int idx;
+                    int codeValue;
                     // The wire value is a 32-bit integer. Numbers outside the cases below,
                     // including negatives and 0-valued gaps such as 4 through 9, reach the default
                     // branch.
-                    idx = source.ReadInt32();
+                    codeValue = source.ReadInt32();
                         
                     // Maps the raw number to the matching ProtocolCode member by explicit value.
                     // No cast is used, so the enum's underlying values never have to match the
                     // wire numbers. The number must appear exactly once as a case; the compiler
                     // rejects a duplicate label. The order of the cases does not matter for
                     // lookup.
-                    switch (idx) {
+                    switch (codeValue) {
                         // Values 0 to 3 and 10 to 11 form a small block before the 10001+ ranges.
                         // A new low code needs its own case here, or messages carrying it will be
                         // rejected.
                         case 0:
-                            Header = ProtocolCode.STATUS_OK;
+                            code = ProtocolCode.STATUS_OK;
                             break;
                         case 1:
-                            Header = ProtocolCode.COMMON_EXCEPTION;
+                            code = ProtocolCode.COMMON_EXCEPTION;
                             break;
                         case 2:
-                            Header = ProtocolCode.COMMON_DUPLICATED;
+                            code = ProtocolCode.COMMON_DUPLICATED;
                             break;
                         case 3:
-                            Header = ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN;
+                            code = ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN;
                             break;
                         case 10:
-                            Header = ProtocolCode.COMMON_ARGUMENT_NOT_SET;
+                            code = ProtocolCode.COMMON_ARGUMENT_NOT_SET;
                             break;
                         case 11:
-                            Header = ProtocolCode.COMMON_ARGUMENT_INVALID;
+                            code = ProtocolCode.COMMON_ARGUMENT_INVALID;
                             break;
                         // The 10101 to 10106 block sits before 10001 to 10046 in the source. The
                         // values do not overlap, so either block can grow without reordering the
                         // other.
                         case 10101:
-                            Header = ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER;
+                            code = ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER;
                             break;
                         case 10102:
-                            Header = ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED;
+                            code = ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED;
                             break;
                         case 10103:
-                            Header = ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST;
+                            code = ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST;
                             break;
                         case 10104:
-                            Header = ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER;
+                            code = ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER;
                             break;
                         case 10105:
-                            Header = ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL;
+                            code = ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL;
                             break;
                         case 10106:
-                            Header = ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER;
+                            code = ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER;
                             break;
                         case 10001:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED;
                             break;
                         case 10002:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY;
                             break;
                         case 10003:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER;
                             break;
                         case 10004:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM;
                             break;
                         case 10005:
-                            Header = ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER;
+                            code = ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER;
                             break;
                         case 10006:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM;
                             break;
                         case 10007:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL;
                             break;
                         case 10008:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES;
                             break;
                         case 10009:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE;
                             break;
                         case 10010:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED;
                             break;
                         case 10011:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE;
                             break;
                         case 10012:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL;
                             break;
                         case 10013:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER;
                             break;
                         case 10014:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS;
                             break;
                         case 10015:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM;
                             break;
                         case 10016:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016;
                             break;
                         case 10017:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017;
                             break;
                         case 10018:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018;
                             break;
                         case 10019:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019;
                             break;
                         case 10020:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020;
                             break;
                         case 10021:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021;
                             break;
                         case 10022:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022;
                             break;
                         case 10023:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023;
                             break;
                         case 10024:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024;
                             break;
                         case 10025:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025;
                             break;
                         case 10026:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026;
                             break;
                         case 10027:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027;
                             break;
                         case 10028:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028;
                             break;
                         case 10029:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029;
                             break;
                         case 10030:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030;
                             break;
                         case 10031:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031;
                             break;
                         case 10032:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032;
                             break;
                         case 10033:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033;
                             break;
                         case 10034:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034;
                             break;
                         case 10035:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035;
                             break;
                         case 10036:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036;
                             break;
                         case 10037:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037;
                             break;
                         case 10038:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038;
                             break;
                         case 10039:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039;
                             break;
                         case 10040:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040;
                             break;
                         case 10041:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041;
                             break;
                         case 10042:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042;
                             break;
                         case 10043:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043;
                             break;
                         case 10044:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044;
                             break;
                         case 10045:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
                             break;
                         case 10046:
-                            Header = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046;
+                            code = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046;
                             break;
                         case 20001:
-                            Header = ProtocolCode.SHOP_NOT_REAL_EQUIPID;
+                            code = ProtocolCode.SHOP_NOT_REAL_EQUIPID;
                             break;
                         case 20002:
-                            Header = ProtocolCode.MAP_NOT_EXIST;
+                            code = ProtocolCode.MAP_NOT_EXIST;
                             break;
                         case 20003:
-                            Header = ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY;
+                            code = ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY;
                             break;
                         case 20004:
-                            Header = ProtocolCode.MAP_LEVEL_NOT_ENOUGH;
+                            code = ProtocolCode.MAP_LEVEL_NOT_ENOUGH;
                             break;
                         case 20005:
-                            Header = ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE;
+                            code = ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE;
                             break;
                         case 20006:
-                            Header = ProtocolCode.SHOP_ISLAND_NOT_EXIST;
+                            code = ProtocolCode.SHOP_ISLAND_NOT_EXIST;
                             break;
                         case 20007:
-                            Header = ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS;
+                            code = ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS;
                             break;
                         case 20008:
-                            Header = ProtocolCode.SHOP_PROP_NOT_VALIDITY;
+                            code = ProtocolCode.SHOP_PROP_NOT_VALIDITY;
                             break;
                         case 20009:
-                            Header = ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH;
+                            code = ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH;
                             break;
                         case 20010:
-                            Header = ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND;
+                            code = ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND;
                             break;
                         case 20011:
-                            Header = ProtocolCode.SHOP_NOT_LOCKED_BOARD;
+                            code = ProtocolCode.SHOP_NOT_LOCKED_BOARD;
                             break;
                         case 20012:
-                            Header = ProtocolCode.SHOP_NOT_REAL_ISLAND;
+                            code = ProtocolCode.SHOP_NOT_REAL_ISLAND;
                             break;
                         case 20101:
-                            Header = ProtocolCode.SHOP_ERROR_20101;
+                            code = ProtocolCode.SHOP_ERROR_20101;
                             break;
                         case 20102:
-                            Header = ProtocolCode.SHOP_ERROR_20102;
+                            code = ProtocolCode.SHOP_ERROR_20102;
                             break;
                         case 20103:
-                            Header = ProtocolCode.SHOP_ERROR_20103;
+                            code = ProtocolCode.SHOP_ERROR_20103;
                             break;
                         case 20104:
-                            Header = ProtocolCode.SHOP_ERROR_20104;
+                            code = ProtocolCode.SHOP_ERROR_20104;
                             break;
                         case 20105:
-                            Header = ProtocolCode.SHOP_ERROR_20105;
+                            code = ProtocolCode.SHOP_ERROR_20105;
                             break;
                         case 20106:
-                            Header = ProtocolCode.SHOP_ERROR_20106;
+                            code = ProtocolCode.SHOP_ERROR_20106;
                             break;
                         case 20107:
-                            Header = ProtocolCode.SHOP_ERROR_20107;
+                            code = ProtocolCode.SHOP_ERROR_20107;
                             break;
                         case 20108:
-                            Header = ProtocolCode.SHOP_ERROR_20108;
+                            code = ProtocolCode.SHOP_ERROR_20108;
                             break;
                         case 20109:
-                            Header = ProtocolCode.SHOP_ERROR_20109;
+                            code = ProtocolCode.SHOP_ERROR_20109;
                             break;
                         case 20110:
-                            Header = ProtocolCode.SHOP_ERROR_20110;
+                            code = ProtocolCode.SHOP_ERROR_20110;
                             break;
                         // 20013 and 20014 appear after the 201xx block even though they belong to
                         // the 200xx run. Search by value, not by position, when adding or checking
                         // a code.
                         case 20013:
-                            Header = ProtocolCode.USE_SHOVEL_NOT_ENOUGH;
+                            code = ProtocolCode.USE_SHOVEL_NOT_ENOUGH;
                             break;
                         case 20014:
-                            Header = ProtocolCode.USER_PROP_NOT_ENOUGH;
+                            code = ProtocolCode.USER_PROP_NOT_ENOUGH;
                             break;
                         case 20201:
-                            Header = ProtocolCode.USER_PROP_ERROR_20201;
+                            code = ProtocolCode.USER_PROP_ERROR_20201;
                             break;
                         case 20202:
-                            Header = ProtocolCode.USER_PROP_ERROR_20202;
+                            code = ProtocolCode.USER_PROP_ERROR_20202;
                             break;
                         case 20203:
-                            Header = ProtocolCode.USER_PROP_ERROR_20203;
+                            code = ProtocolCode.USER_PROP_ERROR_20203;
                             break;
                         case 20204:
-                            Header = ProtocolCode.USER_PROP_ERROR_20204;
+                            code = ProtocolCode.USER_PROP_ERROR_20204;
                             break;
                         // 20015 onward continues the 200xx run after the 202xx block. 20001
                         // through 20048 are all mapped, but not in one place.
                         case 20015:
-                            Header = ProtocolCode.NA_BASE_USERSTARNOTENOUGH;
+                            code = ProtocolCode.NA_BASE_USERSTARNOTENOUGH;
                             break;
                         case 20016:
-                            Header = ProtocolCode.MAP_EXITS_UNFINISHED_TASK;
+                            code = ProtocolCode.MAP_EXITS_UNFINISHED_TASK;
                             break;
                         case 20017:
-                            Header = ProtocolCode.MAP_NOT_FINISHED;
+                            code = ProtocolCode.MAP_NOT_FINISHED;
                             break;
                         case 20018:
-                            Header = ProtocolCode.MAP_ERROR_20018;
+                            code = ProtocolCode.MAP_ERROR_20018;
                             break;
                         case 20019:
-                            Header = ProtocolCode.MAP_ERROR_20019;
+                            code = ProtocolCode.MAP_ERROR_20019;
                             break;
                         case 20020:
-                            Header = ProtocolCode.MAP_ERROR_20020;
+                            code = ProtocolCode.MAP_ERROR_20020;
                             break;
                         case 20021:
-                            Header = ProtocolCode.MAP_ERROR_20021;
+                            code = ProtocolCode.MAP_ERROR_20021;
                             break;
                         case 20022:
-                            Header = ProtocolCode.MAP_ERROR_20022;
+                            code = ProtocolCode.MAP_ERROR_20022;
                             break;
                         case 20023:
-                            Header = ProtocolCode.MAP_ERROR_20023;
+                            code = ProtocolCode.MAP_ERROR_20023;
                             break;
                         case 20024:
-                            Header = ProtocolCode.MAP_ERROR_20024;
+                            code = ProtocolCode.MAP_ERROR_20024;
                             break;
                         case 20025:
-                            Header = ProtocolCode.MAP_ERROR_20025;
+                            code = ProtocolCode.MAP_ERROR_20025;
                             break;
                         case 20026:
-                            Header = ProtocolCode.MAP_ERROR_20026;
+                            code = ProtocolCode.MAP_ERROR_20026;
                             break;
                         case 20027:
-                            Header = ProtocolCode.MAP_ERROR_20027;
+                            code = ProtocolCode.MAP_ERROR_20027;
                             break;
                         case 20028:
-                            Header = ProtocolCode.MAP_ERROR_20028;
+                            code = ProtocolCode.MAP_ERROR_20028;
                             break;
                         case 20029:
-                            Header = ProtocolCode.MAP_ERROR_20029;
+                            code = ProtocolCode.MAP_ERROR_20029;
                             break;
                         case 20030:
-                            Header = ProtocolCode.MAP_ERROR_20030;
+                            code = ProtocolCode.MAP_ERROR_20030;
                             break;
                         case 20031:
-                            Header = ProtocolCode.MAP_ERROR_20031;
+                            code = ProtocolCode.MAP_ERROR_20031;
                             break;
                         case 20032:
-                            Header = ProtocolCode.MAP_ERROR_20032;
+                            code = ProtocolCode.MAP_ERROR_20032;
                             break;
                         case 20033:
-                            Header = ProtocolCode.MAP_ERROR_20033;
+                            code = ProtocolCode.MAP_ERROR_20033;
                             break;
                         case 20034:
-                            Header = ProtocolCode.MAP_ERROR_20034;
+                            code = ProtocolCode.MAP_ERROR_20034;
                             break;
                         case 20035:
-                            Header = ProtocolCode.MAP_ERROR_20035;
+                            code = ProtocolCode.MAP_ERROR_20035;
                             break;
                         case 20036:
-                            Header = ProtocolCode.MAP_ERROR_20036;
+                            code = ProtocolCode.MAP_ERROR_20036;
                             break;
                         case 20037:
-                            Header = ProtocolCode.MAP_ERROR_20037;
+                            code = ProtocolCode.MAP_ERROR_20037;
                             break;
                         case 20038:
-                            Header = ProtocolCode.MAP_ERROR_20038;
+                            code = ProtocolCode.MAP_ERROR_20038;
                             break;
                         case 20039:
-                            Header = ProtocolCode.MAP_ERROR_20039;
+                            code = ProtocolCode.MAP_ERROR_20039;
                             break;
                         case 20040:
-                            Header = ProtocolCode.MAP_ERROR_20040;
+                            code = ProtocolCode.MAP_ERROR_20040;
                             break;
                         case 20041:
-                            Header = ProtocolCode.MAP_ERROR_20041;
+                            code = ProtocolCode.MAP_ERROR_20041;
                             break;
                         case 20042:
-                            Header = ProtocolCode.MAP_ERROR_20042;
+                            code = ProtocolCode.MAP_ERROR_20042;
                             break;
                         case 20043:
-                            Header = ProtocolCode.MAP_ERROR_20043;
+                            code = ProtocolCode.MAP_ERROR_20043;
                             break;
                         case 20044:
-                            Header = ProtocolCode.MAP_ERROR_20044;
+                            code = ProtocolCode.MAP_ERROR_20044;
                             break;
                         case 20045:
-                            Header = ProtocolCode.MAP_ERROR_20045;
+                            code = ProtocolCode.MAP_ERROR_20045;
                             break;
                         case 20046:
-                            Header = ProtocolCode.MAP_ERROR_20046;
+                            code = ProtocolCode.MAP_ERROR_20046;
                             break;
                         case 20047:
-                            Header = ProtocolCode.MAP_ERROR_20047;
+                            code = ProtocolCode.MAP_ERROR_20047;
                             break;
                         case 20048:
-                            Header = ProtocolCode.MAP_ERROR_20048;
+                            code = ProtocolCode.MAP_ERROR_20048;
                             break;
                         case 20521:
-                            Header = ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH;
+                            code = ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH;
                             break;
                         case 20522:
-                            Header = ProtocolCode.BUILDING_INVALID_TASK_TYPE;
+                            code = ProtocolCode.BUILDING_INVALID_TASK_TYPE;
                             break;
                         case 20523:
-                            Header = ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK;
+                            code = ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK;
                             break;
                         case 20524:
-                            Header = ProtocolCode.BUILDING;
+                            code = ProtocolCode.BUILDING;
                             break;
                         case 20525:
-                            Header = ProtocolCode.BUILDING_ERROR_20525;
+                            code = ProtocolCode.BUILDING_ERROR_20525;
                             break;
                         case 20526:
-                            Header = ProtocolCode.BUILDING_ERROR_20526;
+                            code = ProtocolCode.BUILDING_ERROR_20526;
                             break;
                         case 20601:
-                            Header = ProtocolCode.DONAE_PROP_GET_FAIL;
+                            code = ProtocolCode.DONAE_PROP_GET_FAIL;
                             break;
                         case 20602:
-                            Header = ProtocolCode.DONAE_EMPTY_UDIDUSERINFO;
+                            code = ProtocolCode.DONAE_EMPTY_UDIDUSERINFO;
                             break;
                         case 20603:
-                            Header = ProtocolCode.DONAE_GIFTLIST_INFO_WRONG;
+                            code = ProtocolCode.DONAE_GIFTLIST_INFO_WRONG;
                             break;
                         case 20604:
-                            Header = ProtocolCode.DONAE_TASK_EXPIRED;
+                            code = ProtocolCode.DONAE_TASK_EXPIRED;
                             break;
                         case 20605:
-                            Header = ProtocolCode.MAP_INVALID_FOR_MAP;
+                            code = ProtocolCode.MAP_INVALID_FOR_MAP;
                             break;
                         case 20606:
-                            Header = ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST;
+                            code = ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST;
                             break;
                         case 20607:
-                            Header = ProtocolCode.DONAE_PROP_RECEIVE_FAIL;
+                            code = ProtocolCode.DONAE_PROP_RECEIVE_FAIL;
                             break;
                         case 20608:
-                            Header = ProtocolCode.DONAE_PROP_RECORD_FAIL;
+                            code = ProtocolCode.DONAE_PROP_RECORD_FAIL;
                             break;
                         case 20609:
-                            Header = ProtocolCode.DONAE_OTHER_DONATE_ERROR;
+                            code = ProtocolCode.DONAE_OTHER_DONATE_ERROR;
                             break;
                         case 20610:
-                            Header = ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE;
+                            code = ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE;
                             break;
                         case 20701:
-                            Header = ProtocolCode.ALREADY_CONSTRUCTION;
+                            code = ProtocolCode.ALREADY_CONSTRUCTION;
                             break;
                         case 20702:
-                            Header = ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD;
+                            code = ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD;
                             break;
                         case 20703:
-                            Header = ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND;
+                            code = ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND;
                             break;
                         case 20704:
-                            Header = ProtocolCode.MAP_LCOKED;
+                            code = ProtocolCode.MAP_LCOKED;
                             break;
                         case 20705:
-                            Header = ProtocolCode.NA_FUNA_WRONG_BOARDLIST;
+                            code = ProtocolCode.NA_FUNA_WRONG_BOARDLIST;
                             break;
                         case 20706:
-                            Header = ProtocolCode.TASKINDEX_ERROR;
+                            code = ProtocolCode.TASKINDEX_ERROR;
                             break;
                         case 20707:
-                            Header = ProtocolCode.NA_BOARD_CONDITION_ERROR;
+                            code = ProtocolCode.NA_BOARD_CONDITION_ERROR;
                             break;
                         case 20708:
-                            Header = ProtocolCode.NA_UPDATE_BOARD_FAIL;
+                            code = ProtocolCode.NA_UPDATE_BOARD_FAIL;
                             break;
                         case 20709:
-                            Header = ProtocolCode.NA_SUPER_LIMIT_FUNA;
+                            code = ProtocolCode.NA_SUPER_LIMIT_FUNA;
                             break;
                         case 20710:
-                            Header = ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER;
+                            code = ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER;
                             break;
                         case 20711:
-                            Header = ProtocolCode.BOARD_ID_ALREADY_EXIST;
+                            code = ProtocolCode.BOARD_ID_ALREADY_EXIST;
                             break;
                         case 20712:
-                            Header = ProtocolCode.NA_INVALID_FOR_FUNA;
+                            code = ProtocolCode.NA_INVALID_FOR_FUNA;
                             break;
                         case 20713:
-                            Header = ProtocolCode.USER_ALREADY_HAVE_THE_MAP;
+                            code = ProtocolCode.USER_ALREADY_HAVE_THE_MAP;
                             break;
                         case 20714:
-                            Header = ProtocolCode.BOARD_NOT_A_VALID_FUNA;
+                            code = ProtocolCode.BOARD_NOT_A_VALID_FUNA;
                             break;
                         case 20715:
-                            Header = ProtocolCode.NO_NEED_TO_SPEED_BUILD;
+                            code = ProtocolCode.NO_NEED_TO_SPEED_BUILD;
                             break;
                         case 20716:
-                            Header = ProtocolCode.SHOVEL_IS_UNLOAD;
+                            code = ProtocolCode.SHOVEL_IS_UNLOAD;
                             break;
                         case 20717:
-                            Header = ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL;
+                            code = ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL;
                             break;
                         case 20718:
-                            Header = ProtocolCode.NA_MANY_FUNA_WORK;
+                            code = ProtocolCode.NA_MANY_FUNA_WORK;
                             break;
                         case 20719:
-                            Header = ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE;
+                            code = ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE;
                             break;
                         case 20720:
-                            Header = ProtocolCode.NA_UPDATE_BROAD_FAIL;
+                            code = ProtocolCode.NA_UPDATE_BROAD_FAIL;
                             break;
                         case 20721:
-                            Header = ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL;
+                            code = ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL;
                             break;
                         case 20722:
-                            Header = ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH;
+                            code = ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH;
                             break;
                         case 20723:
-                            Header = ProtocolCode.NA_CLICK_SUPERVISION;
+                            code = ProtocolCode.NA_CLICK_SUPERVISION;
                             break;
                         case 20724:
-                            Header = ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH;
+                            code = ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH;
                             break;
                         case 20725:
-                            Header = ProtocolCode.NA_MAPSHOVELININVALID;
+                            code = ProtocolCode.NA_MAPSHOVELININVALID;
                             break;
                         case 20726:
-                            Header = ProtocolCode.NA_CONSTRUCTION_FAILED;
+                            code = ProtocolCode.NA_CONSTRUCTION_FAILED;
                             break;
                         case 20727:
-                            Header = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE;
+                            code = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE;
                             break;
                         case 20728:
-                            Header = ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ;
+                            code = ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ;
                             break;
                         case 20729:
-                            Header = ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ;
+                            code = ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ;
                             break;
                         case 20730:
-                            Header = ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST;
+                            code = ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST;
                             break;
                         case 20731:
-                            Header = ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE;
+                            code = ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE;
                             break;
                         case 20732:
-                            Header = ProtocolCode.NA_CANT_UNLOCK_ISLAND;
+                            code = ProtocolCode.NA_CANT_UNLOCK_ISLAND;
                             break;
                         case 20733:
-                            Header = ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL;
+                            code = ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL;
                             break;
                         case 20734:
-                            Header = ProtocolCode.NA_MAX_ISLAND_COUNT;
+                            code = ProtocolCode.NA_MAX_ISLAND_COUNT;
                             break;
                         case 20735:
-                            Header = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND;
+                            code = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND;
                             break;
                         case 20736:
-                            Header = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND;
+                            code = ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND;
                             break;
                         case 20737:
-                            Header = ProtocolCode.NA_MAP_ERROR;
+                            code = ProtocolCode.NA_MAP_ERROR;
                             break;
                         case 20738:
-                            Header = ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME;
+                            code = ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME;
                             break;
                         case 20801:
-                            Header = ProtocolCode.COLDDOWN_DIG_FAIL;
+                            code = ProtocolCode.COLDDOWN_DIG_FAIL;
                             break;
                         case 20802:
-                            Header = ProtocolCode.BUILDING_DAMAGED;
+                            code = ProtocolCode.BUILDING_DAMAGED;
                             break;
                         case 20803:
-                            Header = ProtocolCode.NA_MAP_DAMAGED;
+                            code = ProtocolCode.NA_MAP_DAMAGED;
                             break;
                         case 20804:
-                            Header = ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA;
+                            code = ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA;
                             break;
                         case 20805:
-                            Header = ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE;
+                            code = ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE;
                             break;
                         case 20806:
-                            Header = ProtocolCode.NA_SETMETA_ERROR;
+                            code = ProtocolCode.NA_SETMETA_ERROR;
                             break;
                         case 20807:
-                            Header = ProtocolCode.CONSTRUCTION_MAPMETA_MISSING;
+                            code = ProtocolCode.CONSTRUCTION_MAPMETA_MISSING;
                             break;
                         case 20808:
-                            Header = ProtocolCode.CONSTRUCTION_PROCESS_ERROR;
+                            code = ProtocolCode.CONSTRUCTION_PROCESS_ERROR;
                             break;
                         case 20809:
-                            Header = ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25;
+                            code = ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25;
                             break;
                         case 20810:
-                            Header = ProtocolCode.CONSTRUCTION_COLDDOWN_START;
+                            code = ProtocolCode.CONSTRUCTION_COLDDOWN_START;
                             break;
                         case 20811:
-                            Header = ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION;
+                            code = ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION;
                             break;
                         case 20812:
-                            Header = ProtocolCode.CONSTRUCTION_BAD_INPUT;
+                            code = ProtocolCode.CONSTRUCTION_BAD_INPUT;
                             break;
                         case 20813:
-                            Header = ProtocolCode.QQZone_NOT_UNLOCK;
+                            code = ProtocolCode.QQZone_NOT_UNLOCK;
                             break;
                         case 20814:
-                            Header = ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;
+                            code = ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;
                             break;
                         case 20815:
-                            Header = ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
+                            code = ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
                             break;
                         // 30000 is placed among the 209xx codes rather than with 30001 and up. It
                         // is still handled because the switch does not depend on case order.
                         case 30000:
-                            Header = ProtocolCode.TASK_REWARD_RRROR;
+                            code = ProtocolCode.TASK_REWARD_RRROR;
                             break;
                         case 20901:
-                            Header = ProtocolCode.ALREADY_RECEIVED_TASK_REWARD;
+                            code = ProtocolCode.ALREADY_RECEIVED_TASK_REWARD;
                             break;
                         case 20902:
-                            Header = ProtocolCode.NA_INVALID_FOR_OVERTIME;
+                            code = ProtocolCode.NA_INVALID_FOR_OVERTIME;
                             break;
                         case 20903:
-                            Header = ProtocolCode.NA_INVALID_WITH_WRONGMAP;
+                            code = ProtocolCode.NA_INVALID_WITH_WRONGMAP;
                             break;
                         case 20904:
-                            Header = ProtocolCode.NA_INVALID_WITH_REQDATE;
+                            code = ProtocolCode.NA_INVALID_WITH_REQDATE;
                             break;
                         case 20905:
-                            Header = ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH;
+                            code = ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH;
                             break;
                         case 20906:
-                            Header = ProtocolCode.NA_INVALID_WITH_JSONERROR;
+                            code = ProtocolCode.NA_INVALID_WITH_JSONERROR;
                             break;
                         case 20907:
-                            Header = ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL;
+                            code = ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL;
                             break;
                         case 20908:
-                            Header = ProtocolCode.TASK_FINISHED_ERROR;
+                            code = ProtocolCode.TASK_FINISHED_ERROR;
                             break;
                         case 20909:
-                            Header = ProtocolCode.NA_LEAD_GIFT_REPEAT;
+                            code = ProtocolCode.NA_LEAD_GIFT_REPEAT;
                             break;
                         case 20910:
-                            Header = ProtocolCode.NA_BOARD_COUNT_ERROR;
+                            code = ProtocolCode.NA_BOARD_COUNT_ERROR;
                             break;
                         case 20911:
-                            Header = ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR;
+                            code = ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR;
                             break;
                         case 20912:
-                            Header = ProtocolCode.NA_TASK_GIFTSTAR_ERROR;
+                            code = ProtocolCode.NA_TASK_GIFTSTAR_ERROR;
                             break;
                         case 20913:
-                            Header = ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL;
+                            code = ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL;
                             break;
                         case 20914:
-                            Header = ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST;
+                            code = ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST;
                             break;
                         case 20915:
-                            Header = ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR;
+                            code = ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR;
                             break;
                         case 20916:
-                            Header = ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL;
+                            code = ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL;
                             break;
                         case 20917:
-                            Header = ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE;
+                            code = ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE;
                             break;
                         case 20918:
-                            Header = ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD;
+                            code = ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD;
                             break;
                         case 20919:
-                            Header = ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE;
+                            code = ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE;
                             break;
                         case 20920:
-                            Header = ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL;
+                            code = ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL;
                             break;
                         case 20921:
-                            Header = ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST;
+                            code = ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST;
                             break;
                         case 20922:
-                            Header = ProtocolCode.NA_TASK_PUSH_NEEDKEPP;
+                            code = ProtocolCode.NA_TASK_PUSH_NEEDKEPP;
                             break;
                         case 20923:
-                            Header = ProtocolCode.NA_TASK_PUSH_NOTFOUND;
+                            code = ProtocolCode.NA_TASK_PUSH_NOTFOUND;
                             break;
                         case 20924:
-                            Header = ProtocolCode.GIFT_SAVE_ERROR;
+                            code = ProtocolCode.GIFT_SAVE_ERROR;
                             break;
                         case 21001:
-                            Header = ProtocolCode.NA_SHOP_0_STARS_INVALID;
+                            code = ProtocolCode.NA_SHOP_0_STARS_INVALID;
                             break;
                         case 21002:
-                            Header = ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS;
+                            code = ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS;
                             break;
                         case 21003:
-                            Header = ProtocolCode.NA_SHOP_NO_THIS_EQUIP;
+                            code = ProtocolCode.NA_SHOP_NO_THIS_EQUIP;
                             break;
                         case 21004:
-                            Header = ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL;
+                            code = ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL;
                             break;
                         case 21005:
-                            Header = ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;
+                            code = ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;
                             break;
                         case 21006:
-                            Header = ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;
+                            code = ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;
                             break;
                         case 30001:
-                            Header = ProtocolCode.SETTING_ERROR;
+                            code = ProtocolCode.SETTING_ERROR;
                             break;
                         case 30002:
-                            Header = ProtocolCode.SETTING_SHARE_ERROR;
+                            code = ProtocolCode.SETTING_SHARE_ERROR;
                             break;
                         case 30003:
-                            Header = ProtocolCode.SETTING_INFO_ERROR;
+                            code = ProtocolCode.SETTING_INFO_ERROR;
                             break;
                         case 30004:
-                            Header = ProtocolCode.SETTING_OPENDATE_ERROR;
+                            code = ProtocolCode.SETTING_OPENDATE_ERROR;
                             break;
                         case 30005:
-                            Header = ProtocolCode.SETTING_DOMAINREQ_ERROR;
+                            code = ProtocolCode.SETTING_DOMAINREQ_ERROR;
                             break;
                         case 30006:
-                            Header = ProtocolCode.SETTING_UPDATE_ERROR;
+                            code = ProtocolCode.SETTING_UPDATE_ERROR;
                             break;
                         case 30007:
-                            Header = ProtocolCode.SETTING_SELECT_FAIL;
+                            code = ProtocolCode.SETTING_SELECT_FAIL;
                             break;
                         case 30008:
-                            Header = ProtocolCode.SETTING_INSERT_FAIL;
+                            code = ProtocolCode.SETTING_INSERT_FAIL;
                             break;
                         case 30009:
-                            Header = ProtocolCode.SETTING_CANGE_STATUSE_FAIL;
+                            code = ProtocolCode.SETTING_CANGE_STATUSE_FAIL;
                             break;
                         case 30010:
-                            Header = ProtocolCode.SETTING_RE_SHARE_ERROR;
+                            code = ProtocolCode.SETTING_RE_SHARE_ERROR;
                             break;
                         case 30011:
-                            Header = ProtocolCode.SETTING_RE_GIFT_ERROR;
+                            code = ProtocolCode.SETTING_RE_GIFT_ERROR;
                             break;
                         case 30012:
-                            Header = ProtocolCode.SETTING_RE_YOUTUBE_ERROR;
+                            code = ProtocolCode.SETTING_RE_YOUTUBE_ERROR;
                             break;
                         case 30013:
-                            Header = ProtocolCode.SETTING_RE_FIRSTPAY_ERROR;
+                            code = ProtocolCode.SETTING_RE_FIRSTPAY_ERROR;
                             break;
                         case 30014:
-                            Header = ProtocolCode.SETTING_RE_HOT_ERROR;
+                            code = ProtocolCode.SETTING_RE_HOT_ERROR;
                             break;
                         case 31001:
-                            Header = ProtocolCode.AUDIT_OPEN_ERROR;
+                            code = ProtocolCode.AUDIT_OPEN_ERROR;
                             break;
                         case 31002:
-                            Header = ProtocolCode.AUDIT_SHUTDOWN_ERROR;
+                            code = ProtocolCode.AUDIT_SHUTDOWN_ERROR;
                             break;
                         case 31003:
-                            Header = ProtocolCode.AUDIT_ADD_SHART_ERROR;
+                            code = ProtocolCode.AUDIT_ADD_SHART_ERROR;
                             break;
                         case 31004:
-                            Header = ProtocolCode.AUDIT_GET_SHART_ERROR;
+                            code = ProtocolCode.AUDIT_GET_SHART_ERROR;
                             break;
                         case 31005:
-                            Header = ProtocolCode.AUDIT_DEL_SHART_ERROR;
+                            code = ProtocolCode.AUDIT_DEL_SHART_ERROR;
                             break;
                         case 31006:
-                            Header = ProtocolCode.AUDIT_ADD_GIFT_ERROR;
+                            code = ProtocolCode.AUDIT_ADD_GIFT_ERROR;
                             break;
                         case 31007:
-                            Header = ProtocolCode.AUDIT_GET_GIFT_ERROR;
+                            code = ProtocolCode.AUDIT_GET_GIFT_ERROR;
                             break;
                         case 31008:
-                            Header = ProtocolCode.AUDIT_UPDATE_GIFT_ERROR;
+                            code = ProtocolCode.AUDIT_UPDATE_GIFT_ERROR;
                             break;
                         case 31009:
-                            Header = ProtocolCode.AUDIT_DEL_GIFT_ERROR;
+                            code = ProtocolCode.AUDIT_DEL_GIFT_ERROR;
                             break;
                         case 31010:
-                            Header = ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR;
+                            code = ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR;
                             break;
                         case 31011:
-                            Header = ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR;
+                            code = ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR;
                             break;
                         case 31012:
-                            Header = ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR;
+                            code = ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR;
                             break;
                         case 31013:
-                            Header = ProtocolCode.AUDIT_UPDATE_FIRST_ERROR;
+                            code = ProtocolCode.AUDIT_UPDATE_FIRST_ERROR;
                             break;
                         case 31014:
-                            Header = ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR;
+                            code = ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR;
                             break;
                         case 31015:
-                            Header = ProtocolCode.AUDIT_SHRAT_INDEX_ERROR;
+                            code = ProtocolCode.AUDIT_SHRAT_INDEX_ERROR;
                             break;
                         case 31016:
-                            Header = ProtocolCode.AUDIT_GIFT_INDEX_ERROR;
+                            code = ProtocolCode.AUDIT_GIFT_INDEX_ERROR;
                             break;
                         case 31017:
-                            Header = ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR;
+                            code = ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR;
                             break;
                         case 31018:
-                            Header = ProtocolCode.AUDIT_YOUTUBE_INVALID;
+                            code = ProtocolCode.AUDIT_YOUTUBE_INVALID;
                             break;
                         case 31019:
-                            Header = ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID;
+                            code = ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID;
                             break;
                         case 31020:
-                            Header = ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS;
+                            code = ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS;
                             break;
                         case 31021:
-                            Header = ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR;
+                            code = ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR;
                             break;
                         case 31022:
-                            Header = ProtocolCode.AUDIT_GET_YOUTUBE_ERROR;
+                            code = ProtocolCode.AUDIT_GET_YOUTUBE_ERROR;
                             break;
                         case 31023:
-                            Header = ProtocolCode.AUDIT_YOUTUBE_ISSET;
+                            code = ProtocolCode.AUDIT_YOUTUBE_ISSET;
                             break;
                         case 31024:
-                            Header = ProtocolCode.AUDIT_DAMAGED2_0_STOP;
+                            code = ProtocolCode.AUDIT_DAMAGED2_0_STOP;
                             break;
                         case 32001:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED;
                             break;
                         case 32002:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN;
                             break;
                         case 32003:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY;
                             break;
                         case 32004:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR;
                             break;
                         case 32005:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED;
                             break;
                         case 32006:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL;
                             break;
                         case 32007:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR;
                             break;
                         case 32008:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED;
                             break;
                         case 32009:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN;
                             break;
                         case 32010:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR;
                             break;
                         case 33001:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED;
                             break;
                         case 33002:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY;
                             break;
                         case 33003:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY;
                             break;
                         case 33004:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD;
                             break;
                         case 33005:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY;
                             break;
                         case 33006:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY;
                             break;
                         case 33007:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY;
                             break;
                         case 33008:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR;
                             break;
                         case 33009:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR;
                             break;
                         case 33010:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR;
                             break;
                         case 33011:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR;
                             break;
                         case 33012:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED;
                             break;
                         case 33013:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE;
                             break;
                         case 33014:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK;
                             break;
                         case 33015:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR;
                             break;
                         case 33016:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED;
                             break;
                         case 33017:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL;
                             break;
                         case 33018:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR;
                             break;
                         case 33019:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR;
                             break;
                         case 33020:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED;
+                            code = ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED;
                             break;
                         case 34001:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW;
                             break;
                         case 34002:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL;
                             break;
                         case 34003:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL;
                             break;
                         case 34004:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL;
                             break;
                         case 34005:
-                            Header = ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL;
+                            code = ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL;
                             break;
                         case 34006:
-                            Header = ProtocolCode.STAR_UNDEFIND_RECORD_ERROR;
+                            code = ProtocolCode.STAR_UNDEFIND_RECORD_ERROR;
                             break;
                         case 34007:
-                            Header = ProtocolCode.STAR_PARASE_ERROR;
+                            code = ProtocolCode.STAR_PARASE_ERROR;
                             break;
                         case 34008:
-                            Header = ProtocolCode.STAR_GIFT_TYPE_ERROR;
+                            code = ProtocolCode.STAR_GIFT_TYPE_ERROR;
                             break;
                         case 34009:
-                            Header = ProtocolCode.STAR_GIFT_ERROR;
+                            code = ProtocolCode.STAR_GIFT_ERROR;
                             break;
                         case 34010:
-                            Header = ProtocolCode.STAR_PROGRESS_ERROR;
+                            code = ProtocolCode.STAR_PROGRESS_ERROR;
                             break;
                         case 34011:
-                            Header = ProtocolCode.STAR_GIFT_GETTED;
+                            code = ProtocolCode.STAR_GIFT_GETTED;
                             break;
                         case 34012:
-                            Header = ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR;
+                            code = ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR;
                             break;
                         case 34013:
-                            Header = ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR;
+                            code = ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR;
                             break;
                         case 34014:
-                            Header = ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK;
+                            code = ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK;
                             break;
                         case 34015:
-                            Header = ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR;
+                            code = ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR;
                             break;
                         case 34016:
-                            Header = ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR;
+                            code = ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR;
                             break;
                         case 34017:
-                            Header = ProtocolCode.STAR_NOT_ENOUGH;
+                            code = ProtocolCode.STAR_NOT_ENOUGH;
                             break;
                         case 34018:
-                            Header = ProtocolCode.STAR_NOT_INGAME;
+                            code = ProtocolCode.STAR_NOT_INGAME;
                             break;
                         // 34019, 34020, 34025 and 34026 have no case. A message carrying one of
                         // them fails in the default branch.
                         case 34021:
-                            Header = ProtocolCode.STAR_ALL_ERROR;
+                            code = ProtocolCode.STAR_ALL_ERROR;
                             break;
                         case 34022:
-                            Header = ProtocolCode.STAR_JSON_ERROR;
+                            code = ProtocolCode.STAR_JSON_ERROR;
                             break;
                         case 34023:
-                            Header = ProtocolCode.STAR_SAVE_commonFairy_ERROR;
+                            code = ProtocolCode.STAR_SAVE_commonFairy_ERROR;
                             break;
                         case 34024:
-                            Header = ProtocolCode.STAR_SAVE_COLLECT_ERROR;
+                            code = ProtocolCode.STAR_SAVE_COLLECT_ERROR;
                             break;
                         case 34027:
-                            Header = ProtocolCode.GIFT_CHARM_TYPE_ERROR;
+                            code = ProtocolCode.GIFT_CHARM_TYPE_ERROR;
                             break;
                         case 34028:
-                            Header = ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR;
+                            code = ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR;
                             break;
                         case 34029:
-                            Header = ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR;
+                            code = ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR;
                             break;
                         case 34030:
-                            Header = ProtocolCode.GIFT_CHARM_GOT_GIFT;
+                            code = ProtocolCode.GIFT_CHARM_GOT_GIFT;
                             break;
                         case 34031:
-                            Header = ProtocolCode.GIFT_CHARM_ALL_PRE;
+                            code = ProtocolCode.GIFT_CHARM_ALL_PRE;
                             break;
                         case 34032:
-                            Header = ProtocolCode.GIFT_CHARM_ALL_ERROR;
+                            code = ProtocolCode.GIFT_CHARM_ALL_ERROR;
                             break;
                         case 34033:
-                            Header = ProtocolCode.GIFT_CHARMTERM_ERROR;
+                            code = ProtocolCode.GIFT_CHARMTERM_ERROR;
                             break;
                         case 34034:
-                            Header = ProtocolCode.GIFT_CHARM_RETURN_99;
+                            code = ProtocolCode.GIFT_CHARM_RETURN_99;
                             break;
                         case 34035:
-                            Header = ProtocolCode.GIFT_CHARM_NOT_EXIST;
+                            code = ProtocolCode.GIFT_CHARM_NOT_EXIST;
                             break;
                         case 34036:
-                            Header = ProtocolCode.GIFT_CHARM_FORMATERR;
+                            code = ProtocolCode.GIFT_CHARM_FORMATERR;
                             break;
                         case 34037:
-                            Header = ProtocolCode.GIFT_CHARM_UNKNOWN;
+                            code = ProtocolCode.GIFT_CHARM_UNKNOWN;
                             break;
                         case 34038:
-                            Header = ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR;
+                            code = ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR;
                             break;
                         case 34039:
-                            Header = ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR;
+                            code = ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR;
                             break;
                         case 34040:
-                            Header = ProtocolCode.GIFT_CHARM_ERROR_34040;
+                            code = ProtocolCode.GIFT_CHARM_ERROR_34040;
                             break;
                         case 35000:
-                            Header = ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR;
+                            code = ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR;
                             break;
                         case 35001:
-                            Header = ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR;
+                            code = ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR;
                             break;
                         case 35002:
-                            Header = ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR;
+                            code = ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR;
                             break;
                         case 35003:
-                            Header = ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR;
+                            code = ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR;
                             break;
                         case 35004:
-                            Header = ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR;
+                            code = ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR;
                             break;
                         case 35005:
-                            Header = ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR;
+                            code = ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR;
                             break;
                         case 35006:
-                            Header = ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR;
+                            code = ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR;
                             break;
                         case 35007:
-                            Header = ProtocolCode.FACEBOOK_USERINFO_SAVEERROR;
+                            code = ProtocolCode.FACEBOOK_USERINFO_SAVEERROR;
                             break;
                         case 36000:
-                            Header = ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE;
+                            code = ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE;
                             break;
                         case 36001:
-                            Header = ProtocolCode.NA_NOT_USED_TO_SHOVEL;
+                            code = ProtocolCode.NA_NOT_USED_TO_SHOVEL;
                             break;
                         case 36002:
-                            Header = ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE;
+                            code = ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE;
                             break;
                         case 36003:
-                            Header = ProtocolCode.NA_ISLAND_IS_NOT_EXIST;
+                            code = ProtocolCode.NA_ISLAND_IS_NOT_EXIST;
                             break;
                         case 36004:
-                            Header = ProtocolCode.FB_UPDATASTAR_TOOBIG;
+                            code = ProtocolCode.FB_UPDATASTAR_TOOBIG;
                             break;
                         case 36005:
-                            Header = ProtocolCode.NA_TASK_ERROR_NODE;
+                            code = ProtocolCode.NA_TASK_ERROR_NODE;
                             break;
                         case 36006:
-                            Header = ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS;
+                            code = ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS;
                             break;
                         case 36007:
-                            Header = ProtocolCode.NA_INVALID_FOR_CLEAN_MAP;
+                            code = ProtocolCode.NA_INVALID_FOR_CLEAN_MAP;
                             break;
                         case 37000:
-                            Header = ProtocolCode.COMMON_ENTERING_ERROR;
+                            code = ProtocolCode.COMMON_ENTERING_ERROR;
                             break;
                         case 37001:
-                            Header = ProtocolCode.COMMON_NOT_FOUND_UUID;
+                            code = ProtocolCode.COMMON_NOT_FOUND_UUID;
                             break;
                         case 37002:
-                            Header = ProtocolCode.COMMON_USER_NOT_FOUND;
+                            code = ProtocolCode.COMMON_USER_NOT_FOUND;
                             break;
                         case 37003:
-                            Header = ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED;
+                            code = ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED;
                             break;
                         case 37004:
-                            Header = ProtocolCode.COMMON_JEDIS_FAIL;
+                            code = ProtocolCode.COMMON_JEDIS_FAIL;
                             break;
                         case 37005:
-                            Header = ProtocolCode.COMMON_DATA_SAVE_ERROR;
+                            code = ProtocolCode.COMMON_DATA_SAVE_ERROR;
                             break;
                         case 37006:
-                            Header = ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP;
+                            code = ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP;
                             break;
                         case 37007:
-                            Header = ProtocolCode.COMMON_PROP_NOT_EXIST;
+                            code = ProtocolCode.COMMON_PROP_NOT_EXIST;
                             break;
                         case 37008:
-                            Header = ProtocolCode.COMMON_FUNA_NOT_EXIST;
+                            code = ProtocolCode.COMMON_FUNA_NOT_EXIST;
                             break;
                         case 37009:
-                            Header = ProtocolCode.COMMON_COIN_NOT_ENOUGH;
+                            code = ProtocolCode.COMMON_COIN_NOT_ENOUGH;
                             break;
                         case 37010:
-                            Header = ProtocolCode.COMMON_DAO_FAIL;
+                            code = ProtocolCode.COMMON_DAO_FAIL;
                             break;
                         case 37011:
-                            Header = ProtocolCode.COMMON_NA_CONNECTEXCEPTION;
+                            code = ProtocolCode.COMMON_NA_CONNECTEXCEPTION;
                             break;
                         case 37012:
-                            Header = ProtocolCode.COMMON_VIDEO_HAVE_UPDATE;
+                            code = ProtocolCode.COMMON_VIDEO_HAVE_UPDATE;
                             break;
                         case 37013:
-                            Header = ProtocolCode.COMMON_ADD_ISLAND_FLY;
+                            code = ProtocolCode.COMMON_ADD_ISLAND_FLY;
                             break;
                         case 37014:
-                            Header = ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION;
+                            code = ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION;
                             break;
                         case 37015:
-                            Header = ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE;
+                            code = ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE;
                             break;
                         case 37016:
-                            Header = ProtocolCode.COMMON_PARSEERROR_ERROR;
+                            code = ProtocolCode.COMMON_PARSEERROR_ERROR;
                             break;
                         case 37017:
-                            Header = ProtocolCode.COMMON_UNVALID_FUNCTION;
+                            code = ProtocolCode.COMMON_UNVALID_FUNCTION;
                             break;
                         case 37018:
-                            Header = ProtocolCode.COMMON_VIDEOSHARE_NOTNOW;
+                            code = ProtocolCode.COMMON_VIDEOSHARE_NOTNOW;
                             break;
                         case 37019:
-                            Header = ProtocolCode.COMMON_VIDEOKEY_DATAERROR;
+                            code = ProtocolCode.COMMON_VIDEOKEY_DATAERROR;
                             break;
                         case 37020:
-                            Header = ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE;
+                            code = ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE;
                             break;
                         case 37021:
-                            Header = ProtocolCode.COMMON_VIDEOKEY_NOISLAND;
+                            code = ProtocolCode.COMMON_VIDEOKEY_NOISLAND;
                             break;
                         case 37022:
-                            Header = ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL;
+                            code = ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL;
                             break;
                         case 37023:
-                            Header = ProtocolCode.COMMON_ORDERFULL_ERROR;
+                            code = ProtocolCode.COMMON_ORDERFULL_ERROR;
                             break;
                         case 37024:
-                            Header = ProtocolCode.COMMONGIFT_CHARMONCE_ERROR;
+                            code = ProtocolCode.COMMONGIFT_CHARMONCE_ERROR;
                             break;
                         case 37025:
-                            Header = ProtocolCode.COMMONGIFT_CHARMEND_ERROR;
+                            code = ProtocolCode.COMMONGIFT_CHARMEND_ERROR;
                             break;
                         case 37026:
-                            Header = ProtocolCode.COMMON_NOTGETSTAR_ERROR;
+                            code = ProtocolCode.COMMON_NOTGETSTAR_ERROR;
                             break;
                         case 37027:
-                            Header = ProtocolCode.COMMON_LACKOFMAP_ERROR;
+                            code = ProtocolCode.COMMON_LACKOFMAP_ERROR;
                             break;
                         case 37028:
-                            Header = ProtocolCode.COMMON_EMPTYCHECKINFO;
+                            code = ProtocolCode.COMMON_EMPTYCHECKINFO;
                             break;
                         case 37029:
-                            Header = ProtocolCode.COMMON_TESTFILEGENERERROR;
+                            code = ProtocolCode.COMMON_TESTFILEGENERERROR;
                             break;
                         case 37030:
-                            Header = ProtocolCode.COMMON_RECORDED_ERROR;
+                            code = ProtocolCode.COMMON_RECORDED_ERROR;
                             break;
                         case 37031:
-                            Header = ProtocolCode.COMMON_VIDEOAIR_ERROR;
+                            code = ProtocolCode.COMMON_VIDEOAIR_ERROR;
                             break;
                         case 37032:
-                            Header = ProtocolCode.COMMON_NOTFOUND_DATE_ERROR;
+                            code = ProtocolCode.COMMON_NOTFOUND_DATE_ERROR;
                             break;
                         case 37033:
-                            Header = ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR;
+                            code = ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR;
                             break;
                         case 37034:
-                            Header = ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR;
+                            code = ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR;
                             break;
                         case 37035:
-                            Header = ProtocolCode.COMMON_UNKNOWN;
+                            code = ProtocolCode.COMMON_UNKNOWN;
                             break;
                         case 37036:
-                            Header = ProtocolCode.COMMON_VIDEOIDERROR;
+                            code = ProtocolCode.COMMON_VIDEOIDERROR;
                             break;
                         case 37037:
-                            Header = ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND;
+                            code = ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND;
                             break;
                         case 37038:
-                            Header = ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET;
+                            code = ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET;
                             break;
                         case 37039:
-                            Header = ProtocolCode.COMMON_ERROR_NO_SHARE_DATA;
+                            code = ProtocolCode.COMMON_ERROR_NO_SHARE_DATA;
                             break;
                         case 37100:
-                            Header = ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR;
+                            code = ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR;
                             break;
                         case 37101:
-                            Header = ProtocolCode.COMMON_FASHION_HAVE_DONE;
+                            code = ProtocolCode.COMMON_FASHION_HAVE_DONE;
                             break;
                         case 38000:
-                            Header = ProtocolCode.FRIENDS_NOT_FOUND;
+                            code = ProtocolCode.FRIENDS_NOT_FOUND;
                             break;
                         case 38001:
-                            Header = ProtocolCode.USER_OTHER_FRIENDS;
+                            code = ProtocolCode.USER_OTHER_FRIENDS;
                             break;
                         case 38002:
-                            Header = ProtocolCode.FRIENDS_NEW_USER;
+                            code = ProtocolCode.FRIENDS_NEW_USER;
                             break;
                         case 38003:
-                            Header = ProtocolCode.TRASFERRING_DID_NOT_SUCCESS;
+                            code = ProtocolCode.TRASFERRING_DID_NOT_SUCCESS;
                             break;
                         case 38004:
-                            Header = ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE;
+                            code = ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE;
                             break;
                         case 38005:
-                            Header = ProtocolCode.RECEIVE_GIFT_MESSAGE;
+                            code = ProtocolCode.RECEIVE_GIFT_MESSAGE;
                             break;
                         case 38006:
-                            Header = ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE;
+                            code = ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE;
                             break;
                         case 38007:
-                            Header = ProtocolCode.JJ_GIVE_ISLAND_FAIL;
+                            code = ProtocolCode.JJ_GIVE_ISLAND_FAIL;
                             break;
                         case 38008:
-                            Header = ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO;
+                            code = ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO;
                             break;
                         case 38009:
-                            Header = ProtocolCode.FRIENDS_ERROR_38009;
+                            code = ProtocolCode.FRIENDS_ERROR_38009;
                             break;
                         case 38100:
-                            Header = ProtocolCode.NA_SKIP_MORE_THAN_FUNA;
+                            code = ProtocolCode.NA_SKIP_MORE_THAN_FUNA;
                             break;
                         case 38101:
-                            Header = ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR;
+                            code = ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR;
                             break;
                         case 38102:
-                            Header = ProtocolCode.JJ_NOT_A_DOUBLE_ARRI;
+                            code = ProtocolCode.JJ_NOT_A_DOUBLE_ARRI;
                             break;
                         case 38103:
-                            Header = ProtocolCode.JJ_HAVE_NO_BOX;
+                            code = ProtocolCode.JJ_HAVE_NO_BOX;
                             break;
                         case 38104:
-                            Header = ProtocolCode.JJ_SAVE_FAIL;
+                            code = ProtocolCode.JJ_SAVE_FAIL;
                             break;
                         case 38105:
-                            Header = ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST;
+                            code = ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST;
                             break;
                         case 38106:
-                            Header = ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU;
+                            code = ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU;
                             break;
                         case 38107:
-                            Header = ProtocolCode.JJ_REMAININGTIME_ERROR;
+                            code = ProtocolCode.JJ_REMAININGTIME_ERROR;
                             break;
                         case 39000:
-                            Header = ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART;
+                            code = ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART;
                             break;
                         case 39001:
-                            Header = ProtocolCode.ST_TIMEOVER_ERROR;
+                            code = ProtocolCode.ST_TIMEOVER_ERROR;
                             break;
                         case 39002:
-                            Header = ProtocolCode.DATA_CASH_NO_RIGHT;
+                            code = ProtocolCode.DATA_CASH_NO_RIGHT;
                             break;
                         case 39003:
-                            Header = ProtocolCode.CASH_DATA_RRROR;
+                            code = ProtocolCode.CASH_DATA_RRROR;
                             break;
                         case 39004:
-                            Header = ProtocolCode.DATA_NOTSTRING;
+                            code = ProtocolCode.DATA_NOTSTRING;
                             break;
                         case 39005:
-                            Header = ProtocolCode.NOT_JSON_STR;
+                            code = ProtocolCode.NOT_JSON_STR;
                             break;
                         case 39006:
-                            Header = ProtocolCode.LEGALDATA_ERROR;
+                            code = ProtocolCode.LEGALDATA_ERROR;
                             break;
                         case 39007:
-                            Header = ProtocolCode.NOT_FAMILY;
+                            code = ProtocolCode.NOT_FAMILY;
                             break;
                         case 39008:
-                            Header = ProtocolCode.LEFT_OVER_TIME;
+                            code = ProtocolCode.LEFT_OVER_TIME;
                             break;
                         case 39009:
-                            Header = ProtocolCode.NOT_SCORETYPE;
+                            code = ProtocolCode.NOT_SCORETYPE;
                             break;
                         case 39100:
-                            Header = ProtocolCode.MAP_ILLIGAL;
+                            code = ProtocolCode.MAP_ILLIGAL;
                             break;
                         case 39101:
-                            Header = ProtocolCode.MAP_EXCHANGED;
+                            code = ProtocolCode.MAP_EXCHANGED;
                             break;
                         case 39102:
-                            Header = ProtocolCode.CAN_NOT_EXCHANGED;
+                            code = ProtocolCode.CAN_NOT_EXCHANGED;
                             break;
                         case 39103:
-                            Header = ProtocolCode.CHANGE_IN_UNSUCCESS;
+                            code = ProtocolCode.CHANGE_IN_UNSUCCESS;
                             break;
                         case 39104:
-                            Header = ProtocolCode.CHANGE_OUT_UNSUCCESS;
+                            code = ProtocolCode.CHANGE_OUT_UNSUCCESS;
                             break;
                         case 39105:
-                            Header = ProtocolCode.NOT_CHANGE_TYPE;
+                            code = ProtocolCode.NOT_CHANGE_TYPE;
                             break;
                         case 39106:
-                            Header = ProtocolCode.NOT_HAS_SCORE;
+                            code = ProtocolCode.NOT_HAS_SCORE;
                             break;
                         case 39107:
-                            Header = ProtocolCode.PHOTO_ILLIGAL;
+                            code = ProtocolCode.PHOTO_ILLIGAL;
                             break;
                         case 39200:
-                            Header = ProtocolCode.NO_MONEY_FOR_PRIZE;
+                            code = ProtocolCode.NO_MONEY_FOR_PRIZE;
                             break;
                         case 39201:
-                            Header = ProtocolCode.NOT_UPMAXVERSION;
+                            code = ProtocolCode.NOT_UPMAXVERSION;
                             break;
                         case 39202:
-                            Header = ProtocolCode.NOT_GET_STAR;
+                            code = ProtocolCode.NOT_GET_STAR;
                             break;
                         case 39203:
-                            Header = ProtocolCode.REQUEST_ERROR;
+                            code = ProtocolCode.REQUEST_ERROR;
                             break;
                         case 39300:
-                            Header = ProtocolCode.GET_CLIENT_ERROR;
+                            code = ProtocolCode.GET_CLIENT_ERROR;
                             break;
                         case 39301:
-                            Header = ProtocolCode.NOT_EXETED_USERDATA;
+                            code = ProtocolCode.NOT_EXETED_USERDATA;
                             break;
                         case 39302:
-                            Header = ProtocolCode.BACKOBJ_ERROR;
+                            code = ProtocolCode.BACKOBJ_ERROR;
                             break;
                         case 39303:
-                            Header = ProtocolCode.GIVE_USERSUCCESS;
+                            code = ProtocolCode.GIVE_USERSUCCESS;
                             break;
                         case 39304:
-                            Header = ProtocolCode.LOST_USER_ERROR;
+                            code = ProtocolCode.LOST_USER_ERROR;
                             break;
                         case 39305:
-                            Header = ProtocolCode.SAVE_USER_ERROR;
+                            code = ProtocolCode.SAVE_USER_ERROR;
                             break;
                         case 39306:
-                            Header = ProtocolCode.VERSION_NOTEXETED;
+                            code = ProtocolCode.VERSION_NOTEXETED;
                             break;
                         case 39307:
-                            Header = ProtocolCode.VERSION_RATIO;
+                            code = ProtocolCode.VERSION_RATIO;
                             break;
                         case 39400:
-                            Header = ProtocolCode.CLIENTSIN_HAS;
+                            code = ProtocolCode.CLIENTSIN_HAS;
                             break;
                         case 39401:
-                            Header = ProtocolCode.CLIENTSIN_UPDATE_ERROR;
+                            code = ProtocolCode.CLIENTSIN_UPDATE_ERROR;
                             break;
                         case 39402:
-                            Header = ProtocolCode.CLIENTSIN_ERROR;
+                            code = ProtocolCode.CLIENTSIN_ERROR;
                             break;
                         case 39403:
-                            Header = ProtocolCode.CLIENTSIN_SAVE_ERROR;
+                            code = ProtocolCode.CLIENTSIN_SAVE_ERROR;
                             break;
                         case 39404:
-                            Header = ProtocolCode.CLIENTSIN_TIME_ERROR;
+                            code = ProtocolCode.CLIENTSIN_TIME_ERROR;
                             break;
                         case 39405:
-                            Header = ProtocolCode.CLIENTSIN_NOT_THIS_PROP;
+                            code = ProtocolCode.CLIENTSIN_NOT_THIS_PROP;
                             break;
                         case 40001:
-                            Header = ProtocolCode.WIPE_NOT_ERROR;
+                            code = ProtocolCode.WIPE_NOT_ERROR;
                             break;
                         case 40100:
-                            Header = ProtocolCode.TODAY_TICKET_FULL;
+                            code = ProtocolCode.TODAY_TICKET_FULL;
                             break;
                         case 40101:
-                            Header = ProtocolCode.ARGUMENT_NULL_LUCKY;
+                            code = ProtocolCode.ARGUMENT_NULL_LUCKY;
                             break;
                         case 40102:
-                            Header = ProtocolCode.DRAW_ERROR;
+                            code = ProtocolCode.DRAW_ERROR;
                             break;
                         case 40103:
-                            Header = ProtocolCode.TICKET_NOTPURCHASE;
+                            code = ProtocolCode.TICKET_NOTPURCHASE;
                             break;
                         case 40104:
-                            Header = ProtocolCode.INFOENTER_ERROR;
+                            code = ProtocolCode.INFOENTER_ERROR;
                             break;
                         case 40105:
-                            Header = ProtocolCode.OVER_TICKET_LIMIT;
+                            code = ProtocolCode.OVER_TICKET_LIMIT;
                             break;
                         case 40200:
-                            Header = ProtocolCode.LUCKY_WHELL_20190117;
+                            code = ProtocolCode.LUCKY_WHELL_20190117;
                             break;
                         case 40201:
-                            Header = ProtocolCode.REDUNDAN_PRIZE_ERROR;
+                            code = ProtocolCode.REDUNDAN_PRIZE_ERROR;
                             break;
                         case 40300:
-                            Header = ProtocolCode.NOT_VERSION_INFOENTER;
+                            code = ProtocolCode.NOT_VERSION_INFOENTER;
                             break;
                         case 40301:
-                            Header = ProtocolCode.REWARD_ERRO;
+                            code = ProtocolCode.REWARD_ERRO;
                             break;
                         case 40400:
-                            Header = ProtocolCode.GET_NATIVE_BTN_ERROR;
+                            code = ProtocolCode.GET_NATIVE_BTN_ERROR;
                             break;
                         case 40401:
-                            Header = ProtocolCode.PRIZE_GET_DTN_ERROR;
+                            code = ProtocolCode.PRIZE_GET_DTN_ERROR;
                             break;
                         case 40402:
-                            Header = ProtocolCode.DRAW_PRIZE_ERROR;
+                            code = ProtocolCode.DRAW_PRIZE_ERROR;
                             break;
                         case 40403:
-                            Header = ProtocolCode.SAVE_PRIZE_ERROR;
+                            code = ProtocolCode.SAVE_PRIZE_ERROR;
                             break;
                         case 40500:
-                            Header = ProtocolCode.DEDUCTION_TICKET_ERROR;
+                            code = ProtocolCode.DEDUCTION_TICKET_ERROR;
                             break;
                         case 40501:
-                            Header = ProtocolCode.READ_DATA_ERROR;
+                            code = ProtocolCode.READ_DATA_ERROR;
                             break;
                         case 40502:
-                            Header = ProtocolCode.GET_MAP_ERROR;
+                            code = ProtocolCode.GET_MAP_ERROR;
                             break;
                         case 40503:
-                            Header = ProtocolCode.LOSE_PB_ERROR;
+                            code = ProtocolCode.LOSE_PB_ERROR;
                             break;
                         case 40504:
-                            Header = ProtocolCode.UPDATE_DATA_ERROR;
+                            code = ProtocolCode.UPDATE_DATA_ERROR;
                             break;
                         case 40505:
-                            Header = ProtocolCode.PAY_FEREQ_ERROR;
+                            code = ProtocolCode.PAY_FEREQ_ERROR;
                             break;
                         // 40510 and 40511 come before 40506 to 40509 here. Every value from 40500
                         // to 40511 is covered once.
                         case 40510:
-                            Header = ProtocolCode.ACTIVITYTYPE_ERROR;
+                            code = ProtocolCode.ACTIVITYTYPE_ERROR;
                             break;
                         case 40511:
-                            Header = ProtocolCode.SAVA_TYPE_ERROR;
+                            code = ProtocolCode.SAVA_TYPE_ERROR;
                             break;
                         case 40506:
-                            Header = ProtocolCode.TICKETTYPE_ERROR;
+                            code = ProtocolCode.TICKETTYPE_ERROR;
                             break;
                         case 40507:
-                            Header = ProtocolCode.ACTIVITY_REART_ERROR;
+                            code = ProtocolCode.ACTIVITY_REART_ERROR;
                             break;
                         case 40508:
-                            Header = ProtocolCode.COMMON_SAVE_ERROR;
+                            code = ProtocolCode.COMMON_SAVE_ERROR;
                             break;
                         case 40509:
-                            Header = ProtocolCode.ONTRIAL_ERROR;
+                            code = ProtocolCode.ONTRIAL_ERROR;
                             break;
                         case 40610:
-                            Header = ProtocolCode.ARR_LEN_ERROR;
+                            code = ProtocolCode.ARR_LEN_ERROR;
                             break;
                         case 40611:
-                            Header = ProtocolCode.CURRENT_DATA_ERROR;
+                            code = ProtocolCode.CURRENT_DATA_ERROR;
                             break;
                         case 40612:
-                            Header = ProtocolCode.RECEIVE_ERROR;
+                            code = ProtocolCode.RECEIVE_ERROR;
                             break;
                         case 40613:
-                            Header = ProtocolCode.HAS_AWARD_ERROR;
+                            code = ProtocolCode.HAS_AWARD_ERROR;
                             break;
                         case 40614:
-                            Header = ProtocolCode.SAVE_RECEIVED_ERROR;
+                            code = ProtocolCode.SAVE_RECEIVED_ERROR;
                             break;
                         case 40615:
-                            Header = ProtocolCode.COUNTER_TYPE_ERROR;
+                            code = ProtocolCode.COUNTER_TYPE_ERROR;
                             break;
                         case 40616:
-                            Header = ProtocolCode.PROGRESS_ARR_ERROR;
+                            code = ProtocolCode.PROGRESS_ARR_ERROR;
                             break;
                         case 40617:
-                            Header = ProtocolCode.BARRIER_ERROR;
+                            code = ProtocolCode.BARRIER_ERROR;
                             break;
                         case 40700:
-                            Header = ProtocolCode.OVER_DAY_ERROR;
+                            code = ProtocolCode.OVER_DAY_ERROR;
                             break;
                         case 40701:
-                            Header = ProtocolCode.UPDATE_NATIVEBTN_ERROR;
+                            code = ProtocolCode.UPDATE_NATIVEBTN_ERROR;
                             break;
                         case 40800:
-                            Header = ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR;
+                            code = ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR;
                             break;
                         case 40801:
-                            Header = ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR;
+                            code = ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR;
                             break;
                         case 40900:
-                            Header = ProtocolCode.AWARDENTRY_ERROR;
+                            code = ProtocolCode.AWARDENTRY_ERROR;
                             break;
                         case 40901:
-                            Header = ProtocolCode.RECEIVED_ERROR;
+                            code = ProtocolCode.RECEIVED_ERROR;
                             break;
                         case 41000:
-                            Header = ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
+                            code = ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
                             break;
                         case 41001:
-                            Header = ProtocolCode.SING_COUNTINUTYKEY_ERROR;
+                            code = ProtocolCode.SING_COUNTINUTYKEY_ERROR;
                             break;
                         case 41002:
-                            Header = ProtocolCode.PB_DECODE_ERROR;
+                            code = ProtocolCode.PB_DECODE_ERROR;
                             break;
                         case 41003:
-                            Header = ProtocolCode.GIFT_KEY_NO_SIGN_ERROR;
+                            code = ProtocolCode.GIFT_KEY_NO_SIGN_ERROR;
                             break;
                         case 41004:
-                            Header = ProtocolCode.GIFT_KEY_NO_TYPE_ERROR;
+                            code = ProtocolCode.GIFT_KEY_NO_TYPE_ERROR;
                             break;
                         case 41005:
-                            Header = ProtocolCode.SIGN_LAST_WEEKERRO;
+                            code = ProtocolCode.SIGN_LAST_WEEKERRO;
                             break;
                         case 41006:
-                            Header = ProtocolCode.GIFT_CODE_NO_VER_ERROR;
+                            code = ProtocolCode.GIFT_CODE_NO_VER_ERROR;
                             break;
                         case 41007:
-                            Header = ProtocolCode.COULATI_SAVE_ERROR;
+                            code = ProtocolCode.COULATI_SAVE_ERROR;
                             break;
                         case 41008:
-                            Header = ProtocolCode.SAVE_ACTIVITY_ERROR;
+                            code = ProtocolCode.SAVE_ACTIVITY_ERROR;
                             break;
                         case 41009:
-                            Header = ProtocolCode.NOT_COULATI_ERROR;
+                            code = ProtocolCode.NOT_COULATI_ERROR;
                             break;
                         case 41010:
-                            Header = ProtocolCode.NO_SING_WEEK_ERR;
+                            code = ProtocolCode.NO_SING_WEEK_ERR;
                             break;
                         case 41011:
-                            Header = ProtocolCode.DOOR_TERM_ERROR;
+                            code = ProtocolCode.DOOR_TERM_ERROR;
                             break;
                         case 41012:
-                            Header = ProtocolCode.EXPERIENCE_DAY_SEVEN;
+                            code = ProtocolCode.EXPERIENCE_DAY_SEVEN;
                             break;
                         case 41013:
-                            Header = ProtocolCode.WEEK_ERROR;
+                            code = ProtocolCode.WEEK_ERROR;
                             break;
                         case 50001:
-                            Header = ProtocolCode.SEARCH_BOARD_ERROR;
+                            code = ProtocolCode.SEARCH_BOARD_ERROR;
                             break;
                         case 50002:
-                            Header = ProtocolCode.SEARCH_MAP_ERROR;
+                            code = ProtocolCode.SEARCH_MAP_ERROR;
                             break;
                         case 50003:
-                            Header = ProtocolCode.SEARCH_PROP_ERROR;
+                            code = ProtocolCode.SEARCH_PROP_ERROR;
                             break;
                         case 50004:
-                            Header = ProtocolCode.SEARCH_CACHE_ERROR;
+                            code = ProtocolCode.SEARCH_CACHE_ERROR;
                             break;
                         case 50005:
-                            Header = ProtocolCode.SEARCH_SAVE_ERROR;
+                            code = ProtocolCode.SEARCH_SAVE_ERROR;
                             break;
                         case 50006:
-                            Header = ProtocolCode.SEARCH_SERVER_ERROR;
+                            code = ProtocolCode.SEARCH_SERVER_ERROR;
                             break;
                         case 50007:
-                            Header = ProtocolCode.SEARCH_RECEIVE_ERROR;
+                            code = ProtocolCode.SEARCH_RECEIVE_ERROR;
                             break;
                         case 50008:
-                            Header = ProtocolCode.SEARCH_BUYITEM_ERROR;
+                            code = ProtocolCode.SEARCH_BUYITEM_ERROR;
                             break;
                         case 50009:
-                            Header = ProtocolCode.SEARCH_GIFT_ERROR;
+                            code = ProtocolCode.SEARCH_GIFT_ERROR;
                             break;
                         case 50010:
-                            Header = ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
+                            code = ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
                             break;
                         case 50011:
-                            Header = ProtocolCode.SEARCH_GIFT_EMAIL_ERROR;
+                            code = ProtocolCode.SEARCH_GIFT_EMAIL_ERROR;
                             break;
                         case 50012:
-                            Header = ProtocolCode.SEARCH_ORDER_NULL;
+                            code = ProtocolCode.SEARCH_ORDER_NULL;
                             break;
                         case 50013:
-                            Header = ProtocolCode.HAVE_SIGNED;
+                            code = ProtocolCode.HAVE_SIGNED;
                             break;
                         case 50014:
-                            Header = ProtocolCode.HAVE_NOTCURTYPE;
+                            code = ProtocolCode.HAVE_NOTCURTYPE;
                             break;
                         case 50015:
-                            Header = ProtocolCode.SEARCH_OTHER_ERROR;
+                            code = ProtocolCode.SEARCH_OTHER_ERROR;
                             break;
                         // Any number not listed above, for example 9, 34019 or 60000, lands here.
                         // The whole read is aborted instead of storing an unknown code.
@@ -1587,53 +1587,53 @@ public sealed partial class BSSerializer : TypeModel
                             // protobuf-net's ThrowEnumException always throws, so the following
                             // break and the assignment to code are not reached for an unknown
                             // value. The partly filled object is not returned to the caller.
-                            source.ThrowEnumException(typeof(ProtocolCode), idx);
+                            source.ThrowEnumException(typeof(ProtocolCode), codeValue);
                             break;
                         }
                         // If field 1 occurs more than once, the last valid occurrence wins. An
                         // invalid one throws even after a valid one.
-                        AckAuthTest.code = Header;
+                        instance.code = code;
                     break;
                 case 2:
-                    if (AckAuthTest == null)
+                    if (instance == null)
                     {
                         AckAuthTest val2 = new AckAuthTest();
                         ProtoBuf.ProtoReader.NoteObject(val2, source);
-                        AckAuthTest = val2;
+                        instance = val2;
                     }
                     // Field 2 is read as a plain 32-bit integer with no range check. 0 and
                     // negative values are stored as they are, and a repeated field 2 overwrites
                     // the earlier value.
                     int num = source.ReadInt32();
-                    AckAuthTest.data = num;
+                    instance.data = num;
                     break;
                 default:
                     // Unknown field numbers are not skipped. They are kept so the message can be
                     // written back out with them intact.
-                    if (AckAuthTest == null)
+                    if (instance == null)
                     {
                         AckAuthTest val3 = new AckAuthTest();
                         ProtoBuf.ProtoReader.NoteObject(val3, source);
-                        AckAuthTest = val3;
+                        instance = val3;
                     }
                     // The cast through object always compiles. At run time it needs AckAuthTest to
                     // implement ProtoBuf.IExtensible, or it throws InvalidCastException.
                     // AppendExtensionData consumes the current field's payload, so the loop can go
                     // on to the next header.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)(object)AckAuthTest);
+                    source.AppendExtensionData((ProtoBuf.IExtensible)(object)instance);
                     break;
             }
         }
         // An empty message, or one that ends right away, still yields a fresh registered instance.
         // Callers can rely on a non-null result.
-        if (AckAuthTest == null)
+        if (instance == null)
         {
             AckAuthTest val4 = new AckAuthTest();
             // The object is registered here too, so an empty message behaves the same as a
             // populated one for reference tracking.
             ProtoBuf.ProtoReader.NoteObject(val4, source);
-            AckAuthTest = val4;
+            instance = val4;
         }
-        return AckAuthTest;
+        return instance;
     }
 }

@@ -13,13 +13,13 @@ public sealed partial class BSSerializer : TypeModel {
 		if(obj.GetType() != typeof(BS.AckAuthTest)) ThrowUnexpectedSubtype(typeof(BS.AckAuthTest), obj.GetType());
 		// The code is read once into a local, so the value compared with the default is the same
 		// value the switch encodes.
-		var tmp = obj.code;
+		var code = obj.code;
 		// The code field is left out whenever it equals SEARCH_MAP_ERROR, so a reader that finds no
 		// field 1 must fall back to SEARCH_MAP_ERROR for the message to round trip. Changing the
 		// default on either side alone makes an omitted field decode to a different code. The
 		// smallest encoding of this message therefore has no field 1 at all, and the field costs
 		// bytes only when the code differs from the message's own type.
-		if (tmp != BS.ProtocolCode.SEARCH_MAP_ERROR) {
+		if (code != BS.ProtocolCode.SEARCH_MAP_ERROR) {
 			// The header for field 1 with wire type Varint is the single byte 0x08, that is (1 <<
 			// 3) | 0. It is written before the switch runs, so if the default branch throws, the
 			// header is already in dest with no value after it. Output from a failed call must be
@@ -30,7 +30,7 @@ public sealed partial class BSSerializer : TypeModel {
 			// BS.ProtocolCode without a case here falls through to the default branch and throws.
 			// Case order carries no meaning, and two members that share one underlying value would
 			// not compile as separate case labels.
-			switch(tmp) {
+			switch(code) {
 				// STATUS_OK is not the default, so when it is set it is still written, as the
 				// single byte 00 after the header.
 				case BS.ProtocolCode.STATUS_OK: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
@@ -555,7 +555,7 @@ public sealed partial class BSSerializer : TypeModel {
 				// Any value that is not one of the named members above ends here, for example an
 				// int cast to BS.ProtocolCode, and ThrowEnumException raises an error instead of
 				// writing a number. Field 1's header has already been written by this point.
-				default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, tmp); break;
+				default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
 			}
 		}
 		// data is read once into a local and written exactly as it is. No default check applies to

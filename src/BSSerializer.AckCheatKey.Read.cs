@@ -82,13 +82,13 @@ public sealed partial class BSSerializer : TypeModel
 				// cast. Only numbers listed in the switch become a ProtocolCode. A negative
 				// number, or a gap inside a numbered block such as 34019 or 34025, falls to the
 				// default case.
-				int num = source.ReadInt32();
+				int codeValue = source.ReadInt32();
 				// The cases are grouped by thousands, roughly one block per game feature. They are
 				// not in strict numeric order; for example, 20013 to 20022 sit after the 20101
 				// block, and 30000 sits among the 20800s. Order does not matter to a C# switch,
 				// and the compiler rejects a duplicate case label. Adding a code means adding one
 				// case that names the matching enum member.
-				switch (num)
+				switch (codeValue)
 				{
 				// Zero maps to STATUS_OK. Zero is also the varint default, so a sender that writes
 				// field 1 explicitly with value 0 still decodes to STATUS_OK here.
@@ -1630,7 +1630,7 @@ public sealed partial class BSSerializer : TypeModel
 				// the raw number, so decoding stops. Neither code nor value.code is updated for
 				// that field. The break after it only satisfies the compiler.
 				default:
-					source.ThrowEnumException(typeof(BS.ProtocolCode), num);
+					source.ThrowEnumException(typeof(BS.ProtocolCode), codeValue);
 					break;
 				}
 				// The mapped code is stored once per field 1 occurrence, after the switch. Moving

@@ -17,13 +17,13 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::BS.AckCheatKey), obj.GetType());
         // The field is read once into a local. The default check and the switch then see the same
         // value, even if the object is changed elsewhere while this runs.
-        global::BS.ProtocolCode enum32 = obj.code;
+        global::BS.ProtocolCode code = obj.code;
         // SEARCH_SERVER_ERROR is treated as the default status, so field 1 is left out
         // entirely when it holds that value. The receiving side must use the same default, or an
         // omitted field 1 will decode as a different code. Omitting it saves four bytes: header
         // 0x08 followed by the varint D6 86 03 for 50006. Zero is not the value skipped here.
         // STATUS_OK, which maps to wire 0, is still written explicitly as 08 00.
-        if (enum32 != global::BS.ProtocolCode.SEARCH_SERVER_ERROR)
+        if (code != global::BS.ProtocolCode.SEARCH_SERVER_ERROR)
         {
             // The header goes out before the value is mapped. Field 1 with wire type Variant
             // encodes as (1 << 3) | 0 = 8, one byte. If the value turns out to be unknown, the
@@ -36,7 +36,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             // needs a distinct number, or two statuses become impossible to tell apart when read.
             // The cases are matched by member, so their order in the source has no effect on
             // output. Several blocks below do not follow ascending wire-number order.
-            switch (enum32)
+            switch (code)
             {
                 // The first block uses small wire numbers: 0 to 3, then 10 and 11. Each of these
                 // fits in a single varint byte because it is below 128. With its header, field 1
@@ -1652,7 +1652,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                     // so neither the result text nor the extension data is written. The header
                     // from above is already in the output, as noted there. Every new ProtocolCode
                     // member needs its own case here before it can be sent in this message.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) enum32);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) code);
                     break;
             }
         }

@@ -19,17 +19,17 @@ public sealed partial class BSSerializer : pb::Meta.TypeModel
 		// Holds the last result code decoded. Its only use is to be copied into obj.code in field
 		// 1, so a message without field 1 leaves obj.code as it was.
 		global::BS.ProtocolCode code = default;
-		int num;
+		int field;
 		// ReadFieldHeader returns 0 at the end of this message, which ends the loop. Each pass
 		// handles exactly one field.
-		while((num = source.ReadFieldHeader()) > 0)
+		while((field = source.ReadFieldHeader()) > 0)
 		{
 			
-			int num17;
-			string s;
+			int codeValue;
+			string text;
 			// Fields 1 to 3 are handled below and end with continue. Any other field number breaks
 			// out of this switch and is kept as extension data.
-			switch(num)
+			switch(field)
 			{
 				// Unknown field numbers fall through to the extension-data step after the switch,
 				// so they survive a later write.
@@ -51,12 +51,12 @@ public sealed partial class BSSerializer : pb::Meta.TypeModel
 					{
 						// The value on the wire is a plain int32. It becomes a ProtocolCode only
 						// through the explicit table below, never by a cast.
-						num17 = source.ReadInt32(); 
+						codeValue = source.ReadInt32(); 
 					}
 					// Each accepted wire number is mapped to one named code. The cases need not be
 					// in numeric order. Adding a code to ProtocolCode without adding its case here
 					// makes that number fail to read.
-					switch(num17)
+					switch(codeValue)
 					{
 						case 0: code = global::BS.ProtocolCode.STATUS_OK; break;
 						case 1: code = global::BS.ProtocolCode.COMMON_EXCEPTION; break;
@@ -569,7 +569,7 @@ public sealed partial class BSSerializer : pb::Meta.TypeModel
 						// Any number not listed throws instead of storing an unnamed value. One
 						// unknown code aborts the read of the whole message, and no partial object
 						// is returned.
-						default: source.ThrowEnumException(typeof(global::BS.ProtocolCode), num17); 
+						default: source.ThrowEnumException(typeof(global::BS.ProtocolCode), codeValue); 
 						break;
 					}
 					// If field 1 appears more than once, each occurrence overwrites the previous
@@ -590,12 +590,12 @@ public sealed partial class BSSerializer : pb::Meta.TypeModel
 					{
 						// The string is read whole. A later occurrence of field 2 replaces the
 						// earlier one.
-						s = source.ReadString(); 
+						text = source.ReadString(); 
 					}
 					// A null result leaves legacyid unchanged. An empty string is still assigned.
-					if(s != null)
+					if(text != null)
 					{
-						obj.legacyid = s;
+						obj.legacyid = text;
 					}
 					continue;
 				}
@@ -610,11 +610,11 @@ public sealed partial class BSSerializer : pb::Meta.TypeModel
 					{
 						// Same handling as field 2: the last occurrence wins, and null leaves sid
 						// unchanged.
-						s = source.ReadString(); 
+						text = source.ReadString(); 
 					}
-					if(s != null)
+					if(text != null)
 					{
-						obj.sid = s;
+						obj.sid = text;
 					}
 					continue;
 				}

@@ -16,12 +16,12 @@ using System;
       // instance.code when field 1 is present, so a message without field 1 keeps whatever code
       // the instance already had.
       global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
-      int num;
+      int field;
       // The loop ends when ReadFieldHeader returns 0, whether at the end of the stream or the end
       // of the enclosing sub-message. Any positive number is a field number, and each branch must
       // consume its whole field or the next header read will misalign.
-      while ((num = source.ReadFieldHeader()) > 0)
-        switch (num)
+      while ((field = source.ReadFieldHeader()) > 0)
+        switch (field)
         {
           // Field numbers other than 1 to 4 are not dropped. They are kept as extension data on
           // the instance, so a reply from a server with newer fields can still be read without
@@ -1601,10 +1601,10 @@ using System;
             }
             // If ReadString yields null, the identifier already on the instance is left unchanged.
             // An empty string is not null, so it does replace a previous value.
-            string str1 = source.ReadString();
-            if (str1 != null)
+            string facebookId = source.ReadString();
+            if (facebookId != null)
             {
-              instance.facebookid = str1;
+              instance.facebookid = facebookId;
               continue;
             }
             continue;
@@ -1617,10 +1617,10 @@ using System;
             }
             // The same rule applies as for the Facebook identifier: null keeps the old value, and
             // a repeat of field 3 overwrites it.
-            string str2 = source.ReadString();
-            if (str2 != null)
+            string googleId = source.ReadString();
+            if (googleId != null)
             {
-              instance.googleid = str2;
+              instance.googleid = googleId;
               continue;
             }
             continue;
@@ -1633,10 +1633,10 @@ using System;
             }
             // The same rule applies again: null keeps the old value, and a repeat of field 4
             // overwrites it.
-            string str3 = source.ReadString();
-            if (str3 != null)
+            string appleId = source.ReadString();
+            if (appleId != null)
             {
-              instance.appleid = str3;
+              instance.appleid = appleId;
               continue;
             }
             continue;

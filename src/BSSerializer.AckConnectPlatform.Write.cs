@@ -10,28 +10,28 @@ public sealed partial class BSSerializer : TypeModel
     /// as length-delimited strings, each left out when null or empty. Any extension data kept on
     /// the object is appended last.
     /// </summary>
-    private static void Write(BS.AckConnectPlatform _, ProtoWriter writer)
+    private static void Write(BS.AckConnectPlatform instance, ProtoWriter writer)
     {
         // Only the exact type is accepted. This method writes only fields 1 to 4, so a derived
         // instance would silently lose its extra members, and it throws instead. A null argument
         // also fails here, at the GetType call, before anything is written.
-        if (_.GetType() != typeof(BS.AckConnectPlatform)) ThrowUnexpectedSubtype(typeof(BS.AckConnectPlatform), _.GetType());
+        if (instance.GetType() != typeof(BS.AckConnectPlatform)) ThrowUnexpectedSubtype(typeof(BS.AckConnectPlatform), instance.GetType());
         // The code is read once, and that single value drives both the omission check and the
         // switch.
-        var obj = _.code;
+        var code = instance.code;
         // COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER counts as the field's default, so it produces no bytes at all, and a
         // reader must treat a missing field 1 as that code. Since this message is that
         // acknowledgement, field 1 is usually absent. Changing this comparison changes the bytes
         // every peer receives. Zero is not the omitted value here, so a zero code is still
         // written.
-        if (obj != BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER)
+        if (code != BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER)
         {
             // The field key goes out before the switch picks a value. If the default branch
             // throws, the key is already in the writer, so whatever the writer holds for this
             // message cannot be sent as it is. The key for field 1 with the varint wire type is (1
             // << 3) | 0 = 0x08.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            // Each case writes a literal number rather than casting obj. The bytes therefore
+            // Each case writes a literal number rather than casting code. The bytes therefore
             // depend only on this table, not on the underlying values of the C# enum. Renumbering
             // an enum member leaves the wire output unchanged, but changing a literal here changes
             // the protocol. Every literal must stay unique, or the receiver cannot tell the two
@@ -39,7 +39,7 @@ public sealed partial class BSSerializer : TypeModel
             // varint: 0 to 127 take one byte, 128 to 16383 take two, and 16384 to 2097151 take
             // three. All literals here are non-negative and at most 50015, so no written value is
             // longer than three bytes.
-            switch(obj)
+            switch(code)
             {
                 // STATUS_OK maps to 0 and is still written, because the check above omits only
                 // COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER. The field then takes two bytes, 08 00. The numbers in this
@@ -1599,45 +1599,45 @@ public sealed partial class BSSerializer : TypeModel
                 // then fails with an exception instead of sending a number the peer may not know,
                 // so every new member needs its own case here with its wire number.
                 default:
-                    ProtoWriter.ThrowEnumException(writer, obj);
+                    ProtoWriter.ThrowEnumException(writer, code);
                     break;
             }
         }
-        var tmp = _.facebookid;
+        var id = instance.facebookid;
         // Null and "" are both skipped, so the receiver cannot tell them apart and sees an absent
         // field either way. Any non-empty string is written, including one made only of
         // whitespace.
-        if (tmp != null && tmp != "")
+        if (id != null && id != "")
         {
             // WireType.String is length-delimited. The key is (2 << 3) | 2 = 0x12, then comes the
             // UTF-8 byte count as a varint, then the bytes. For example "abc" becomes 12 03 61 62
             // 63. An id of 200 bytes needs a two-byte length prefix, because 200 is above 127.
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(tmp, writer);
+            ProtoWriter.WriteString(id, writer);
         }
         // The three ids are independent: any combination of them may be present. Each one is
-        // written or skipped by the same null-or-empty rule. tmp only holds whichever id is being
+        // written or skipped by the same null-or-empty rule. id only holds whichever id is being
         // handled at the moment.
-        tmp = _.googleid;
-        if (tmp != null && tmp != "")
+        id = instance.googleid;
+        if (id != null && id != "")
         {
             // The key for field 3 is (3 << 3) | 2 = 0x1A, followed by the same length prefix and
             // UTF-8 bytes as field 2.
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            ProtoWriter.WriteString(tmp, writer);
+            ProtoWriter.WriteString(id, writer);
         }
-        tmp = _.appleid;
-        if (tmp != null && tmp != "")
+        id = instance.appleid;
+        if (id != null && id != "")
         {
             // The key for field 4 is (4 << 3) | 2 = 0x22. This is the highest known field number,
             // so it is written last before the extension data.
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString(tmp, writer);
+            ProtoWriter.WriteString(id, writer);
         }
         // Unknown fields kept from when this object was read are written back after the known
         // fields, so a message passed through unchanged keeps them. Fields 1 to 4 are always
         // written first, in ascending order. When the code is COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER, all three ids
         // are null or empty and there is no extension data, the message body is zero bytes long.
-        ProtoWriter.AppendExtensionData((IExtensible)_, writer);
+        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
     }
 }

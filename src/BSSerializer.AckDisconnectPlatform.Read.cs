@@ -14,16 +14,16 @@
             // assignment has already been given a mapped value, because an unmapped number throws
             // first.
             global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
-            int num;
+            int field;
             // ReadFieldHeader returns 0 at the end of this message, so the loop ends there. Each
             // pass handles exactly one field. If a field number is repeated, the later value
             // replaces the earlier one, which is the usual protobuf merge rule for single-valued
             // fields.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((field = source.ReadFieldHeader()) > 0)
             {
-                int tmp;
-                string str;
-                switch (num)
+                int codeValue;
+                string id;
+                switch (field)
                 {
                     // Unrecognised field numbers are not dropped. They are kept as extension data
                     // on the instance, so a message from a newer peer keeps fields this reader
@@ -52,19 +52,19 @@
                         // The result code travels as a plain 32-bit integer and is turned into the
                         // enum by an explicit table rather than a cast. That way only listed
                         // numbers are ever stored.
-                        tmp = source.ReadInt32();
+                        codeValue = source.ReadInt32();
                         // The case order follows the enum declaration, not numeric order, and C#
                         // switch matching does not depend on order. What matters is that each wire
                         // number maps to the enum member the writer sends for it. Adding a member
                         // to ProtocolCode without adding its case here makes messages carrying
                         // that code fail to read.
-                        switch (tmp)
+                        switch (codeValue)
                         {
                             // A number with no case is rejected through ThrowEnumException, which
                             // reports the enum type and the offending value, so reading stops
                             // instead of storing an undefined enum value. For example, a wire
                             // value of 4 has no case and ends the read here.
-                            default: source.ThrowEnumException(typeof (global::BS.ProtocolCode), tmp); break;
+                            default: source.ThrowEnumException(typeof (global::BS.ProtocolCode), codeValue); break;
                             case 0: code = global::BS.ProtocolCode.STATUS_OK; break;
                             case 1: code = global::BS.ProtocolCode.COMMON_EXCEPTION; break;
                             case 2: code = global::BS.ProtocolCode.COMMON_DUPLICATED; break;
@@ -591,10 +591,10 @@
                         // Fields 2, 3 and 4 are length-prefixed strings. An empty string on the
                         // wire is still a value and replaces whatever identifier the instance
                         // already held, which is how a provider link can be reported as cleared.
-                        str = source.ReadString();
+                        id = source.ReadString();
                         // The null guard means a missing read result never blanks a value carried
                         // over from a merged instance. Only an actual string overwrites it.
-                        if (str != null) instance.facebookid = str;
+                        if (id != null) instance.facebookid = id;
                         break;
                     case 3:
                         if(instance == null)
@@ -603,8 +603,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
-                        str = source.ReadString();
-                        if (str != null) instance.googleid = str;
+                        id = source.ReadString();
+                        if (id != null) instance.googleid = id;
                         break;
                     case 4:
                         if(instance == null)
@@ -613,8 +613,8 @@
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                             instance = obj;
                         }
-                        str = source.ReadString();
-                        if (str != null) instance.appleid = str;
+                        id = source.ReadString();
+                        if (id != null) instance.appleid = id;
                         break;
                 }
             }

@@ -6,19 +6,19 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
     /// repeats once per PushTypeInfo entry, each as a length-prefixed nested message. Any stored
     /// extension fields follow. The method only appends to dest and never flushes or closes it.
     /// </summary>
-    private static void Write(BS.AckGetPushOption actual, ProtoBuf.ProtoWriter dest)
+    private static void Write(BS.AckGetPushOption instance, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact AckGetPushOption type is accepted. An instance of a derived type throws
         // here, before any byte is written, because fields added by a subtype have no place in
         // this layout.
-        if (actual.GetType() != typeof(BS.AckGetPushOption)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckGetPushOption), actual.GetType());
+        if (instance.GetType() != typeof(BS.AckGetPushOption)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckGetPushOption), instance.GetType());
         // serialize discriminator
-        var actualCode = actual.code;
+        var code = instance.code;
         // The code is left off the wire only when it equals CLIENTSIN_UPDATE_ERROR, so that value
         // acts as this field's default. A reader that finds field 1 missing keeps the default its
         // own member declares. The two defaults must agree, or the decoded code will differ from
         // the one sent. Every other value, STATUS_OK included, is written.
-        if(actualCode != BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR)
+        if(code != BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR)
         {
             // The header is written before the value is checked. If the code is unknown, the call
             // throws with tag byte 0x08 (field 1 shifted left 3, plus wire type 0) already in the
@@ -29,7 +29,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             // wire. The order of the cases has no effect on the output. As a varint, a value from
             // 128 to 16383 takes two bytes and one from 16384 to 2097151 takes three. A negative
             // value would take ten bytes, because WriteInt32 sign-extends it.
-            switch(actualCode)
+            switch(code)
             {
                 // STATUS_OK is not the skipped value, so it always reaches the wire through this
                 // case.
@@ -1556,39 +1556,39 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 // without a matching case in this switch. ThrowEnumException throws, so nothing
                 // after this point is written.
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, actualCode);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
                     break;
             }
         }
         // write known fields
-        System.Collections.Generic.List<BS.PushTypeInfo> types = actual.types;
+        System.Collections.Generic.List<BS.PushTypeInfo> types = instance.types;
         // A null list and an empty list both produce no field 2 at all, so the receiving side gets
         // the same bytes for either and cannot tell them apart.
         if (types != null) {
             // Each entry becomes its own field-2 record, in list order. Nested messages cannot be
             // packed, so three entries produce three separate tag-and-length prefixes. The list
             // must not change while this loop runs, or the List enumerator throws.
-            foreach (var obj in types) {
+            foreach (var typeInfo in types) {
                 // This writes tag byte 0x12: field 2 shifted left 3 gives 16, plus wire type 2 for
                 // length-delimited.
                 ProtoBuf.ProtoWriter.WriteFieldHeader((int)2, ProtoBuf.WireType.String, dest);
                 // StartSubItem opens a length-prefixed block whose length is not yet known. The
                 // returned token must be passed to EndSubItem for this same block, and blocks must
                 // close in the reverse order they were opened.
-                ProtoBuf.SubItemToken token_types = ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(typeInfo, dest);
                 // This call resolves to the Write overload for PushTypeInfo, not to this method,
                 // so it writes the entry's own fields inside the open block.
-                Write(obj, dest);
+                Write(typeInfo, dest);
                 // This fills in the length of the block opened above. Leaving it out leaves the
                 // writer inside the nested message with the length unset.
-                ProtoBuf.ProtoWriter.EndSubItem(token_types, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Unknown fields kept on the object from an earlier read are copied out here, after the
         // known fields. Protobuf readers accept fields in any order, so putting them last changes
         // only the byte layout. The stored bytes are emitted as they are, and nothing here checks
         // them against fields 1 and 2.
-        ProtoBuf.ProtoWriter.AppendExtensionData(actual, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 #pragma warning restore CS1591
 }

@@ -10,15 +10,15 @@ public sealed partial class BSSerializer: ProtoBuf.Meta.TypeModel {
     {
         // Holds the field number from the current header. Field 1 is the request code, field 2 is
         // the session identifier, and any other number is kept as extension data.
-        int num;
+        int field;
         // Each pass reads one field header. ReadFieldHeader returns 0 once the reply is used up,
         // so the loop ends there. Fields may arrive in any order and may repeat. When a field
         // repeats, the last value read overwrites the earlier one.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             // The dispatch is on the field number only, not the wire type. Fields 1 and 2 are read
             // with the integer and string readers regardless of how the sender encoded them.
-            switch (num) {
+            switch (field) {
                 // Field 1 carries the request code as a varint. For example, the bytes 08 92 4E
                 // are header 0x08 (field 1, varint) followed by 0x92 0x4E. That decodes to 0x12 +
                 // 0x4E * 128 = 18 + 9984 = 10002, which maps to COMMON_PLATFORM_EXCEPTION_ORDEREMPTY.

@@ -21,19 +21,19 @@ public sealed partial class BSSerializer : TypeModel
         if (obj.GetType() != typeof(AckIsConnectedPid)) ThrowUnexpectedSubtype(typeof(AckIsConnectedPid), obj.GetType());
         // code is read once here. The default test, the switch and the value written all use this
         // snapshot.
-        ProtocolCode val = obj.code;
+        ProtocolCode code = obj.code;
         // 10044 is treated as the default for field 1. When code equals it, neither tag nor value
         // is written, and a reader recovers the value only by applying the same default. If the
         // reader's default for this field is different, a message sent with code 10044 decodes as
         // that other value. Every other code, including 0, is written explicitly; code 0 costs the
         // two bytes 08 00.
-        if (val != ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044)
+        if (code != ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044)
         {
             // field 1, type Varint
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The same variable goes to the default branch, so that branch receives the exact
             // value that matched no case.
-            ProtocolCode tmpEnumVal = val;       // local copy
+            ProtocolCode tmpEnumVal = code;       // local copy
             // Only values listed as cases are written. Each case writes the same integer as its
             // label, so the number on the wire is the enum's underlying value. Any ProtocolCode
             // value without a case here goes to the default branch, including an enum member that

@@ -12,18 +12,18 @@ public sealed partial class BSSerializer : TypeModel
     {
         // Holds the field number of the current header; ReadFieldHeader returns zero or less at
         // the end of the message or group, which ends the loop.
-        int num;
+        int field;
         // Starts at the enum's default so the local has a value before field 1 is seen; it is only
         // written to the instance inside the field 1 branch, so a message without field 1 leaves
         // instance.code unchanged.
         BS.ProtocolCode code = default(BS.ProtocolCode);
         // Fields may arrive in any order and may repeat; each pass handles one field, and a
         // repeated field 1 overwrites the code, so the last value read wins.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((field = source.ReadFieldHeader()) > 0)
         {
             // Only field 1 is known to this message; every other field number goes to the default
             // branch.
-            switch (num)
+            switch (field)
             {
                 // Unknown fields are kept rather than skipped, so a message from a newer peer can
                 // be written back out without losing data this version does not model.
