@@ -27,12 +27,11 @@ public sealed partial class BSSerializer : TypeModel
                     // extension data.
                     if (instance == null)
                     {
-                        AckAuthTest val = new AckAuthTest();
+                        instance = new AckAuthTest();
                         // The new object is registered with the reader before any of its fields
                         // are read. Reference tracking can then resolve back-references to it.
-                        // Keep this call before the assignment and the field reads.
-                        ProtoBuf.ProtoReader.NoteObject(val, source);
-                        instance = val;
+                        // Keep this call before the field reads.
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     int codeValue;
                     // The wire value is a 32-bit integer. Numbers outside the cases below,
@@ -1597,30 +1596,25 @@ public sealed partial class BSSerializer : TypeModel
                 case 2:
                     if (instance == null)
                     {
-                        AckAuthTest val2 = new AckAuthTest();
-                        ProtoBuf.ProtoReader.NoteObject(val2, source);
-                        instance = val2;
+                        instance = new AckAuthTest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // Field 2 is read as a plain 32-bit integer with no range check. 0 and
                     // negative values are stored as they are, and a repeated field 2 overwrites
                     // the earlier value.
-                    int num = source.ReadInt32();
-                    instance.data = num;
+                    instance.data = source.ReadInt32();
                     break;
                 default:
                     // Unknown field numbers are not skipped. They are kept so the message can be
                     // written back out with them intact.
                     if (instance == null)
                     {
-                        AckAuthTest val3 = new AckAuthTest();
-                        ProtoBuf.ProtoReader.NoteObject(val3, source);
-                        instance = val3;
+                        instance = new AckAuthTest();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    // The cast through object always compiles. At run time it needs AckAuthTest to
-                    // implement ProtoBuf.IExtensible, or it throws InvalidCastException.
                     // AppendExtensionData consumes the current field's payload, so the loop can go
                     // on to the next header.
-                    source.AppendExtensionData((ProtoBuf.IExtensible)(object)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1628,11 +1622,10 @@ public sealed partial class BSSerializer : TypeModel
         // Callers can rely on a non-null result.
         if (instance == null)
         {
-            AckAuthTest val4 = new AckAuthTest();
+            instance = new AckAuthTest();
             // The object is registered here too, so an empty message behaves the same as a
             // populated one for reference tracking.
-            ProtoBuf.ProtoReader.NoteObject(val4, source);
-            instance = val4;
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }

@@ -558,9 +558,8 @@ public sealed partial class BSSerializer : TypeModel {
 				default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
 			}
 		}
-		// data is read once into a local and written exactly as it is. No default check applies to
+		// data is written exactly as it is. No default check applies to
 		// it, so every int value, including 0 and negatives, produces field 2.
-		int state = obj.data;
 		// Unlike the code, data is written on every call, including when it is 0. The header for
 		// field 2 with wire type Varint is 0x10, that is (2 << 3) | 0. A default code with data 0
 		// therefore encodes as the two bytes 10 00, and code COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER with data 5 encodes as 08 F5
@@ -570,7 +569,7 @@ public sealed partial class BSSerializer : TypeModel {
 		// sign-extended to 64 bits and takes 10 bytes. For example, -1 becomes FF FF FF FF FF FF
 		// FF FF FF 01. Values from 0 to 127 take one byte, 128 to 16383 take two, and 16384 to
 		// 2097151 take three.
-		ProtoBuf.ProtoWriter.WriteInt32(state, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(obj.data, dest);
 		// Unknown fields kept on obj from an earlier read are written back after fields 1 and 2,
 		// so fields that this model does not know survive a read followed by a write. Protobuf
 		// readers accept fields in any order, but moving this call changes the exact byte output.

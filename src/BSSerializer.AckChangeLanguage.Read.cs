@@ -28,12 +28,11 @@ public sealed partial class BSSerializer: TypeModel
 				// read.
 				if (instance == null)
 				{
-					AckChangeLanguage ackChangeLanguage = new AckChangeLanguage();
+					instance = new AckChangeLanguage();
 					// NoteObject registers the new object with the reader before its fields are
 					// filled. This keeps the reader's object tracking consistent when the same
 					// object is referenced again within the stream.
-					ProtoReader.NoteObject(ackChangeLanguage, source);
-					instance = ackChangeLanguage;
+					ProtoReader.NoteObject(instance, source);
 				}
 				// The code travels as a varint Int32. A value outside the listed set is not stored
 				// as-is.
@@ -1577,14 +1576,13 @@ public sealed partial class BSSerializer: TypeModel
 				// accepted; on an unlisted value the throw above leaves the field untouched. If
 				// field 1 appears more than once, each later occurrence overwrites the earlier
 				// one, so the last value wins.
-				instance.code = (ProtocolCode)code;
+				instance.code = code;
 				continue;
 			case 2:
 				if (instance == null)
 				{
-					AckChangeLanguage ackChangeLanguage2 = new AckChangeLanguage();
-					ProtoReader.NoteObject(ackChangeLanguage2, source);
-					instance = ackChangeLanguage2;
+					instance = new AckChangeLanguage();
+					ProtoReader.NoteObject(instance, source);
 				}
 				string lang = source.ReadString();
 				// A null string leaves the existing lang value in place, so merging into an
@@ -1600,9 +1598,8 @@ public sealed partial class BSSerializer: TypeModel
 			// an instance, because the unknown data is stored on it.
 			if (instance == null)
 			{
-				AckChangeLanguage ackChangeLanguage3 = new AckChangeLanguage();
-				ProtoReader.NoteObject(ackChangeLanguage3, source);
-				instance = ackChangeLanguage3;
+				instance = new AckChangeLanguage();
+				ProtoReader.NoteObject(instance, source);
 			}
 			// Unknown fields are kept as extension data instead of being skipped, so a newer
 			// sender's extra fields survive being read and can be written back out. Without this,
@@ -1613,9 +1610,8 @@ public sealed partial class BSSerializer: TypeModel
 		// can rely on a non-null result without checking.
 		if (instance == null)
 		{
-			AckChangeLanguage ackChangeLanguage4 = new AckChangeLanguage();
-			ProtoReader.NoteObject(ackChangeLanguage4, source);
-			instance = ackChangeLanguage4;
+			instance = new AckChangeLanguage();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}

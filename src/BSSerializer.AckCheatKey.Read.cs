@@ -34,13 +34,12 @@ public sealed partial class BSSerializer : TypeModel
 					// kind arrives.
 					if (value == null)
 					{
-						BS.AckCheatKey newObj = new BS.AckCheatKey();
+						value = new BS.AckCheatKey();
 						// NoteObject registers the new instance with the reader before any of its
 						// content is read. That keeps the reader's object tracking consistent for
 						// reference-tracked graphs. It must stay ahead of the field read that
 						// follows.
-						ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoReader.NoteObject(value, source);
 					}
 					// Unknown field numbers are stored on the instance as extension data rather
 					// than skipped. Writing the message out again then reproduces them. A reply
@@ -52,9 +51,8 @@ public sealed partial class BSSerializer : TypeModel
 				{
 					if (value == null)
 					{
-						BS.AckCheatKey newObj2 = new BS.AckCheatKey();
-						ProtoReader.NoteObject(newObj2, source);
-						value = newObj2;
+						value = new BS.AckCheatKey();
+						ProtoReader.NoteObject(value, source);
 					}
 					// ReadString decodes a length-delimited UTF-8 field. A zero-length payload
 					// yields an empty string, which is assigned.
@@ -74,9 +72,8 @@ public sealed partial class BSSerializer : TypeModel
 				{
 					// This is the same lazy creation and NoteObject step as in the other branches,
 					// repeated so that field 1 can be the first field seen.
-					BS.AckCheatKey newObj3 = new BS.AckCheatKey();
-					ProtoReader.NoteObject(newObj3, source);
-					value = newObj3;
+					value = new BS.AckCheatKey();
+					ProtoReader.NoteObject(value, source);
 				}
 				// The status arrives as a plain Int32 varint and is translated value by value, not
 				// cast. Only numbers listed in the switch become a ProtocolCode. A negative
@@ -1645,9 +1642,8 @@ public sealed partial class BSSerializer : TypeModel
 		// result is unset.
 		if (value == null)
 		{
-			BS.AckCheatKey newObj4 = new BS.AckCheatKey();
-			ProtoReader.NoteObject(newObj4, source);
-			value = newObj4;
+			value = new BS.AckCheatKey();
+			ProtoReader.NoteObject(value, source);
 		}
 		// The returned object is the caller's instance when one was passed in, otherwise the
 		// instance created above. Either way it was registered through NoteObject.

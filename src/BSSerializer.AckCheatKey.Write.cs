@@ -13,7 +13,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // than written partly. The check compares the two Type objects by reference, which works
         // because the runtime holds one Type instance per loaded type. A null obj throws
         // NullReferenceException at GetType(), so callers must never pass null.
-        if ((object) obj.GetType() != (object) typeof (global::BS.AckCheatKey))
+        if (obj.GetType() != typeof (global::BS.AckCheatKey))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::BS.AckCheatKey), obj.GetType());
         // The field is read once into a local. The default check and the switch then see the same
         // value, even if the object is changed elsewhere while this runs.
@@ -1652,7 +1652,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                     // so neither the result text nor the extension data is written. The header
                     // from above is already in the output, as noted there. Every new ProtocolCode
                     // member needs its own case here before it can be sent in this message.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object) code);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
                     break;
             }
         }
@@ -1675,8 +1675,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // earlier message of this type, but unknown to this class, are written back, so they
         // survive a read-and-write round trip. They may carry field numbers below 2, so the
         // overall field order in the output is not guaranteed to be ascending. Protobuf readers
-        // accept fields in any order. The cast requires AckCheatKey to implement IExtensible. This
+        // accept fields in any order. This
         // call runs only when the status check above has not thrown.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

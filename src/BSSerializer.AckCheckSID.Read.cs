@@ -9,12 +9,11 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
         int field;
         while ((field = reader.ReadFieldHeader()) > 0) {
             if (field == 1) {
-                if ((object)message == null) {
-                    BS.AckCheckSID created = new BS.AckCheckSID();
+                if (message == null) {
+                    message = new BS.AckCheckSID();
                     // Registering the new object with the reader lets later references to it
                     // resolve to this same instance.
-                    ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    message = created;
+                    ProtoBuf.ProtoReader.NoteObject(message, reader);
                 }
                 int value = reader.ReadInt32();
                 // A code outside the known ProtocolCode values fails the whole read instead of
@@ -26,27 +25,23 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
                 continue;
             }
             if (field == 2) {
-                if ((object)message == null) {
-                    BS.AckCheckSID created = new BS.AckCheckSID();
-                    ProtoBuf.ProtoReader.NoteObject(created, reader);
-                    message = created;
+                if (message == null) {
+                    message = new BS.AckCheckSID();
+                    ProtoBuf.ProtoReader.NoteObject(message, reader);
                 }
-                bool exist = reader.ReadBoolean();
-                message.exist = exist;
+                message.exist = reader.ReadBoolean();
                 continue;
             }
-            if ((object)message == null) {
-                BS.AckCheckSID created = new BS.AckCheckSID();
-                ProtoBuf.ProtoReader.NoteObject(created, reader);
-                message = created;
+            if (message == null) {
+                message = new BS.AckCheckSID();
+                ProtoBuf.ProtoReader.NoteObject(message, reader);
             }
             // Unrecognized fields are kept on the message so they survive a later write.
             reader.AppendExtensionData(message);
         }
-        if ((object)message == null) {
-            BS.AckCheckSID created = new BS.AckCheckSID();
-            ProtoBuf.ProtoReader.NoteObject(created, reader);
-            message = created;
+        if (message == null) {
+            message = new BS.AckCheckSID();
+            ProtoBuf.ProtoReader.NoteObject(message, reader);
         }
         return message;
     }

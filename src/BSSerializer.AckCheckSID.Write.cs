@@ -1622,12 +1622,11 @@ public sealed partial class BSSerializer : TypeModel
 		}
 		// Unlike code, exist has no default that gets skipped. Field 2 is written for false as
 		// well as true, so a reader always receives field 2 from this writer.
-		bool exist = instance.exist;
 		// The tag for field 2 with wire type varint is 0x10, computed as (2 << 3) | 0. Together
 		// with the value 0 or 1, field 2 always costs 2 bytes. Fields go out in ascending number
 		// order, 1 then 2, which is the order protobuf encoders normally use.
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteBoolean(exist, dest);
+		ProtoWriter.WriteBoolean(instance.exist, dest);
 		// This comes after the known fields and appends extension data held by instance, which therefore
 		// has to implement IExtensible. Fields captured when the message was read, but not
 		// declared on AckCheckSID, are written back out after fields 1 and 2.

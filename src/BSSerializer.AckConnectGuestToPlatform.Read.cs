@@ -39,14 +39,13 @@ public sealed partial class BSSerializer : pb::Meta.TypeModel
 					// The instance is created lazily and registered with the reader before any
 					// member is set. This keeps reference tracking in step with the object that is
 					// actually filled.
-					if((object)obj == null)
+					if(obj == null)
 					{
-						global::BS.AckConnectGuestToPlatform __newref = new global::BS.AckConnectGuestToPlatform();
+						obj = new global::BS.AckConnectGuestToPlatform();
 						// NoteObject must run right after construction. Moving it after the
 						// assignments would register the object later than the fields it belongs
 						// to.
-						pb::ProtoReader.NoteObject(__newref, source);
-						obj = __newref;
+						pb::ProtoReader.NoteObject(obj, source);
 					}
 					{
 						// The value on the wire is a plain int32. It becomes a ProtocolCode only
@@ -581,11 +580,10 @@ public sealed partial class BSSerializer : pb::Meta.TypeModel
 				}
 				case 2:
 				{
-					if((object)obj == null)
+					if(obj == null)
 					{
-						global::BS.AckConnectGuestToPlatform __newref = new global::BS.AckConnectGuestToPlatform();
-						pb::ProtoReader.NoteObject(__newref, source);
-						obj = __newref;
+						obj = new global::BS.AckConnectGuestToPlatform();
+						pb::ProtoReader.NoteObject(obj, source);
 					}
 					{
 						// The string is read whole. A later occurrence of field 2 replaces the
@@ -601,11 +599,10 @@ public sealed partial class BSSerializer : pb::Meta.TypeModel
 				}
 				case 3:
 				{
-					if((object)obj == null)
+					if(obj == null)
 					{
-						global::BS.AckConnectGuestToPlatform __newref = new global::BS.AckConnectGuestToPlatform();
-						pb::ProtoReader.NoteObject(__newref, source);
-						obj = __newref;
+						obj = new global::BS.AckConnectGuestToPlatform();
+						pb::ProtoReader.NoteObject(obj, source);
 					}
 					{
 						// Same handling as field 2: the last occurrence wins, and null leaves sid
@@ -621,11 +618,10 @@ public sealed partial class BSSerializer : pb::Meta.TypeModel
 			}
 			// This point is reached only for field numbers other than 1 to 3. The object must
 			// exist before unknown data can be attached to it.
-			if((object)obj == null)
+			if(obj == null)
 			{
-				global::BS.AckConnectGuestToPlatform __newref = new global::BS.AckConnectGuestToPlatform();
-				pb::ProtoReader.NoteObject(__newref, source);
-				obj = __newref;
+				obj = new global::BS.AckConnectGuestToPlatform();
+				pb::ProtoReader.NoteObject(obj, source);
 			}
 			// Stores the raw field on obj so that fields this type does not declare are kept
 			// rather than dropped.
@@ -633,11 +629,10 @@ public sealed partial class BSSerializer : pb::Meta.TypeModel
 		}
 		// This covers a message with no fields at all. The caller still gets a registered instance
 		// with every member at its constructor value.
-		if((object)obj == null)
+		if(obj == null)
 		{
-			global::BS.AckConnectGuestToPlatform __newref = new global::BS.AckConnectGuestToPlatform();
-			pb::ProtoReader.NoteObject(__newref, source);
-			obj = __newref;
+			obj = new global::BS.AckConnectGuestToPlatform();
+			pb::ProtoReader.NoteObject(obj, source);
 		}
 		return obj;
 	}

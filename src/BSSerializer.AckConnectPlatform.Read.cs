@@ -30,21 +30,19 @@ using System;
             // The object must exist before extension data can be attached to it.
             if (instance == null)
             {
-              global::BS.AckConnectPlatform ackconnectplatform1 = new global::BS.AckConnectPlatform();
+              instance = new global::BS.AckConnectPlatform();
               // Registering the new object with the reader before any field is stored lets
               // reference tracking resolve it. This is the same step every branch takes when it
               // creates the instance.
-              global::ProtoBuf.ProtoReader.NoteObject((object) ackconnectplatform1, source);
-              instance = ackconnectplatform1;
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
           case 1:
             if (instance == null)
             {
-              global::BS.AckConnectPlatform ackconnectplatform2 = new global::BS.AckConnectPlatform();
-              global::ProtoBuf.ProtoReader.NoteObject((object) ackconnectplatform2, source);
-              instance = ackconnectplatform2;
+              instance = new global::BS.AckConnectPlatform();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // The result code arrives as a 32-bit varint and is matched against known wire numbers
             // one by one, not cast. So the pairing between wire number and ProtocolCode member is
@@ -1585,7 +1583,6 @@ using System;
                 source.ThrowEnumException(typeof (global::BS.ProtocolCode), value);
                 break;
             }
-            code = code;
             // Only a successfully mapped code is stored. A second field 1 in the same message
             // replaces the first.
             instance.code = code;
@@ -1595,9 +1592,8 @@ using System;
           case 2:
             if (instance == null)
             {
-              global::BS.AckConnectPlatform ackconnectplatform = new global::BS.AckConnectPlatform();
-              global::ProtoBuf.ProtoReader.NoteObject((object) ackconnectplatform, source);
-              instance = ackconnectplatform;
+              instance = new global::BS.AckConnectPlatform();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // If ReadString yields null, the identifier already on the instance is left unchanged.
             // An empty string is not null, so it does replace a previous value.
@@ -1611,9 +1607,8 @@ using System;
           case 3:
             if (instance == null)
             {
-              global::BS.AckConnectPlatform ackconnectplatform = new global::BS.AckConnectPlatform();
-              global::ProtoBuf.ProtoReader.NoteObject((object) ackconnectplatform, source);
-              instance = ackconnectplatform;
+              instance = new global::BS.AckConnectPlatform();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // The same rule applies as for the Facebook identifier: null keeps the old value, and
             // a repeat of field 3 overwrites it.
@@ -1627,9 +1622,8 @@ using System;
           case 4:
             if (instance == null)
             {
-              global::BS.AckConnectPlatform ackconnectplatform = new global::BS.AckConnectPlatform();
-              global::ProtoBuf.ProtoReader.NoteObject((object) ackconnectplatform, source);
-              instance = ackconnectplatform;
+              instance = new global::BS.AckConnectPlatform();
+              global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // The same rule applies again: null keeps the old value, and a repeat of field 4
             // overwrites it.
@@ -1645,9 +1639,8 @@ using System;
       // instance is still created and registered, so callers always get a non-null result.
       if (instance == null)
       {
-        global::BS.AckConnectPlatform ackconnectplatform3 = new global::BS.AckConnectPlatform();
-        global::ProtoBuf.ProtoReader.NoteObject((object) ackconnectplatform3, source);
-        instance = ackconnectplatform3;
+        instance = new global::BS.AckConnectPlatform();
+        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
       }
       return instance;
     }

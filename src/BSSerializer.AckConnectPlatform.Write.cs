@@ -1638,6 +1638,6 @@ public sealed partial class BSSerializer : TypeModel
         // fields, so a message passed through unchanged keeps them. Fields 1 to 4 are always
         // written first, in ascending order. When the code is COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER, all three ids
         // are null or empty and there is no extension data, the message body is zero bytes long.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, writer);
+        ProtoWriter.AppendExtensionData(instance, writer);
     }
 }

@@ -32,22 +32,20 @@
                     default:
                         if(instance == null)
                         {
-                            global::BS.AckDisconnectPlatform obj = new global::BS.AckDisconnectPlatform();
+                            instance = new global::BS.AckDisconnectPlatform();
                             // Each newly created object is registered with the reader straight
                             // after construction, before any field is stored on it. The same
                             // create-and-register block is repeated in every case so the object
                             // exists no matter which field arrives first.
-                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                            instance = obj;
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         source.AppendExtensionData(instance);
                         break;
                     case 1:
                         if(instance == null)
                         {
-                            global::BS.AckDisconnectPlatform obj = new global::BS.AckDisconnectPlatform();
-                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                            instance = obj;
+                            instance = new global::BS.AckDisconnectPlatform();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         // The result code travels as a plain 32-bit integer and is turned into the
                         // enum by an explicit table rather than a cast. That way only listed
@@ -584,9 +582,8 @@
                     case 2:
                         if(instance == null)
                         {
-                            global::BS.AckDisconnectPlatform obj = new global::BS.AckDisconnectPlatform();
-                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                            instance = obj;
+                            instance = new global::BS.AckDisconnectPlatform();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         // Fields 2, 3 and 4 are length-prefixed strings. An empty string on the
                         // wire is still a value and replaces whatever identifier the instance
@@ -599,9 +596,8 @@
                     case 3:
                         if(instance == null)
                         {
-                            global::BS.AckDisconnectPlatform obj = new global::BS.AckDisconnectPlatform();
-                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                            instance = obj;
+                            instance = new global::BS.AckDisconnectPlatform();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         id = source.ReadString();
                         if (id != null) instance.googleid = id;
@@ -609,9 +605,8 @@
                     case 4:
                         if(instance == null)
                         {
-                            global::BS.AckDisconnectPlatform obj = new global::BS.AckDisconnectPlatform();
-                            global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                            instance = obj;
+                            instance = new global::BS.AckDisconnectPlatform();
+                            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
                         id = source.ReadString();
                         if (id != null) instance.appleid = id;
@@ -623,9 +618,8 @@
             // every field at its default.
             if(instance == null)
             {
-                global::BS.AckDisconnectPlatform obj = new global::BS.AckDisconnectPlatform();
-                global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-                instance = obj;
+                instance = new global::BS.AckDisconnectPlatform();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             return instance;
         }

@@ -13,7 +13,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 		// derived from AckDisconnectPlatform is therefore handed to ThrowUnexpectedSubtype rather
 		// than being written with only the base fields. Calling GetType on a null reference throws
 		// NullReferenceException before the comparison is reached, so instance must never be null here.
-		if(((object)(((object)(instance)).GetType()))!=((object)(typeof(BS.AckDisconnectPlatform)))) ThrowUnexpectedSubtype(typeof(BS.AckDisconnectPlatform),((object)(instance)).GetType());
+		if(instance.GetType()!=typeof(BS.AckDisconnectPlatform)) ThrowUnexpectedSubtype(typeof(BS.AckDisconnectPlatform),instance.GetType());
 		{
 			// The code is read once into a local, so the omission test and the switch act on the
 			// same value.
@@ -1635,11 +1635,10 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		// Extension data holds fields that were read into this object but have no member here.
-		// Writing it back keeps them through a read-modify-write cycle. The cast requires
-		// AckDisconnectPlatform to implement IExtensible, otherwise every call throws
-		// InvalidCastException. Extension data comes after the known fields. If it holds field
+		// Writing it back keeps them through a read-modify-write cycle.
+		// Extension data comes after the known fields. If it holds field
 		// number 1, 2, 3 or 4, a standard protobuf reader keeps the last value it sees for a
 		// non-repeated field, so the stored copy overrides the value written above.
-		ProtoWriter.AppendExtensionData(((IExtensible)(instance)),dest);
+		ProtoWriter.AppendExtensionData(instance,dest);
 	}
 }

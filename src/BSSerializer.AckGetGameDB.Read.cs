@@ -14,9 +14,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         {
             if (instance == null)
             {
-                BS.AckGetGameDB created = new BS.AckGetGameDB();
-                ProtoBuf.ProtoReader.NoteObject(created, reader);
-                instance = created;
+                instance = new BS.AckGetGameDB();
+                ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
 
             switch (field)
@@ -53,7 +52,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     // Unrecognised field numbers are kept as extension data instead of being
                     // skipped.
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     break;
             }
         }
@@ -61,9 +60,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // Reached when the message had no fields at all, so the caller still gets an empty object.
         if (instance == null)
         {
-            BS.AckGetGameDB created = new BS.AckGetGameDB();
-            ProtoBuf.ProtoReader.NoteObject(created, reader);
-            instance = created;
+            instance = new BS.AckGetGameDB();
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         return instance;
     }

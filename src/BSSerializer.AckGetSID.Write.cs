@@ -16,12 +16,11 @@ public sealed partial class BSSerializer : TypeModel
     {
         // The exact-type check runs before any byte is written, so a rejected subtype leaves dest
         // untouched. A derived class would pass an "is" test, but this writer knows none of its
-        // extra members and would drop them silently. So only AckGetSID itself is accepted. The
-        // cast to object makes the call bind to object.GetType.
-        if(((object)instance).GetType() != typeof(AckGetSID))
+        // extra members and would drop them silently. So only AckGetSID itself is accepted.
+        if(instance.GetType() != typeof(AckGetSID))
         {
             // This call throws, so a subtype never reaches the field writes below.
-            ThrowUnexpectedSubtype(typeof(AckGetSID),((object)instance).GetType());
+            ThrowUnexpectedSubtype(typeof(AckGetSID),instance.GetType());
         }
         // The code is read once into a local, so the default test and the switch see the same
         // value.

@@ -22,7 +22,7 @@ public sealed partial class BSSerializer : TypeModel
             {
                 case 1:
                 {
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         value = new BS.AckGetUserProfile();
                         // Registers the new object with the reader so references to it within the
@@ -47,51 +47,47 @@ public sealed partial class BSSerializer : TypeModel
                 }
                 case 2:
                 {
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         value = new BS.AckGetUserProfile();
                         ProtoReader.NoteObject(value, source);
                     }
-                    int heroCode = source.ReadInt32();
-                    value.heroCode = heroCode;
+                    value.heroCode = source.ReadInt32();
                     continue;
                 }
                 case 3:
                 {
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         value = new BS.AckGetUserProfile();
                         ProtoReader.NoteObject(value, source);
                     }
-                    int leagueGrade = source.ReadInt32();
-                    value.leagueGrade = leagueGrade;
+                    value.leagueGrade = source.ReadInt32();
                     continue;
                 }
                 case 4:
                 {
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         value = new BS.AckGetUserProfile();
                         ProtoReader.NoteObject(value, source);
                     }
-                    int leaguePoint = source.ReadInt32();
-                    value.leaguePoint = leaguePoint;
+                    value.leaguePoint = source.ReadInt32();
                     continue;
                 }
                 case 5:
                 {
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         value = new BS.AckGetUserProfile();
                         ProtoReader.NoteObject(value, source);
                     }
-                    int arenaRank = source.ReadInt32();
-                    value.arenaRank = arenaRank;
+                    value.arenaRank = source.ReadInt32();
                     continue;
                 }
                 default:
                 {
-                    if ((object)value == null)
+                    if (value == null)
                     {
                         value = new BS.AckGetUserProfile();
                         ProtoReader.NoteObject(value, source);
@@ -103,7 +99,7 @@ public sealed partial class BSSerializer : TypeModel
                 }
             }
         }
-        if ((object)value == null)
+        if (value == null)
         {
             value = new BS.AckGetUserProfile();
             ProtoReader.NoteObject(value, source);

@@ -33,9 +33,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                     // comes first, exactly one instance is created and registered.
                     if (instance == null)
                     {
-                        BS.AckIsConnectedPid newInstance = new BS.AckIsConnectedPid();
-                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
-                        instance = newInstance;
+                        instance = new BS.AckIsConnectedPid();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // The wire value is signed. A negative or otherwise unlisted number goes to
                     // the default branch below, not to a nearby enum member.
@@ -571,13 +570,11 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (instance == null)
                     {
-                        BS.AckIsConnectedPid newInstance = new BS.AckIsConnectedPid();
-                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
-                        instance = newInstance;
+                        instance = new BS.AckIsConnectedPid();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
 
-                    bool isExist = source.ReadBoolean();
-                    instance.isExist = isExist;
+                    instance.isExist = source.ReadBoolean();
                     break;
                 // Field numbers other than 1 and 2 are not skipped. AppendExtensionData stores
                 // their raw bytes on the instance, so data from a newer message layout survives a
@@ -586,9 +583,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     if (instance == null)
                     {
-                        BS.AckIsConnectedPid newInstance = new BS.AckIsConnectedPid();
-                        ProtoBuf.ProtoReader.NoteObject(newInstance, source);
-                        instance = newInstance;
+                        instance = new BS.AckIsConnectedPid();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     
                     source.AppendExtensionData(instance);
@@ -601,9 +597,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // Callers therefore get an object with default values, not null.
         if (instance == null)
         {
-            BS.AckIsConnectedPid newInstance = new BS.AckIsConnectedPid();
-            ProtoBuf.ProtoReader.NoteObject(newInstance, source);
-            instance = newInstance;
+            instance = new BS.AckIsConnectedPid();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }

@@ -31,15 +31,12 @@ public sealed partial class BSSerializer : TypeModel
         {
             // field 1, type Varint
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            // The same variable goes to the default branch, so that branch receives the exact
-            // value that matched no case.
-            ProtocolCode tmpEnumVal = code;       // local copy
             // Only values listed as cases are written. Each case writes the same integer as its
             // label, so the number on the wire is the enum's underlying value. Any ProtocolCode
             // value without a case here goes to the default branch, including an enum member that
             // has no matching case. The field 1 tag, byte 08 (field number 1 shifted left three
             // bits, wire type 0), is written before this switch runs.
-            switch (tmpEnumVal)
+            switch (code)
             {
                 // Codes 0 through 11 fit in one varint byte, so field 1 takes two bytes with its
                 // tag. For example, code 3 is written as 08 03.
@@ -1583,21 +1580,20 @@ public sealed partial class BSSerializer : TypeModel
                 // value of its underlying type. The tag for field 1 has already been written when
                 // this branch runs.
                 default:
-                    ProtoWriter.ThrowEnumException(writer, tmpEnumVal);
+                    ProtoWriter.ThrowEnumException(writer, code);
                     break;
             }
         }
         // isExist has no default test, so messages from this method always carry field 2, false
         // included. False is written as 10 00 and true as 10 01, always two bytes.
-        bool isExist = obj.isExist;
         // The tag byte 10 comes from field number 2 shifted left three bits, with wire type 0 for
         // varint. Known fields are written in ascending number, field 1 before field 2, so the
         // same object always produces the same bytes.
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-        ProtoWriter.WriteBoolean(isExist, writer);
-        // Written after the known fields. The cast requires AckIsConnectedPid to implement
-        // IExtensible. Fields the object kept from an earlier read without knowing them are
+        ProtoWriter.WriteBoolean(obj.isExist, writer);
+        // Written after the known fields.
+        // Fields the object kept from an earlier read without knowing them are
         // written back here, so they survive a read and write round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

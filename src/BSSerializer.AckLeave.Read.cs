@@ -32,12 +32,11 @@ public sealed partial class BSSerializer : TypeModel
                     // AppendExtensionData is called.
                     if (instance == null)
                     {
-                        BS.AckLeave created = new BS.AckLeave();
+                        instance = new BS.AckLeave();
                         // Registers the new object with the reader before any of its data is read,
                         // so reference tracking inside the reader sees the same object that is
                         // later returned.
-                        ProtoReader.NoteObject(created, source);
-                        instance = created;
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // Copies the raw bytes of the current unknown field into the instance's
                     // extension storage; this consumes the field, so the loop can go on to the
@@ -50,9 +49,8 @@ public sealed partial class BSSerializer : TypeModel
                         // creates the instance, and later fields reuse it.
                         if (instance == null)
                         {
-                            BS.AckLeave created = new BS.AckLeave();
-                            ProtoReader.NoteObject(created, source);
-                            instance = created;
+                            instance = new BS.AckLeave();
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // The code travels as a varint-encoded 32-bit integer; ReadInt32 consumes
                         // it whatever its value, so an unknown value is only rejected after the
@@ -606,11 +604,10 @@ public sealed partial class BSSerializer : TypeModel
         // AckLeave with every field at its default.
         if (instance == null)
         {
-            BS.AckLeave created = new BS.AckLeave();
+            instance = new BS.AckLeave();
             // Registers the object the same way as the in-loop creations, so callers always see an
             // object the reader knows about, whichever path created it.
-            ProtoReader.NoteObject(created, source);
-            instance = created;
+            ProtoReader.NoteObject(instance, source);
         }
         // Returns the instance passed in, when there was one, so merging into an existing object
         // keeps the caller's reference and updates it in place.
