@@ -40,7 +40,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
         }
         int code = (int)message.code;
         // Code 40901 is never written, so a reader that finds no field 1 must assume 40901.
-        if (code != 40901) {
+        if (code != (int)BS.ProtocolCode.RECEIVED_ERROR) {
             // The header goes out before the check, so an unknown code throws with a partial field
             // already written.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
