@@ -26,11 +26,11 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 		}
 		// The code is read once into a local, so the COMMON_PLATFORM_EXCEPTION_INVALIDITEM guard and the switch test the same
 		// value.
-		BS.ProtocolCode value = obj.code;
+		BS.ProtocolCode code = obj.code;
 		// When the code is COMMON_PLATFORM_EXCEPTION_INVALIDITEM, field 1 is left out of the stream entirely, so a reader that
 		// finds no field 1 must fall back to COMMON_PLATFORM_EXCEPTION_INVALIDITEM for the value to round-trip. Every other
 		// code gets a header and a value, including STATUS_OK, whose wire number is 0.
-		if(value != BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM)
+		if(code != BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM)
 		{
 			// The header goes out before the switch picks the value. If the default branch throws,
 			// dest already holds a field-1 header with no value after it, so that partial output
@@ -42,7 +42,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 			// cases jump, for example from 20110 back to 20013, or from 20815 to 30000 and then to
 			// 20901. A member added to BS.ProtocolCode without a case here compiles fine and only
 			// fails at runtime, in the default branch.
-			switch(value)
+			switch(code)
 			{
 			case BS.ProtocolCode.STATUS_OK:
 				// Wire value 0 is still written, as 0x08 0x00. Only the COMMON_PLATFORM_EXCEPTION_INVALIDITEM code produces no
@@ -1573,7 +1573,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 				// Any value without a case above ends up here, such as an integer cast to
 				// BS.ProtocolCode that names no member. The writer throws rather than send a
 				// number the peer has no mapping for.
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)value);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)code);
 				break;
 			}
 		}

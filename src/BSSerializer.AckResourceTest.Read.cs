@@ -70,23 +70,23 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static BS.AckResourceTest Read(BS.AckResourceTest instance, ProtoBuf.ProtoReader source)
     {
-        BS.ProtocolCode value = default;
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        BS.ProtocolCode code = default;
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
                         ProtoBuf.ProtoReader.NoteObject(instance = new BS.AckResourceTest(), source);
-                    int code = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // A code outside every range throws instead of being stored as an unnamed enum
                     // value.
-                    if (IsProtocolCode(code))
-                        value = (BS.ProtocolCode)code;
+                    if (IsProtocolCode(wireValue))
+                        code = (BS.ProtocolCode)wireValue;
                     else
-                        source.ThrowEnumException(typeof(BS.ProtocolCode), code);
+                        source.ThrowEnumException(typeof(BS.ProtocolCode), wireValue);
 
-                    instance.code = value;
+                    instance.code = code;
                     break;
                 case 2:
                     if (instance == null)

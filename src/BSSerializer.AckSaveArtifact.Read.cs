@@ -11,11 +11,11 @@ using ProtoBuf.Meta;
         private static global::BS.AckSaveArtifact Read(global::BS.AckSaveArtifact instance, ProtoReader source)
         {
             global::BS.ProtocolCode code = global::BS.ProtocolCode.COULATI_SAVE_ERROR;
-            int num;
+            int fieldNumber;
             // Reading stops when the header returns zero, at the end of this message.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                     {
@@ -26,16 +26,16 @@ using ProtoBuf.Meta;
                             // so references resolved later in the stream can point to it.
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int field = source.ReadInt32();
-                        if (Enum.IsDefined(typeof(global::BS.ProtocolCode), field))
+                        int wireValue = source.ReadInt32();
+                        if (Enum.IsDefined(typeof(global::BS.ProtocolCode), wireValue))
                         {
-                            code = (global::BS.ProtocolCode)field;
+                            code = (global::BS.ProtocolCode)wireValue;
                         }
                         else
                         {
                             // An undefined code value does not fall back to a default; the read
                             // fails here rather than storing an unknown code.
-                            source.ThrowEnumException(typeof(global::BS.ProtocolCode), field);
+                            source.ThrowEnumException(typeof(global::BS.ProtocolCode), wireValue);
                         }
                         instance.code = code;
                     }

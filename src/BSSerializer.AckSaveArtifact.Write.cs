@@ -1,76 +1,76 @@
 using BS;
 
 public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel{
-  private static void Write(global::BS.AckSaveArtifact a, ProtoBuf.ProtoWriter b) {
+  private static void Write(global::BS.AckSaveArtifact instance, ProtoBuf.ProtoWriter dest) {
     // Only the exact type is accepted. A subtype would carry members this layout does not write,
     // so it throws.
-    if((object)((object)a).GetType() != (object)typeof(global::BS.AckSaveArtifact)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckSaveArtifact), ((object)a).GetType());
+    if((object)((object)instance).GetType() != (object)typeof(global::BS.AckSaveArtifact)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckSaveArtifact), ((object)instance).GetType());
     {/*code*/
-    global::BS.ProtocolCode c = a.code;
+    global::BS.ProtocolCode code = instance.code;
     // Field 1 is omitted when the code equals the default 41007, so a reader that finds no field 1
     // takes 41007.
-    if((int)c!=(int)(41007)) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-      int v = (int)c;
+    if((int)code!=(int)(41007)) {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+      int value = (int)code;
       // These are the defined protocol code values. The order of the tests does not affect the
       // result.
-      bool known = v == 0 || v == 1 || v == 2 || v == 3 || v == 10 || v == 11
-        || (v >= 10101 && v <= 10106)
-        || (v >= 10001 && v <= 10046)
-        || (v >= 20001 && v <= 20012)
-        || (v >= 20101 && v <= 20110)
-        || v == 20013 || v == 20014
-        || (v >= 20201 && v <= 20204)
-        || (v >= 20015 && v <= 20048)
-        || (v >= 20521 && v <= 20526)
-        || (v >= 20601 && v <= 20610)
-        || (v >= 20701 && v <= 20738)
-        || (v >= 20801 && v <= 20815)
-        || v == 30000
-        || (v >= 20901 && v <= 20924)
-        || (v >= 21001 && v <= 21006)
-        || (v >= 30001 && v <= 30014)
-        || (v >= 31001 && v <= 31024)
-        || (v >= 32001 && v <= 32010)
-        || (v >= 33001 && v <= 33020)
-        || (v >= 34001 && v <= 34018)
-        || (v >= 34021 && v <= 34024)
-        || (v >= 34027 && v <= 34040)
-        || (v >= 35000 && v <= 35007)
-        || (v >= 36000 && v <= 36007)
-        || (v >= 37000 && v <= 37039)
-        || v == 37100 || v == 37101
-        || (v >= 38000 && v <= 38009)
-        || (v >= 38100 && v <= 38107)
-        || (v >= 39000 && v <= 39009)
-        || (v >= 39100 && v <= 39107)
-        || (v >= 39200 && v <= 39203)
-        || (v >= 39300 && v <= 39307)
-        || (v >= 39400 && v <= 39405)
-        || v == 40001
-        || (v >= 40100 && v <= 40105)
-        || v == 40200 || v == 40201
-        || v == 40300 || v == 40301
-        || (v >= 40400 && v <= 40403)
-        || (v >= 40500 && v <= 40511)
-        || (v >= 40610 && v <= 40617)
-        || v == 40700 || v == 40701
-        || v == 40800 || v == 40801
-        || v == 40900 || v == 40901
-        || (v >= 41000 && v <= 41013)
-        || (v >= 50001 && v <= 50015);
+      bool known = value == 0 || value == 1 || value == 2 || value == 3 || value == 10 || value == 11
+        || (value >= 10101 && value <= 10106)
+        || (value >= 10001 && value <= 10046)
+        || (value >= 20001 && value <= 20012)
+        || (value >= 20101 && value <= 20110)
+        || value == 20013 || value == 20014
+        || (value >= 20201 && value <= 20204)
+        || (value >= 20015 && value <= 20048)
+        || (value >= 20521 && value <= 20526)
+        || (value >= 20601 && value <= 20610)
+        || (value >= 20701 && value <= 20738)
+        || (value >= 20801 && value <= 20815)
+        || value == 30000
+        || (value >= 20901 && value <= 20924)
+        || (value >= 21001 && value <= 21006)
+        || (value >= 30001 && value <= 30014)
+        || (value >= 31001 && value <= 31024)
+        || (value >= 32001 && value <= 32010)
+        || (value >= 33001 && value <= 33020)
+        || (value >= 34001 && value <= 34018)
+        || (value >= 34021 && value <= 34024)
+        || (value >= 34027 && value <= 34040)
+        || (value >= 35000 && value <= 35007)
+        || (value >= 36000 && value <= 36007)
+        || (value >= 37000 && value <= 37039)
+        || value == 37100 || value == 37101
+        || (value >= 38000 && value <= 38009)
+        || (value >= 38100 && value <= 38107)
+        || (value >= 39000 && value <= 39009)
+        || (value >= 39100 && value <= 39107)
+        || (value >= 39200 && value <= 39203)
+        || (value >= 39300 && value <= 39307)
+        || (value >= 39400 && value <= 39405)
+        || value == 40001
+        || (value >= 40100 && value <= 40105)
+        || value == 40200 || value == 40201
+        || value == 40300 || value == 40301
+        || (value >= 40400 && value <= 40403)
+        || (value >= 40500 && value <= 40511)
+        || (value >= 40610 && value <= 40617)
+        || value == 40700 || value == 40701
+        || value == 40800 || value == 40801
+        || value == 40900 || value == 40901
+        || (value >= 41000 && value <= 41013)
+        || (value >= 50001 && value <= 50015);
       if (known) {
-        ProtoBuf.ProtoWriter.WriteInt32(v, b);
+        ProtoBuf.ProtoWriter.WriteInt32(value, dest);
       } else {
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(b, c);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
       }
     }
-    bool d = a.result;
+    bool result = instance.result;
     // Unlike the code, the result flag is always written, even when false.
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-    ProtoBuf.ProtoWriter.WriteBoolean(d, b);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+    ProtoBuf.ProtoWriter.WriteBoolean(result, dest);
     // Unknown fields kept from an earlier read go out last, after the known fields.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
     }/*code*/
   }
 }

@@ -22,14 +22,14 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 		// ProtocolCode is never written from this branch. Every path into the assignment either
 		// sets a listed member or has already thrown.
 		BS.ProtocolCode code = default(BS.ProtocolCode);
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns the field number of the next field and 0 at the end of the
 		// message or group, which ends the loop. Fields are handled one at a time in wire order.
 		// If the same field number appears more than once, each occurrence is processed, so the
 		// last value read wins for both code and result.
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 				case 1:
 				{
@@ -52,7 +52,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 					// is then mapped to a ProtocolCode through the explicit cases below instead of
 					// being cast. A cast would accept any integer, while this mapping only lets
 					// through the listed values.
-					int num2 = source.ReadInt32();
+					int wireValue = source.ReadInt32();
 					// This is a lookup from wire value to enum member. The case order carries no
 					// meaning and lookup does not depend on it. The values are grouped in ranges,
 					// for example 10001 to 10046, 20001 to 20110 and 40100 to 41013, but the
@@ -60,7 +60,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 					// rejected just like values far outside every range. To accept a new code on
 					// the wire, it needs both a ProtocolCode member and a case here. A member
 					// added to the enum without a case is still refused when read.
-					switch (num2)
+					switch (wireValue)
 					{
 						// Wire value 0 is accepted and maps to STATUS_OK. A zero sent
 						// explicitly therefore decodes normally instead of throwing.
@@ -588,7 +588,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 						// syntax and is not reached when the call throws. Because of this, code is
 						// never set from an unmapped integer, and obj.code is left untouched for
 						// that occurrence.
-						default: source.ThrowEnumException(typeof(BS.ProtocolCode), num2);
+						default: source.ThrowEnumException(typeof(BS.ProtocolCode), wireValue);
 						break;
 					}
 					// The member is assigned only after the mapping succeeds, so a rejected value

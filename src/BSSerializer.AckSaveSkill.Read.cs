@@ -12,16 +12,16 @@ public sealed partial class BSSerializer : TypeModel
     /// </summary>
     private static BS.AckSaveSkill Read(BS.AckSaveSkill instance, global::ProtoBuf.ProtoReader source)
     {
-        // tempCode is declared outside the loop and is reassigned on every field 1. It is only
+        // code is declared outside the loop and is reassigned on every field 1. It is only
         // copied into instance after a successful mapping, so its default is never stored.
-        BS.ProtocolCode tempCode = default(BS.ProtocolCode);
-        int num;
+        BS.ProtocolCode code = default(BS.ProtocolCode);
+        int fieldNumber;
         // ReadFieldHeader returns the field number of the next field and 0 at the end of the
         // message or group. The loop therefore stops exactly at that boundary. A repeated field
         // number is handled again, and the last value read wins for both code and result.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
 				case 1:
 					// Creation is deferred until the first field arrives and repeated in every
@@ -36,1531 +36,1531 @@ public sealed partial class BSSerializer : TypeModel
 					}
 				    // Field 1 is read as a plain 32-bit varint. Negative or very large values
 				    // simply fall to the default case below.
-				    int num2 = source.ReadInt32();
+				    int wireValue = source.ReadInt32();
 				    // Each wire integer maps to exactly one ProtocolCode member. Cases are not in
 				    // numeric order; 30000 maps to TASK_REWARD_RRROR and sits next to 20815, and 40510
 				    // and 40511 come before 40506. Order does not matter to a switch, but a
 				    // duplicate case value would not compile, so check the whole list before
 				    // adding a number.
-				    switch (num2)
+				    switch (wireValue)
 				    {
 						case 0:
-							tempCode = global::BS.ProtocolCode.STATUS_OK;
+							code = global::BS.ProtocolCode.STATUS_OK;
 							break;
 						case 1:
-							tempCode = global::BS.ProtocolCode.COMMON_EXCEPTION;
+							code = global::BS.ProtocolCode.COMMON_EXCEPTION;
 							break;
 						case 2:
-							tempCode = global::BS.ProtocolCode.COMMON_DUPLICATED;
+							code = global::BS.ProtocolCode.COMMON_DUPLICATED;
 							break;
 						case 3:
-							tempCode = global::BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN;
+							code = global::BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN;
 							break;
 						case 10:
-							tempCode = global::BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET;
+							code = global::BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET;
 							break;
 						case 11:
-							tempCode = global::BS.ProtocolCode.COMMON_ARGUMENT_INVALID;
+							code = global::BS.ProtocolCode.COMMON_ARGUMENT_INVALID;
 							break;
 						case 10101:
-							tempCode = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER;
+							code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER;
 							break;
 						case 10102:
-							tempCode = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED;
+							code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED;
 							break;
 						case 10103:
-							tempCode = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST;
+							code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST;
 							break;
 						case 10104:
-							tempCode = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER;
+							code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER;
 							break;
 						case 10105:
-							tempCode = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL;
+							code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL;
 							break;
 						case 10106:
-							tempCode = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER;
+							code = global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER;
 							break;
 						case 10001:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED;
 							break;
 						case 10002:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY;
 							break;
 						case 10003:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER;
 							break;
 						case 10004:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM;
 							break;
 						case 10005:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER;
 							break;
 						case 10006:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM;
 							break;
 						case 10007:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL;
 							break;
 						case 10008:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES;
 							break;
 						case 10009:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE;
 							break;
 						case 10010:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED;
 							break;
 						case 10011:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE;
 							break;
 						case 10012:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL;
 							break;
 						case 10013:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER;
 							break;
 						case 10014:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS;
 							break;
 						case 10015:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM;
 							break;
 						case 10016:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016;
 							break;
 						case 10017:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017;
 							break;
 						case 10018:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018;
 							break;
 						case 10019:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019;
 							break;
 						case 10020:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020;
 							break;
 						case 10021:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021;
 							break;
 						case 10022:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022;
 							break;
 						case 10023:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023;
 							break;
 						case 10024:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024;
 							break;
 						case 10025:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025;
 							break;
 						case 10026:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026;
 							break;
 						case 10027:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027;
 							break;
 						case 10028:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028;
 							break;
 						case 10029:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029;
 							break;
 						case 10030:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030;
 							break;
 						case 10031:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031;
 							break;
 						case 10032:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032;
 							break;
 						case 10033:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033;
 							break;
 						case 10034:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034;
 							break;
 						case 10035:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035;
 							break;
 						case 10036:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036;
 							break;
 						case 10037:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037;
 							break;
 						case 10038:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038;
 							break;
 						case 10039:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039;
 							break;
 						case 10040:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040;
 							break;
 						case 10041:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041;
 							break;
 						case 10042:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042;
 							break;
 						case 10043:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043;
 							break;
 						case 10044:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044;
 							break;
 						case 10045:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
 							break;
 						case 10046:
-							tempCode = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046;
+							code = global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046;
 							break;
 				        case 20001:
-				            tempCode = global::BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID;
+				            code = global::BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID;
 				            break;
 				        case 20002:
-				            tempCode = global::BS.ProtocolCode.MAP_NOT_EXIST;
+				            code = global::BS.ProtocolCode.MAP_NOT_EXIST;
 				            break;
 				        case 20003:
-				            tempCode = global::BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY;
+				            code = global::BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY;
 				            break;
 				        case 20004:
-				            tempCode = global::BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH;
+				            code = global::BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH;
 				            break;
 				        case 20005:
-				            tempCode = global::BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE;
+				            code = global::BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE;
 				            break;
 				        case 20006:
-				            tempCode = global::BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST;
+				            code = global::BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST;
 				            break;
 				        case 20007:
-				            tempCode = global::BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS;
+				            code = global::BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS;
 				            break;
 				        case 20008:
-				            tempCode = global::BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY;
+				            code = global::BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY;
 				            break;
 				        case 20009:
-				            tempCode = global::BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH;
+				            code = global::BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH;
 				            break;
 				        case 20010:
-				            tempCode = global::BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND;
+				            code = global::BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND;
 				            break;
 				        case 20011:
-				            tempCode = global::BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD;
+				            code = global::BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD;
 				            break;
 				        case 20012:
-				            tempCode = global::BS.ProtocolCode.SHOP_NOT_REAL_ISLAND;
+				            code = global::BS.ProtocolCode.SHOP_NOT_REAL_ISLAND;
 				            break;
 				        case 20101:
-				            tempCode = global::BS.ProtocolCode.SHOP_ERROR_20101;
+				            code = global::BS.ProtocolCode.SHOP_ERROR_20101;
 				            break;
 				        case 20102:
-				            tempCode = global::BS.ProtocolCode.SHOP_ERROR_20102;
+				            code = global::BS.ProtocolCode.SHOP_ERROR_20102;
 				            break;
 				        case 20103:
-				            tempCode = global::BS.ProtocolCode.SHOP_ERROR_20103;
+				            code = global::BS.ProtocolCode.SHOP_ERROR_20103;
 				            break;
 				        case 20104:
-				            tempCode = global::BS.ProtocolCode.SHOP_ERROR_20104;
+				            code = global::BS.ProtocolCode.SHOP_ERROR_20104;
 				            break;
 				        case 20105:
-				            tempCode = global::BS.ProtocolCode.SHOP_ERROR_20105;
+				            code = global::BS.ProtocolCode.SHOP_ERROR_20105;
 				            break;
 				        case 20106:
-				            tempCode = global::BS.ProtocolCode.SHOP_ERROR_20106;
+				            code = global::BS.ProtocolCode.SHOP_ERROR_20106;
 				            break;
 				        case 20107:
-				            tempCode = global::BS.ProtocolCode.SHOP_ERROR_20107;
+				            code = global::BS.ProtocolCode.SHOP_ERROR_20107;
 				            break;
 				        case 20108:
-				            tempCode = global::BS.ProtocolCode.SHOP_ERROR_20108;
+				            code = global::BS.ProtocolCode.SHOP_ERROR_20108;
 				            break;
 				        case 20109:
-				            tempCode = global::BS.ProtocolCode.SHOP_ERROR_20109;
+				            code = global::BS.ProtocolCode.SHOP_ERROR_20109;
 				            break;
 				        case 20110:
-				            tempCode = global::BS.ProtocolCode.SHOP_ERROR_20110;
+				            code = global::BS.ProtocolCode.SHOP_ERROR_20110;
 				            break;
 				        case 20013:
-				            tempCode = global::BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH;
+				            code = global::BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH;
 				            break;
 				        case 20014:
-				            tempCode = global::BS.ProtocolCode.USER_PROP_NOT_ENOUGH;
+				            code = global::BS.ProtocolCode.USER_PROP_NOT_ENOUGH;
 				            break;
 				        case 20201:
-				            tempCode = global::BS.ProtocolCode.USER_PROP_ERROR_20201;
+				            code = global::BS.ProtocolCode.USER_PROP_ERROR_20201;
 				            break;
 				        case 20202:
-				            tempCode = global::BS.ProtocolCode.USER_PROP_ERROR_20202;
+				            code = global::BS.ProtocolCode.USER_PROP_ERROR_20202;
 				            break;
 				        case 20203:
-				            tempCode = global::BS.ProtocolCode.USER_PROP_ERROR_20203;
+				            code = global::BS.ProtocolCode.USER_PROP_ERROR_20203;
 				            break;
 				        case 20204:
-				            tempCode = global::BS.ProtocolCode.USER_PROP_ERROR_20204;
+				            code = global::BS.ProtocolCode.USER_PROP_ERROR_20204;
 				            break;
 				        case 20015:
-				            tempCode = global::BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH;
+				            code = global::BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH;
 				            break;
 				        case 20016:
-				            tempCode = global::BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK;
+				            code = global::BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK;
 				            break;
 				        case 20017:
-				            tempCode = global::BS.ProtocolCode.MAP_NOT_FINISHED;
+				            code = global::BS.ProtocolCode.MAP_NOT_FINISHED;
 				            break;
 				        case 20018:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20018;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20018;
 				            break;
 				        case 20019:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20019;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20019;
 				            break;
 				        case 20020:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20020;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20020;
 				            break;
 				        case 20021:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20021;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20021;
 				            break;
 				        case 20022:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20022;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20022;
 				            break;
 				        case 20023:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20023;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20023;
 				            break;
 				        case 20024:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20024;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20024;
 				            break;
 				        case 20025:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20025;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20025;
 				            break;
 				        case 20026:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20026;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20026;
 				            break;
 				        case 20027:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20027;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20027;
 				            break;
 				        case 20028:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20028;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20028;
 				            break;
 				        case 20029:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20029;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20029;
 				            break;
 				        case 20030:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20030;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20030;
 				            break;
 				        case 20031:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20031;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20031;
 				            break;
 				        case 20032:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20032;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20032;
 				            break;
 				        case 20033:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20033;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20033;
 				            break;
 				        case 20034:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20034;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20034;
 				            break;
 				        case 20035:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20035;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20035;
 				            break;
 				        case 20036:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20036;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20036;
 				            break;
 				        case 20037:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20037;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20037;
 				            break;
 				        case 20038:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20038;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20038;
 				            break;
 				        case 20039:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20039;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20039;
 				            break;
 				        case 20040:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20040;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20040;
 				            break;
 				        case 20041:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20041;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20041;
 				            break;
 				        case 20042:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20042;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20042;
 				            break;
 				        case 20043:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20043;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20043;
 				            break;
 				        case 20044:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20044;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20044;
 				            break;
 				        case 20045:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20045;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20045;
 				            break;
 				        case 20046:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20046;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20046;
 				            break;
 				        case 20047:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20047;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20047;
 				            break;
 				        case 20048:
-				            tempCode = global::BS.ProtocolCode.MAP_ERROR_20048;
+				            code = global::BS.ProtocolCode.MAP_ERROR_20048;
 				            break;
 				        case 20521:
-				            tempCode = global::BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH;
+				            code = global::BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH;
 				            break;
 				        case 20522:
-				            tempCode = global::BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE;
+				            code = global::BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE;
 				            break;
 				        case 20523:
-				            tempCode = global::BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK;
+				            code = global::BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK;
 				            break;
 				        case 20524:
-				            tempCode = global::BS.ProtocolCode.BUILDING;
+				            code = global::BS.ProtocolCode.BUILDING;
 				            break;
 				        case 20525:
-				            tempCode = global::BS.ProtocolCode.BUILDING_ERROR_20525;
+				            code = global::BS.ProtocolCode.BUILDING_ERROR_20525;
 				            break;
 				        case 20526:
-				            tempCode = global::BS.ProtocolCode.BUILDING_ERROR_20526;
+				            code = global::BS.ProtocolCode.BUILDING_ERROR_20526;
 				            break;
 				        case 20601:
-				            tempCode = global::BS.ProtocolCode.DONAE_PROP_GET_FAIL;
+				            code = global::BS.ProtocolCode.DONAE_PROP_GET_FAIL;
 				            break;
 				        case 20602:
-				            tempCode = global::BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO;
+				            code = global::BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO;
 				            break;
 				        case 20603:
-				            tempCode = global::BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG;
+				            code = global::BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG;
 				            break;
 				        case 20604:
-				            tempCode = global::BS.ProtocolCode.DONAE_TASK_EXPIRED;
+				            code = global::BS.ProtocolCode.DONAE_TASK_EXPIRED;
 				            break;
 				        case 20605:
-				            tempCode = global::BS.ProtocolCode.MAP_INVALID_FOR_MAP;
+				            code = global::BS.ProtocolCode.MAP_INVALID_FOR_MAP;
 				            break;
 				        case 20606:
-				            tempCode = global::BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST;
+				            code = global::BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST;
 				            break;
 				        case 20607:
-				            tempCode = global::BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL;
+				            code = global::BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL;
 				            break;
 				        case 20608:
-				            tempCode = global::BS.ProtocolCode.DONAE_PROP_RECORD_FAIL;
+				            code = global::BS.ProtocolCode.DONAE_PROP_RECORD_FAIL;
 				            break;
 				        case 20609:
-				            tempCode = global::BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR;
+				            code = global::BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR;
 				            break;
 				        case 20610:
-				            tempCode = global::BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE;
+				            code = global::BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE;
 				            break;
 				        case 20701:
-				            tempCode = global::BS.ProtocolCode.ALREADY_CONSTRUCTION;
+				            code = global::BS.ProtocolCode.ALREADY_CONSTRUCTION;
 				            break;
 				        case 20702:
-				            tempCode = global::BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD;
+				            code = global::BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD;
 				            break;
 				        case 20703:
-				            tempCode = global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND;
+				            code = global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND;
 				            break;
 				        case 20704:
-				            tempCode = global::BS.ProtocolCode.MAP_LCOKED;
+				            code = global::BS.ProtocolCode.MAP_LCOKED;
 				            break;
 				        case 20705:
-				            tempCode = global::BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST;
+				            code = global::BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST;
 				            break;
 				        case 20706:
-				            tempCode = global::BS.ProtocolCode.TASKINDEX_ERROR;
+				            code = global::BS.ProtocolCode.TASKINDEX_ERROR;
 				            break;
 				        case 20707:
-				            tempCode = global::BS.ProtocolCode.NA_BOARD_CONDITION_ERROR;
+				            code = global::BS.ProtocolCode.NA_BOARD_CONDITION_ERROR;
 				            break;
 				        case 20708:
-				            tempCode = global::BS.ProtocolCode.NA_UPDATE_BOARD_FAIL;
+				            code = global::BS.ProtocolCode.NA_UPDATE_BOARD_FAIL;
 				            break;
 				        case 20709:
-				            tempCode = global::BS.ProtocolCode.NA_SUPER_LIMIT_FUNA;
+				            code = global::BS.ProtocolCode.NA_SUPER_LIMIT_FUNA;
 				            break;
 				        case 20710:
-				            tempCode = global::BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER;
+				            code = global::BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER;
 				            break;
 				        case 20711:
-				            tempCode = global::BS.ProtocolCode.BOARD_ID_ALREADY_EXIST;
+				            code = global::BS.ProtocolCode.BOARD_ID_ALREADY_EXIST;
 				            break;
 				        case 20712:
-				            tempCode = global::BS.ProtocolCode.NA_INVALID_FOR_FUNA;
+				            code = global::BS.ProtocolCode.NA_INVALID_FOR_FUNA;
 				            break;
 				        case 20713:
-				            tempCode = global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP;
+				            code = global::BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP;
 				            break;
 				        case 20714:
-				            tempCode = global::BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA;
+				            code = global::BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA;
 				            break;
 				        case 20715:
-				            tempCode = global::BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD;
+				            code = global::BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD;
 				            break;
 				        case 20716:
-				            tempCode = global::BS.ProtocolCode.SHOVEL_IS_UNLOAD;
+				            code = global::BS.ProtocolCode.SHOVEL_IS_UNLOAD;
 				            break;
 				        case 20717:
-				            tempCode = global::BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL;
+				            code = global::BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL;
 				            break;
 				        case 20718:
-				            tempCode = global::BS.ProtocolCode.NA_MANY_FUNA_WORK;
+				            code = global::BS.ProtocolCode.NA_MANY_FUNA_WORK;
 				            break;
 				        case 20719:
-				            tempCode = global::BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE;
+				            code = global::BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE;
 				            break;
 				        case 20720:
-				            tempCode = global::BS.ProtocolCode.NA_UPDATE_BROAD_FAIL;
+				            code = global::BS.ProtocolCode.NA_UPDATE_BROAD_FAIL;
 				            break;
 				        case 20721:
-				            tempCode = global::BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL;
+				            code = global::BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL;
 				            break;
 				        case 20722:
-				            tempCode = global::BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH;
+				            code = global::BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH;
 				            break;
 				        case 20723:
-				            tempCode = global::BS.ProtocolCode.NA_CLICK_SUPERVISION;
+				            code = global::BS.ProtocolCode.NA_CLICK_SUPERVISION;
 				            break;
 				        case 20724:
-				            tempCode = global::BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH;
+				            code = global::BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH;
 				            break;
 				        case 20725:
-				            tempCode = global::BS.ProtocolCode.NA_MAPSHOVELININVALID;
+				            code = global::BS.ProtocolCode.NA_MAPSHOVELININVALID;
 				            break;
 				        case 20726:
-				            tempCode = global::BS.ProtocolCode.NA_CONSTRUCTION_FAILED;
+				            code = global::BS.ProtocolCode.NA_CONSTRUCTION_FAILED;
 				            break;
 				        case 20727:
-				            tempCode = global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE;
+				            code = global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE;
 				            break;
 				        case 20728:
-				            tempCode = global::BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ;
+				            code = global::BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ;
 				            break;
 				        case 20729:
-				            tempCode = global::BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ;
+				            code = global::BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ;
 				            break;
 				        case 20730:
-				            tempCode = global::BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST;
+				            code = global::BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST;
 				            break;
 				        case 20731:
-				            tempCode = global::BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE;
+				            code = global::BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE;
 				            break;
 				        case 20732:
-				            tempCode = global::BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND;
+				            code = global::BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND;
 				            break;
 				        case 20733:
-				            tempCode = global::BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL;
+				            code = global::BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL;
 				            break;
 				        case 20734:
-				            tempCode = global::BS.ProtocolCode.NA_MAX_ISLAND_COUNT;
+				            code = global::BS.ProtocolCode.NA_MAX_ISLAND_COUNT;
 				            break;
 				        case 20735:
-				            tempCode = global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND;
+				            code = global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND;
 				            break;
 				        case 20736:
-				            tempCode = global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND;
+				            code = global::BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND;
 				            break;
 				        case 20737:
-				            tempCode = global::BS.ProtocolCode.NA_MAP_ERROR;
+				            code = global::BS.ProtocolCode.NA_MAP_ERROR;
 				            break;
 				        case 20738:
-				            tempCode = global::BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME;
+				            code = global::BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME;
 				            break;
 				        case 20801:
-				            tempCode = global::BS.ProtocolCode.COLDDOWN_DIG_FAIL;
+				            code = global::BS.ProtocolCode.COLDDOWN_DIG_FAIL;
 				            break;
 				        case 20802:
-				            tempCode = global::BS.ProtocolCode.BUILDING_DAMAGED;
+				            code = global::BS.ProtocolCode.BUILDING_DAMAGED;
 				            break;
 				        case 20803:
-				            tempCode = global::BS.ProtocolCode.NA_MAP_DAMAGED;
+				            code = global::BS.ProtocolCode.NA_MAP_DAMAGED;
 				            break;
 				        case 20804:
-				            tempCode = global::BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA;
+				            code = global::BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA;
 				            break;
 				        case 20805:
-				            tempCode = global::BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE;
+				            code = global::BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE;
 				            break;
 				        case 20806:
-				            tempCode = global::BS.ProtocolCode.NA_SETMETA_ERROR;
+				            code = global::BS.ProtocolCode.NA_SETMETA_ERROR;
 				            break;
 				        case 20807:
-				            tempCode = global::BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING;
+				            code = global::BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING;
 				            break;
 				        case 20808:
-				            tempCode = global::BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR;
+				            code = global::BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR;
 				            break;
 				        case 20809:
-				            tempCode = global::BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25;
+				            code = global::BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25;
 				            break;
 				        case 20810:
-				            tempCode = global::BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START;
+				            code = global::BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START;
 				            break;
 				        case 20811:
-				            tempCode = global::BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION;
+				            code = global::BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION;
 				            break;
 				        case 20812:
-				            tempCode = global::BS.ProtocolCode.CONSTRUCTION_BAD_INPUT;
+				            code = global::BS.ProtocolCode.CONSTRUCTION_BAD_INPUT;
 				            break;
 				        case 20813:
-				            tempCode = global::BS.ProtocolCode.QQZone_NOT_UNLOCK;
+				            code = global::BS.ProtocolCode.QQZone_NOT_UNLOCK;
 				            break;
 				        case 20814:
-				            tempCode = global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;
+				            code = global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;
 				            break;
 				        case 20815:
-				            tempCode = global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
+				            code = global::BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
 				            break;
 				        case 30000:
-				            tempCode = global::BS.ProtocolCode.TASK_REWARD_RRROR;
+				            code = global::BS.ProtocolCode.TASK_REWARD_RRROR;
 				            break;
 				        case 20901:
-				            tempCode = global::BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD;
+				            code = global::BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD;
 				            break;
 				        case 20902:
-				            tempCode = global::BS.ProtocolCode.NA_INVALID_FOR_OVERTIME;
+				            code = global::BS.ProtocolCode.NA_INVALID_FOR_OVERTIME;
 				            break;
 				        case 20903:
-				            tempCode = global::BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP;
+				            code = global::BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP;
 				            break;
 				        case 20904:
-				            tempCode = global::BS.ProtocolCode.NA_INVALID_WITH_REQDATE;
+				            code = global::BS.ProtocolCode.NA_INVALID_WITH_REQDATE;
 				            break;
 				        case 20905:
-				            tempCode = global::BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH;
+				            code = global::BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH;
 				            break;
 				        case 20906:
-				            tempCode = global::BS.ProtocolCode.NA_INVALID_WITH_JSONERROR;
+				            code = global::BS.ProtocolCode.NA_INVALID_WITH_JSONERROR;
 				            break;
 				        case 20907:
-				            tempCode = global::BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL;
+				            code = global::BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL;
 				            break;
 				        case 20908:
-				            tempCode = global::BS.ProtocolCode.TASK_FINISHED_ERROR;
+				            code = global::BS.ProtocolCode.TASK_FINISHED_ERROR;
 				            break;
 				        case 20909:
-				            tempCode = global::BS.ProtocolCode.NA_LEAD_GIFT_REPEAT;
+				            code = global::BS.ProtocolCode.NA_LEAD_GIFT_REPEAT;
 				            break;
 				        case 20910:
-				            tempCode = global::BS.ProtocolCode.NA_BOARD_COUNT_ERROR;
+				            code = global::BS.ProtocolCode.NA_BOARD_COUNT_ERROR;
 				            break;
 				        case 20911:
-				            tempCode = global::BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR;
+				            code = global::BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR;
 				            break;
 				        case 20912:
-				            tempCode = global::BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR;
+				            code = global::BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR;
 				            break;
 				        case 20913:
-				            tempCode = global::BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL;
+				            code = global::BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL;
 				            break;
 				        case 20914:
-				            tempCode = global::BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST;
+				            code = global::BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST;
 				            break;
 				        case 20915:
-				            tempCode = global::BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR;
+				            code = global::BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR;
 				            break;
 				        case 20916:
-				            tempCode = global::BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL;
+				            code = global::BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL;
 				            break;
 				        case 20917:
-				            tempCode = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE;
+				            code = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE;
 				            break;
 				        case 20918:
-				            tempCode = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD;
+				            code = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD;
 				            break;
 				        case 20919:
-				            tempCode = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE;
+				            code = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE;
 				            break;
 				        case 20920:
-				            tempCode = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL;
+				            code = global::BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL;
 				            break;
 				        case 20921:
-				            tempCode = global::BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST;
+				            code = global::BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST;
 				            break;
 				        case 20922:
-				            tempCode = global::BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP;
+				            code = global::BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP;
 				            break;
 				        case 20923:
-				            tempCode = global::BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND;
+				            code = global::BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND;
 				            break;
 				        case 20924:
-				            tempCode = global::BS.ProtocolCode.GIFT_SAVE_ERROR;
+				            code = global::BS.ProtocolCode.GIFT_SAVE_ERROR;
 				            break;
 				        case 21001:
-				            tempCode = global::BS.ProtocolCode.NA_SHOP_0_STARS_INVALID;
+				            code = global::BS.ProtocolCode.NA_SHOP_0_STARS_INVALID;
 				            break;
 				        case 21002:
-				            tempCode = global::BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS;
+				            code = global::BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS;
 				            break;
 				        case 21003:
-				            tempCode = global::BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP;
+				            code = global::BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP;
 				            break;
 				        case 21004:
-				            tempCode = global::BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL;
+				            code = global::BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL;
 				            break;
 				        case 21005:
-				            tempCode = global::BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;
+				            code = global::BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;
 				            break;
 				        case 21006:
-				            tempCode = global::BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;
+				            code = global::BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;
 				            break;
 				        case 30001:
-				            tempCode = global::BS.ProtocolCode.SETTING_ERROR;
+				            code = global::BS.ProtocolCode.SETTING_ERROR;
 				            break;
 				        case 30002:
-				            tempCode = global::BS.ProtocolCode.SETTING_SHARE_ERROR;
+				            code = global::BS.ProtocolCode.SETTING_SHARE_ERROR;
 				            break;
 				        case 30003:
-				            tempCode = global::BS.ProtocolCode.SETTING_INFO_ERROR;
+				            code = global::BS.ProtocolCode.SETTING_INFO_ERROR;
 				            break;
 				        case 30004:
-				            tempCode = global::BS.ProtocolCode.SETTING_OPENDATE_ERROR;
+				            code = global::BS.ProtocolCode.SETTING_OPENDATE_ERROR;
 				            break;
 				        case 30005:
-				            tempCode = global::BS.ProtocolCode.SETTING_DOMAINREQ_ERROR;
+				            code = global::BS.ProtocolCode.SETTING_DOMAINREQ_ERROR;
 				            break;
 				        case 30006:
-				            tempCode = global::BS.ProtocolCode.SETTING_UPDATE_ERROR;
+				            code = global::BS.ProtocolCode.SETTING_UPDATE_ERROR;
 				            break;
 				        case 30007:
-				            tempCode = global::BS.ProtocolCode.SETTING_SELECT_FAIL;
+				            code = global::BS.ProtocolCode.SETTING_SELECT_FAIL;
 				            break;
 				        case 30008:
-				            tempCode = global::BS.ProtocolCode.SETTING_INSERT_FAIL;
+				            code = global::BS.ProtocolCode.SETTING_INSERT_FAIL;
 				            break;
 				        case 30009:
-				            tempCode = global::BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL;
+				            code = global::BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL;
 				            break;
 				        case 30010:
-				            tempCode = global::BS.ProtocolCode.SETTING_RE_SHARE_ERROR;
+				            code = global::BS.ProtocolCode.SETTING_RE_SHARE_ERROR;
 				            break;
 				        case 30011:
-				            tempCode = global::BS.ProtocolCode.SETTING_RE_GIFT_ERROR;
+				            code = global::BS.ProtocolCode.SETTING_RE_GIFT_ERROR;
 				            break;
 				        case 30012:
-				            tempCode = global::BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR;
+				            code = global::BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR;
 				            break;
 				        case 30013:
-				            tempCode = global::BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR;
+				            code = global::BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR;
 				            break;
 				        case 30014:
-				            tempCode = global::BS.ProtocolCode.SETTING_RE_HOT_ERROR;
+				            code = global::BS.ProtocolCode.SETTING_RE_HOT_ERROR;
 				            break;
 				        case 31001:
-				            tempCode = global::BS.ProtocolCode.AUDIT_OPEN_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_OPEN_ERROR;
 				            break;
 				        case 31002:
-				            tempCode = global::BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR;
 				            break;
 				        case 31003:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ADD_SHART_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_ADD_SHART_ERROR;
 				            break;
 				        case 31004:
-				            tempCode = global::BS.ProtocolCode.AUDIT_GET_SHART_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_GET_SHART_ERROR;
 				            break;
 				        case 31005:
-				            tempCode = global::BS.ProtocolCode.AUDIT_DEL_SHART_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_DEL_SHART_ERROR;
 				            break;
 				        case 31006:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR;
 				            break;
 				        case 31007:
-				            tempCode = global::BS.ProtocolCode.AUDIT_GET_GIFT_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_GET_GIFT_ERROR;
 				            break;
 				        case 31008:
-				            tempCode = global::BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR;
 				            break;
 				        case 31009:
-				            tempCode = global::BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR;
 				            break;
 				        case 31010:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR;
 				            break;
 				        case 31011:
-				            tempCode = global::BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR;
 				            break;
 				        case 31012:
-				            tempCode = global::BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR;
 				            break;
 				        case 31013:
-				            tempCode = global::BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR;
 				            break;
 				        case 31014:
-				            tempCode = global::BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR;
 				            break;
 				        case 31015:
-				            tempCode = global::BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR;
 				            break;
 				        case 31016:
-				            tempCode = global::BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR;
 				            break;
 				        case 31017:
-				            tempCode = global::BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR;
 				            break;
 				        case 31018:
-				            tempCode = global::BS.ProtocolCode.AUDIT_YOUTUBE_INVALID;
+				            code = global::BS.ProtocolCode.AUDIT_YOUTUBE_INVALID;
 				            break;
 				        case 31019:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID;
+				            code = global::BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID;
 				            break;
 				        case 31020:
-				            tempCode = global::BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS;
+				            code = global::BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS;
 				            break;
 				        case 31021:
-				            tempCode = global::BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR;
 				            break;
 				        case 31022:
-				            tempCode = global::BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR;
 				            break;
 				        case 31023:
-				            tempCode = global::BS.ProtocolCode.AUDIT_YOUTUBE_ISSET;
+				            code = global::BS.ProtocolCode.AUDIT_YOUTUBE_ISSET;
 				            break;
 				        case 31024:
-				            tempCode = global::BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP;
+				            code = global::BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP;
 				            break;
 				        case 32001:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED;
 				            break;
 				        case 32002:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN;
 				            break;
 				        case 32003:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY;
 				            break;
 				        case 32004:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR;
 				            break;
 				        case 32005:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED;
 				            break;
 				        case 32006:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL;
 				            break;
 				        case 32007:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR;
 				            break;
 				        case 32008:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED;
 				            break;
 				        case 32009:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN;
 				            break;
 				        case 32010:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR;
 				            break;
 				        case 33001:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED;
 				            break;
 				        case 33002:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY;
 				            break;
 				        case 33003:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY;
 				            break;
 				        case 33004:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD;
 				            break;
 				        case 33005:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY;
 				            break;
 				        case 33006:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY;
 				            break;
 				        case 33007:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY;
 				            break;
 				        case 33008:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR;
 				            break;
 				        case 33009:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR;
 				            break;
 				        case 33010:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR;
 				            break;
 				        case 33011:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR;
 				            break;
 				        case 33012:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED;
 				            break;
 				        case 33013:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE;
 				            break;
 				        case 33014:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK;
 				            break;
 				        case 33015:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR;
 				            break;
 				        case 33016:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED;
 				            break;
 				        case 33017:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL;
 				            break;
 				        case 33018:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR;
 				            break;
 				        case 33019:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR;
 				            break;
 				        case 33020:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED;
 				            break;
 				        case 34001:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW;
 				            break;
 				        case 34002:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL;
 				            break;
 				        case 34003:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL;
 				            break;
 				        case 34004:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL;
 				            break;
 				        case 34005:
-				            tempCode = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL;
+				            code = global::BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL;
 				            break;
 				        case 34006:
-				            tempCode = global::BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR;
+				            code = global::BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR;
 				            break;
 				        case 34007:
-				            tempCode = global::BS.ProtocolCode.STAR_PARASE_ERROR;
+				            code = global::BS.ProtocolCode.STAR_PARASE_ERROR;
 				            break;
 				        case 34008:
-				            tempCode = global::BS.ProtocolCode.STAR_GIFT_TYPE_ERROR;
+				            code = global::BS.ProtocolCode.STAR_GIFT_TYPE_ERROR;
 				            break;
 				        case 34009:
-				            tempCode = global::BS.ProtocolCode.STAR_GIFT_ERROR;
+				            code = global::BS.ProtocolCode.STAR_GIFT_ERROR;
 				            break;
 				        case 34010:
-				            tempCode = global::BS.ProtocolCode.STAR_PROGRESS_ERROR;
+				            code = global::BS.ProtocolCode.STAR_PROGRESS_ERROR;
 				            break;
 				        case 34011:
-				            tempCode = global::BS.ProtocolCode.STAR_GIFT_GETTED;
+				            code = global::BS.ProtocolCode.STAR_GIFT_GETTED;
 				            break;
 				        case 34012:
-				            tempCode = global::BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR;
+				            code = global::BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR;
 				            break;
 				        case 34013:
-				            tempCode = global::BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR;
+				            code = global::BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR;
 				            break;
 				        case 34014:
-				            tempCode = global::BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK;
+				            code = global::BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK;
 				            break;
 				        case 34015:
-				            tempCode = global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR;
+				            code = global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR;
 				            break;
 				        case 34016:
-				            tempCode = global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR;
+				            code = global::BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR;
 				            break;
 				        case 34017:
-				            tempCode = global::BS.ProtocolCode.STAR_NOT_ENOUGH;
+				            code = global::BS.ProtocolCode.STAR_NOT_ENOUGH;
 				            break;
 				        case 34018:
-				            tempCode = global::BS.ProtocolCode.STAR_NOT_INGAME;
+				            code = global::BS.ProtocolCode.STAR_NOT_INGAME;
 				            break;
 				        case 34021:
-				            tempCode = global::BS.ProtocolCode.STAR_ALL_ERROR;
+				            code = global::BS.ProtocolCode.STAR_ALL_ERROR;
 				            break;
 				        case 34022:
-				            tempCode = global::BS.ProtocolCode.STAR_JSON_ERROR;
+				            code = global::BS.ProtocolCode.STAR_JSON_ERROR;
 				            break;
 				        case 34023:
-				            tempCode = global::BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR;
+				            code = global::BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR;
 				            break;
 				        case 34024:
-				            tempCode = global::BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR;
+				            code = global::BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR;
 				            break;
 				        case 34027:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR;
+				            code = global::BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR;
 				            break;
 				        case 34028:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR;
+				            code = global::BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR;
 				            break;
 				        case 34029:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR;
+				            code = global::BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR;
 				            break;
 				        case 34030:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARM_GOT_GIFT;
+				            code = global::BS.ProtocolCode.GIFT_CHARM_GOT_GIFT;
 				            break;
 				        case 34031:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARM_ALL_PRE;
+				            code = global::BS.ProtocolCode.GIFT_CHARM_ALL_PRE;
 				            break;
 				        case 34032:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARM_ALL_ERROR;
+				            code = global::BS.ProtocolCode.GIFT_CHARM_ALL_ERROR;
 				            break;
 				        case 34033:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARMTERM_ERROR;
+				            code = global::BS.ProtocolCode.GIFT_CHARMTERM_ERROR;
 				            break;
 				        case 34034:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARM_RETURN_99;
+				            code = global::BS.ProtocolCode.GIFT_CHARM_RETURN_99;
 				            break;
 				        case 34035:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARM_NOT_EXIST;
+				            code = global::BS.ProtocolCode.GIFT_CHARM_NOT_EXIST;
 				            break;
 				        case 34036:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARM_FORMATERR;
+				            code = global::BS.ProtocolCode.GIFT_CHARM_FORMATERR;
 				            break;
 				        case 34037:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARM_UNKNOWN;
+				            code = global::BS.ProtocolCode.GIFT_CHARM_UNKNOWN;
 				            break;
 				        case 34038:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR;
+				            code = global::BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR;
 				            break;
 				        case 34039:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR;
+				            code = global::BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR;
 				            break;
 				        case 34040:
-				            tempCode = global::BS.ProtocolCode.GIFT_CHARM_ERROR_34040;
+				            code = global::BS.ProtocolCode.GIFT_CHARM_ERROR_34040;
 				            break;
 				        case 35000:
-				            tempCode = global::BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR;
+				            code = global::BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR;
 				            break;
 				        case 35001:
-				            tempCode = global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR;
+				            code = global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR;
 				            break;
 				        case 35002:
-				            tempCode = global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR;
+				            code = global::BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR;
 				            break;
 				        case 35003:
-				            tempCode = global::BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR;
+				            code = global::BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR;
 				            break;
 				        case 35004:
-				            tempCode = global::BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR;
+				            code = global::BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR;
 				            break;
 				        case 35005:
-				            tempCode = global::BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR;
+				            code = global::BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR;
 				            break;
 				        case 35006:
-				            tempCode = global::BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR;
+				            code = global::BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR;
 				            break;
 				        case 35007:
-				            tempCode = global::BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR;
+				            code = global::BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR;
 				            break;
 				        case 36000:
-				            tempCode = global::BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE;
+				            code = global::BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE;
 				            break;
 				        case 36001:
-				            tempCode = global::BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL;
+				            code = global::BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL;
 				            break;
 				        case 36002:
-				            tempCode = global::BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE;
+				            code = global::BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE;
 				            break;
 				        case 36003:
-				            tempCode = global::BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST;
+				            code = global::BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST;
 				            break;
 				        case 36004:
-				            tempCode = global::BS.ProtocolCode.FB_UPDATASTAR_TOOBIG;
+				            code = global::BS.ProtocolCode.FB_UPDATASTAR_TOOBIG;
 				            break;
 				        case 36005:
-				            tempCode = global::BS.ProtocolCode.NA_TASK_ERROR_NODE;
+				            code = global::BS.ProtocolCode.NA_TASK_ERROR_NODE;
 				            break;
 				        case 36006:
-				            tempCode = global::BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS;
+				            code = global::BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS;
 				            break;
 				        case 36007:
-				            tempCode = global::BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP;
+				            code = global::BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP;
 				            break;
 				        case 37000:
-				            tempCode = global::BS.ProtocolCode.COMMON_ENTERING_ERROR;
+				            code = global::BS.ProtocolCode.COMMON_ENTERING_ERROR;
 				            break;
 				        case 37001:
-				            tempCode = global::BS.ProtocolCode.COMMON_NOT_FOUND_UUID;
+				            code = global::BS.ProtocolCode.COMMON_NOT_FOUND_UUID;
 				            break;
 				        case 37002:
-				            tempCode = global::BS.ProtocolCode.COMMON_USER_NOT_FOUND;
+				            code = global::BS.ProtocolCode.COMMON_USER_NOT_FOUND;
 				            break;
 				        case 37003:
-				            tempCode = global::BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED;
+				            code = global::BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED;
 				            break;
 				        case 37004:
-				            tempCode = global::BS.ProtocolCode.COMMON_JEDIS_FAIL;
+				            code = global::BS.ProtocolCode.COMMON_JEDIS_FAIL;
 				            break;
 				        case 37005:
-				            tempCode = global::BS.ProtocolCode.COMMON_DATA_SAVE_ERROR;
+				            code = global::BS.ProtocolCode.COMMON_DATA_SAVE_ERROR;
 				            break;
 				        case 37006:
-				            tempCode = global::BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP;
+				            code = global::BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP;
 				            break;
 				        case 37007:
-				            tempCode = global::BS.ProtocolCode.COMMON_PROP_NOT_EXIST;
+				            code = global::BS.ProtocolCode.COMMON_PROP_NOT_EXIST;
 				            break;
 				        case 37008:
-				            tempCode = global::BS.ProtocolCode.COMMON_FUNA_NOT_EXIST;
+				            code = global::BS.ProtocolCode.COMMON_FUNA_NOT_EXIST;
 				            break;
 				        case 37009:
-				            tempCode = global::BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH;
+				            code = global::BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH;
 				            break;
 				        case 37010:
-				            tempCode = global::BS.ProtocolCode.COMMON_DAO_FAIL;
+				            code = global::BS.ProtocolCode.COMMON_DAO_FAIL;
 				            break;
 				        case 37011:
-				            tempCode = global::BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION;
+				            code = global::BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION;
 				            break;
 				        case 37012:
-				            tempCode = global::BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE;
+				            code = global::BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE;
 				            break;
 				        case 37013:
-				            tempCode = global::BS.ProtocolCode.COMMON_ADD_ISLAND_FLY;
+				            code = global::BS.ProtocolCode.COMMON_ADD_ISLAND_FLY;
 				            break;
 				        case 37014:
-				            tempCode = global::BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION;
+				            code = global::BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION;
 				            break;
 				        case 37015:
-				            tempCode = global::BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE;
+				            code = global::BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE;
 				            break;
 				        case 37016:
-				            tempCode = global::BS.ProtocolCode.COMMON_PARSEERROR_ERROR;
+				            code = global::BS.ProtocolCode.COMMON_PARSEERROR_ERROR;
 				            break;
 				        case 37017:
-				            tempCode = global::BS.ProtocolCode.COMMON_UNVALID_FUNCTION;
+				            code = global::BS.ProtocolCode.COMMON_UNVALID_FUNCTION;
 				            break;
 				        case 37018:
-				            tempCode = global::BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW;
+				            code = global::BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW;
 				            break;
 				        case 37019:
-				            tempCode = global::BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR;
+				            code = global::BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR;
 				            break;
 				        case 37020:
-				            tempCode = global::BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE;
+				            code = global::BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE;
 				            break;
 				        case 37021:
-				            tempCode = global::BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND;
+				            code = global::BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND;
 				            break;
 				        case 37022:
-				            tempCode = global::BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL;
+				            code = global::BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL;
 				            break;
 				        case 37023:
-				            tempCode = global::BS.ProtocolCode.COMMON_ORDERFULL_ERROR;
+				            code = global::BS.ProtocolCode.COMMON_ORDERFULL_ERROR;
 				            break;
 				        case 37024:
-				            tempCode = global::BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR;
+				            code = global::BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR;
 				            break;
 				        case 37025:
-				            tempCode = global::BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR;
+				            code = global::BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR;
 				            break;
 				        case 37026:
-				            tempCode = global::BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR;
+				            code = global::BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR;
 				            break;
 				        case 37027:
-				            tempCode = global::BS.ProtocolCode.COMMON_LACKOFMAP_ERROR;
+				            code = global::BS.ProtocolCode.COMMON_LACKOFMAP_ERROR;
 				            break;
 				        case 37028:
-				            tempCode = global::BS.ProtocolCode.COMMON_EMPTYCHECKINFO;
+				            code = global::BS.ProtocolCode.COMMON_EMPTYCHECKINFO;
 				            break;
 				        case 37029:
-				            tempCode = global::BS.ProtocolCode.COMMON_TESTFILEGENERERROR;
+				            code = global::BS.ProtocolCode.COMMON_TESTFILEGENERERROR;
 				            break;
 				        case 37030:
-				            tempCode = global::BS.ProtocolCode.COMMON_RECORDED_ERROR;
+				            code = global::BS.ProtocolCode.COMMON_RECORDED_ERROR;
 				            break;
 				        case 37031:
-				            tempCode = global::BS.ProtocolCode.COMMON_VIDEOAIR_ERROR;
+				            code = global::BS.ProtocolCode.COMMON_VIDEOAIR_ERROR;
 				            break;
 				        case 37032:
-				            tempCode = global::BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR;
+				            code = global::BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR;
 				            break;
 				        case 37033:
-				            tempCode = global::BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR;
+				            code = global::BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR;
 				            break;
 				        case 37034:
-				            tempCode = global::BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR;
+				            code = global::BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR;
 				            break;
 				        case 37035:
-				            tempCode = global::BS.ProtocolCode.COMMON_UNKNOWN;
+				            code = global::BS.ProtocolCode.COMMON_UNKNOWN;
 				            break;
 				        case 37036:
-				            tempCode = global::BS.ProtocolCode.COMMON_VIDEOIDERROR;
+				            code = global::BS.ProtocolCode.COMMON_VIDEOIDERROR;
 				            break;
 				        case 37037:
-				            tempCode = global::BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND;
+				            code = global::BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND;
 				            break;
 				        case 37038:
-				            tempCode = global::BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET;
+				            code = global::BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET;
 				            break;
 				        case 37039:
-				            tempCode = global::BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA;
+				            code = global::BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA;
 				            break;
 				        case 37100:
-				            tempCode = global::BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR;
+				            code = global::BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR;
 				            break;
 				        case 37101:
-				            tempCode = global::BS.ProtocolCode.COMMON_FASHION_HAVE_DONE;
+				            code = global::BS.ProtocolCode.COMMON_FASHION_HAVE_DONE;
 				            break;
 				        case 38000:
-				            tempCode = global::BS.ProtocolCode.FRIENDS_NOT_FOUND;
+				            code = global::BS.ProtocolCode.FRIENDS_NOT_FOUND;
 				            break;
 				        case 38001:
-				            tempCode = global::BS.ProtocolCode.USER_OTHER_FRIENDS;
+				            code = global::BS.ProtocolCode.USER_OTHER_FRIENDS;
 				            break;
 				        case 38002:
-				            tempCode = global::BS.ProtocolCode.FRIENDS_NEW_USER;
+				            code = global::BS.ProtocolCode.FRIENDS_NEW_USER;
 				            break;
 				        case 38003:
-				            tempCode = global::BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS;
+				            code = global::BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS;
 				            break;
 				        case 38004:
-				            tempCode = global::BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE;
+				            code = global::BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE;
 				            break;
 				        case 38005:
-				            tempCode = global::BS.ProtocolCode.RECEIVE_GIFT_MESSAGE;
+				            code = global::BS.ProtocolCode.RECEIVE_GIFT_MESSAGE;
 				            break;
 				        case 38006:
-				            tempCode = global::BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE;
+				            code = global::BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE;
 				            break;
 				        case 38007:
-				            tempCode = global::BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL;
+				            code = global::BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL;
 				            break;
 				        case 38008:
-				            tempCode = global::BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO;
+				            code = global::BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO;
 				            break;
 				        case 38009:
-				            tempCode = global::BS.ProtocolCode.FRIENDS_ERROR_38009;
+				            code = global::BS.ProtocolCode.FRIENDS_ERROR_38009;
 				            break;
 				        case 38100:
-				            tempCode = global::BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA;
+				            code = global::BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA;
 				            break;
 				        case 38101:
-				            tempCode = global::BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR;
+				            code = global::BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR;
 				            break;
 				        case 38102:
-				            tempCode = global::BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI;
+				            code = global::BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI;
 				            break;
 				        case 38103:
-				            tempCode = global::BS.ProtocolCode.JJ_HAVE_NO_BOX;
+				            code = global::BS.ProtocolCode.JJ_HAVE_NO_BOX;
 				            break;
 				        case 38104:
-				            tempCode = global::BS.ProtocolCode.JJ_SAVE_FAIL;
+				            code = global::BS.ProtocolCode.JJ_SAVE_FAIL;
 				            break;
 				        case 38105:
-				            tempCode = global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST;
+				            code = global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST;
 				            break;
 				        case 38106:
-				            tempCode = global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU;
+				            code = global::BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU;
 				            break;
 				        case 38107:
-				            tempCode = global::BS.ProtocolCode.JJ_REMAININGTIME_ERROR;
+				            code = global::BS.ProtocolCode.JJ_REMAININGTIME_ERROR;
 				            break;
 				        case 39000:
-				            tempCode = global::BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART;
+				            code = global::BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART;
 				            break;
 				        case 39001:
-				            tempCode = global::BS.ProtocolCode.ST_TIMEOVER_ERROR;
+				            code = global::BS.ProtocolCode.ST_TIMEOVER_ERROR;
 				            break;
 				        case 39002:
-				            tempCode = global::BS.ProtocolCode.DATA_CASH_NO_RIGHT;
+				            code = global::BS.ProtocolCode.DATA_CASH_NO_RIGHT;
 				            break;
 				        case 39003:
-				            tempCode = global::BS.ProtocolCode.CASH_DATA_RRROR;
+				            code = global::BS.ProtocolCode.CASH_DATA_RRROR;
 				            break;
 				        case 39004:
-				            tempCode = global::BS.ProtocolCode.DATA_NOTSTRING;
+				            code = global::BS.ProtocolCode.DATA_NOTSTRING;
 				            break;
 				        case 39005:
-				            tempCode = global::BS.ProtocolCode.NOT_JSON_STR;
+				            code = global::BS.ProtocolCode.NOT_JSON_STR;
 				            break;
 				        case 39006:
-				            tempCode = global::BS.ProtocolCode.LEGALDATA_ERROR;
+				            code = global::BS.ProtocolCode.LEGALDATA_ERROR;
 				            break;
 				        case 39007:
-				            tempCode = global::BS.ProtocolCode.NOT_FAMILY;
+				            code = global::BS.ProtocolCode.NOT_FAMILY;
 				            break;
 				        case 39008:
-				            tempCode = global::BS.ProtocolCode.LEFT_OVER_TIME;
+				            code = global::BS.ProtocolCode.LEFT_OVER_TIME;
 				            break;
 				        case 39009:
-				            tempCode = global::BS.ProtocolCode.NOT_SCORETYPE;
+				            code = global::BS.ProtocolCode.NOT_SCORETYPE;
 				            break;
 				        case 39100:
-				            tempCode = global::BS.ProtocolCode.MAP_ILLIGAL;
+				            code = global::BS.ProtocolCode.MAP_ILLIGAL;
 				            break;
 				        case 39101:
-				            tempCode = global::BS.ProtocolCode.MAP_EXCHANGED;
+				            code = global::BS.ProtocolCode.MAP_EXCHANGED;
 				            break;
 				        case 39102:
-				            tempCode = global::BS.ProtocolCode.CAN_NOT_EXCHANGED;
+				            code = global::BS.ProtocolCode.CAN_NOT_EXCHANGED;
 				            break;
 				        case 39103:
-				            tempCode = global::BS.ProtocolCode.CHANGE_IN_UNSUCCESS;
+				            code = global::BS.ProtocolCode.CHANGE_IN_UNSUCCESS;
 				            break;
 				        case 39104:
-				            tempCode = global::BS.ProtocolCode.CHANGE_OUT_UNSUCCESS;
+				            code = global::BS.ProtocolCode.CHANGE_OUT_UNSUCCESS;
 				            break;
 				        case 39105:
-				            tempCode = global::BS.ProtocolCode.NOT_CHANGE_TYPE;
+				            code = global::BS.ProtocolCode.NOT_CHANGE_TYPE;
 				            break;
 				        case 39106:
-				            tempCode = global::BS.ProtocolCode.NOT_HAS_SCORE;
+				            code = global::BS.ProtocolCode.NOT_HAS_SCORE;
 				            break;
 				        case 39107:
-				            tempCode = global::BS.ProtocolCode.PHOTO_ILLIGAL;
+				            code = global::BS.ProtocolCode.PHOTO_ILLIGAL;
 				            break;
 				        case 39200:
-				            tempCode = global::BS.ProtocolCode.NO_MONEY_FOR_PRIZE;
+				            code = global::BS.ProtocolCode.NO_MONEY_FOR_PRIZE;
 				            break;
 				        case 39201:
-				            tempCode = global::BS.ProtocolCode.NOT_UPMAXVERSION;
+				            code = global::BS.ProtocolCode.NOT_UPMAXVERSION;
 				            break;
 				        case 39202:
-				            tempCode = global::BS.ProtocolCode.NOT_GET_STAR;
+				            code = global::BS.ProtocolCode.NOT_GET_STAR;
 				            break;
 				        case 39203:
-				            tempCode = global::BS.ProtocolCode.REQUEST_ERROR;
+				            code = global::BS.ProtocolCode.REQUEST_ERROR;
 				            break;
 				        case 39300:
-				            tempCode = global::BS.ProtocolCode.GET_CLIENT_ERROR;
+				            code = global::BS.ProtocolCode.GET_CLIENT_ERROR;
 				            break;
 				        case 39301:
-				            tempCode = global::BS.ProtocolCode.NOT_EXETED_USERDATA;
+				            code = global::BS.ProtocolCode.NOT_EXETED_USERDATA;
 				            break;
 				        case 39302:
-				            tempCode = global::BS.ProtocolCode.BACKOBJ_ERROR;
+				            code = global::BS.ProtocolCode.BACKOBJ_ERROR;
 				            break;
 				        case 39303:
-				            tempCode = global::BS.ProtocolCode.GIVE_USERSUCCESS;
+				            code = global::BS.ProtocolCode.GIVE_USERSUCCESS;
 				            break;
 				        case 39304:
-				            tempCode = global::BS.ProtocolCode.LOST_USER_ERROR;
+				            code = global::BS.ProtocolCode.LOST_USER_ERROR;
 				            break;
 				        case 39305:
-				            tempCode = global::BS.ProtocolCode.SAVE_USER_ERROR;
+				            code = global::BS.ProtocolCode.SAVE_USER_ERROR;
 				            break;
 				        case 39306:
-				            tempCode = global::BS.ProtocolCode.VERSION_NOTEXETED;
+				            code = global::BS.ProtocolCode.VERSION_NOTEXETED;
 				            break;
 				        case 39307:
-				            tempCode = global::BS.ProtocolCode.VERSION_RATIO;
+				            code = global::BS.ProtocolCode.VERSION_RATIO;
 				            break;
 				        case 39400:
-				            tempCode = global::BS.ProtocolCode.CLIENTSIN_HAS;
+				            code = global::BS.ProtocolCode.CLIENTSIN_HAS;
 				            break;
 				        case 39401:
-				            tempCode = global::BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR;
+				            code = global::BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR;
 				            break;
 				        case 39402:
-				            tempCode = global::BS.ProtocolCode.CLIENTSIN_ERROR;
+				            code = global::BS.ProtocolCode.CLIENTSIN_ERROR;
 				            break;
 				        case 39403:
-				            tempCode = global::BS.ProtocolCode.CLIENTSIN_SAVE_ERROR;
+				            code = global::BS.ProtocolCode.CLIENTSIN_SAVE_ERROR;
 				            break;
 				        case 39404:
-				            tempCode = global::BS.ProtocolCode.CLIENTSIN_TIME_ERROR;
+				            code = global::BS.ProtocolCode.CLIENTSIN_TIME_ERROR;
 				            break;
 				        case 39405:
-				            tempCode = global::BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP;
+				            code = global::BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP;
 				            break;
 				        case 40001:
-				            tempCode = global::BS.ProtocolCode.WIPE_NOT_ERROR;
+				            code = global::BS.ProtocolCode.WIPE_NOT_ERROR;
 				            break;
 				        case 40100:
-				            tempCode = global::BS.ProtocolCode.TODAY_TICKET_FULL;
+				            code = global::BS.ProtocolCode.TODAY_TICKET_FULL;
 				            break;
 				        case 40101:
-				            tempCode = global::BS.ProtocolCode.ARGUMENT_NULL_LUCKY;
+				            code = global::BS.ProtocolCode.ARGUMENT_NULL_LUCKY;
 				            break;
 				        case 40102:
-				            tempCode = global::BS.ProtocolCode.DRAW_ERROR;
+				            code = global::BS.ProtocolCode.DRAW_ERROR;
 				            break;
 				        case 40103:
-				            tempCode = global::BS.ProtocolCode.TICKET_NOTPURCHASE;
+				            code = global::BS.ProtocolCode.TICKET_NOTPURCHASE;
 				            break;
 				        case 40104:
-				            tempCode = global::BS.ProtocolCode.INFOENTER_ERROR;
+				            code = global::BS.ProtocolCode.INFOENTER_ERROR;
 				            break;
 				        case 40105:
-				            tempCode = global::BS.ProtocolCode.OVER_TICKET_LIMIT;
+				            code = global::BS.ProtocolCode.OVER_TICKET_LIMIT;
 				            break;
 				        case 40200:
-				            tempCode = global::BS.ProtocolCode.LUCKY_WHELL_20190117;
+				            code = global::BS.ProtocolCode.LUCKY_WHELL_20190117;
 				            break;
 				        case 40201:
-				            tempCode = global::BS.ProtocolCode.REDUNDAN_PRIZE_ERROR;
+				            code = global::BS.ProtocolCode.REDUNDAN_PRIZE_ERROR;
 				            break;
 				        case 40300:
-				            tempCode = global::BS.ProtocolCode.NOT_VERSION_INFOENTER;
+				            code = global::BS.ProtocolCode.NOT_VERSION_INFOENTER;
 				            break;
 				        case 40301:
-				            tempCode = global::BS.ProtocolCode.REWARD_ERRO;
+				            code = global::BS.ProtocolCode.REWARD_ERRO;
 				            break;
 				        case 40400:
-				            tempCode = global::BS.ProtocolCode.GET_NATIVE_BTN_ERROR;
+				            code = global::BS.ProtocolCode.GET_NATIVE_BTN_ERROR;
 				            break;
 				        case 40401:
-				            tempCode = global::BS.ProtocolCode.PRIZE_GET_DTN_ERROR;
+				            code = global::BS.ProtocolCode.PRIZE_GET_DTN_ERROR;
 				            break;
 				        case 40402:
-				            tempCode = global::BS.ProtocolCode.DRAW_PRIZE_ERROR;
+				            code = global::BS.ProtocolCode.DRAW_PRIZE_ERROR;
 				            break;
 				        case 40403:
-				            tempCode = global::BS.ProtocolCode.SAVE_PRIZE_ERROR;
+				            code = global::BS.ProtocolCode.SAVE_PRIZE_ERROR;
 				            break;
 				        case 40500:
-				            tempCode = global::BS.ProtocolCode.DEDUCTION_TICKET_ERROR;
+				            code = global::BS.ProtocolCode.DEDUCTION_TICKET_ERROR;
 				            break;
 				        case 40501:
-				            tempCode = global::BS.ProtocolCode.READ_DATA_ERROR;
+				            code = global::BS.ProtocolCode.READ_DATA_ERROR;
 				            break;
 				        case 40502:
-				            tempCode = global::BS.ProtocolCode.GET_MAP_ERROR;
+				            code = global::BS.ProtocolCode.GET_MAP_ERROR;
 				            break;
 				        case 40503:
-				            tempCode = global::BS.ProtocolCode.LOSE_PB_ERROR;
+				            code = global::BS.ProtocolCode.LOSE_PB_ERROR;
 				            break;
 				        case 40504:
-				            tempCode = global::BS.ProtocolCode.UPDATE_DATA_ERROR;
+				            code = global::BS.ProtocolCode.UPDATE_DATA_ERROR;
 				            break;
 				        case 40505:
-				            tempCode = global::BS.ProtocolCode.PAY_FEREQ_ERROR;
+				            code = global::BS.ProtocolCode.PAY_FEREQ_ERROR;
 				            break;
 				        case 40510:
-				            tempCode = global::BS.ProtocolCode.ACTIVITYTYPE_ERROR;
+				            code = global::BS.ProtocolCode.ACTIVITYTYPE_ERROR;
 				            break;
 				        case 40511:
-				            tempCode = global::BS.ProtocolCode.SAVA_TYPE_ERROR;
+				            code = global::BS.ProtocolCode.SAVA_TYPE_ERROR;
 				            break;
 				        case 40506:
-				            tempCode = global::BS.ProtocolCode.TICKETTYPE_ERROR;
+				            code = global::BS.ProtocolCode.TICKETTYPE_ERROR;
 				            break;
 				        case 40507:
-				            tempCode = global::BS.ProtocolCode.ACTIVITY_REART_ERROR;
+				            code = global::BS.ProtocolCode.ACTIVITY_REART_ERROR;
 				            break;
 				        case 40508:
-				            tempCode = global::BS.ProtocolCode.COMMON_SAVE_ERROR;
+				            code = global::BS.ProtocolCode.COMMON_SAVE_ERROR;
 				            break;
 				        case 40509:
-				            tempCode = global::BS.ProtocolCode.ONTRIAL_ERROR;
+				            code = global::BS.ProtocolCode.ONTRIAL_ERROR;
 				            break;
 				        case 40610:
-				            tempCode = global::BS.ProtocolCode.ARR_LEN_ERROR;
+				            code = global::BS.ProtocolCode.ARR_LEN_ERROR;
 				            break;
 				        case 40611:
-				            tempCode = global::BS.ProtocolCode.CURRENT_DATA_ERROR;
+				            code = global::BS.ProtocolCode.CURRENT_DATA_ERROR;
 				            break;
 				        case 40612:
-				            tempCode = global::BS.ProtocolCode.RECEIVE_ERROR;
+				            code = global::BS.ProtocolCode.RECEIVE_ERROR;
 				            break;
 				        case 40613:
-				            tempCode = global::BS.ProtocolCode.HAS_AWARD_ERROR;
+				            code = global::BS.ProtocolCode.HAS_AWARD_ERROR;
 				            break;
 				        case 40614:
-				            tempCode = global::BS.ProtocolCode.SAVE_RECEIVED_ERROR;
+				            code = global::BS.ProtocolCode.SAVE_RECEIVED_ERROR;
 				            break;
 				        case 40615:
-				            tempCode = global::BS.ProtocolCode.COUNTER_TYPE_ERROR;
+				            code = global::BS.ProtocolCode.COUNTER_TYPE_ERROR;
 				            break;
 				        case 40616:
-				            tempCode = global::BS.ProtocolCode.PROGRESS_ARR_ERROR;
+				            code = global::BS.ProtocolCode.PROGRESS_ARR_ERROR;
 				            break;
 				        case 40617:
-				            tempCode = global::BS.ProtocolCode.BARRIER_ERROR;
+				            code = global::BS.ProtocolCode.BARRIER_ERROR;
 				            break;
 				        case 40700:
-				            tempCode = global::BS.ProtocolCode.OVER_DAY_ERROR;
+				            code = global::BS.ProtocolCode.OVER_DAY_ERROR;
 				            break;
 				        case 40701:
-				            tempCode = global::BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR;
+				            code = global::BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR;
 				            break;
 				        case 40800:
-				            tempCode = global::BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR;
+				            code = global::BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR;
 				            break;
 				        case 40801:
-				            tempCode = global::BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR;
+				            code = global::BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR;
 				            break;
 				        case 40900:
-				            tempCode = global::BS.ProtocolCode.AWARDENTRY_ERROR;
+				            code = global::BS.ProtocolCode.AWARDENTRY_ERROR;
 				            break;
 				        case 40901:
-				            tempCode = global::BS.ProtocolCode.RECEIVED_ERROR;
+				            code = global::BS.ProtocolCode.RECEIVED_ERROR;
 				            break;
 				        case 41000:
-				            tempCode = global::BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
+				            code = global::BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
 				            break;
 				        case 41001:
-				            tempCode = global::BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR;
+				            code = global::BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR;
 				            break;
 				        case 41002:
-				            tempCode = global::BS.ProtocolCode.PB_DECODE_ERROR;
+				            code = global::BS.ProtocolCode.PB_DECODE_ERROR;
 				            break;
 				        case 41003:
-				            tempCode = global::BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR;
+				            code = global::BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR;
 				            break;
 				        case 41004:
-				            tempCode = global::BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR;
+				            code = global::BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR;
 				            break;
 				        case 41005:
-				            tempCode = global::BS.ProtocolCode.SIGN_LAST_WEEKERRO;
+				            code = global::BS.ProtocolCode.SIGN_LAST_WEEKERRO;
 				            break;
 				        case 41006:
-				            tempCode = global::BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR;
+				            code = global::BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR;
 				            break;
 				        case 41007:
-				            tempCode = global::BS.ProtocolCode.COULATI_SAVE_ERROR;
+				            code = global::BS.ProtocolCode.COULATI_SAVE_ERROR;
 				            break;
 				        case 41008:
-				            tempCode = global::BS.ProtocolCode.SAVE_ACTIVITY_ERROR;
+				            code = global::BS.ProtocolCode.SAVE_ACTIVITY_ERROR;
 				            break;
 				        case 41009:
-				            tempCode = global::BS.ProtocolCode.NOT_COULATI_ERROR;
+				            code = global::BS.ProtocolCode.NOT_COULATI_ERROR;
 				            break;
 				        case 41010:
-				            tempCode = global::BS.ProtocolCode.NO_SING_WEEK_ERR;
+				            code = global::BS.ProtocolCode.NO_SING_WEEK_ERR;
 				            break;
 				        case 41011:
-				            tempCode = global::BS.ProtocolCode.DOOR_TERM_ERROR;
+				            code = global::BS.ProtocolCode.DOOR_TERM_ERROR;
 				            break;
 				        case 41012:
-				            tempCode = global::BS.ProtocolCode.EXPERIENCE_DAY_SEVEN;
+				            code = global::BS.ProtocolCode.EXPERIENCE_DAY_SEVEN;
 				            break;
 				        case 41013:
-				            tempCode = global::BS.ProtocolCode.WEEK_ERROR;
+				            code = global::BS.ProtocolCode.WEEK_ERROR;
 				            break;
 				        case 50001:
-				            tempCode = global::BS.ProtocolCode.SEARCH_BOARD_ERROR;
+				            code = global::BS.ProtocolCode.SEARCH_BOARD_ERROR;
 				            break;
 				        case 50002:
-				            tempCode = global::BS.ProtocolCode.SEARCH_MAP_ERROR;
+				            code = global::BS.ProtocolCode.SEARCH_MAP_ERROR;
 				            break;
 				        case 50003:
-				            tempCode = global::BS.ProtocolCode.SEARCH_PROP_ERROR;
+				            code = global::BS.ProtocolCode.SEARCH_PROP_ERROR;
 				            break;
 				        case 50004:
-				            tempCode = global::BS.ProtocolCode.SEARCH_CACHE_ERROR;
+				            code = global::BS.ProtocolCode.SEARCH_CACHE_ERROR;
 				            break;
 				        case 50005:
-				            tempCode = global::BS.ProtocolCode.SEARCH_SAVE_ERROR;
+				            code = global::BS.ProtocolCode.SEARCH_SAVE_ERROR;
 				            break;
 				        case 50006:
-				            tempCode = global::BS.ProtocolCode.SEARCH_SERVER_ERROR;
+				            code = global::BS.ProtocolCode.SEARCH_SERVER_ERROR;
 				            break;
 				        case 50007:
-				            tempCode = global::BS.ProtocolCode.SEARCH_RECEIVE_ERROR;
+				            code = global::BS.ProtocolCode.SEARCH_RECEIVE_ERROR;
 				            break;
 				        case 50008:
-				            tempCode = global::BS.ProtocolCode.SEARCH_BUYITEM_ERROR;
+				            code = global::BS.ProtocolCode.SEARCH_BUYITEM_ERROR;
 				            break;
 				        case 50009:
-				            tempCode = global::BS.ProtocolCode.SEARCH_GIFT_ERROR;
+				            code = global::BS.ProtocolCode.SEARCH_GIFT_ERROR;
 				            break;
 				        case 50010:
-				            tempCode = global::BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
+				            code = global::BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
 				            break;
 				        case 50011:
-				            tempCode = global::BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR;
+				            code = global::BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR;
 				            break;
 				        case 50012:
-				            tempCode = global::BS.ProtocolCode.SEARCH_ORDER_NULL;
+				            code = global::BS.ProtocolCode.SEARCH_ORDER_NULL;
 				            break;
 				        case 50013:
-				            tempCode = global::BS.ProtocolCode.HAVE_SIGNED;
+				            code = global::BS.ProtocolCode.HAVE_SIGNED;
 				            break;
 				        case 50014:
-				            tempCode = global::BS.ProtocolCode.HAVE_NOTCURTYPE;
+				            code = global::BS.ProtocolCode.HAVE_NOTCURTYPE;
 				            break;
 				        case 50015:
-				            tempCode = global::BS.ProtocolCode.SEARCH_OTHER_ERROR;
+				            code = global::BS.ProtocolCode.SEARCH_OTHER_ERROR;
 				            break;
 				        default:
 				            // ThrowEnumException throws, so an unknown wire value never reaches
@@ -1568,12 +1568,12 @@ public sealed partial class BSSerializer : TypeModel
 				            // 10047 or 34019, rejects the whole message instead of storing a
 				            // default code. A value added to BS.ProtocolCode also needs a case
 				            // here, or messages carrying it will fail to read.
-				            source.ThrowEnumException(typeof(global::BS.ProtocolCode), num2);
+				            source.ThrowEnumException(typeof(global::BS.ProtocolCode), wireValue);
 				            break;
 				    }
 					// The assignment happens only after the switch returns normally, so a rejected
 					// code leaves instance.code unchanged.
-					instance.code = tempCode;
+					instance.code = code;
 					break;
 				case 2:
 				    if (instance == null)

@@ -4,25 +4,25 @@ using ProtoBuf.Meta;
 
 public sealed partial class BSSerializer : TypeModel
 {
-    private static void Write(BS.AckSaveSkill a, ProtoWriter b)
+    private static void Write(BS.AckSaveSkill instance, ProtoWriter dest)
     {
-        if (a.GetType() != typeof (BS.AckSaveSkill))
-            TypeModel.ThrowUnexpectedSubtype(typeof (BS.AckSaveSkill), a.GetType());
-        BS.ProtocolCode code = a.code;
+        if (instance.GetType() != typeof (BS.AckSaveSkill))
+            TypeModel.ThrowUnexpectedSubtype(typeof (BS.AckSaveSkill), instance.GetType());
+        BS.ProtocolCode code = instance.code;
         // Code 41005 is the default and is omitted; the header precedes validation, so an
         // undefined code throws after writing it.
         if (code != BS.ProtocolCode.SIGN_LAST_WEEKERRO)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             if (Enum.IsDefined(typeof (BS.ProtocolCode), code))
-                ProtoWriter.WriteInt32((int) code, b);
+                ProtoWriter.WriteInt32((int) code, dest);
             else
-                ProtoWriter.ThrowEnumException(b, (object) code);
+                ProtoWriter.ThrowEnumException(dest, (object) code);
         }
-        bool result = a.result;
+        bool result = instance.result;
         // Written always, even when false.
-        ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-        ProtoWriter.WriteBoolean(result, b);
-        ProtoWriter.AppendExtensionData((IExtensible) a, b);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteBoolean(result, dest);
+        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
     }
 }

@@ -8,10 +8,10 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
     /// </summary>
     private static global::BS.AckSetDateOffset Read(global::BS.AckSetDateOffset obj, ProtoBuf.ProtoReader source) {
         // Declared outside the loop, so a repeated field 1 keeps only the last valid code.
-        global::BS.ProtocolCode field2Value = default(global::BS.ProtocolCode);
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            switch (num) {
+        global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber) {
                 case 1:
                     if (obj == null) {
                         global::BS.AckSetDateOffset tmp1 = new global::BS.AckSetDateOffset();
@@ -20,15 +20,15 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
                         ProtoBuf.ProtoReader.NoteObject(tmp1, source);
                         obj = tmp1;
                     }
-                    int num2 = source.ReadInt32();
+                    int wireValue = source.ReadInt32();
                     // Only values defined in ProtocolCode are accepted; any other number throws
                     // here instead of being stored.
-                    if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), num2)) {
-                        field2Value = (global::BS.ProtocolCode)num2;
+                    if (global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), wireValue)) {
+                        code = (global::BS.ProtocolCode)wireValue;
                     } else {
-                        source.ThrowEnumException(typeof(global::BS.ProtocolCode), num2);
+                        source.ThrowEnumException(typeof(global::BS.ProtocolCode), wireValue);
                     }
-                    obj.code = field2Value;
+                    obj.code = code;
                     continue;
                 case 2:
                     if (obj == null) {
