@@ -67,7 +67,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted; any subclass instance throws rather than being written
         // as this message.
-        if ((object)obj.GetType() != (object)typeof(global::BS.AckLeave))
+        if (obj.GetType() != typeof(global::BS.AckLeave))
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckLeave), obj.GetType());
         global::BS.ProtocolCode code = obj.code;
         // A code of 37101 is left off the wire entirely, so an encoded message then carries no
@@ -78,10 +78,10 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
             if (IsKnownAckLeaveCode((int)code))
                 ProtoWriter.WriteInt32((int)code, dest);
             else
-                ProtoWriter.ThrowEnumException(dest, (object)code);
+                ProtoWriter.ThrowEnumException(dest, code);
         }
         // Extension data is always appended, even when field 1 was skipped.
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
 }

@@ -32,9 +32,8 @@ public sealed partial class BSSerializer : TypeModel {
                     // registration together and ahead of the read.
                     if (instance == null)
                     {
-                        AckLoadTapInfo forCode = new AckLoadTapInfo();
-                        ProtoReader.NoteObject(forCode, source);
-                        instance = forCode;
+                        instance = new AckLoadTapInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // Field 1 is a varint enum. ReadInt32 keeps negative values, which the switch
                     // below then rejects.
@@ -563,20 +562,17 @@ public sealed partial class BSSerializer : TypeModel {
                 case 2:
                     if (instance == null)
                     {
-                        AckLoadTapInfo forPlayer = new AckLoadTapInfo();
-                        ProtoReader.NoteObject(forPlayer, source);
-                        instance = forPlayer;
+                        instance = new AckLoadTapInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // The existing PlayerInfo is passed in, so a second field 2, or a
                     // caller-supplied instance, merges into it instead of replacing it.
-                    BS.PlayerInfo existingPlayer = instance.playerinfo;
                     // StartSubItem limits reading to the length-prefixed body of this field.
                     // EndSubItem must be called with the same token once the nested read is done,
                     // so the outer loop resumes exactly after this field.
                     SubItemToken playerToken = ProtoReader.StartSubItem(source);
-                    BS.PlayerInfo readPlayer = Read(existingPlayer, source);
+                    BS.PlayerInfo player = Read(instance.playerinfo, source);
                     ProtoReader.EndSubItem(playerToken, source);
-                    BS.PlayerInfo player = (BS.PlayerInfo)readPlayer;
                     // A null result leaves the existing value in place, so a nested read that
                     // yields nothing never clears playerinfo.
                     if (player != null)
@@ -587,17 +583,14 @@ public sealed partial class BSSerializer : TypeModel {
                 case 3:
                     if (instance == null)
                     {
-                        AckLoadTapInfo forStage = new AckLoadTapInfo();
-                        ProtoReader.NoteObject(forStage, source);
-                        instance = forStage;
+                        instance = new AckLoadTapInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // Same merge rule as field 2: the existing StageInfo is read into rather than
                     // replaced.
-                    BS.StageInfo existingStage = instance.stageinfo;
                     SubItemToken stageToken = ProtoReader.StartSubItem(source);
-                    BS.StageInfo readStage = Read(existingStage, source);
+                    BS.StageInfo stage = Read(instance.stageinfo, source);
                     ProtoReader.EndSubItem(stageToken, source);
-                    BS.StageInfo stage = (BS.StageInfo)readStage;
                     // Keeps the current stageinfo if the nested read returns null.
                     if (stage != null)
                     {
@@ -607,39 +600,34 @@ public sealed partial class BSSerializer : TypeModel {
                 case 4:
                     if (instance == null)
                     {
-                        AckLoadTapInfo forHeroes = new AckLoadTapInfo();
-                        ProtoReader.NoteObject(forHeroes, source);
-                        instance = forHeroes;
+                        instance = new AckLoadTapInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // Repeated message field. New heroes are appended after any already in the
                     // list; the list is never cleared here.
-                    List<BS.HeroInfo> existingHeroes = instance.heroes;
-                    List<BS.HeroInfo> heroes = existingHeroes ?? (instance.heroes = new List<BS.HeroInfo>());
+                    List<BS.HeroInfo> heroes = instance.heroes ?? (instance.heroes = new List<BS.HeroInfo>());
                     // Remembers the field number so the do-while below can keep consuming
                     // back-to-back headers of the same field without going through the outer
                     // switch.
                     int heroField = source.FieldNumber;
                     do
                     {
-                        List<BS.HeroInfo> heroList = heroes;
                         SubItemToken heroToken = ProtoReader.StartSubItem(source);
                         // Each element is read from null, so every entry is a fresh HeroInfo and
                         // no two entries are merged.
                         BS.HeroInfo hero = Read((BS.HeroInfo)null, source);
                         ProtoReader.EndSubItem(heroToken, source);
-                        heroList.Add(hero);
+                        heroes.Add(hero);
                     }
                     while (source.TryReadFieldHeader(heroField));
                     break;
                 case 5:
                     if (instance == null)
                     {
-                        AckLoadTapInfo forLevels = new AckLoadTapInfo();
-                        ProtoReader.NoteObject(forLevels, source);
-                        instance = forLevels;
+                        instance = new AckLoadTapInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    List<int> existingLevels = instance.levels;
-                    List<int> levels = existingLevels ?? (instance.levels = new List<int>());
+                    List<int> levels = instance.levels ?? (instance.levels = new List<int>());
                     // Repeated int32 may arrive unpacked, with one varint per header, or packed,
                     // as a single length-delimited block (WireType.String). Both encodings are
                     // accepted, and they may be mixed within one message.
@@ -669,34 +657,29 @@ public sealed partial class BSSerializer : TypeModel {
                 case 6:
                     if (instance == null)
                     {
-                        AckLoadTapInfo forSkills = new AckLoadTapInfo();
-                        ProtoReader.NoteObject(forSkills, source);
-                        instance = forSkills;
+                        instance = new AckLoadTapInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // Same append-only rule as the hero list. Each ActiveSkillInfo is read from
                     // null, so entries are independent.
-                    List<BS.ActiveSkillInfo> existingSkills = instance.activeinfos;
-                    List<BS.ActiveSkillInfo> skills = existingSkills ?? (instance.activeinfos = new List<BS.ActiveSkillInfo>());
+                    List<BS.ActiveSkillInfo> skills = instance.activeinfos ?? (instance.activeinfos = new List<BS.ActiveSkillInfo>());
                     int skillField = source.FieldNumber;
                     do
                     {
-                        List<BS.ActiveSkillInfo> skillList = skills;
                         SubItemToken skillToken = ProtoReader.StartSubItem(source);
                         BS.ActiveSkillInfo skill = Read((BS.ActiveSkillInfo)null, source);
                         ProtoReader.EndSubItem(skillToken, source);
-                        skillList.Add(skill);
+                        skills.Add(skill);
                     }
                     while (source.TryReadFieldHeader(skillField));
                     break;
                 case 7:
                     if (instance == null)
                     {
-                        AckLoadTapInfo forUnlock = new AckLoadTapInfo();
-                        ProtoReader.NoteObject(forUnlock, source);
-                        instance = forUnlock;
+                        instance = new AckLoadTapInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
-                    List<bool> existingUnlocks = instance.unlock;
-                    List<bool> unlocks = existingUnlocks ?? (instance.unlock = new List<bool>());
+                    List<bool> unlocks = instance.unlock ?? (instance.unlock = new List<bool>());
                     // Repeated bool uses the same two encodings as the level list. Each value is
                     // read as a varint, where 0 is false and any other value is true.
                     if (source.WireType != WireType.String)
@@ -723,21 +706,18 @@ public sealed partial class BSSerializer : TypeModel {
                 case 8:
                     if (instance == null)
                     {
-                        AckLoadTapInfo forTrophies = new AckLoadTapInfo();
-                        ProtoReader.NoteObject(forTrophies, source);
-                        instance = forTrophies;
+                        instance = new AckLoadTapInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // Same append-only rule as the hero list. Each TrophyInfo is read from null.
-                    List<BS.TrophyInfo> existingTrophies = instance.trophies;
-                    List<BS.TrophyInfo> trophies = existingTrophies ?? (instance.trophies = new List<BS.TrophyInfo>());
+                    List<BS.TrophyInfo> trophies = instance.trophies ?? (instance.trophies = new List<BS.TrophyInfo>());
                     int trophyField = source.FieldNumber;
                     do
                     {
-                        List<BS.TrophyInfo> trophyList = trophies;
                         SubItemToken trophyToken = ProtoReader.StartSubItem(source);
                         BS.TrophyInfo trophy = Read((BS.TrophyInfo)null, source);
                         ProtoReader.EndSubItem(trophyToken, source);
-                        trophyList.Add(trophy);
+                        trophies.Add(trophy);
                     }
                     while (source.TryReadFieldHeader(trophyField));
                     break;
@@ -747,9 +727,8 @@ public sealed partial class BSSerializer : TypeModel {
                 default:
                     if (instance == null)
                     {
-                        AckLoadTapInfo forExtension = new AckLoadTapInfo();
-                        ProtoReader.NoteObject(forExtension, source);
-                        instance = forExtension;
+                        instance = new AckLoadTapInfo();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData(instance);
                     break;
@@ -759,9 +738,8 @@ public sealed partial class BSSerializer : TypeModel {
         // AckLoadTapInfo. Callers always get an instance, with the defaults for every field.
         if (instance == null)
         {
-            AckLoadTapInfo empty = new AckLoadTapInfo();
-            ProtoReader.NoteObject(empty, source);
-            instance = empty;
+            instance = new AckLoadTapInfo();
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }

@@ -14,8 +14,8 @@ public sealed partial class BSSerializer : TypeModel
   private static void Write(BS.AckLoadTapInfo instance, ProtoBuf.ProtoWriter dest) {
 // Only the exact type is accepted. A subtype would lose its own fields, because this writer knows
 // only these eight, so it throws instead.
-if ((object) ((object) instance).GetType() != (object) typeof (BS.AckLoadTapInfo))
-TypeModel.ThrowUnexpectedSubtype(typeof (BS.AckLoadTapInfo), ((object) instance).GetType());
+if (instance.GetType() != typeof (BS.AckLoadTapInfo))
+TypeModel.ThrowUnexpectedSubtype(typeof (BS.AckLoadTapInfo), instance.GetType());
 // Code 41013 is never written: when the code equals it, field 1 is left out of the message
 // entirely and the reply carries no result code bytes at all. Every other value goes through the
 // switch below.
@@ -1555,7 +1555,7 @@ case 50015:
 default:
   // Any code not listed above lands here and throws, which aborts the whole reply. Nothing after
   // field 1 is written.
-  ProtoWriter.ThrowEnumException(dest, (object) instance.code);
+  ProtoWriter.ThrowEnumException(dest, instance.code);
   break;
 }
 }
@@ -1569,7 +1569,7 @@ ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 // The token returned here must go to the matching EndSubItem, and start/end calls must nest
 // properly. The writer depends on that pairing to put the right length prefix on each nested
 // message.
-SubItemToken token = ProtoWriter.StartSubItem((object) instance.playerinfo, dest);
+SubItemToken token = ProtoWriter.StartSubItem(instance.playerinfo, dest);
 BSSerializer.Write(instance.playerinfo, dest);
 ProtoWriter.EndSubItem(token, dest);
 }
@@ -1577,7 +1577,7 @@ ProtoWriter.EndSubItem(token, dest);
 if (instance.stageinfo != null)
 {
 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-SubItemToken token = ProtoWriter.StartSubItem((object) instance.stageinfo, dest);
+SubItemToken token = ProtoWriter.StartSubItem(instance.stageinfo, dest);
 BSSerializer.Write(instance.stageinfo, dest);
 ProtoWriter.EndSubItem(token, dest);
 }
@@ -1593,7 +1593,7 @@ while (enumerator.MoveNext())
 {
 BS.HeroInfo current = enumerator.Current;
 ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+SubItemToken token = ProtoWriter.StartSubItem(current, dest);
 BSSerializer.Write(current, dest);
 ProtoWriter.EndSubItem(token, dest);
 }
@@ -1619,7 +1619,7 @@ while (enumerator.MoveNext())
 {
 BS.ActiveSkillInfo current = enumerator.Current;
 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+SubItemToken token = ProtoWriter.StartSubItem(current, dest);
 BSSerializer.Write(current, dest);
 ProtoWriter.EndSubItem(token, dest);
 }
@@ -1645,14 +1645,13 @@ while (enumerator.MoveNext())
 {
 BS.TrophyInfo current = enumerator.Current;
 ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-SubItemToken token = ProtoWriter.StartSubItem((object) current, dest);
+SubItemToken token = ProtoWriter.StartSubItem(current, dest);
 BSSerializer.Write(current, dest);
 ProtoWriter.EndSubItem(token, dest);
 }
 }
 // Extension data is written after field 8 without change. It holds fields that were read earlier
-// but are not known to this type, so they survive a read-then-write round trip. The cast requires
-// the type to implement IExtensible.
-ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+// but are not known to this type, so they survive a read-then-write round trip.
+ProtoWriter.AppendExtensionData(instance, dest);
   }
 }

@@ -1573,7 +1573,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 				// Any value without a case above ends up here, such as an integer cast to
 				// BS.ProtocolCode that names no member. The writer throws rather than send a
 				// number the peer has no mapping for.
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)code);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
 				break;
 			}
 		}
@@ -1664,9 +1664,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteString(appleid, dest);
 		}
 		// Replays fields kept from an earlier read that this writer does not know, after all known
-		// fields, so a message passed through unchanged keeps them. The cast requires BS.AckLogIn
-		// to implement IExtensible. Otherwise it throws InvalidCastException here, after the known
-		// fields have already gone to dest.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		// fields, so a message passed through unchanged keeps them.
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }

@@ -25,11 +25,10 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 // this check because any field may come first.
                 if (instance == null)
                 {
-                    BS.AckPreparePurchase tmp0 = new BS.AckPreparePurchase();
+                    instance = new BS.AckPreparePurchase();
                     // Registers the new object with the reader before its fields are filled, so
                     // reference tracking in the reader sees this object.
-                    ProtoBuf.ProtoReader.NoteObject(tmp0, source);
-                    instance = tmp0;
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 int wireValue;
                 // Wire numbers are mapped to enum members explicitly rather than cast, so the wire
@@ -3092,14 +3091,13 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                 {
-                    BS.AckPreparePurchase tmp02 = new BS.AckPreparePurchase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp02, source);
-                    instance = tmp02;
+                    instance = new BS.AckPreparePurchase();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 string itemId;
                 // A field is only assigned when the read gives a non-null string. Otherwise the
                 // instance keeps its existing itemId.
-                if ((object)(itemId=(source.ReadString()))!=null)
+                if ((itemId=(source.ReadString()))!=null)
                 {
                     instance.itemId=itemId;
                 }
@@ -3108,13 +3106,12 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             {
                 if (instance == null)
                 {
-                    BS.AckPreparePurchase tmp03 = new BS.AckPreparePurchase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp03, source);
-                    instance = tmp03;
+                    instance = new BS.AckPreparePurchase();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 string tid;
                 // The same rule applies to tid: a null read leaves the current value in place.
-                if ((object)(tid=(source.ReadString()))!=null)
+                if ((tid=(source.ReadString()))!=null)
                 {
                     instance.tid=tid;
                 }
@@ -3124,23 +3121,20 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 // Fields numbered other than 1 to 3 are not discarded.
                 if (instance == null)
                 {
-                    BS.AckPreparePurchase tmp04 = new BS.AckPreparePurchase();
-                    ProtoBuf.ProtoReader.NoteObject(tmp04, source);
-                    instance = tmp04;
+                    instance = new BS.AckPreparePurchase();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 // Copies the unknown field into the instance's extension store so it survives a
-                // round trip. This cast requires AckPreparePurchase to implement
-                // ProtoBuf.IExtensible; otherwise it throws at runtime.
-                source.AppendExtensionData(((ProtoBuf.IExtensible)(instance)));
+                // round trip.
+                source.AppendExtensionData(instance);
             }
         }
         // An empty message, or a null instance with no fields at all, still produces a new
         // registered object, so callers never receive null.
         if (instance == null)
         {
-            BS.AckPreparePurchase tmp00 = new BS.AckPreparePurchase();
-            ProtoBuf.ProtoReader.NoteObject(tmp00, source);
-            instance = tmp00;
+            instance = new BS.AckPreparePurchase();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }

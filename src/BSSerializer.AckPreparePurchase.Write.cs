@@ -15,9 +15,9 @@ public sealed partial class BSSerializer : TypeModel
         // instead of being written with only the base fields, which would silently drop the
         // subclass's own data. The argument must not be null, because calling GetType on a null
         // reference throws before this check can run.
-        if ((object)((object)instance).GetType() != typeof(global::BS.AckPreparePurchase))
+        if (instance.GetType() != typeof(global::BS.AckPreparePurchase))
         {
-            ThrowUnexpectedSubtype(typeof(global::BS.AckPreparePurchase), ((object)instance).GetType());
+            ThrowUnexpectedSubtype(typeof(global::BS.AckPreparePurchase), instance.GetType());
         }
         // 39003 is the default for code, so a message with that code carries no field 1 at all. A
         // reader must treat a missing field 1 as 39003. If this value changes here and not on the
@@ -1587,9 +1587,7 @@ public sealed partial class BSSerializer : TypeModel
             ProtoWriter.WriteString(instance.tid, dest);
         }
         // This appends whatever extension data the object carries after the known fields, so data
-        // the object holds beyond fields 1 to 3 is written back out unchanged. The explicit cast
-        // requires AckPreparePurchase to implement IExtensible, and it throws at run time if it
-        // does not.
-        ProtoWriter.AppendExtensionData((IExtensible)(object)instance, dest);
+        // the object holds beyond fields 1 to 3 is written back out unchanged.
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

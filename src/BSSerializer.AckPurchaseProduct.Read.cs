@@ -563,7 +563,6 @@ private static global::BS.AckPurchaseProduct Read(global::BS.AckPurchaseProduct 
                     case 50015: code = global::BS.ProtocolCode.SEARCH_OTHER_ERROR; break;
 
                 }
-                code = code;
                 // This assignment only happens for a value that matched a case. An unmatched value
                 // throws before reaching it.
                 value.code = code;
@@ -589,7 +588,6 @@ private static global::BS.AckPurchaseProduct Read(global::BS.AckPurchaseProduct 
                     case 5: platform = global::BS.Platform.Huawei; break;
                     case 6: platform = global::BS.Platform.TouristIOS; break;
                 }
-                platform = platform;
                 value.purchasePlatform = platform;
                 continue;
             // Fields 3 to 5 are plain int32 varints with no range check. Negative or out-of-range

@@ -18,9 +18,9 @@ public sealed partial class BSSerializer : TypeModel
         // this method never writes, so it is rejected through ThrowUnexpectedSubtype rather than
         // silently cut down to the base fields. A null instance fails here with a NullReferenceException
         // from GetType, so callers must pass an instance.
-        if (((object)instance).GetType() != typeof(AckPurchaseProduct))
+        if (instance.GetType() != typeof(AckPurchaseProduct))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(AckPurchaseProduct), ((object)instance).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(AckPurchaseProduct), instance.GetType());
         }
         // The value is read once into a local so the default check and the switch both see the
         // same value.
@@ -1583,7 +1583,7 @@ public sealed partial class BSSerializer : TypeModel
                 // that no case names. ThrowEnumException raises an exception, so the break only
                 // closes the case.
                 default:
-                    ProtoWriter.ThrowEnumException(dest, (object)code);
+                    ProtoWriter.ThrowEnumException(dest, code);
                     break;
             }
         }
@@ -1618,7 +1618,7 @@ public sealed partial class BSSerializer : TypeModel
                 ProtoWriter.WriteInt32(6, dest);
                 break;
             default:
-                ProtoWriter.ThrowEnumException(dest, (object)purchasePlatform);
+                ProtoWriter.ThrowEnumException(dest, purchasePlatform);
                 break;
         }
         // Fields 3 to 5 are plain int32 varints with no range check and no default skip. Example:
@@ -1654,7 +1654,7 @@ public sealed partial class BSSerializer : TypeModel
                 // which is (6 << 3) | 2, then a length, then the result's bytes. StartSubItem and
                 // EndSubItem must pair through this token and in this order. The length prefix is
                 // only settled at EndSubItem, once the nested content is known.
-                SubItemToken token = ProtoWriter.StartSubItem((object)current, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(current, dest);
                 // Resolves to the PurchaseResult overload by static type. That overload writes
                 // only the nested message's own fields; the framing comes from the calls around
                 // it.
@@ -1664,9 +1664,7 @@ public sealed partial class BSSerializer : TypeModel
         }
         // Extension data goes last, after fields 1 to 6. It holds fields that an earlier read kept
         // without knowing what they were, so a message that is read and written again keeps them
-        // rather than losing them. The cast requires AckPurchaseProduct to implement IExtensible.
-        // A type without it fails here with an invalid cast, after all known fields have already
-        // been written.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        // rather than losing them.
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

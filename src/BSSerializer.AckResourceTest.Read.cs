@@ -93,14 +93,12 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(instance = new BS.AckResourceTest(), source);
                     // Passing the existing resource lets a repeated field 2 merge into it rather
                     // than replace it.
-                    BS.Resource obj = instance.resource;
                     var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    BS.Resource result = Read(obj, source);
+                    BS.Resource resource = Read(instance.resource, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    BS.Resource obj2 = result;
                     // Keeps the previous resource when the nested read returns null.
-                    if (obj2 != null)
-                        instance.resource = obj2;
+                    if (resource != null)
+                        instance.resource = resource;
                     break;
                 default:
                     if (instance == null)

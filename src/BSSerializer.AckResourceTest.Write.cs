@@ -14,8 +14,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // The type must match exactly. This method knows only the members of AckResourceTest, so
         // the members a subclass adds would be silently dropped. ThrowUnexpectedSubtype throws, so
         // a subclass instance never gets past this point.
-        if ((object)((object)instance).GetType() != (object)typeof(AckResourceTest)) {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AckResourceTest), ((object)instance).GetType());
+        if (instance.GetType() != typeof(AckResourceTest)) {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AckResourceTest), instance.GetType());
         }
         // instance.code is read once, so the default check and the switch test the same value.
         ProtocolCode code = instance.code;
@@ -1569,14 +1569,14 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 // 34020, 34025 or 34026 reach this branch. ThrowEnumException throws, so nothing
                 // after the switch runs for that message.
                 default:
-                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)code);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
                     break;
             }
         }
         // resource is optional. When it is null, field 2 is not written at all, and the message
         // carries no marker for its absence.
         Resource resource = instance.resource;
-        if ((object)resource != null) {
+        if (resource != null) {
             // WireType.String is protobuf's length-delimited type, used here for a nested message.
             // The header byte for field 2 is (2 << 3) | 2 = 0x12. A non-null resource with no
             // fields set is still written, as 0x12 followed by a zero length, so a reader can tell
@@ -1586,7 +1586,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             // the same writer. Nested writes between the two calls are counted into the length
             // prefix of field 2. If the nested Write throws, the sub-item is never closed and the
             // writer's output is not usable.
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)resource, dest);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(resource, dest);
             // This call resolves by the static type of resource to the Write overload that takes a
             // Resource. It writes the nested fields inside the open sub-item.
             Write(resource, dest);
@@ -1594,8 +1594,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         }
         // Fields that were kept from an earlier read but are not declared on this type are written
         // back after the known fields. This way, reading a message and writing it again does not
-        // drop data. The explicit cast requires AckResourceTest to implement IExtensible; if it
-        // did not, the cast would throw InvalidCastException at run time.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        // drop data.
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

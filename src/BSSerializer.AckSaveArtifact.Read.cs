@@ -47,8 +47,7 @@ using ProtoBuf.Meta;
                             instance = new global::BS.AckSaveArtifact();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        bool result = source.ReadBoolean();
-                        instance.result = result;
+                        instance.result = source.ReadBoolean();
                     }
                     continue;
                     default:

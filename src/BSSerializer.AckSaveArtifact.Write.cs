@@ -4,7 +4,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel{
   private static void Write(global::BS.AckSaveArtifact instance, ProtoBuf.ProtoWriter dest) {
     // Only the exact type is accepted. A subtype would carry members this layout does not write,
     // so it throws.
-    if((object)((object)instance).GetType() != (object)typeof(global::BS.AckSaveArtifact)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckSaveArtifact), ((object)instance).GetType());
+    if(instance.GetType() != typeof(global::BS.AckSaveArtifact)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckSaveArtifact), instance.GetType());
     {/*code*/
     global::BS.ProtocolCode code = instance.code;
     // Field 1 is omitted when the code equals the default 41007, so a reader that finds no field 1
@@ -70,7 +70,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel{
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
     ProtoBuf.ProtoWriter.WriteBoolean(result, dest);
     // Unknown fields kept from an earlier read go out last, after the known fields.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+    ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }/*code*/
   }
 }

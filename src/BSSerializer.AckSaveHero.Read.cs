@@ -608,8 +608,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 					// last occurrence wins if the field is repeated. When field 2 is absent,
 					// result is not assigned here and keeps the value it had on the passed-in or
 					// newly built instance.
-					bool result = source.ReadBoolean();
-					obj.result = result;
+					obj.result = source.ReadBoolean();
 					break;
 				}
 				// Any field number that is not 1 or 2 arrives here, whatever its wire type. It

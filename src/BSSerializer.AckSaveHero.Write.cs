@@ -25,14 +25,13 @@ private static void Write(global::BS.AckSaveHero value, ProtoBuf.ProtoWriter des
         // code, so an unknown code leaves this header in dest with nothing after it.
         ProtoBuf.ProtoWriter.WriteFieldHeader(
             1, global::ProtoBuf.WireType.Variant, dest);
-        BS.ProtocolCode enumValueCheck = value.code;
         // Each member maps to an explicit wire number, so the bytes depend on these case labels,
         // not on the enum's own numeric values or on case order. Keep every wire number unique, or
         // two members sharing one could not be told apart when read. A member without a case falls
         // to default and throws. The number is written as a varint: 0 to 127 take one byte, 128 to
         // 16383 take two, and 16384 to 2097151 take three. So STATUS_OK is the single byte 00, 10101 is
         // F5 4E, and 20013 is AD 9C 01.
-        switch(enumValueCheck) {
+        switch(value.code) {
             // STATUS_OK is written as 08 00 rather than left out, because only the member tested above
             // is skipped.
             case ProtocolCode.STATUS_OK:

@@ -30,9 +30,8 @@ public sealed partial class BSSerializer : TypeModel
 					// Keep that call right after construction if this block is changed.
 					if (instance == null)
 					{
-					    global::BS.AckSaveSkill _temp = new global::BS.AckSaveSkill();
-					    global::ProtoBuf.ProtoReader.NoteObject(_temp, source);
-					    instance = _temp;
+					    instance = new global::BS.AckSaveSkill();
+					    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 				    // Field 1 is read as a plain 32-bit varint. Negative or very large values
 				    // simply fall to the default case below.
@@ -1578,20 +1577,17 @@ public sealed partial class BSSerializer : TypeModel
 				case 2:
 				    if (instance == null)
 					{
-					    global::BS.AckSaveSkill _temp = new global::BS.AckSaveSkill();
-					    global::ProtoBuf.ProtoReader.NoteObject(_temp, source);
-					    instance = _temp;
+					    instance = new global::BS.AckSaveSkill();
+					    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// Field 2 is the success flag. ReadBoolean treats any nonzero varint as true.
-					bool result = source.ReadBoolean();
-					instance.result = result;
+					instance.result = source.ReadBoolean();
 					break;
 				default:
 					if (instance == null)
 					{
-					    global::BS.AckSaveSkill _temp = new global::BS.AckSaveSkill();
-					    global::ProtoBuf.ProtoReader.NoteObject(_temp, source);
-					    instance = _temp;
+					    instance = new global::BS.AckSaveSkill();
+					    global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// An unrecognised field number is not dropped. AppendExtensionData stores its
 					// raw bytes on instance, so writing the object again can reproduce them. This

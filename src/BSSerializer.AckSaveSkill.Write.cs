@@ -17,12 +17,12 @@ public sealed partial class BSSerializer : TypeModel
             if (Enum.IsDefined(typeof (BS.ProtocolCode), code))
                 ProtoWriter.WriteInt32((int) code, dest);
             else
-                ProtoWriter.ThrowEnumException(dest, (object) code);
+                ProtoWriter.ThrowEnumException(dest, code);
         }
         bool result = instance.result;
         // Written always, even when false.
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(result, dest);
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

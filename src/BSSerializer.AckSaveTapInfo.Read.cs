@@ -1071,8 +1071,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
                     }
                     // The bool arrives as a varint: zero reads as false and any other value as
                     // true. A repeated field 2 overwrites the earlier value, so the last one wins.
-                    global::System.Boolean realVal = source.ReadBoolean();
-                    instance.result = realVal;
+                    instance.result = source.ReadBoolean();
                     continue;
                 // Any field number other than 1 or 2 is not dropped. AppendExtensionData stores
                 // the raw field on the instance as extension data, so it can be written out again

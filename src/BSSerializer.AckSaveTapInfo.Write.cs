@@ -576,8 +576,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 		ProtoWriter.WriteBoolean(result, dest);
 		// Unknown fields that were captured on obj when it was read are written back after the
 		// known fields. This lets data from a peer with a newer message layout pass through
-		// unchanged. The cast requires AckSaveTapInfo to implement IExtensible. Because this call
-		// comes last, any extension fields follow fields 1 and 2 in the output.
-		ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		// unchanged. Because this call comes last, any extension fields follow fields 1 and 2 in
+		// the output.
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }

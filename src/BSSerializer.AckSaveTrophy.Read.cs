@@ -29,12 +29,11 @@
                         // any branch.
                         if (obj == null)
                         {
-                            BS.AckSaveTrophy typed_obj = new BS.AckSaveTrophy();
+                            obj = new BS.AckSaveTrophy();
                             // Registers the new instance with the reader before any value is
                             // stored in it. This keeps the reader's object tracking in step with
                             // the instance this method returns.
-                            global::ProtoBuf.ProtoReader.NoteObject(typed_obj, reader);
-                            obj = typed_obj;
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         // The code arrives as a plain 32-bit integer. Only the exact values listed
                         // below are accepted.
@@ -569,22 +568,19 @@
 
                         if (obj == null)
                         {
-                            BS.AckSaveTrophy typed_obj = new BS.AckSaveTrophy();
-                            global::ProtoBuf.ProtoReader.NoteObject(typed_obj, reader);
-                            obj = typed_obj;
+                            obj = new BS.AckSaveTrophy();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         // The flag is read from the wire as a boolean.
-                        bool result = reader.ReadBoolean();
-                        obj.result = result;
+                        obj.result = reader.ReadBoolean();
                         break;
                     // Any other field number is not dropped. It is appended to obj's extension
                     // data, so unknown fields survive decoding.
                     default:
                         if (obj == null)
                         {
-                            BS.AckSaveTrophy typed_obj = new BS.AckSaveTrophy();
-                            global::ProtoBuf.ProtoReader.NoteObject(typed_obj, reader);
-                            obj = typed_obj;
+                            obj = new BS.AckSaveTrophy();
+                            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         // Keeps the raw unknown field with the object. Because of this, the object
                         // must already exist before this call, which is why the create step comes
@@ -600,9 +596,8 @@
             // defaults.
             if (obj == null)
             {
-                BS.AckSaveTrophy typed_obj = new BS.AckSaveTrophy();
-                global::ProtoBuf.ProtoReader.NoteObject(typed_obj, reader);
-                obj = typed_obj;
+                obj = new BS.AckSaveTrophy();
+                global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             // Returns either the instance passed in, now updated in place, or the one created
             // here.

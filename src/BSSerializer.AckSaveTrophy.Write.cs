@@ -48,6 +48,6 @@ public sealed partial class BSSerializer : TypeModel
 		// Field 2 is written even when false.
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(result, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
+		ProtoWriter.AppendExtensionData(message, writer);
 	}
 }

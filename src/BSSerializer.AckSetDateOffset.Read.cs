@@ -14,11 +14,10 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
             switch (fieldNumber) {
                 case 1:
                     if (obj == null) {
-                        global::BS.AckSetDateOffset tmp1 = new global::BS.AckSetDateOffset();
+                        obj = new global::BS.AckSetDateOffset();
                         // Registered with the reader as soon as it is created, before any field is
                         // read into it.
-                        ProtoBuf.ProtoReader.NoteObject(tmp1, source);
-                        obj = tmp1;
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     int wireValue = source.ReadInt32();
                     // Only values defined in ProtocolCode are accepted; any other number throws
@@ -32,17 +31,15 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
                     continue;
                 case 2:
                     if (obj == null) {
-                        global::BS.AckSetDateOffset tmp2 = new global::BS.AckSetDateOffset();
-                        ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                        obj = tmp2;
+                        obj = new global::BS.AckSetDateOffset();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     obj.offset = source.ReadInt64();
                     continue;
                 default:
                     if (obj == null) {
-                        global::BS.AckSetDateOffset tmp3 = new global::BS.AckSetDateOffset();
-                        ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-                        obj = tmp3;
+                        obj = new global::BS.AckSetDateOffset();
+                        ProtoBuf.ProtoReader.NoteObject(obj, source);
                     }
                     // Field numbers other than 1 and 2 are stored on obj so they are not lost.
                     source.AppendExtensionData(obj);
@@ -50,9 +47,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         if (obj == null) {
-            global::BS.AckSetDateOffset tmp4 = new global::BS.AckSetDateOffset();
-            ProtoBuf.ProtoReader.NoteObject(tmp4, source);
-            obj = tmp4;
+            obj = new global::BS.AckSetDateOffset();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
