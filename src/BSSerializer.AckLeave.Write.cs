@@ -72,7 +72,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
         global::BS.ProtocolCode code = obj.code;
         // A code of 37101 is left off the wire entirely, so an encoded message then carries no
         // field 1.
-        if ((int)code != 37101)
+        if (code != global::BS.ProtocolCode.COMMON_FASHION_HAVE_DONE)
         {
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             if (IsKnownAckLeaveCode((int)code))

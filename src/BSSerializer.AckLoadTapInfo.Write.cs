@@ -19,7 +19,7 @@ TypeModel.ThrowUnexpectedSubtype(typeof (BS.AckLoadTapInfo), instance.GetType())
 // Code 41013 is never written: when the code equals it, field 1 is left out of the message
 // entirely and the reply carries no result code bytes at all. Every other value goes through the
 // switch below.
-if ((int) instance.code != 41013)
+if (instance.code != ProtocolCode.WEEK_ERROR)
 {
 // The header goes into the buffer before the switch checks the value. An unknown code therefore
 // throws with field 1 half-written, and the output of this call cannot be sent as a valid message.

@@ -35,7 +35,7 @@ public sealed partial class BSSerializer : TypeModel
             {
                 // Codes 0 through 127 encode as a single varint byte. Code 0 gives 0x08 0x00 and
                 // code 11 gives 0x08 0x0B.
-                case 0:
+                case BS.ProtocolCode.STATUS_OK:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
                 case BS.ProtocolCode.COMMON_EXCEPTION:

@@ -44,9 +44,7 @@ public sealed partial class BSSerializer : TypeModel
             // 0xF5, and then 78 = 0x4E.
             switch (code)
             {
-                // Values with no named member are matched by number and written unchanged. Listing
-                // them here lets them pass rather than reach the default.
-                case 0:
+                case ProtocolCode.STATUS_OK:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
                 case ProtocolCode.COMMON_EXCEPTION:
@@ -64,7 +62,7 @@ public sealed partial class BSSerializer : TypeModel
                 case ProtocolCode.COMMON_ARGUMENT_INVALID:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                // Named members start here. The wire numbers jump from 11 to 10101, and the 10001
+                // The wire numbers jump from 11 to 10101, and the 10001
                 // to 10046 run comes after this 1010x block.
                 case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
                     ProtoWriter.WriteInt32(10101, dest);

@@ -23,7 +23,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // entirely, so the value costs no bytes. A reader gets 50004 back only if it applies the
         // same default. If either side's default changes alone, a message carrying 50004 is read
         // as a different code.
-        if ((int)code != 50004) {
+        if (code != ProtocolCode.SEARCH_CACHE_ERROR) {
             // The header is written before the value is checked against the cases below. An
             // unknown code therefore throws with the field 1 header already in the output, and the
             // bytes written so far do not form a complete message.

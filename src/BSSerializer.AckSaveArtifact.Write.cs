@@ -9,7 +9,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel{
     global::BS.ProtocolCode code = instance.code;
     // Field 1 is omitted when the code equals the default 41007, so a reader that finds no field 1
     // takes 41007.
-    if((int)code!=(int)(41007)) {
+    if(code!=global::BS.ProtocolCode.COULATI_SAVE_ERROR) {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       int value = (int)code;
       // These are the defined protocol code values. The order of the tests does not affect the
