@@ -15,8 +15,8 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
     // ReadFieldHeader returns zero at the end of the current message, which ends the loop; each
     // pass consumes exactly one field, so every branch below must read or skip that field's
     // payload before going round again.
-    for (int num; (num = source.ReadFieldHeader()) > 0;) {
-      switch (num) {
+    for (int fieldNumber; (fieldNumber = source.ReadFieldHeader()) > 0;) {
+      switch (fieldNumber) {
         case 1:
           {
             // The object is created lazily, on the first field that needs it, so a caller that

@@ -41,33 +41,33 @@ public sealed partial class BSSerializer : TypeModel
         return false;
     }
 
-    private static void Write(AckSetDayOfWeek a, ProtoWriter b)
+    private static void Write(AckSetDayOfWeek instance, ProtoWriter dest)
     {
         // A subclass throws here.
-        if (a.GetType() != (typeof(AckSetDayOfWeek)))
+        if (instance.GetType() != (typeof(AckSetDayOfWeek)))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AckSetDayOfWeek), a.GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AckSetDayOfWeek), instance.GetType());
         }
-        ProtocolCode c = a.code;
+        ProtocolCode code = instance.code;
         // A code equal to 50014 is never written.
-        if ((int)c != DefaultAckSetDayOfWeekCode)
+        if ((int)code != DefaultAckSetDayOfWeekCode)
         {
             // The header is written before the code is checked, so an unknown code throws after
             // field 1's header is already in the writer.
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            if (IsKnownAckSetDayOfWeekCode((int)c))
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+            if (IsKnownAckSetDayOfWeekCode((int)code))
             {
-                ProtoWriter.WriteInt32((int)c, b);
+                ProtoWriter.WriteInt32((int)code, dest);
             }
             else
             {
-                ProtoWriter.ThrowEnumException(b, c);
+                ProtoWriter.ThrowEnumException(dest, code);
             }
         }
-        int d = a.day;
+        int day = instance.day;
         // Day is always written, even when zero.
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-        ProtoWriter.WriteInt32(d, b);
-        ProtoWriter.AppendExtensionData(a, b);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoWriter.WriteInt32(day, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

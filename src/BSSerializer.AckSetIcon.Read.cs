@@ -12,7 +12,7 @@ using BS;
 		/// the message has none. Field 1 holds the protocol code, field 2 the icon, and every other
 		/// field number is kept as extension data.
 		/// </summary>
-		private static AckSetIcon Read(AckSetIcon object_AckSetIcon_instance, ProtoReader protoReader)
+		private static AckSetIcon Read(AckSetIcon instance, ProtoReader source)
 		{
 			// This local only holds the decoded code until it is stored on line 1578. It is
 			// written to the instance only when field 1 is present, so a message without field 1
@@ -21,66 +21,66 @@ using BS;
 			ProtocolCode protocolCode = ProtocolCode.STATUS_OK;
 			for (;;)
 			{
-				int num;
+				int fieldNumber;
 				// ReadFieldHeader returns 0 or less at the end of the message or group, which ends
 				// the loop. Every positive result is a field number to dispatch on.
-				if ((num = protoReader.ReadFieldHeader()) <= 0)
+				if ((fieldNumber = source.ReadFieldHeader()) <= 0)
 				{
 					break;
 				}
 				// Field 1 is the protocol code and field 2 is the icon. Any other positive field
 				// number falls through to the extension-data branch.
-				if (num != 1)
+				if (fieldNumber != 1)
 				{
-					if (num != 2)
+					if (fieldNumber != 2)
 					{
 						// The instance is created here only if no earlier field has created it. It
 						// is then reused for the rest of the message.
-						if (object_AckSetIcon_instance == null)
+						if (instance == null)
 						{
-							object_AckSetIcon_instance = new AckSetIcon();
+							instance = new AckSetIcon();
 							// NoteObject registers the new instance with the reader as soon as it
 							// exists and before any field is stored. The same create-then-note
 							// pair is repeated in each branch and at the end, so every path
 							// registers the object exactly once.
-							ProtoReader.NoteObject(object_AckSetIcon_instance, protoReader);
+							ProtoReader.NoteObject(instance, source);
 						}
 						// Unknown field numbers are not skipped. Their bytes are stored on the
 						// instance so they are not lost, and a newer peer's extra fields can pass
 						// through this type. The instance must exist before this call, which is
 						// why it is created just above.
-						protoReader.AppendExtensionData(object_AckSetIcon_instance);
+						source.AppendExtensionData(instance);
 					}
 					else
 					{
 						// The icon branch repeats the lazy creation because field 2 may be the
 						// first field in the stream.
-						if (object_AckSetIcon_instance == null)
+						if (instance == null)
 						{
-							object_AckSetIcon_instance = new AckSetIcon();
-							ProtoReader.NoteObject(object_AckSetIcon_instance, protoReader);
+							instance = new AckSetIcon();
+							ProtoReader.NoteObject(instance, source);
 						}
 						// If field 2 appears more than once, each read overwrites the last. The
 						// final value on the wire wins, for example 5 then 9 leaves icon = 9. Any
 						// Int32 is accepted here, with no range check.
-						int num2 = protoReader.ReadInt32();
-						object_AckSetIcon_instance.icon = num2;
+						int icon = source.ReadInt32();
+						instance.icon = icon;
 					}
 				}
 				else
 				{
 					// The code branch repeats the lazy creation because field 1 may be the first
 					// field in the stream.
-					if (object_AckSetIcon_instance == null)
+					if (instance == null)
 					{
-						object_AckSetIcon_instance = new AckSetIcon();
-						ProtoReader.NoteObject(object_AckSetIcon_instance, protoReader);
+						instance = new AckSetIcon();
+						ProtoReader.NoteObject(instance, source);
 					}
 					// The code travels as a plain Int32 and is mapped to ProtocolCode through this
 					// explicit switch, not a cast. Each case's number must equal the wire value
 					// the peer sends. A ProtocolCode member with no case here makes its messages
 					// fail on line 1575.
-					int codeValue = protoReader.ReadInt32();
+					int codeValue = source.ReadInt32();
 					// The cases are not in numeric order (30000 sits among the 209xx values, and
 					// 40510/40511 come before 40506). The switch matches exactly, so case order
 					// has no effect. A new case can go anywhere, but its number must not repeat an
@@ -1609,25 +1609,25 @@ using BS;
 						// An unlisted wire value ends the read with an exception. The break after
 						// it is never reached. Any instance built so far is not returned, so the
 						// whole message is rejected rather than left with a partial code.
-						protoReader.ThrowEnumException(typeof(ProtocolCode), codeValue);
+						source.ThrowEnumException(typeof(ProtocolCode), codeValue);
 						break;
 					}
 					// Each occurrence of field 1 overwrites the stored code, so a repeated field
 					// keeps its last value. This line is reached only after the switch has mapped
 					// the value, never for a rejected one.
-					object_AckSetIcon_instance.code = protocolCode;
+					instance.code = protocolCode;
 				}
 			}
 			// An empty message, or one made only of an end marker, still yields a fresh registered
 			// instance. The method therefore never returns null, and the caller sees the type's
 			// defaults.
-			if (object_AckSetIcon_instance == null)
+			if (instance == null)
 			{
-				object_AckSetIcon_instance = new AckSetIcon();
-				ProtoReader.NoteObject(object_AckSetIcon_instance, protoReader);
+				instance = new AckSetIcon();
+				ProtoReader.NoteObject(instance, source);
 			}
 			// The returned object is the argument itself when one was passed in, with the fields
 			// read from this message applied on top.
-			return object_AckSetIcon_instance;
+			return instance;
 		}
 	}

@@ -1,72 +1,72 @@
 public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 {
-	private static void Write(BS.AckSetPushBlocks a, ProtoBuf.ProtoWriter b)
+	private static void Write(BS.AckSetPushBlocks instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)((object)a).GetType() != (object)typeof(BS.AckSetPushBlocks)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckSetPushBlocks), ((object)a).GetType());
-        BS.ProtocolCode g = a.code;
+        if((object)((object)instance).GetType() != (object)typeof(BS.AckSetPushBlocks)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckSetPushBlocks), ((object)instance).GetType());
+        BS.ProtocolCode code = instance.code;
         // The default code is left out; an absent field reads back as that default.
-        if(g != BS.ProtocolCode.STATUS_OK) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+        if(code != BS.ProtocolCode.STATUS_OK) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Undefined codes throw here, after the field header is already written, leaving the
             // output incomplete.
-            if(System.Enum.IsDefined(typeof(BS.ProtocolCode), g)) {
-                ProtoBuf.ProtoWriter.WriteInt32((int)g, b);
+            if(System.Enum.IsDefined(typeof(BS.ProtocolCode), code)) {
+                ProtoBuf.ProtoWriter.WriteInt32((int)code, dest);
             } else
             {
-                ProtoBuf.ProtoWriter.ThrowEnumException(b, g);
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
             }
         } else
         {
         }
-        System.Collections.Generic.List<BS.PushTypeInfo> h = a.types;
-        if(h == null) {
+        System.Collections.Generic.List<BS.PushTypeInfo> types = instance.types;
+        if(types == null) {
         } else
         {
-            System.Collections.Generic.List<BS.PushTypeInfo> d = h;
-            foreach(BS.PushTypeInfo i in d) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
+            System.Collections.Generic.List<BS.PushTypeInfo> list = types;
+            foreach(BS.PushTypeInfo item in list) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 // Each entry becomes a length-prefixed sub-message under its own field 2 header.
-                ProtoBuf.SubItemToken f = ProtoBuf.ProtoWriter.StartSubItem((object)i, b);
-                Write(i, b);
-                ProtoBuf.ProtoWriter.EndSubItem(f, b);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+                Write(item, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
     }
-	private static BS.AckSetPushBlocks Read(BS.AckSetPushBlocks a, ProtoBuf.ProtoReader b)
+	private static BS.AckSetPushBlocks Read(BS.AckSetPushBlocks instance, ProtoBuf.ProtoReader source)
     {
-        int c;
-        while((c = b.ReadFieldHeader()) > 0) {
-            if(a == null) {
-                a = new BS.AckSetPushBlocks();
-                ProtoBuf.ProtoReader.NoteObject(a, b);
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0) {
+            if(instance == null) {
+                instance = new BS.AckSetPushBlocks();
+                ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            switch(c) {
+            switch(fieldNumber) {
                 case 1:
-                    int g = b.ReadInt32();
-                    if(System.Enum.IsDefined(typeof(BS.ProtocolCode), g)) {
-                        a.code = (BS.ProtocolCode)g;
+                    int code = source.ReadInt32();
+                    if(System.Enum.IsDefined(typeof(BS.ProtocolCode), code)) {
+                        instance.code = (BS.ProtocolCode)code;
                     } else
                     {
-                        b.ThrowEnumException(typeof(BS.ProtocolCode), g);
+                        source.ThrowEnumException(typeof(BS.ProtocolCode), code);
                     }
                     break;
                 case 2:
                     do {
-                        ProtoBuf.SubItemToken f = ProtoBuf.ProtoReader.StartSubItem(b);
-                        a.types.Add(Read(default(BS.PushTypeInfo), b));
-                        ProtoBuf.ProtoReader.EndSubItem(f, b);
-                    } while(b.TryReadFieldHeader(2));
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        instance.types.Add(Read(default(BS.PushTypeInfo), source));
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    } while(source.TryReadFieldHeader(2));
                     break;
                 default:
-                    b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
                     break;
             }
         }
-        if(a == null) {
-            a = new BS.AckSetPushBlocks();
-            ProtoBuf.ProtoReader.NoteObject(a, b);
+        if(instance == null) {
+            instance = new BS.AckSetPushBlocks();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
-        return a;
+        return instance;
     }
 }

@@ -27,31 +27,31 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
         return false;
     }
 
-    private static void Write(global::BS.AckTime a, global::ProtoBuf.ProtoWriter b) {
+    private static void Write(global::BS.AckTime instance, global::ProtoBuf.ProtoWriter dest) {
         // Only AckTime's own fields are written, so a subtype's extra members would be lost.
-        if (a.GetType() != typeof(global::BS.AckTime)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckTime), a.GetType()); }
+        if (instance.GetType() != typeof(global::BS.AckTime)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckTime), instance.GetType()); }
         { // code
-            global::BS.ProtocolCode c = a.code;
+            global::BS.ProtocolCode code = instance.code;
             // Field 1 is left out when it holds 11, and a reader that finds no field 1 falls back
             // to that default.
-            if ((int)c != DefaultAckTimeCode)
+            if ((int)code != DefaultAckTimeCode)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                if (IsKnownAckTimeCode((int)c)) {
-                    global::ProtoBuf.ProtoWriter.WriteInt32((int)c, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+                if (IsKnownAckTimeCode((int)code)) {
+                    global::ProtoBuf.ProtoWriter.WriteInt32((int)code, dest);
                 } else {
-                    global::ProtoBuf.ProtoWriter.ThrowEnumException(b, c);
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
                 }
             }
         }
         // Fields 2–4 are written every time, even when zero.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(a.clientTime, b);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt64(a.serverTime, b);
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-        global::ProtoBuf.ProtoWriter.WriteInt32(a.serverTimezoneOffset, b);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(instance.clientTime, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt64(instance.serverTime, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.serverTimezoneOffset, dest);
         // Extension data goes last so unknown fields round-trip.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

@@ -2,11 +2,11 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 
   private static BS.AckUpdatePlayerName Read(BS.AckUpdatePlayerName instance, ProtoBuf.ProtoReader source) {
     // Starts at the enum's default and is overwritten only after a successful match below.
-    BS.ProtocolCode ctx = default(BS.ProtocolCode);
-    int tag;
+    BS.ProtocolCode code = default(BS.ProtocolCode);
+    int fieldNumber;
     // A header of zero or less ends the message; fields may arrive in any order and repeat, and a
     // repeated field overwrites the earlier value.
-    while ((tag = source.ReadFieldHeader()) > 0) switch (tag) {
+    while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber) {
       case 1:
       // The instance is created lazily on the first field seen, so a caller-supplied instance is
       // filled in place and a fresh one is made only when none was passed.
@@ -15,10 +15,10 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
         // any field is assigned, so the reader can track it while the rest of the message is read.
         ProtoBuf.ProtoReader.NoteObject(instance = new BS.AckUpdatePlayerName(), source);
       }
-      int num = source.ReadInt32();
+      int raw = source.ReadInt32();
       // The accepted values are listed individually rather than as ranges because the known codes
       // have gaps, for example 34019 and 34020 are absent while 34018 and 34021 are accepted.
-      switch (num) {
+      switch (raw) {
         case 0: case 1: case 2: case 3: case 10: case 11:
         case 10101: case 10102: case 10103: case 10104: case 10105: case 10106:
         case 10001: case 10002: case 10003: case 10004: case 10005: case 10006: case 10007: case 10008: case 10009: case 10010:
@@ -92,21 +92,21 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
         case 50011: case 50012: case 50013: case 50014: case 50015:
         // The cast happens only after the value matched a listed case, so code never holds a
         // number outside the known set.
-        ctx = (BS.ProtocolCode)num;
+        code = (BS.ProtocolCode)raw;
         break;
         // Any value outside the accepted list aborts the whole read through the reader's enum
         // exception; no partial result is returned and the code is not stored.
-        default: source.ThrowEnumException(typeof(BS.ProtocolCode), num); break;
+        default: source.ThrowEnumException(typeof(BS.ProtocolCode), raw); break;
       }
-      instance.code = ctx;
+      instance.code = code;
       continue;
       case 2:
       if(instance==null) {
         ProtoBuf.ProtoReader.NoteObject(instance = new BS.AckUpdatePlayerName(), source);
       }
-      string tmp = source.ReadString();
+      string playername = source.ReadString();
       // A null string leaves any existing playername unchanged instead of clearing it.
-      if(tmp != null) instance.playername = tmp;
+      if(playername != null) instance.playername = playername;
       continue;
       default:
       if(instance==null) {

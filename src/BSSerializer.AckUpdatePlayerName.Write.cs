@@ -17,22 +17,22 @@ private static void Write(global::BS.AckUpdatePlayerName obj, ProtoWriter dest)
 if(obj.GetType() != typeof(global::BS.AckUpdatePlayerName)) TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.AckUpdatePlayerName), obj.GetType());
 // The guard and the switch both test this one copy of the code, so they always agree on the value
 // being written.
-global::BS.ProtocolCode val = obj.code;
+global::BS.ProtocolCode code = obj.code;
 // COMMON_PLATFORM_EXCEPTION_10026 is treated as this field's default, so when code holds it,
 // field 1 is left out entirely and the message carries no code bytes at all. A reader recovers
 // that value only if it falls back to the same default for an absent field 1. Changing the default
 // here without changing it on the reading side would turn an omitted code into a different one.
-if(val != global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026)
+if(code != global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026)
 {
 // The field 1 header uses wire type Variant, so the code goes out as a varint of its int value.
 // The key byte is (1 << 3) | 0 = 0x08. A value from 0 to 127 then takes one more byte, giving two
 // bytes in all. A negative int written with WriteInt32 is sign-extended to ten varint bytes.
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-      // Each case writes the same number that (int)val would give. The switch sends one value per
+      // Each case writes the same number that (int)code would give. The switch sends one value per
       // named member and is equivalent to the default branch's single write for every defined
       // value. A member added to ProtocolCode needs no case here to be written, because the
       // default branch already handles it.
-      switch(val) {
+      switch(code) {
       case global::BS.ProtocolCode.STATUS_OK:
       ProtoWriter.WriteInt32((int)global::BS.ProtocolCode.STATUS_OK, dest);
       break;
@@ -597,8 +597,8 @@ ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // ThrowEnumException, so the write fails instead of sending a code no reader can name. By
       // this point the field 1 header has already gone to dest, so a throw leaves the stream
       // partly written and it should not be sent.
-      if(Enum.IsDefined(typeof(global::BS.ProtocolCode), val)) ProtoWriter.WriteInt32((int)val, dest);
-      else ProtoWriter.ThrowEnumException(dest, val);
+      if(Enum.IsDefined(typeof(global::BS.ProtocolCode), code)) ProtoWriter.WriteInt32((int)code, dest);
+      else ProtoWriter.ThrowEnumException(dest, code);
       break;
       }
 }

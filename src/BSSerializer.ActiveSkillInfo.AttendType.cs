@@ -29,10 +29,10 @@ public sealed partial class BSSerializer : TypeModel
 	}
 	private static global::BS.ActiveSkillInfo Read(global::BS.ActiveSkillInfo obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch(num)
+			switch(fieldNumber)
 			{
 				case 1:
 				{
@@ -116,8 +116,8 @@ public sealed partial class BSSerializer : TypeModel
 	}
 	private static global::BS.AttendType Read(global::BS.AttendType value, ProtoReader reader)
 	{
-		int num = reader.ReadInt32();
-		switch(num)
+		int raw = reader.ReadInt32();
+		switch(raw)
 		{
 			case (int)global::BS.AttendType.ATTEND_NORMAL:
 			{
@@ -134,7 +134,7 @@ public sealed partial class BSSerializer : TypeModel
 			default:
 			{
 				// This throws; the return below only satisfies the compiler.
-				reader.ThrowEnumException(typeof(global::BS.AttendType), num);
+				reader.ThrowEnumException(typeof(global::BS.AttendType), raw);
 				return default(global::BS.AttendType);
 			}
 		}

@@ -11,10 +11,10 @@ public sealed partial class BSSerializer : TypeModel
     /// </summary>
     private static HeroInfo Read(HeroInfo value, ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-          if (num == 1)
+          if (fieldNumber == 1)
           {
             if (value == null)
             {
@@ -27,7 +27,7 @@ public sealed partial class BSSerializer : TypeModel
             int num2 = reader.ReadInt32();
             value.level = num2;
           }
-          else if (num == 2)
+          else if (fieldNumber == 2)
           {
             if (value == null)
             {
@@ -38,7 +38,7 @@ public sealed partial class BSSerializer : TypeModel
             long num2 = reader.ReadInt64();
             value.respawntime = num2;
           }
-          else if (num == 3)
+          else if (fieldNumber == 3)
           {
             if (value == null)
             {
@@ -98,16 +98,16 @@ public sealed partial class BSSerializer : TypeModel
     private static InfinityResult Read(InfinityResult value, ProtoReader reader)
     {
         InfinityResult infinityResult;
-        int num = reader.ReadInt32();
-        if (num == 0)
+        int raw = reader.ReadInt32();
+        if (raw == 0)
         {
           infinityResult = InfinityResult.Success;
-        } else if (num == 1)
+        } else if (raw == 1)
         {
           infinityResult = InfinityResult.Failed;
         } else
         {
-          reader.ThrowEnumException(typeof (InfinityResult), num);
+          reader.ThrowEnumException(typeof (InfinityResult), raw);
           // Reached only if ThrowEnumException returns. It gives the method a definite value to
           // return.
           infinityResult = new InfinityResult();
@@ -162,38 +162,38 @@ public sealed partial class BSSerializer : TypeModel
     private static InfinityType Read(InfinityType value, ProtoReader reader)
     {
         InfinityType infinityType;
-        int num = reader.ReadInt32();
-        if (num == 1)
+        int raw = reader.ReadInt32();
+        if (raw == 1)
         {
           infinityType = InfinityType.InfTd_Td;
         }
-        else if (num == 2)
+        else if (raw == 2)
         {
           infinityType = InfinityType.InfTd_Pvp;
         }
-        else if (num == 3)
+        else if (raw == 3)
         {
           infinityType = InfinityType.InfAb_Ab;
         }
-        else if (num == 4)
+        else if (raw == 4)
         {
           infinityType = InfinityType.InfAb_Csd;
         }
-        else if (num == 5)
+        else if (raw == 5)
         {
           infinityType = InfinityType.InfAb_Dbss;
         }
-        else if (num == 6)
+        else if (raw == 6)
         {
           infinityType = InfinityType.InfAb_Zd;
         }
-        else if (num == 7)
+        else if (raw == 7)
         {
           infinityType = InfinityType.InfAb_Nd;
         }
         else
         {
-          reader.ThrowEnumException(typeof (InfinityType), num);
+          reader.ThrowEnumException(typeof (InfinityType), raw);
           infinityType = new InfinityType();
         }
 
@@ -258,50 +258,50 @@ public sealed partial class BSSerializer : TypeModel
     private static ItemStat Read(ItemStat value, ProtoReader reader)
     {
         ItemStat itemStat;
-        int num = reader.ReadInt32();
-        if (num == 0)
+        int raw = reader.ReadInt32();
+        if (raw == 0)
         {
           itemStat = ItemStat.IS_Force;
         }
-        else if (num == 1)
+        else if (raw == 1)
         {
           itemStat = ItemStat.IS_And;
         }
-        else if (num == 2)
+        else if (raw == 2)
         {
           itemStat = ItemStat.IS_Max_Exp;
         }
-        else if (num == 3)
+        else if (raw == 3)
         {
           itemStat = ItemStat.IS_Max_Gold;
         }
-        else if (num == 4)
+        else if (raw == 4)
         {
           itemStat = ItemStat.IS_Speed;
         }
-        else if (num == 5)
+        else if (raw == 5)
         {
           itemStat = ItemStat.IS_Range;
         }
-        else if (num == 6)
+        else if (raw == 6)
         {
           itemStat = ItemStat.IS_Attack;
         }
-        else if (num == 7)
+        else if (raw == 7)
         {
           itemStat = ItemStat.IS_Seckill;
         }
-        else if (num == 8)
+        else if (raw == 8)
         {
           itemStat = ItemStat.IS_Def_Speed;
         }
-        else if (num == 9)
+        else if (raw == 9)
         {
           itemStat = ItemStat.IS_Num;
         }
         else
         {
-          reader.ThrowEnumException(typeof (ItemStat), num);
+          reader.ThrowEnumException(typeof (ItemStat), raw);
           itemStat = new ItemStat();
         }
 

@@ -13,18 +13,18 @@ public sealed partial class BSSerializer : TypeModel
     {
         // Holds the field number from the last header. It is only read by the switch and by the
         // loop condition.
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 when the current message ends, so the loop reads exactly one
         // message's fields. Fields may arrive in any order, and a number may appear more than
         // once.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             // Numbers 1 to 180 are listed here, but a number only counts as known if its case ends
             // in continue. Numbers with no case, such as 0 or anything above 180, and the few
             // listed cases that end in break all leave the switch and reach the extension-data
             // step below. A new field therefore needs its own case ending in continue; otherwise
             // its data is kept only as extension data and no member is set.
-            switch (num)
+            switch (fieldNumber)
             {
                 // Field 1 goes to daily. The number-to-member pairs in this switch are the wire
                 // contract. Renumbering a case makes existing data fill the wrong member, and the

@@ -22,8 +22,8 @@ public sealed partial class BSSerializer : TypeModel
 		// Every counter follows the same rule: zero is left out of the message. A reader that
 		// finds the field missing falls back to 0, so a real zero and an absent field decode the
 		// same way. A Metric whose counters are all zero writes nothing except its extension data.
-		int num = value.daily;
-		if (num != 0)
+		int daily = value.daily;
+		if (daily != 0)
 		{
 			// A field header is (field number << 3) | wire type. Field 1 with Variant gives 8, one
 			// byte. A value of 300 then goes out as the two varint bytes 0xAC 0x02, so the whole
@@ -32,1048 +32,1048 @@ public sealed partial class BSSerializer : TypeModel
 			// Negative values are not skipped, because only zero is tested. WriteInt32
 			// sign-extends a negative to 64 bits, so -1 costs ten varint bytes on the wire, while
 			// a small positive count costs one or two.
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(daily, dest);
 		}
 		// The blocks run in ascending field-number order. Protobuf readers accept fields in any
 		// order, so this order keeps the byte output stable but does not affect decoding. A new
 		// counter placed by its number keeps that order.
-		int num2 = value.dkill;
-		if (num2 != 0)
+		int dkill = value.dkill;
+		if (dkill != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(dkill, dest);
 		}
-		int num3 = value.tkill;
-		if (num3 != 0)
+		int tkill = value.tkill;
+		if (tkill != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num3, dest);
+			ProtoWriter.WriteInt32(tkill, dest);
 		}
-		int num4 = value.dboss;
-		if (num4 != 0)
+		int dboss = value.dboss;
+		if (dboss != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num4, dest);
+			ProtoWriter.WriteInt32(dboss, dest);
 		}
-		int num5 = value.tboss;
-		if (num5 != 0)
+		int tboss = value.tboss;
+		if (tboss != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num5, dest);
+			ProtoWriter.WriteInt32(tboss, dest);
 		}
-		int num6 = value.dexp;
-		if (num6 != 0)
+		int dexp = value.dexp;
+		if (dexp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num6, dest);
+			ProtoWriter.WriteInt32(dexp, dest);
 		}
-		int num7 = value.texp;
-		if (num7 != 0)
+		int texp = value.texp;
+		if (texp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num7, dest);
+			ProtoWriter.WriteInt32(texp, dest);
 		}
-		int num8 = value.daccountexp;
-		if (num8 != 0)
+		int daccountexp = value.daccountexp;
+		if (daccountexp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num8, dest);
+			ProtoWriter.WriteInt32(daccountexp, dest);
 		}
-		int num9 = value.taccountexp;
-		if (num9 != 0)
+		int taccountexp = value.taccountexp;
+		if (taccountexp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num9, dest);
+			ProtoWriter.WriteInt32(taccountexp, dest);
 		}
-		int num10 = value.dcamp;
-		if (num10 != 0)
+		int dcamp = value.dcamp;
+		if (dcamp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num10, dest);
+			ProtoWriter.WriteInt32(dcamp, dest);
 		}
-		int num11 = value.tcamp;
-		if (num11 != 0)
+		int tcamp = value.tcamp;
+		if (tcamp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num11, dest);
+			ProtoWriter.WriteInt32(tcamp, dest);
 		}
-		int num12 = value.darena;
-		if (num12 != 0)
+		int darena = value.darena;
+		if (darena != 0)
 		{
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num12, dest);
+			ProtoWriter.WriteInt32(darena, dest);
 		}
-		int num13 = value.tarena;
-		if (num13 != 0)
+		int tarena = value.tarena;
+		if (tarena != 0)
 		{
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num13, dest);
+			ProtoWriter.WriteInt32(tarena, dest);
 		}
-		int num14 = value.dinfinity;
-		if (num14 != 0)
+		int dinfinity = value.dinfinity;
+		if (dinfinity != 0)
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num14, dest);
+			ProtoWriter.WriteInt32(dinfinity, dest);
 		}
-		int num15 = value.tinfinity;
-		if (num15 != 0)
+		int tinfinity = value.tinfinity;
+		if (tinfinity != 0)
 		{
 			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num15, dest);
+			ProtoWriter.WriteInt32(tinfinity, dest);
 		}
 		// From field 16 on, the header takes two bytes: 16 << 3 = 128, which no longer fits in one
 		// 7-bit varint byte. Fields 1 to 15 use one-byte headers, and headers stay at two bytes up
 		// to field 2047.
-		int num16 = value.droyal;
-		if (num16 != 0)
+		int droyal = value.droyal;
+		if (droyal != 0)
 		{
 			ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num16, dest);
+			ProtoWriter.WriteInt32(droyal, dest);
 		}
-		int num17 = value.troyal;
-		if (num17 != 0)
+		int troyal = value.troyal;
+		if (troyal != 0)
 		{
 			ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num17, dest);
+			ProtoWriter.WriteInt32(troyal, dest);
 		}
-		int num18 = value.dreinforce;
-		if (num18 != 0)
+		int dreinforce = value.dreinforce;
+		if (dreinforce != 0)
 		{
 			ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num18, dest);
+			ProtoWriter.WriteInt32(dreinforce, dest);
 		}
-		int num19 = value.treinforce;
-		if (num19 != 0)
+		int treinforce = value.treinforce;
+		if (treinforce != 0)
 		{
 			ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num19, dest);
+			ProtoWriter.WriteInt32(treinforce, dest);
 		}
-		int num20 = value.ddisassemble;
-		if (num20 != 0)
+		int ddisassemble = value.ddisassemble;
+		if (ddisassemble != 0)
 		{
 			ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num20, dest);
+			ProtoWriter.WriteInt32(ddisassemble, dest);
 		}
-		int num21 = value.tdisassemble;
-		if (num21 != 0)
+		int tdisassemble = value.tdisassemble;
+		if (tdisassemble != 0)
 		{
 			ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num21, dest);
+			ProtoWriter.WriteInt32(tdisassemble, dest);
 		}
-		int num22 = value.dsiege;
-		if (num22 != 0)
+		int dsiege = value.dsiege;
+		if (dsiege != 0)
 		{
 			ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num22, dest);
+			ProtoWriter.WriteInt32(dsiege, dest);
 		}
-		int num23 = value.tsiege;
-		if (num23 != 0)
+		int tsiege = value.tsiege;
+		if (tsiege != 0)
 		{
 			ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num23, dest);
+			ProtoWriter.WriteInt32(tsiege, dest);
 		}
-		int num24 = value.draid;
-		if (num24 != 0)
+		int draid = value.draid;
+		if (draid != 0)
 		{
 			ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num24, dest);
+			ProtoWriter.WriteInt32(draid, dest);
 		}
-		int num25 = value.traid;
-		if (num25 != 0)
+		int traid = value.traid;
+		if (traid != 0)
 		{
 			ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num25, dest);
+			ProtoWriter.WriteInt32(traid, dest);
 		}
-		int num26 = value.dguildraid;
-		if (num26 != 0)
+		int dguildraid = value.dguildraid;
+		if (dguildraid != 0)
 		{
 			ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num26, dest);
+			ProtoWriter.WriteInt32(dguildraid, dest);
 		}
-		int num27 = value.tguildraid;
-		if (num27 != 0)
+		int tguildraid = value.tguildraid;
+		if (tguildraid != 0)
 		{
 			ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num27, dest);
+			ProtoWriter.WriteInt32(tguildraid, dest);
 		}
-		int num28 = value.dhero;
-		if (num28 != 0)
+		int dhero = value.dhero;
+		if (dhero != 0)
 		{
 			ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num28, dest);
+			ProtoWriter.WriteInt32(dhero, dest);
 		}
-		int num29 = value.thero;
-		if (num29 != 0)
+		int thero = value.thero;
+		if (thero != 0)
 		{
 			ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num29, dest);
+			ProtoWriter.WriteInt32(thero, dest);
 		}
-		int num30 = value.dgold;
-		if (num30 != 0)
+		int dgold = value.dgold;
+		if (dgold != 0)
 		{
 			ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num30, dest);
+			ProtoWriter.WriteInt32(dgold, dest);
 		}
-		int num31 = value.tgold;
-		if (num31 != 0)
+		int tgold = value.tgold;
+		if (tgold != 0)
 		{
 			ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num31, dest);
+			ProtoWriter.WriteInt32(tgold, dest);
 		}
-		int num32 = value.diron;
-		if (num32 != 0)
+		int diron = value.diron;
+		if (diron != 0)
 		{
 			ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num32, dest);
+			ProtoWriter.WriteInt32(diron, dest);
 		}
-		int num33 = value.tiron;
-		if (num33 != 0)
+		int tiron = value.tiron;
+		if (tiron != 0)
 		{
 			ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num33, dest);
+			ProtoWriter.WriteInt32(tiron, dest);
 		}
-		int num34 = value.dfood;
-		if (num34 != 0)
+		int dfood = value.dfood;
+		if (dfood != 0)
 		{
 			ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num34, dest);
+			ProtoWriter.WriteInt32(dfood, dest);
 		}
-		int num35 = value.tfood;
-		if (num35 != 0)
+		int tfood = value.tfood;
+		if (tfood != 0)
 		{
 			ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num35, dest);
+			ProtoWriter.WriteInt32(tfood, dest);
 		}
-		int num36 = value.dheroup;
-		if (num36 != 0)
+		int dheroup = value.dheroup;
+		if (dheroup != 0)
 		{
 			ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num36, dest);
+			ProtoWriter.WriteInt32(dheroup, dest);
 		}
-		int num37 = value.theroup;
-		if (num37 != 0)
+		int theroup = value.theroup;
+		if (theroup != 0)
 		{
 			ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num37, dest);
+			ProtoWriter.WriteInt32(theroup, dest);
 		}
-		int num38 = value.drefine;
-		if (num38 != 0)
+		int drefine = value.drefine;
+		if (drefine != 0)
 		{
 			ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num38, dest);
+			ProtoWriter.WriteInt32(drefine, dest);
 		}
-		int num39 = value.trefine;
-		if (num39 != 0)
+		int trefine = value.trefine;
+		if (trefine != 0)
 		{
 			ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num39, dest);
+			ProtoWriter.WriteInt32(trefine, dest);
 		}
-		int num40 = value.dskillup;
-		if (num40 != 0)
+		int dskillup = value.dskillup;
+		if (dskillup != 0)
 		{
 			ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num40, dest);
+			ProtoWriter.WriteInt32(dskillup, dest);
 		}
-		int num41 = value.tskillup;
-		if (num41 != 0)
+		int tskillup = value.tskillup;
+		if (tskillup != 0)
 		{
 			ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num41, dest);
+			ProtoWriter.WriteInt32(tskillup, dest);
 		}
-		int num42 = value.dcampgold;
-		if (num42 != 0)
+		int dcampgold = value.dcampgold;
+		if (dcampgold != 0)
 		{
 			ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num42, dest);
+			ProtoWriter.WriteInt32(dcampgold, dest);
 		}
-		int num43 = value.tcampgold;
-		if (num43 != 0)
+		int tcampgold = value.tcampgold;
+		if (tcampgold != 0)
 		{
 			ProtoWriter.WriteFieldHeader(43, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num43, dest);
+			ProtoWriter.WriteInt32(tcampgold, dest);
 		}
-		int num44 = value.dcampartifact;
-		if (num44 != 0)
+		int dcampartifact = value.dcampartifact;
+		if (dcampartifact != 0)
 		{
 			ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num44, dest);
+			ProtoWriter.WriteInt32(dcampartifact, dest);
 		}
-		int num45 = value.tcampartifact;
-		if (num45 != 0)
+		int tcampartifact = value.tcampartifact;
+		if (tcampartifact != 0)
 		{
 			ProtoWriter.WriteFieldHeader(45, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num45, dest);
+			ProtoWriter.WriteInt32(tcampartifact, dest);
 		}
-		int num46 = value.dexpdungeontry;
-		if (num46 != 0)
+		int dexpdungeontry = value.dexpdungeontry;
+		if (dexpdungeontry != 0)
 		{
 			ProtoWriter.WriteFieldHeader(46, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num46, dest);
+			ProtoWriter.WriteInt32(dexpdungeontry, dest);
 		}
-		int num47 = value.tarenawin;
-		if (num47 != 0)
+		int tarenawin = value.tarenawin;
+		if (tarenawin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num47, dest);
+			ProtoWriter.WriteInt32(tarenawin, dest);
 		}
-		int num48 = value.ddefencetry;
-		if (num48 != 0)
+		int ddefencetry = value.ddefencetry;
+		if (ddefencetry != 0)
 		{
 			ProtoWriter.WriteFieldHeader(48, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num48, dest);
+			ProtoWriter.WriteInt32(ddefencetry, dest);
 		}
-		int num49 = value.tsiegewin;
-		if (num49 != 0)
+		int tsiegewin = value.tsiegewin;
+		if (tsiegewin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(49, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num49, dest);
+			ProtoWriter.WriteInt32(tsiegewin, dest);
 		}
-		int num50 = value.draidwin;
-		if (num50 != 0)
+		int draidwin = value.draidwin;
+		if (draidwin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(50, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num50, dest);
+			ProtoWriter.WriteInt32(draidwin, dest);
 		}
-		int num51 = value.traidwin;
-		if (num51 != 0)
+		int traidwin = value.traidwin;
+		if (traidwin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(51, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num51, dest);
+			ProtoWriter.WriteInt32(traidwin, dest);
 		}
-		int num52 = value.dguildraidwin;
-		if (num52 != 0)
+		int dguildraidwin = value.dguildraidwin;
+		if (dguildraidwin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(52, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num52, dest);
+			ProtoWriter.WriteInt32(dguildraidwin, dest);
 		}
-		int num53 = value.tguildraidwin;
-		if (num53 != 0)
+		int tguildraidwin = value.tguildraidwin;
+		if (tguildraidwin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(53, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num53, dest);
+			ProtoWriter.WriteInt32(tguildraidwin, dest);
 		}
 		// Field numbers jump from 53 to 56 here. The number, not the member name or its place in
 		// this list, identifies each value on the wire. Renumbering to close the gap would make
 		// every existing reader decode these values under the wrong member.
-		int num54 = value.dguildsiegewin;
-		if (num54 != 0)
+		int dguildsiegewin = value.dguildsiegewin;
+		if (dguildsiegewin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(56, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num54, dest);
+			ProtoWriter.WriteInt32(dguildsiegewin, dest);
 		}
-		int num55 = value.tguildsiegewin;
-		if (num55 != 0)
+		int tguildsiegewin = value.tguildsiegewin;
+		if (tguildsiegewin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(57, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num55, dest);
+			ProtoWriter.WriteInt32(tguildsiegewin, dest);
 		}
-		int num56 = value.dartifact;
-		if (num56 != 0)
+		int dartifact = value.dartifact;
+		if (dartifact != 0)
 		{
 			ProtoWriter.WriteFieldHeader(58, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num56, dest);
+			ProtoWriter.WriteInt32(dartifact, dest);
 		}
-		int num57 = value.tartifact;
-		if (num57 != 0)
+		int tartifact = value.tartifact;
+		if (tartifact != 0)
 		{
 			ProtoWriter.WriteFieldHeader(59, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num57, dest);
+			ProtoWriter.WriteInt32(tartifact, dest);
 		}
 		// Another gap, from 59 to 62. As above, the numbers must stay as they are to match
 		// existing readers.
-		int num58 = value.dguildsiege;
-		if (num58 != 0)
+		int dguildsiege = value.dguildsiege;
+		if (dguildsiege != 0)
 		{
 			ProtoWriter.WriteFieldHeader(62, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num58, dest);
+			ProtoWriter.WriteInt32(dguildsiege, dest);
 		}
-		int num59 = value.tguildsiege;
-		if (num59 != 0)
+		int tguildsiege = value.tguildsiege;
+		if (tguildsiege != 0)
 		{
 			ProtoWriter.WriteFieldHeader(63, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num59, dest);
+			ProtoWriter.WriteInt32(tguildsiege, dest);
 		}
-		int num60 = value.dlegendaryartifact;
-		if (num60 != 0)
+		int dlegendaryartifact = value.dlegendaryartifact;
+		if (dlegendaryartifact != 0)
 		{
 			ProtoWriter.WriteFieldHeader(64, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num60, dest);
+			ProtoWriter.WriteInt32(dlegendaryartifact, dest);
 		}
-		int num61 = value.tlegendaryartifact;
-		if (num61 != 0)
+		int tlegendaryartifact = value.tlegendaryartifact;
+		if (tlegendaryartifact != 0)
 		{
 			ProtoWriter.WriteFieldHeader(65, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num61, dest);
+			ProtoWriter.WriteInt32(tlegendaryartifact, dest);
 		}
-		int num62 = value.dskilllevelup;
-		if (num62 != 0)
+		int dskilllevelup = value.dskilllevelup;
+		if (dskilllevelup != 0)
 		{
 			ProtoWriter.WriteFieldHeader(66, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num62, dest);
+			ProtoWriter.WriteInt32(dskilllevelup, dest);
 		}
-		int num63 = value.tskilllevelup;
-		if (num63 != 0)
+		int tskilllevelup = value.tskilllevelup;
+		if (tskilllevelup != 0)
 		{
 			ProtoWriter.WriteFieldHeader(67, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num63, dest);
+			ProtoWriter.WriteInt32(tskilllevelup, dest);
 		}
-		int num64 = value.dstar;
-		if (num64 != 0)
+		int dstar = value.dstar;
+		if (dstar != 0)
 		{
 			ProtoWriter.WriteFieldHeader(68, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num64, dest);
+			ProtoWriter.WriteInt32(dstar, dest);
 		}
-		int num65 = value.tstar;
-		if (num65 != 0)
+		int tstar = value.tstar;
+		if (tstar != 0)
 		{
 			ProtoWriter.WriteFieldHeader(69, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num65, dest);
+			ProtoWriter.WriteInt32(tstar, dest);
 		}
-		int num66 = value.dcampwin;
-		if (num66 != 0)
+		int dcampwin = value.dcampwin;
+		if (dcampwin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(70, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num66, dest);
+			ProtoWriter.WriteInt32(dcampwin, dest);
 		}
-		int num67 = value.tcampwin;
-		if (num67 != 0)
+		int tcampwin = value.tcampwin;
+		if (tcampwin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(71, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num67, dest);
+			ProtoWriter.WriteInt32(tcampwin, dest);
 		}
-		int num68 = value.lastman;
-		if (num68 != 0)
+		int lastman = value.lastman;
+		if (lastman != 0)
 		{
 			ProtoWriter.WriteFieldHeader(72, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num68, dest);
+			ProtoWriter.WriteInt32(lastman, dest);
 		}
-		int num69 = value.survive;
-		if (num69 != 0)
+		int survive = value.survive;
+		if (survive != 0)
 		{
 			ProtoWriter.WriteFieldHeader(73, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num69, dest);
+			ProtoWriter.WriteInt32(survive, dest);
 		}
-		int num70 = value.siegepoint;
-		if (num70 != 0)
+		int siegepoint = value.siegepoint;
+		if (siegepoint != 0)
 		{
 			ProtoWriter.WriteFieldHeader(74, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num70, dest);
+			ProtoWriter.WriteInt32(siegepoint, dest);
 		}
-		int num71 = value.siegegold;
-		if (num71 != 0)
+		int siegegold = value.siegegold;
+		if (siegegold != 0)
 		{
 			ProtoWriter.WriteFieldHeader(75, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num71, dest);
+			ProtoWriter.WriteInt32(siegegold, dest);
 		}
-		int num72 = value.siegeiron;
-		if (num72 != 0)
+		int siegeiron = value.siegeiron;
+		if (siegeiron != 0)
 		{
 			ProtoWriter.WriteFieldHeader(76, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num72, dest);
+			ProtoWriter.WriteInt32(siegeiron, dest);
 		}
-		int num73 = value.siegefood;
-		if (num73 != 0)
+		int siegefood = value.siegefood;
+		if (siegefood != 0)
 		{
 			ProtoWriter.WriteFieldHeader(77, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num73, dest);
+			ProtoWriter.WriteInt32(siegefood, dest);
 		}
-		int num74 = value.siegegem;
-		if (num74 != 0)
+		int siegegem = value.siegegem;
+		if (siegegem != 0)
 		{
 			ProtoWriter.WriteFieldHeader(78, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num74, dest);
+			ProtoWriter.WriteInt32(siegegem, dest);
 		}
 		// Another gap, from 78 to 82. siegeleague is field 82 on the wire, whatever its place
 		// among the members.
-		int num75 = value.siegeleague;
-		if (num75 != 0)
+		int siegeleague = value.siegeleague;
+		if (siegeleague != 0)
 		{
 			ProtoWriter.WriteFieldHeader(82, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num75, dest);
+			ProtoWriter.WriteInt32(siegeleague, dest);
 		}
-		int num76 = value.tower;
-		if (num76 != 0)
+		int tower = value.tower;
+		if (tower != 0)
 		{
 			ProtoWriter.WriteFieldHeader(83, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num76, dest);
+			ProtoWriter.WriteInt32(tower, dest);
 		}
-		int num77 = value.maxskillhero;
-		if (num77 != 0)
+		int maxskillhero = value.maxskillhero;
+		if (maxskillhero != 0)
 		{
 			ProtoWriter.WriteFieldHeader(84, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num77, dest);
+			ProtoWriter.WriteInt32(maxskillhero, dest);
 		}
-		int num78 = value.heronumber;
-		if (num78 != 0)
+		int heronumber = value.heronumber;
+		if (heronumber != 0)
 		{
 			ProtoWriter.WriteFieldHeader(85, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num78, dest);
+			ProtoWriter.WriteInt32(heronumber, dest);
 		}
-		int num79 = value.lvtownhall;
-		if (num79 != 0)
+		int lvtownhall = value.lvtownhall;
+		if (lvtownhall != 0)
 		{
 			ProtoWriter.WriteFieldHeader(86, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num79, dest);
+			ProtoWriter.WriteInt32(lvtownhall, dest);
 		}
-		int num80 = value.lvblack;
-		if (num80 != 0)
+		int lvblack = value.lvblack;
+		if (lvblack != 0)
 		{
 			ProtoWriter.WriteFieldHeader(87, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num80, dest);
+			ProtoWriter.WriteInt32(lvblack, dest);
 		}
-		int num81 = value.lvherohall;
-		if (num81 != 0)
+		int lvherohall = value.lvherohall;
+		if (lvherohall != 0)
 		{
 			ProtoWriter.WriteFieldHeader(88, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num81, dest);
+			ProtoWriter.WriteInt32(lvherohall, dest);
 		}
-		int num82 = value.firstsiege;
-		if (num82 != 0)
+		int firstsiege = value.firstsiege;
+		if (firstsiege != 0)
 		{
 			ProtoWriter.WriteFieldHeader(89, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num82, dest);
+			ProtoWriter.WriteInt32(firstsiege, dest);
 		}
-		int num83 = value.firstinfinity;
-		if (num83 != 0)
+		int firstinfinity = value.firstinfinity;
+		if (firstinfinity != 0)
 		{
 			ProtoWriter.WriteFieldHeader(90, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num83, dest);
+			ProtoWriter.WriteInt32(firstinfinity, dest);
 		}
-		int num84 = value.firstarena;
-		if (num84 != 0)
+		int firstarena = value.firstarena;
+		if (firstarena != 0)
 		{
 			ProtoWriter.WriteFieldHeader(91, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num84, dest);
+			ProtoWriter.WriteInt32(firstarena, dest);
 		}
-		int num85 = value.firstroyal;
-		if (num85 != 0)
+		int firstroyal = value.firstroyal;
+		if (firstroyal != 0)
 		{
 			ProtoWriter.WriteFieldHeader(92, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num85, dest);
+			ProtoWriter.WriteInt32(firstroyal, dest);
 		}
-		int num86 = value.infinitymax;
-		if (num86 != 0)
+		int infinitymax = value.infinitymax;
+		if (infinitymax != 0)
 		{
 			ProtoWriter.WriteFieldHeader(93, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num86, dest);
+			ProtoWriter.WriteInt32(infinitymax, dest);
 		}
-		int num87 = value.ttakefriendnum;
-		if (num87 != 0)
+		int ttakefriendnum = value.ttakefriendnum;
+		if (ttakefriendnum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(94, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num87, dest);
+			ProtoWriter.WriteInt32(ttakefriendnum, dest);
 		}
-		int num88 = value.dweekdungeon;
-		if (num88 != 0)
+		int dweekdungeon = value.dweekdungeon;
+		if (dweekdungeon != 0)
 		{
 			ProtoWriter.WriteFieldHeader(95, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num88, dest);
+			ProtoWriter.WriteInt32(dweekdungeon, dest);
 		}
-		int num89 = value.dmythicartifact;
-		if (num89 != 0)
+		int dmythicartifact = value.dmythicartifact;
+		if (dmythicartifact != 0)
 		{
 			ProtoWriter.WriteFieldHeader(96, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num89, dest);
+			ProtoWriter.WriteInt32(dmythicartifact, dest);
 		}
-		int num90 = value.tmythicartifact;
-		if (num90 != 0)
+		int tmythicartifact = value.tmythicartifact;
+		if (tmythicartifact != 0)
 		{
 			ProtoWriter.WriteFieldHeader(97, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num90, dest);
+			ProtoWriter.WriteInt32(tmythicartifact, dest);
 		}
-		int num91 = value.dbreaktower;
-		if (num91 != 0)
+		int dbreaktower = value.dbreaktower;
+		if (dbreaktower != 0)
 		{
 			ProtoWriter.WriteFieldHeader(98, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num91, dest);
+			ProtoWriter.WriteInt32(dbreaktower, dest);
 		}
 		// Another gap, from 98 to 101. resettime is written only when it is non-zero, like the
 		// counters, so a zero value is never sent.
-		int num92 = value.resettime;
-		if (num92 != 0)
+		int resettime = value.resettime;
+		if (resettime != 0)
 		{
 			ProtoWriter.WriteFieldHeader(101, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num92, dest);
+			ProtoWriter.WriteInt32(resettime, dest);
 		}
-		int num93 = value.tweekdungeon;
-		if (num93 != 0)
+		int tweekdungeon = value.tweekdungeon;
+		if (tweekdungeon != 0)
 		{
 			ProtoWriter.WriteFieldHeader(102, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num93, dest);
+			ProtoWriter.WriteInt32(tweekdungeon, dest);
 		}
-		int num94 = value.dcampwinT;
-		if (num94 != 0)
+		int dcampwinT = value.dcampwinT;
+		if (dcampwinT != 0)
 		{
 			ProtoWriter.WriteFieldHeader(103, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num94, dest);
+			ProtoWriter.WriteInt32(dcampwinT, dest);
 		}
-		int num95 = value.dcampwinD;
-		if (num95 != 0)
+		int dcampwinD = value.dcampwinD;
+		if (dcampwinD != 0)
 		{
 			ProtoWriter.WriteFieldHeader(104, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num95, dest);
+			ProtoWriter.WriteInt32(dcampwinD, dest);
 		}
-		int num96 = value.dcampwinR;
-		if (num96 != 0)
+		int dcampwinR = value.dcampwinR;
+		if (dcampwinR != 0)
 		{
 			ProtoWriter.WriteFieldHeader(105, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num96, dest);
+			ProtoWriter.WriteInt32(dcampwinR, dest);
 		}
-		int num97 = value.dcampwinM;
-		if (num97 != 0)
+		int dcampwinM = value.dcampwinM;
+		if (dcampwinM != 0)
 		{
 			ProtoWriter.WriteFieldHeader(106, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num97, dest);
+			ProtoWriter.WriteInt32(dcampwinM, dest);
 		}
-		int num98 = value.dcampwinH;
-		if (num98 != 0)
+		int dcampwinH = value.dcampwinH;
+		if (dcampwinH != 0)
 		{
 			ProtoWriter.WriteFieldHeader(107, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num98, dest);
+			ProtoWriter.WriteInt32(dcampwinH, dest);
 		}
-		int num99 = value.dcampsiege;
-		if (num99 != 0)
+		int dcampsiege = value.dcampsiege;
+		if (dcampsiege != 0)
 		{
 			ProtoWriter.WriteFieldHeader(108, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num99, dest);
+			ProtoWriter.WriteInt32(dcampsiege, dest);
 		}
-		int num100 = value.dcampsiegewin;
-		if (num100 != 0)
+		int dcampsiegewin = value.dcampsiegewin;
+		if (dcampsiegewin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(109, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num100, dest);
+			ProtoWriter.WriteInt32(dcampsiegewin, dest);
 		}
-		int num101 = value.dcampsiegehardwin;
-		if (num101 != 0)
+		int dcampsiegehardwin = value.dcampsiegehardwin;
+		if (dcampsiegehardwin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(110, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num101, dest);
+			ProtoWriter.WriteInt32(dcampsiegehardwin, dest);
 		}
-		int num102 = value.dtakefriendnum;
-		if (num102 != 0)
+		int dtakefriendnum = value.dtakefriendnum;
+		if (dtakefriendnum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(111, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num102, dest);
+			ProtoWriter.WriteInt32(dtakefriendnum, dest);
 		}
-		int num103 = value.tlvtanker;
-		if (num103 != 0)
+		int tlvtanker = value.tlvtanker;
+		if (tlvtanker != 0)
 		{
 			ProtoWriter.WriteFieldHeader(112, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num103, dest);
+			ProtoWriter.WriteInt32(tlvtanker, dest);
 		}
-		int num104 = value.tlvwarrior;
-		if (num104 != 0)
+		int tlvwarrior = value.tlvwarrior;
+		if (tlvwarrior != 0)
 		{
 			ProtoWriter.WriteFieldHeader(113, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num104, dest);
+			ProtoWriter.WriteInt32(tlvwarrior, dest);
 		}
-		int num105 = value.tlvranger;
-		if (num105 != 0)
+		int tlvranger = value.tlvranger;
+		if (tlvranger != 0)
 		{
 			ProtoWriter.WriteFieldHeader(114, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num105, dest);
+			ProtoWriter.WriteInt32(tlvranger, dest);
 		}
-		int num106 = value.tlvmagician;
-		if (num106 != 0)
+		int tlvmagician = value.tlvmagician;
+		if (tlvmagician != 0)
 		{
 			ProtoWriter.WriteFieldHeader(115, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num106, dest);
+			ProtoWriter.WriteInt32(tlvmagician, dest);
 		}
-		int num107 = value.tlvhealer;
-		if (num107 != 0)
+		int tlvhealer = value.tlvhealer;
+		if (tlvhealer != 0)
 		{
 			ProtoWriter.WriteFieldHeader(116, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num107, dest);
+			ProtoWriter.WriteInt32(tlvhealer, dest);
 		}
-		int num108 = value.tnumtanker;
-		if (num108 != 0)
+		int tnumtanker = value.tnumtanker;
+		if (tnumtanker != 0)
 		{
 			ProtoWriter.WriteFieldHeader(117, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num108, dest);
+			ProtoWriter.WriteInt32(tnumtanker, dest);
 		}
-		int num109 = value.tnumwarrior;
-		if (num109 != 0)
+		int tnumwarrior = value.tnumwarrior;
+		if (tnumwarrior != 0)
 		{
 			ProtoWriter.WriteFieldHeader(118, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num109, dest);
+			ProtoWriter.WriteInt32(tnumwarrior, dest);
 		}
-		int num110 = value.tnumranger;
-		if (num110 != 0)
+		int tnumranger = value.tnumranger;
+		if (tnumranger != 0)
 		{
 			ProtoWriter.WriteFieldHeader(119, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num110, dest);
+			ProtoWriter.WriteInt32(tnumranger, dest);
 		}
-		int num111 = value.tnummagician;
-		if (num111 != 0)
+		int tnummagician = value.tnummagician;
+		if (tnummagician != 0)
 		{
 			ProtoWriter.WriteFieldHeader(120, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num111, dest);
+			ProtoWriter.WriteInt32(tnummagician, dest);
 		}
-		int num112 = value.tnumhealer;
-		if (num112 != 0)
+		int tnumhealer = value.tnumhealer;
+		if (tnumhealer != 0)
 		{
 			ProtoWriter.WriteFieldHeader(121, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num112, dest);
+			ProtoWriter.WriteInt32(tnumhealer, dest);
 		}
-		int num113 = value.tuptanker;
-		if (num113 != 0)
+		int tuptanker = value.tuptanker;
+		if (tuptanker != 0)
 		{
 			ProtoWriter.WriteFieldHeader(122, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num113, dest);
+			ProtoWriter.WriteInt32(tuptanker, dest);
 		}
-		int num114 = value.tupwarrior;
-		if (num114 != 0)
+		int tupwarrior = value.tupwarrior;
+		if (tupwarrior != 0)
 		{
 			ProtoWriter.WriteFieldHeader(123, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num114, dest);
+			ProtoWriter.WriteInt32(tupwarrior, dest);
 		}
-		int num115 = value.tupranger;
-		if (num115 != 0)
+		int tupranger = value.tupranger;
+		if (tupranger != 0)
 		{
 			ProtoWriter.WriteFieldHeader(124, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num115, dest);
+			ProtoWriter.WriteInt32(tupranger, dest);
 		}
-		int num116 = value.tupmagician;
-		if (num116 != 0)
+		int tupmagician = value.tupmagician;
+		if (tupmagician != 0)
 		{
 			ProtoWriter.WriteFieldHeader(125, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num116, dest);
+			ProtoWriter.WriteInt32(tupmagician, dest);
 		}
-		int num117 = value.tuphealer;
-		if (num117 != 0)
+		int tuphealer = value.tuphealer;
+		if (tuphealer != 0)
 		{
 			ProtoWriter.WriteFieldHeader(126, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num117, dest);
+			ProtoWriter.WriteInt32(tuphealer, dest);
 		}
-		int num118 = value.tskilltanker;
-		if (num118 != 0)
+		int tskilltanker = value.tskilltanker;
+		if (tskilltanker != 0)
 		{
 			ProtoWriter.WriteFieldHeader(127, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num118, dest);
+			ProtoWriter.WriteInt32(tskilltanker, dest);
 		}
 		// Field 128 still fits a two-byte header: 128 << 3 = 1024, below the two-byte limit of
 		// 16384.
-		int num119 = value.tskillwarrior;
-		if (num119 != 0)
+		int tskillwarrior = value.tskillwarrior;
+		if (tskillwarrior != 0)
 		{
 			ProtoWriter.WriteFieldHeader(128, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num119, dest);
+			ProtoWriter.WriteInt32(tskillwarrior, dest);
 		}
-		int num120 = value.tskillranger;
-		if (num120 != 0)
+		int tskillranger = value.tskillranger;
+		if (tskillranger != 0)
 		{
 			ProtoWriter.WriteFieldHeader(129, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num120, dest);
+			ProtoWriter.WriteInt32(tskillranger, dest);
 		}
-		int num121 = value.tskillmagician;
-		if (num121 != 0)
+		int tskillmagician = value.tskillmagician;
+		if (tskillmagician != 0)
 		{
 			ProtoWriter.WriteFieldHeader(130, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num121, dest);
+			ProtoWriter.WriteInt32(tskillmagician, dest);
 		}
-		int num122 = value.tskillhealer;
-		if (num122 != 0)
+		int tskillhealer = value.tskillhealer;
+		if (tskillhealer != 0)
 		{
 			ProtoWriter.WriteFieldHeader(131, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num122, dest);
+			ProtoWriter.WriteInt32(tskillhealer, dest);
 		}
-		int num123 = value.tcampwinT;
-		if (num123 != 0)
+		int tcampwinT = value.tcampwinT;
+		if (tcampwinT != 0)
 		{
 			ProtoWriter.WriteFieldHeader(132, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num123, dest);
+			ProtoWriter.WriteInt32(tcampwinT, dest);
 		}
-		int num124 = value.tcampwinD;
-		if (num124 != 0)
+		int tcampwinD = value.tcampwinD;
+		if (tcampwinD != 0)
 		{
 			ProtoWriter.WriteFieldHeader(133, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num124, dest);
+			ProtoWriter.WriteInt32(tcampwinD, dest);
 		}
-		int num125 = value.tcampwinR;
-		if (num125 != 0)
+		int tcampwinR = value.tcampwinR;
+		if (tcampwinR != 0)
 		{
 			ProtoWriter.WriteFieldHeader(134, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num125, dest);
+			ProtoWriter.WriteInt32(tcampwinR, dest);
 		}
-		int num126 = value.tcampwinM;
-		if (num126 != 0)
+		int tcampwinM = value.tcampwinM;
+		if (tcampwinM != 0)
 		{
 			ProtoWriter.WriteFieldHeader(135, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num126, dest);
+			ProtoWriter.WriteInt32(tcampwinM, dest);
 		}
-		int num127 = value.tcampwinH;
-		if (num127 != 0)
+		int tcampwinH = value.tcampwinH;
+		if (tcampwinH != 0)
 		{
 			ProtoWriter.WriteFieldHeader(136, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num127, dest);
+			ProtoWriter.WriteInt32(tcampwinH, dest);
 		}
-		int num128 = value.tcampnormal;
-		if (num128 != 0)
+		int tcampnormal = value.tcampnormal;
+		if (tcampnormal != 0)
 		{
 			ProtoWriter.WriteFieldHeader(137, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num128, dest);
+			ProtoWriter.WriteInt32(tcampnormal, dest);
 		}
-		int num129 = value.tcamphard;
-		if (num129 != 0)
+		int tcamphard = value.tcamphard;
+		if (tcamphard != 0)
 		{
 			ProtoWriter.WriteFieldHeader(138, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num129, dest);
+			ProtoWriter.WriteInt32(tcamphard, dest);
 		}
-		int num130 = value.tcamphell;
-		if (num130 != 0)
+		int tcamphell = value.tcamphell;
+		if (tcamphell != 0)
 		{
 			ProtoWriter.WriteFieldHeader(139, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num130, dest);
+			ProtoWriter.WriteInt32(tcamphell, dest);
 		}
-		int num131 = value.tcampwinnormal;
-		if (num131 != 0)
+		int tcampwinnormal = value.tcampwinnormal;
+		if (tcampwinnormal != 0)
 		{
 			ProtoWriter.WriteFieldHeader(140, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num131, dest);
+			ProtoWriter.WriteInt32(tcampwinnormal, dest);
 		}
-		int num132 = value.tcampwinhard;
-		if (num132 != 0)
+		int tcampwinhard = value.tcampwinhard;
+		if (tcampwinhard != 0)
 		{
 			ProtoWriter.WriteFieldHeader(141, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num132, dest);
+			ProtoWriter.WriteInt32(tcampwinhard, dest);
 		}
-		int num133 = value.tcampwinhell;
-		if (num133 != 0)
+		int tcampwinhell = value.tcampwinhell;
+		if (tcampwinhell != 0)
 		{
 			ProtoWriter.WriteFieldHeader(142, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num133, dest);
+			ProtoWriter.WriteInt32(tcampwinhell, dest);
 		}
-		int num134 = value.tconnectfriend;
-		if (num134 != 0)
+		int tconnectfriend = value.tconnectfriend;
+		if (tconnectfriend != 0)
 		{
 			ProtoWriter.WriteFieldHeader(143, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num134, dest);
+			ProtoWriter.WriteInt32(tconnectfriend, dest);
 		}
-		int num135 = value.tgetappellation;
-		if (num135 != 0)
+		int tgetappellation = value.tgetappellation;
+		if (tgetappellation != 0)
 		{
 			ProtoWriter.WriteFieldHeader(144, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num135, dest);
+			ProtoWriter.WriteInt32(tgetappellation, dest);
 		}
-		int num136 = value.tmakeguild;
-		if (num136 != 0)
+		int tmakeguild = value.tmakeguild;
+		if (tmakeguild != 0)
 		{
 			ProtoWriter.WriteFieldHeader(145, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num136, dest);
+			ProtoWriter.WriteInt32(tmakeguild, dest);
 		}
-		int num137 = value.tguildpeople;
-		if (num137 != 0)
+		int tguildpeople = value.tguildpeople;
+		if (tguildpeople != 0)
 		{
 			ProtoWriter.WriteFieldHeader(146, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num137, dest);
+			ProtoWriter.WriteInt32(tguildpeople, dest);
 		}
-		int num138 = value.tinfinity1;
-		if (num138 != 0)
+		int tinfinity1 = value.tinfinity1;
+		if (tinfinity1 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(147, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num138, dest);
+			ProtoWriter.WriteInt32(tinfinity1, dest);
 		}
-		int num139 = value.tinfinity2;
-		if (num139 != 0)
+		int tinfinity2 = value.tinfinity2;
+		if (tinfinity2 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(148, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num139, dest);
+			ProtoWriter.WriteInt32(tinfinity2, dest);
 		}
-		int num140 = value.tinfinity3;
-		if (num140 != 0)
+		int tinfinity3 = value.tinfinity3;
+		if (tinfinity3 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(149, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num140, dest);
+			ProtoWriter.WriteInt32(tinfinity3, dest);
 		}
-		int num141 = value.tinfinitymax1;
-		if (num141 != 0)
+		int tinfinitymax1 = value.tinfinitymax1;
+		if (tinfinitymax1 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(150, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num141, dest);
+			ProtoWriter.WriteInt32(tinfinitymax1, dest);
 		}
-		int num142 = value.tinfinitymax2;
-		if (num142 != 0)
+		int tinfinitymax2 = value.tinfinitymax2;
+		if (tinfinitymax2 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(151, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num142, dest);
+			ProtoWriter.WriteInt32(tinfinitymax2, dest);
 		}
-		int num143 = value.tinfinitymax3;
-		if (num143 != 0)
+		int tinfinitymax3 = value.tinfinitymax3;
+		if (tinfinitymax3 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(152, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num143, dest);
+			ProtoWriter.WriteInt32(tinfinitymax3, dest);
 		}
-		int num144 = value.tinfinityclear1;
-		if (num144 != 0)
+		int tinfinityclear1 = value.tinfinityclear1;
+		if (tinfinityclear1 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(153, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num144, dest);
+			ProtoWriter.WriteInt32(tinfinityclear1, dest);
 		}
-		int num145 = value.tinfinityclear2;
-		if (num145 != 0)
+		int tinfinityclear2 = value.tinfinityclear2;
+		if (tinfinityclear2 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(154, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num145, dest);
+			ProtoWriter.WriteInt32(tinfinityclear2, dest);
 		}
-		int num146 = value.tinfinityclear3;
-		if (num146 != 0)
+		int tinfinityclear3 = value.tinfinityclear3;
+		if (tinfinityclear3 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(155, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num146, dest);
+			ProtoWriter.WriteInt32(tinfinityclear3, dest);
 		}
-		int num147 = value.tarenachampion;
-		if (num147 != 0)
+		int tarenachampion = value.tarenachampion;
+		if (tarenachampion != 0)
 		{
 			ProtoWriter.WriteFieldHeader(156, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num147, dest);
+			ProtoWriter.WriteInt32(tarenachampion, dest);
 		}
-		int num148 = value.tweek1;
-		if (num148 != 0)
+		int tweek1 = value.tweek1;
+		if (tweek1 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(157, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num148, dest);
+			ProtoWriter.WriteInt32(tweek1, dest);
 		}
-		int num149 = value.tweek2;
-		if (num149 != 0)
+		int tweek2 = value.tweek2;
+		if (tweek2 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(158, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num149, dest);
+			ProtoWriter.WriteInt32(tweek2, dest);
 		}
-		int num150 = value.tweek3;
-		if (num150 != 0)
+		int tweek3 = value.tweek3;
+		if (tweek3 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(159, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num150, dest);
+			ProtoWriter.WriteInt32(tweek3, dest);
 		}
-		int num151 = value.tcampsiege;
-		if (num151 != 0)
+		int tcampsiege = value.tcampsiege;
+		if (tcampsiege != 0)
 		{
 			ProtoWriter.WriteFieldHeader(160, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num151, dest);
+			ProtoWriter.WriteInt32(tcampsiege, dest);
 		}
-		int num152 = value.tcampsiegewin;
-		if (num152 != 0)
+		int tcampsiegewin = value.tcampsiegewin;
+		if (tcampsiegewin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(161, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num152, dest);
+			ProtoWriter.WriteInt32(tcampsiegewin, dest);
 		}
-		int num153 = value.tbuildhouse;
-		if (num153 != 0)
+		int tbuildhouse = value.tbuildhouse;
+		if (tbuildhouse != 0)
 		{
 			ProtoWriter.WriteFieldHeader(162, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num153, dest);
+			ProtoWriter.WriteInt32(tbuildhouse, dest);
 		}
-		int num154 = value.tbuildmagic;
-		if (num154 != 0)
+		int tbuildmagic = value.tbuildmagic;
+		if (tbuildmagic != 0)
 		{
 			ProtoWriter.WriteFieldHeader(163, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num154, dest);
+			ProtoWriter.WriteInt32(tbuildmagic, dest);
 		}
-		int num155 = value.tbuildalchemy;
-		if (num155 != 0)
+		int tbuildalchemy = value.tbuildalchemy;
+		if (tbuildalchemy != 0)
 		{
 			ProtoWriter.WriteFieldHeader(164, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num155, dest);
+			ProtoWriter.WriteInt32(tbuildalchemy, dest);
 		}
-		int num156 = value.tbuild1;
-		if (num156 != 0)
+		int tbuild1 = value.tbuild1;
+		if (tbuild1 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(165, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num156, dest);
+			ProtoWriter.WriteInt32(tbuild1, dest);
 		}
-		int num157 = value.tbuild2;
-		if (num157 != 0)
+		int tbuild2 = value.tbuild2;
+		if (tbuild2 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(166, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num157, dest);
+			ProtoWriter.WriteInt32(tbuild2, dest);
 		}
-		int num158 = value.tbuild3;
-		if (num158 != 0)
+		int tbuild3 = value.tbuild3;
+		if (tbuild3 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(167, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num158, dest);
+			ProtoWriter.WriteInt32(tbuild3, dest);
 		}
-		int num159 = value.tbuild4;
-		if (num159 != 0)
+		int tbuild4 = value.tbuild4;
+		if (tbuild4 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(168, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num159, dest);
+			ProtoWriter.WriteInt32(tbuild4, dest);
 		}
-		int num160 = value.texpdungeon;
-		if (num160 != 0)
+		int texpdungeon = value.texpdungeon;
+		if (texpdungeon != 0)
 		{
 			ProtoWriter.WriteFieldHeader(169, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num160, dest);
+			ProtoWriter.WriteInt32(texpdungeon, dest);
 		}
-		int num161 = value.tevolvehero;
-		if (num161 != 0)
+		int tevolvehero = value.tevolvehero;
+		if (tevolvehero != 0)
 		{
 			ProtoWriter.WriteFieldHeader(170, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num161, dest);
+			ProtoWriter.WriteInt32(tevolvehero, dest);
 		}
-		int num162 = value.tartifactpromotion;
-		if (num162 != 0)
+		int tartifactpromotion = value.tartifactpromotion;
+		if (tartifactpromotion != 0)
 		{
 			ProtoWriter.WriteFieldHeader(171, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num162, dest);
+			ProtoWriter.WriteInt32(tartifactpromotion, dest);
 		}
-		int num163 = value.tartifactrankup;
-		if (num163 != 0)
+		int tartifactrankup = value.tartifactrankup;
+		if (tartifactrankup != 0)
 		{
 			ProtoWriter.WriteFieldHeader(172, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num163, dest);
+			ProtoWriter.WriteInt32(tartifactrankup, dest);
 		}
-		int num164 = value.tartifactoption;
-		if (num164 != 0)
+		int tartifactoption = value.tartifactoption;
+		if (tartifactoption != 0)
 		{
 			ProtoWriter.WriteFieldHeader(173, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num164, dest);
+			ProtoWriter.WriteInt32(tartifactoption, dest);
 		}
-		int num165 = value.tcompose;
-		if (num165 != 0)
+		int tcompose = value.tcompose;
+		if (tcompose != 0)
 		{
 			ProtoWriter.WriteFieldHeader(174, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num165, dest);
+			ProtoWriter.WriteInt32(tcompose, dest);
 		}
-		int num166 = value.dcamphardwin;
-		if (num166 != 0)
+		int dcamphardwin = value.dcamphardwin;
+		if (dcamphardwin != 0)
 		{
 			ProtoWriter.WriteFieldHeader(175, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num166, dest);
+			ProtoWriter.WriteInt32(dcamphardwin, dest);
 		}
-		int num167 = value.dchallenge;
-		if (num167 != 0)
+		int dchallenge = value.dchallenge;
+		if (dchallenge != 0)
 		{
 			ProtoWriter.WriteFieldHeader(176, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num167, dest);
+			ProtoWriter.WriteInt32(dchallenge, dest);
 		}
 		// questindex follows the zero rule too. An index of 0 is never sent, so a reader must
 		// treat a missing field 177 as index 0.
-		int num168 = value.questindex;
-		if (num168 != 0)
+		int questindex = value.questindex;
+		if (questindex != 0)
 		{
 			ProtoWriter.WriteFieldHeader(177, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num168, dest);
+			ProtoWriter.WriteInt32(questindex, dest);
 		}
-		int num169 = value.questcount;
-		if (num169 != 0)
+		int questcount = value.questcount;
+		if (questcount != 0)
 		{
 			ProtoWriter.WriteFieldHeader(178, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num169, dest);
+			ProtoWriter.WriteInt32(questcount, dest);
 		}
-		int num170 = value.dinfinityclear;
-		if (num170 != 0)
+		int dinfinityclear = value.dinfinityclear;
+		if (dinfinityclear != 0)
 		{
 			ProtoWriter.WriteFieldHeader(179, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num170, dest);
+			ProtoWriter.WriteInt32(dinfinityclear, dest);
 		}
 		// Field 180 is the highest number written here. Anything after it in the output comes only
 		// from the extension data.
-		int num171 = value.tdefence;
-		if (num171 != 0)
+		int tdefence = value.tdefence;
+		if (tdefence != 0)
 		{
 			ProtoWriter.WriteFieldHeader(180, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num171, dest);
+			ProtoWriter.WriteInt32(tdefence, dest);
 		}
 		// Writes back any fields held in the object's extension data, such as fields with numbers
 		// this method never writes that were kept from an earlier read, so a read-then-write keeps
