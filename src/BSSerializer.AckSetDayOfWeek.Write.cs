@@ -64,10 +64,9 @@ public sealed partial class BSSerializer : TypeModel
                 ProtoWriter.ThrowEnumException(dest, code);
             }
         }
-        int day = instance.day;
         // Day is always written, even when zero.
         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoWriter.WriteInt32(day, dest);
+        ProtoWriter.WriteInt32(instance.day, dest);
         ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

@@ -63,8 +63,7 @@ using BS;
 						// If field 2 appears more than once, each read overwrites the last. The
 						// final value on the wire wins, for example 5 then 9 leaves icon = 9. Any
 						// Int32 is accepted here, with no range check.
-						int icon = source.ReadInt32();
-						instance.icon = icon;
+						instance.icon = source.ReadInt32();
 					}
 				}
 				else

@@ -2,7 +2,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 {
 	private static void Write(BS.AckSetPushBlocks instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)((object)instance).GetType() != (object)typeof(BS.AckSetPushBlocks)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckSetPushBlocks), ((object)instance).GetType());
+        if(instance.GetType() != typeof(BS.AckSetPushBlocks)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.AckSetPushBlocks), instance.GetType());
         BS.ProtocolCode code = instance.code;
         // The default code is left out; an absent field reads back as that default.
         if(code != BS.ProtocolCode.STATUS_OK) {
@@ -22,16 +22,15 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         if(types == null) {
         } else
         {
-            System.Collections.Generic.List<BS.PushTypeInfo> list = types;
-            foreach(BS.PushTypeInfo item in list) {
+            foreach(BS.PushTypeInfo item in types) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
                 // Each entry becomes a length-prefixed sub-message under its own field 2 header.
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object)item, dest);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, dest);
                 Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 	private static BS.AckSetPushBlocks Read(BS.AckSetPushBlocks instance, ProtoBuf.ProtoReader source)
     {
@@ -59,7 +58,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                     } while(source.TryReadFieldHeader(2));
                     break;
                 default:
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }

@@ -14,11 +14,10 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
         while ((field = reader.ReadFieldHeader()) > 0) {
             // Created lazily on the first field so a caller-supplied object is merged into, not
             // replaced.
-            if ((object)value == null) {
-                BS.AckSignUp created = new BS.AckSignUp();
+            if (value == null) {
+                value = new BS.AckSignUp();
                 // Registers the new object with the reader before its fields are read.
-                ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-                value = created;
+                ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             int number;
             string text;
@@ -60,15 +59,14 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
                     break;
                 default:
                     // Unrecognised field numbers are kept as extension data.
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
         // An empty message still yields a fresh object.
-        if ((object)value == null) {
-            BS.AckSignUp created = new BS.AckSignUp();
-            ProtoBuf.ProtoReader.NoteObject((object)created, reader);
-            value = created;
+        if (value == null) {
+            value = new BS.AckSignUp();
+            ProtoBuf.ProtoReader.NoteObject(value, reader);
         }
         return value;
     }

@@ -87,12 +87,11 @@ sealed public partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // and the last value read wins.
         while ((fieldNumber = source.ReadFieldHeader()) > 0) {
             switch (fieldNumber) {case 1:
-                if (instance == (object) null) {
-                    global::BS.AckTime newinst = new global::BS.AckTime();
+                if (instance == null) {
+                    instance = new global::BS.AckTime();
                     // Registers the new object with the reader before any field is stored, so
                     // later references within the stream can resolve to it.
-                    ProtoBuf.ProtoReader.NoteObject((object) newinst, source);
-                    instance = newinst;
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 int codeValue = source.ReadInt32();
                 // Codes outside the accepted set throw instead of being stored as an undefined
@@ -105,48 +104,40 @@ sealed public partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 instance.code = code;
                 break;
             case 2:
-                if (instance == (object) null) {
-                    global::BS.AckTime newinst2 = new global::BS.AckTime();
-                    ProtoBuf.ProtoReader.NoteObject((object) newinst2, source);
-                    instance = newinst2;
+                if (instance == null) {
+                    instance = new global::BS.AckTime();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                long clientTime = source.ReadInt64();
-                instance.clientTime = clientTime;
+                instance.clientTime = source.ReadInt64();
                 break;
             case 3:
-                if (instance == (object) null) {
-                    global::BS.AckTime newinst3 = new global::BS.AckTime();
-                    ProtoBuf.ProtoReader.NoteObject((object) newinst3, source);
-                    instance = newinst3;
+                if (instance == null) {
+                    instance = new global::BS.AckTime();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                long serverTime = source.ReadInt64();
-                instance.serverTime = serverTime;
+                instance.serverTime = source.ReadInt64();
                 break;
             case 4:
-                if (instance == (object) null) {
-                    global::BS.AckTime newinst4 = new global::BS.AckTime();
-                    ProtoBuf.ProtoReader.NoteObject((object) newinst4, source);
-                    instance = newinst4;
+                if (instance == null) {
+                    instance = new global::BS.AckTime();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                int timezoneOffset = source.ReadInt32();
-                instance.serverTimezoneOffset = timezoneOffset;
+                instance.serverTimezoneOffset = source.ReadInt32();
                 break;
             default:
-                if (instance == (object) null) {
-                    global::BS.AckTime newinst5 = new global::BS.AckTime();
-                    ProtoBuf.ProtoReader.NoteObject((object) newinst5, source);
-                    instance = newinst5;
+                if (instance == null) {
+                    instance = new global::BS.AckTime();
+                    ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                source.AppendExtensionData((ProtoBuf.IExtensible) instance);
+                source.AppendExtensionData(instance);
                 break;
         }
         }
         // An empty message reads no fields, so the object is created here instead; callers never
         // get null back from this method.
-        if (instance == (object) null) {
-            global::BS.AckTime newinst6 = new global::BS.AckTime();
-            ProtoBuf.ProtoReader.NoteObject((object) newinst6, source);
-            instance = newinst6;
+        if (instance == null) {
+            instance = new global::BS.AckTime();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }

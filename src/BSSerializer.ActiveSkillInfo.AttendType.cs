@@ -7,25 +7,20 @@ public sealed partial class BSSerializer : TypeModel
 		// Exact-type check: a subclass would carry fields this writer does not know, so it is
 		// rejected rather than written as the base type.
 		if(obj.GetType() != typeof(global::BS.ActiveSkillInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ActiveSkillInfo), obj.GetType());
-		int val00 = obj.level;
 		// Every field is always written, even when zero, because no default-value check is made.
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(val00, writer);
-		long val01 = obj.activetime;
+		ProtoWriter.WriteInt32(obj.level, writer);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(val01, writer);
-		long val02 = obj.cooltime;
+		ProtoWriter.WriteInt64(obj.activetime, writer);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(val02, writer);
-		long val03 = obj.startactivetime;
+		ProtoWriter.WriteInt64(obj.cooltime, writer);
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(val03, writer);
-		long val04 = obj.startcooltime;
+		ProtoWriter.WriteInt64(obj.startactivetime, writer);
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteInt64(val04, writer);
+		ProtoWriter.WriteInt64(obj.startcooltime, writer);
 		// Unknown fields captured on read are written back after the known ones, so a round trip
 		// keeps data from newer message versions.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 	private static global::BS.ActiveSkillInfo Read(global::BS.ActiveSkillInfo obj, ProtoReader reader)
 	{
@@ -39,36 +34,31 @@ public sealed partial class BSSerializer : TypeModel
 					// The object is created lazily on the first field, so a caller-supplied
 					// instance is filled in place instead of replaced.
 					if(obj == null) ProtoReader.NoteObject(obj = new global::BS.ActiveSkillInfo(), reader);
-					int newLateral00 = reader.ReadInt32();
-					obj.level = newLateral00;
+					obj.level = reader.ReadInt32();
 					continue;
 				}
 				case 2:
 				{
 					if(obj == null) ProtoReader.NoteObject(obj = new global::BS.ActiveSkillInfo(), reader);
-					long newLateral01 = reader.ReadInt64();
-					obj.activetime = newLateral01;
+					obj.activetime = reader.ReadInt64();
 					continue;
 				}
 				case 3:
 				{
 					if(obj == null) ProtoReader.NoteObject(obj = new global::BS.ActiveSkillInfo(), reader);
-					long newLateral02 = reader.ReadInt64();
-					obj.cooltime = newLateral02;
+					obj.cooltime = reader.ReadInt64();
 					continue;
 				}
 				case 4:
 				{
 					if(obj == null) ProtoReader.NoteObject(obj = new global::BS.ActiveSkillInfo(), reader);
-					long newLateral03 = reader.ReadInt64();
-					obj.startactivetime = newLateral03;
+					obj.startactivetime = reader.ReadInt64();
 					continue;
 				}
 				case 5:
 				{
 					if(obj == null) ProtoReader.NoteObject(obj = new global::BS.ActiveSkillInfo(), reader);
-					long newLateral04 = reader.ReadInt64();
-					obj.startcooltime = newLateral04;
+					obj.startcooltime = reader.ReadInt64();
 					continue;
 				}
 				default:
@@ -76,7 +66,7 @@ public sealed partial class BSSerializer : TypeModel
 					// Unrecognised field numbers still create the object, then their raw data is
 					// kept for writing back later.
 					if(obj == null) ProtoReader.NoteObject(obj = new global::BS.ActiveSkillInfo(), reader);
-					reader.AppendExtensionData((IExtensible)obj);
+					reader.AppendExtensionData(obj);
 					continue;
 				}
 			}
@@ -90,7 +80,7 @@ public sealed partial class BSSerializer : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Only the three named values are accepted, so an undefined numeric value cast to the enum
 		// throws instead of reaching the wire.
-		switch((global::BS.AttendType)value)
+		switch(value)
 		{
 			case global::BS.AttendType.ATTEND_NORMAL:
 			{
@@ -109,7 +99,7 @@ public sealed partial class BSSerializer : TypeModel
 			}
 			default:
 			{
-				ProtoWriter.ThrowEnumException(writer, (object)value);
+				ProtoWriter.ThrowEnumException(writer, value);
 				break;
 			}
 		}
@@ -121,15 +111,15 @@ public sealed partial class BSSerializer : TypeModel
 		{
 			case (int)global::BS.AttendType.ATTEND_NORMAL:
 			{
-				return (global::BS.AttendType)global::BS.AttendType.ATTEND_NORMAL;
+				return global::BS.AttendType.ATTEND_NORMAL;
 			}
 			case (int)global::BS.AttendType.ATTEND_SUPER:
 			{
-				return (global::BS.AttendType)global::BS.AttendType.ATTEND_SUPER;
+				return global::BS.AttendType.ATTEND_SUPER;
 			}
 			case (int)global::BS.AttendType.ATTEND_VIP:
 			{
-				return (global::BS.AttendType)global::BS.AttendType.ATTEND_VIP;
+				return global::BS.AttendType.ATTEND_VIP;
 			}
 			default:
 			{

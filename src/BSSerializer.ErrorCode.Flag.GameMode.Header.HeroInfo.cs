@@ -206,8 +206,8 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::BS.Flag value, global::ProtoBuf.ProtoWriter dest) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);// field specifier/wire-type
         switch(value) {
-            case global::BS.Flag.kFlagUpdateAppend: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::BS.Flag.kFlagUpdateDelete: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
+            case global::BS.Flag.kFlagUpdateAppend: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case global::BS.Flag.kFlagUpdateDelete: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -224,12 +224,12 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
     private static void Write(global::BS.GameMode value, global::ProtoBuf.ProtoWriter dest) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);// field specifier/wire-type
         switch(value) {
-            case global::BS.GameMode.kModeNormal: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest); break;
-            case global::BS.GameMode.kModeElite: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest); break;
-            case global::BS.GameMode.kModeActivity: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest); break;
-            case global::BS.GameMode.kModePVP: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest); break;
-            case global::BS.GameMode.kModeArena: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest); break;
-            case global::BS.GameMode.kModeRescue: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest); break;
+            case global::BS.GameMode.kModeNormal: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+            case global::BS.GameMode.kModeElite: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case global::BS.GameMode.kModeActivity: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            case global::BS.GameMode.kModePVP: global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+            case global::BS.GameMode.kModeArena: global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+            case global::BS.GameMode.kModeRescue: global::ProtoBuf.ProtoWriter.WriteInt32(5, dest); break;
             default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
         }
     }
@@ -249,26 +249,26 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::BS.Header value, global::ProtoBuf.ProtoWriter dest) {
         if(value.GetType() != typeof(global::BS.Header)) ThrowUnexpectedSubtype(typeof(global::BS.Header), value.GetType());
-        { uint tmp = value.token; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest); // value for field: token
-        global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest); }
-        { uint tmp = value.userid; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, dest); // value for field: userid
-        global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest); }
-        { uint tmp = value.hash; global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest); // value for field: hash
-        global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest); }
-        { uint tmp = value.nonce; global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, dest); // value for field: nonce
-        global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest); }
-        { uint tmp = value.reqid; global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest); // value for field: reqid
-        global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest); }
-        { uint tmp = value.code; global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, dest); // value for field: code
-        global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest); }
-        { uint tmp = value.size; global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, dest); // value for field: size
-        global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest); }
-        { uint tmp = value.errcode; global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Fixed32, dest); // value for field: errcode
-        global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest); }
-        { ulong tmp = value.flags; global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Fixed64, dest); // value for field: flags
-        global::ProtoBuf.ProtoWriter.WriteUInt64(tmp, dest); }
-        { ulong tmp = value.ts; global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Fixed64, dest); // value for field: ts
-        global::ProtoBuf.ProtoWriter.WriteUInt64(tmp, dest); }
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, dest); // value for field: token
+        global::ProtoBuf.ProtoWriter.WriteUInt32(value.token, dest); }
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, dest); // value for field: userid
+        global::ProtoBuf.ProtoWriter.WriteUInt32(value.userid, dest); }
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest); // value for field: hash
+        global::ProtoBuf.ProtoWriter.WriteUInt32(value.hash, dest); }
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, dest); // value for field: nonce
+        global::ProtoBuf.ProtoWriter.WriteUInt32(value.nonce, dest); }
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest); // value for field: reqid
+        global::ProtoBuf.ProtoWriter.WriteUInt32(value.reqid, dest); }
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, dest); // value for field: code
+        global::ProtoBuf.ProtoWriter.WriteUInt32(value.code, dest); }
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, dest); // value for field: size
+        global::ProtoBuf.ProtoWriter.WriteUInt32(value.size, dest); }
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Fixed32, dest); // value for field: errcode
+        global::ProtoBuf.ProtoWriter.WriteUInt32(value.errcode, dest); }
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Fixed64, dest); // value for field: flags
+        global::ProtoBuf.ProtoWriter.WriteUInt64(value.flags, dest); }
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Fixed64, dest); // value for field: ts
+        global::ProtoBuf.ProtoWriter.WriteUInt64(value.ts, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::BS.Header Read(global::BS.Header value, global::ProtoBuf.ProtoReader source) {
@@ -294,12 +294,12 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
     }
     private static void Write(global::BS.HeroInfo value, global::ProtoBuf.ProtoWriter dest) {
         if(value.GetType() != typeof(global::BS.HeroInfo)) ThrowUnexpectedSubtype(typeof(global::BS.HeroInfo), value.GetType());
-        { int tmp = value.level; global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); // value for field: level
-        global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest); }
-        { long tmp = value.respawntime; global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); // value for field: respawntime
-        global::ProtoBuf.ProtoWriter.WriteInt64(tmp, dest); }
-        { bool tmp = value.dead; global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); // value for field: dead
-        global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest); }
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); // value for field: level
+        global::ProtoBuf.ProtoWriter.WriteInt32(value.level, dest); }
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); // value for field: respawntime
+        global::ProtoBuf.ProtoWriter.WriteInt64(value.respawntime, dest); }
+        { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); // value for field: dead
+        global::ProtoBuf.ProtoWriter.WriteBoolean(value.dead, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 }

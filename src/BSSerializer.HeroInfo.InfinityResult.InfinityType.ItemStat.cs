@@ -18,56 +18,48 @@ public sealed partial class BSSerializer : TypeModel
           {
             if (value == null)
             {
-              HeroInfo heroInfo = new HeroInfo();
+              value = new HeroInfo();
               // Registering the new instance with the reader before filling it keeps it visible to
               // reference tracking while its fields are still being read.
-              ProtoReader.NoteObject((object) heroInfo, reader);
-              value = heroInfo;
+              ProtoReader.NoteObject(value, reader);
             }
-            int num2 = reader.ReadInt32();
-            value.level = num2;
+            value.level = reader.ReadInt32();
           }
           else if (fieldNumber == 2)
           {
             if (value == null)
             {
-              HeroInfo heroInfo = new HeroInfo();
-              ProtoReader.NoteObject((object) heroInfo, reader);
-              value = heroInfo;
+              value = new HeroInfo();
+              ProtoReader.NoteObject(value, reader);
             }
-            long num2 = reader.ReadInt64();
-            value.respawntime = num2;
+            value.respawntime = reader.ReadInt64();
           }
           else if (fieldNumber == 3)
           {
             if (value == null)
             {
-              HeroInfo heroInfo = new HeroInfo();
-              ProtoReader.NoteObject((object) heroInfo, reader);
-              value = heroInfo;
+              value = new HeroInfo();
+              ProtoReader.NoteObject(value, reader);
             }
-            bool num2 = reader.ReadBoolean();
-            value.dead = num2;
+            value.dead = reader.ReadBoolean();
           }
           else
           {
             if (value == null)
             {
-              HeroInfo heroInfo = new HeroInfo();
-              ProtoReader.NoteObject((object) heroInfo, reader);
-              value = heroInfo;
+              value = new HeroInfo();
+              ProtoReader.NoteObject(value, reader);
             }
             // Field numbers other than 1 to 3 are kept on the object as extension data, not
             // discarded. This means they can be written back unchanged even though this reader
             // does not understand them.
-            reader.AppendExtensionData((IExtensible) value);
+            reader.AppendExtensionData(value);
           }
         }
         if (value == null)
         {
-          HeroInfo heroInfo = new HeroInfo();
-          ProtoReader.NoteObject((object) heroInfo, reader);
-          value = heroInfo;
+          value = new HeroInfo();
+          ProtoReader.NoteObject(value, reader);
         }
 
         return value;
@@ -88,7 +80,7 @@ public sealed partial class BSSerializer : TypeModel
         {
           ProtoWriter.WriteInt32(1, writer);
         } else
-          ProtoWriter.ThrowEnumException(writer, (object) value);
+          ProtoWriter.ThrowEnumException(writer, value);
     }
 
     /// <summary>
@@ -152,7 +144,7 @@ public sealed partial class BSSerializer : TypeModel
           ProtoWriter.WriteInt32(7, writer);
         }
         else
-          ProtoWriter.ThrowEnumException(writer, (object) value);
+          ProtoWriter.ThrowEnumException(writer, value);
     }
 
     /// <summary>
@@ -248,7 +240,7 @@ public sealed partial class BSSerializer : TypeModel
           ProtoWriter.WriteInt32(9, writer);
         }
         else
-          ProtoWriter.ThrowEnumException(writer, (object) value);
+          ProtoWriter.ThrowEnumException(writer, value);
     }
 
     /// <summary>

@@ -39,27 +39,25 @@ public sealed partial class BSSerializer : TypeModel
                         {
                             // Created only when the caller passed null. A caller-supplied instance
                             // is used as it is and is not replaced.
-                            BS.Metric metric = new BS.Metric();
+                            // From here on, every later field in this message writes into this
+                            // same object.
+                            value = new BS.Metric();
                             // Registers the new instance with the reader right after construction,
                             // before any member is set. Each creation point does the same, so
                             // every Metric this method creates is recorded once with the reader,
                             // whichever field comes first. An instance passed in by the caller is
                             // never noted here.
-                            ProtoBuf.ProtoReader.NoteObject(metric, source);
-                            // From here on, every later field in this message writes into this
-                            // same object.
-                            value = metric;
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
                         // The field's payload must be consumed before the loop asks for the next
                         // header. A branch that set a member without calling ReadInt32 would make
                         // the next ReadFieldHeader read value bytes as a header and put the rest
                         // of the stream out of step. Keep this read even if a member is later
                         // dropped from the type.
-                        int num2 = source.ReadInt32();
                         // No range check is done: zero, negative numbers and large values are
                         // stored exactly as ReadInt32 returns them. If field 1 appears twice, the
                         // later value replaces the earlier one.
-                        value.daily = num2;
+                        value.daily = source.ReadInt32();
                         // continue goes straight to the next header and skips the extension-data
                         // step after the switch. That step is only for numbers this switch does
                         // not handle.
@@ -71,12 +69,10 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric2 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric2, source);
-                            value = metric2;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num3 = source.ReadInt32();
-                        value.dkill = num3;
+                        value.dkill = source.ReadInt32();
                         continue;
                     }
                 // Fields 3 to 45 all use the same three steps. Only the member they write changes.
@@ -84,12 +80,10 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric3 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric3, source);
-                            value = metric3;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num4 = source.ReadInt32();
-                        value.tkill = num4;
+                        value.tkill = source.ReadInt32();
                         continue;
                     }
                 // Each member is written by exactly one field number. Two cases that wrote the
@@ -98,48 +92,40 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric4 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric4, source);
-                            value = metric4;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num5 = source.ReadInt32();
-                        value.dboss = num5;
+                        value.dboss = source.ReadInt32();
                         continue;
                     }
                 case 5:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric5 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric5, source);
-                            value = metric5;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num6 = source.ReadInt32();
-                        value.tboss = num6;
+                        value.tboss = source.ReadInt32();
                         continue;
                     }
                 case 6:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric6 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric6, source);
-                            value = metric6;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num7 = source.ReadInt32();
-                        value.dexp = num7;
+                        value.dexp = source.ReadInt32();
                         continue;
                     }
                 case 7:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric7 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric7, source);
-                            value = metric7;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num8 = source.ReadInt32();
-                        value.texp = num8;
+                        value.texp = source.ReadInt32();
                         continue;
                     }
                 // From field 8 onward the numbers still run in sequence with no gaps, up to field
@@ -148,24 +134,20 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric8 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric8, source);
-                            value = metric8;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num9 = source.ReadInt32();
-                        value.daccountexp = num9;
+                        value.daccountexp = source.ReadInt32();
                         continue;
                     }
                 case 9:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric9 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric9, source);
-                            value = metric9;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num10 = source.ReadInt32();
-                        value.taccountexp = num10;
+                        value.taccountexp = source.ReadInt32();
                         continue;
                     }
                 // The ten fields from 10 to 19 are separate numbers. Setting one never changes the
@@ -174,48 +156,40 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric10 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric10, source);
-                            value = metric10;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num11 = source.ReadInt32();
-                        value.dcamp = num11;
+                        value.dcamp = source.ReadInt32();
                         continue;
                     }
                 case 11:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric11 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric11, source);
-                            value = metric11;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num12 = source.ReadInt32();
-                        value.tcamp = num12;
+                        value.tcamp = source.ReadInt32();
                         continue;
                     }
                 case 12:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric12 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric12, source);
-                            value = metric12;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num13 = source.ReadInt32();
-                        value.darena = num13;
+                        value.darena = source.ReadInt32();
                         continue;
                     }
                 case 13:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric13 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric13, source);
-                            value = metric13;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num14 = source.ReadInt32();
-                        value.tarena = num14;
+                        value.tarena = source.ReadInt32();
                         continue;
                     }
                 // Fields 14 and 15 are separate from the later fields 147 to 155, even though
@@ -225,120 +199,100 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric14 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric14, source);
-                            value = metric14;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num15 = source.ReadInt32();
-                        value.dinfinity = num15;
+                        value.dinfinity = source.ReadInt32();
                         continue;
                     }
                 case 15:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric15 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric15, source);
-                            value = metric15;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num16 = source.ReadInt32();
-                        value.tinfinity = num16;
+                        value.tinfinity = source.ReadInt32();
                         continue;
                     }
                 case 16:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric16 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric16, source);
-                            value = metric16;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num17 = source.ReadInt32();
-                        value.droyal = num17;
+                        value.droyal = source.ReadInt32();
                         continue;
                     }
                 case 17:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric17 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric17, source);
-                            value = metric17;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num18 = source.ReadInt32();
-                        value.troyal = num18;
+                        value.troyal = source.ReadInt32();
                         continue;
                     }
                 case 18:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric18 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric18, source);
-                            value = metric18;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num19 = source.ReadInt32();
-                        value.dreinforce = num19;
+                        value.dreinforce = source.ReadInt32();
                         continue;
                     }
                 case 19:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric19 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric19, source);
-                            value = metric19;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num20 = source.ReadInt32();
-                        value.treinforce = num20;
+                        value.treinforce = source.ReadInt32();
                         continue;
                     }
                 case 20:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric20 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric20, source);
-                            value = metric20;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num21 = source.ReadInt32();
-                        value.ddisassemble = num21;
+                        value.ddisassemble = source.ReadInt32();
                         continue;
                     }
                 case 21:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric21 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric21, source);
-                            value = metric21;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num22 = source.ReadInt32();
-                        value.tdisassemble = num22;
+                        value.tdisassemble = source.ReadInt32();
                         continue;
                     }
                 case 22:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric22 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric22, source);
-                            value = metric22;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num23 = source.ReadInt32();
-                        value.dsiege = num23;
+                        value.dsiege = source.ReadInt32();
                         continue;
                     }
                 case 23:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric23 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric23, source);
-                            value = metric23;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num24 = source.ReadInt32();
-                        value.tsiege = num24;
+                        value.tsiege = source.ReadInt32();
                         continue;
                     }
                 // Fields 24 to 27 write four distinct members. A stream that leaves any of them
@@ -348,264 +302,220 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric24 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric24, source);
-                            value = metric24;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num25 = source.ReadInt32();
-                        value.draid = num25;
+                        value.draid = source.ReadInt32();
                         continue;
                     }
                 case 25:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric25 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric25, source);
-                            value = metric25;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num26 = source.ReadInt32();
-                        value.traid = num26;
+                        value.traid = source.ReadInt32();
                         continue;
                     }
                 case 26:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric26 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric26, source);
-                            value = metric26;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num27 = source.ReadInt32();
-                        value.dguildraid = num27;
+                        value.dguildraid = source.ReadInt32();
                         continue;
                     }
                 case 27:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric27 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric27, source);
-                            value = metric27;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num28 = source.ReadInt32();
-                        value.tguildraid = num28;
+                        value.tguildraid = source.ReadInt32();
                         continue;
                     }
                 case 28:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric28 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric28, source);
-                            value = metric28;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num29 = source.ReadInt32();
-                        value.dhero = num29;
+                        value.dhero = source.ReadInt32();
                         continue;
                     }
                 case 29:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric29 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric29, source);
-                            value = metric29;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num30 = source.ReadInt32();
-                        value.thero = num30;
+                        value.thero = source.ReadInt32();
                         continue;
                     }
                 case 30:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric30 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric30, source);
-                            value = metric30;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num31 = source.ReadInt32();
-                        value.dgold = num31;
+                        value.dgold = source.ReadInt32();
                         continue;
                     }
                 case 31:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric31 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric31, source);
-                            value = metric31;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num32 = source.ReadInt32();
-                        value.tgold = num32;
+                        value.tgold = source.ReadInt32();
                         continue;
                     }
                 case 32:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric32 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric32, source);
-                            value = metric32;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num33 = source.ReadInt32();
-                        value.diron = num33;
+                        value.diron = source.ReadInt32();
                         continue;
                     }
                 case 33:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric33 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric33, source);
-                            value = metric33;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num34 = source.ReadInt32();
-                        value.tiron = num34;
+                        value.tiron = source.ReadInt32();
                         continue;
                     }
                 case 34:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric34 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric34, source);
-                            value = metric34;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num35 = source.ReadInt32();
-                        value.dfood = num35;
+                        value.dfood = source.ReadInt32();
                         continue;
                     }
                 case 35:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric35 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric35, source);
-                            value = metric35;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num36 = source.ReadInt32();
-                        value.tfood = num36;
+                        value.tfood = source.ReadInt32();
                         continue;
                     }
                 case 36:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric36 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric36, source);
-                            value = metric36;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num37 = source.ReadInt32();
-                        value.dheroup = num37;
+                        value.dheroup = source.ReadInt32();
                         continue;
                     }
                 case 37:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric37 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric37, source);
-                            value = metric37;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num38 = source.ReadInt32();
-                        value.theroup = num38;
+                        value.theroup = source.ReadInt32();
                         continue;
                     }
                 case 38:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric38 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric38, source);
-                            value = metric38;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num39 = source.ReadInt32();
-                        value.drefine = num39;
+                        value.drefine = source.ReadInt32();
                         continue;
                     }
                 case 39:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric39 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric39, source);
-                            value = metric39;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num40 = source.ReadInt32();
-                        value.trefine = num40;
+                        value.trefine = source.ReadInt32();
                         continue;
                     }
                 case 40:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric40 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric40, source);
-                            value = metric40;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num41 = source.ReadInt32();
-                        value.dskillup = num41;
+                        value.dskillup = source.ReadInt32();
                         continue;
                     }
                 case 41:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric41 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric41, source);
-                            value = metric41;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num42 = source.ReadInt32();
-                        value.tskillup = num42;
+                        value.tskillup = source.ReadInt32();
                         continue;
                     }
                 case 42:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric42 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric42, source);
-                            value = metric42;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num43 = source.ReadInt32();
-                        value.dcampgold = num43;
+                        value.dcampgold = source.ReadInt32();
                         continue;
                     }
                 case 43:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric43 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric43, source);
-                            value = metric43;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num44 = source.ReadInt32();
-                        value.tcampgold = num44;
+                        value.tcampgold = source.ReadInt32();
                         continue;
                     }
                 case 44:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric44 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric44, source);
-                            value = metric44;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num45 = source.ReadInt32();
-                        value.dcampartifact = num45;
+                        value.dcampartifact = source.ReadInt32();
                         continue;
                     }
                 case 45:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric45 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric45, source);
-                            value = metric45;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num46 = source.ReadInt32();
-                        value.tcampartifact = num46;
+                        value.tcampartifact = source.ReadInt32();
                         continue;
                     }
                 // From field 46 on, the numbers no longer follow the alternating naming seen in
@@ -616,74 +526,62 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric46 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric46, source);
-                            value = metric46;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num47 = source.ReadInt32();
-                        value.dexpdungeontry = num47;
+                        value.dexpdungeontry = source.ReadInt32();
                         continue;
                     }
                 case 47:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric47 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric47, source);
-                            value = metric47;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
                         // Field 47 writes tarenawin, a member set nowhere else in this switch.
-                        int num48 = source.ReadInt32();
-                        value.tarenawin = num48;
+                        value.tarenawin = source.ReadInt32();
                         continue;
                     }
                 case 48:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric48 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric48, source);
-                            value = metric48;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num49 = source.ReadInt32();
-                        value.ddefencetry = num49;
+                        value.ddefencetry = source.ReadInt32();
                         continue;
                     }
                 case 49:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric49 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric49, source);
-                            value = metric49;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
                         // Field 49 writes tsiegewin, separate from tsiege at field 23.
-                        int num50 = source.ReadInt32();
-                        value.tsiegewin = num50;
+                        value.tsiegewin = source.ReadInt32();
                         continue;
                     }
                 case 50:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric50 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric50, source);
-                            value = metric50;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num51 = source.ReadInt32();
-                        value.draidwin = num51;
+                        value.draidwin = source.ReadInt32();
                         continue;
                     }
                 case 51:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric51 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric51, source);
-                            value = metric51;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num52 = source.ReadInt32();
-                        value.traidwin = num52;
+                        value.traidwin = source.ReadInt32();
                         continue;
                     }
                 // Fields 52 and 53 are the last known numbers before the first listed break cases.
@@ -691,24 +589,20 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric52 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric52, source);
-                            value = metric52;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num53 = source.ReadInt32();
-                        value.dguildraidwin = num53;
+                        value.dguildraidwin = source.ReadInt32();
                         continue;
                     }
                 case 53:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric53 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric53, source);
-                            value = metric53;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num54 = source.ReadInt32();
-                        value.tguildraidwin = num54;
+                        value.tguildraidwin = source.ReadInt32();
                         continue;
                     }
                 // 54 and 55 are listed but carry no member. The break sends them, like any
@@ -725,48 +619,40 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric54 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric54, source);
-                            value = metric54;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num55 = source.ReadInt32();
-                        value.dguildsiegewin = num55;
+                        value.dguildsiegewin = source.ReadInt32();
                         continue;
                     }
                 case 57:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric55 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric55, source);
-                            value = metric55;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num56 = source.ReadInt32();
-                        value.tguildsiegewin = num56;
+                        value.tguildsiegewin = source.ReadInt32();
                         continue;
                     }
                 case 58:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric56 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric56, source);
-                            value = metric56;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num57 = source.ReadInt32();
-                        value.dartifact = num57;
+                        value.dartifact = source.ReadInt32();
                         continue;
                     }
                 case 59:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric57 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric57, source);
-                            value = metric57;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num58 = source.ReadInt32();
-                        value.tartifact = num58;
+                        value.tartifact = source.ReadInt32();
                         continue;
                     }
                 // 60 and 61 are handled like 54 and 55: listed, no member, and passed through to
@@ -781,24 +667,20 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric58 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric58, source);
-                            value = metric58;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num59 = source.ReadInt32();
-                        value.dguildsiege = num59;
+                        value.dguildsiege = source.ReadInt32();
                         continue;
                     }
                 case 63:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric59 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric59, source);
-                            value = metric59;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num60 = source.ReadInt32();
-                        value.tguildsiege = num60;
+                        value.tguildsiege = source.ReadInt32();
                         continue;
                     }
                 // Fields 64 to 71 return to the paired layout of the early fields.
@@ -806,96 +688,80 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric60 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric60, source);
-                            value = metric60;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num61 = source.ReadInt32();
-                        value.dlegendaryartifact = num61;
+                        value.dlegendaryartifact = source.ReadInt32();
                         continue;
                     }
                 case 65:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric61 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric61, source);
-                            value = metric61;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num62 = source.ReadInt32();
-                        value.tlegendaryartifact = num62;
+                        value.tlegendaryartifact = source.ReadInt32();
                         continue;
                     }
                 case 66:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric62 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric62, source);
-                            value = metric62;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num63 = source.ReadInt32();
-                        value.dskilllevelup = num63;
+                        value.dskilllevelup = source.ReadInt32();
                         continue;
                     }
                 case 67:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric63 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric63, source);
-                            value = metric63;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num64 = source.ReadInt32();
-                        value.tskilllevelup = num64;
+                        value.tskilllevelup = source.ReadInt32();
                         continue;
                     }
                 case 68:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric64 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric64, source);
-                            value = metric64;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num65 = source.ReadInt32();
-                        value.dstar = num65;
+                        value.dstar = source.ReadInt32();
                         continue;
                     }
                 case 69:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric65 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric65, source);
-                            value = metric65;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num66 = source.ReadInt32();
-                        value.tstar = num66;
+                        value.tstar = source.ReadInt32();
                         continue;
                     }
                 case 70:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric66 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric66, source);
-                            value = metric66;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num67 = source.ReadInt32();
-                        value.dcampwin = num67;
+                        value.dcampwin = source.ReadInt32();
                         continue;
                     }
                 case 71:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric67 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric67, source);
-                            value = metric67;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num68 = source.ReadInt32();
-                        value.tcampwin = num68;
+                        value.tcampwin = source.ReadInt32();
                         continue;
                     }
                 // Fields 72 to 78 and 82 to 93 are single members without a paired counterpart in
@@ -904,24 +770,20 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric68 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric68, source);
-                            value = metric68;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num69 = source.ReadInt32();
-                        value.lastman = num69;
+                        value.lastman = source.ReadInt32();
                         continue;
                     }
                 case 73:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric69 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric69, source);
-                            value = metric69;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num70 = source.ReadInt32();
-                        value.survive = num70;
+                        value.survive = source.ReadInt32();
                         continue;
                     }
                 // Fields 74 to 78 write five members that share a name stem. Each has its own
@@ -930,60 +792,50 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric70 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric70, source);
-                            value = metric70;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num71 = source.ReadInt32();
-                        value.siegepoint = num71;
+                        value.siegepoint = source.ReadInt32();
                         continue;
                     }
                 case 75:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric71 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric71, source);
-                            value = metric71;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num72 = source.ReadInt32();
-                        value.siegegold = num72;
+                        value.siegegold = source.ReadInt32();
                         continue;
                     }
                 case 76:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric72 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric72, source);
-                            value = metric72;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num73 = source.ReadInt32();
-                        value.siegeiron = num73;
+                        value.siegeiron = source.ReadInt32();
                         continue;
                     }
                 case 77:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric73 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric73, source);
-                            value = metric73;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num74 = source.ReadInt32();
-                        value.siegefood = num74;
+                        value.siegefood = source.ReadInt32();
                         continue;
                     }
                 case 78:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric74 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric74, source);
-                            value = metric74;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num75 = source.ReadInt32();
-                        value.siegegem = num75;
+                        value.siegegem = source.ReadInt32();
                         continue;
                     }
                 // 79, 80 and 81 are listed with no member. As with 54, 55, 60 and 61, their raw
@@ -1000,24 +852,20 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric75 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric75, source);
-                            value = metric75;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num76 = source.ReadInt32();
-                        value.siegeleague = num76;
+                        value.siegeleague = source.ReadInt32();
                         continue;
                     }
                 case 83:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric76 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric76, source);
-                            value = metric76;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num77 = source.ReadInt32();
-                        value.tower = num77;
+                        value.tower = source.ReadInt32();
                         continue;
                     }
                 // Fields 84 to 88 are single-value members stored the same way as the counters.
@@ -1026,48 +874,40 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric77 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric77, source);
-                            value = metric77;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num78 = source.ReadInt32();
-                        value.maxskillhero = num78;
+                        value.maxskillhero = source.ReadInt32();
                         continue;
                     }
                 case 85:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric78 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric78, source);
-                            value = metric78;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num79 = source.ReadInt32();
-                        value.heronumber = num79;
+                        value.heronumber = source.ReadInt32();
                         continue;
                     }
                 case 86:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric79 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric79, source);
-                            value = metric79;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num80 = source.ReadInt32();
-                        value.lvtownhall = num80;
+                        value.lvtownhall = source.ReadInt32();
                         continue;
                     }
                 case 87:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric80 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric80, source);
-                            value = metric80;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num81 = source.ReadInt32();
-                        value.lvblack = num81;
+                        value.lvblack = source.ReadInt32();
                         continue;
                     }
                 // Field 88 writes lvherohall. Fields 86, 87 and 88 are three separate members.
@@ -1075,12 +915,10 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric81 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric81, source);
-                            value = metric81;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num82 = source.ReadInt32();
-                        value.lvherohall = num82;
+                        value.lvherohall = source.ReadInt32();
                         continue;
                     }
                 // Fields 89 to 92 write four members with a shared name prefix. Each has its own
@@ -1089,60 +927,50 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric82 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric82, source);
-                            value = metric82;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num83 = source.ReadInt32();
-                        value.firstsiege = num83;
+                        value.firstsiege = source.ReadInt32();
                         continue;
                     }
                 case 90:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric83 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric83, source);
-                            value = metric83;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num84 = source.ReadInt32();
-                        value.firstinfinity = num84;
+                        value.firstinfinity = source.ReadInt32();
                         continue;
                     }
                 case 91:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric84 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric84, source);
-                            value = metric84;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num85 = source.ReadInt32();
-                        value.firstarena = num85;
+                        value.firstarena = source.ReadInt32();
                         continue;
                     }
                 case 92:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric85 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric85, source);
-                            value = metric85;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num86 = source.ReadInt32();
-                        value.firstroyal = num86;
+                        value.firstroyal = source.ReadInt32();
                         continue;
                     }
                 case 93:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric86 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric86, source);
-                            value = metric86;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num87 = source.ReadInt32();
-                        value.infinitymax = num87;
+                        value.infinitymax = source.ReadInt32();
                         continue;
                     }
                 // Field 94 writes ttakefriendnum. The matching dtakefriendnum is at field 111, not
@@ -1151,12 +979,10 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric87 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric87, source);
-                            value = metric87;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num88 = source.ReadInt32();
-                        value.ttakefriendnum = num88;
+                        value.ttakefriendnum = source.ReadInt32();
                         continue;
                     }
                 // Field 95 writes dweekdungeon. tweekdungeon is at field 102, after the break
@@ -1165,36 +991,30 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric88 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric88, source);
-                            value = metric88;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num89 = source.ReadInt32();
-                        value.dweekdungeon = num89;
+                        value.dweekdungeon = source.ReadInt32();
                         continue;
                     }
                 case 96:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric89 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric89, source);
-                            value = metric89;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num90 = source.ReadInt32();
-                        value.dmythicartifact = num90;
+                        value.dmythicartifact = source.ReadInt32();
                         continue;
                     }
                 case 97:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric90 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric90, source);
-                            value = metric90;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num91 = source.ReadInt32();
-                        value.tmythicartifact = num91;
+                        value.tmythicartifact = source.ReadInt32();
                         continue;
                     }
                 // Field 98 writes dbreaktower. No other case in this switch writes a member with
@@ -1203,12 +1023,10 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric91 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric91, source);
-                            value = metric91;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num92 = source.ReadInt32();
-                        value.dbreaktower = num92;
+                        value.dbreaktower = source.ReadInt32();
                         continue;
                     }
                 // 99 and 100 are listed with no member and take the extension-data path, the same
@@ -1224,24 +1042,20 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric92 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric92, source);
-                            value = metric92;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num93 = source.ReadInt32();
-                        value.resettime = num93;
+                        value.resettime = source.ReadInt32();
                         continue;
                     }
                 case 102:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric93 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric93, source);
-                            value = metric93;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num94 = source.ReadInt32();
-                        value.tweekdungeon = num94;
+                        value.tweekdungeon = source.ReadInt32();
                         continue;
                     }
                 // Fields 103 to 107 write five members that share the dcampwin stem. They are
@@ -1250,60 +1064,50 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric94 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric94, source);
-                            value = metric94;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num95 = source.ReadInt32();
-                        value.dcampwinT = num95;
+                        value.dcampwinT = source.ReadInt32();
                         continue;
                     }
                 case 104:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric95 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric95, source);
-                            value = metric95;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num96 = source.ReadInt32();
-                        value.dcampwinD = num96;
+                        value.dcampwinD = source.ReadInt32();
                         continue;
                     }
                 case 105:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric96 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric96, source);
-                            value = metric96;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num97 = source.ReadInt32();
-                        value.dcampwinR = num97;
+                        value.dcampwinR = source.ReadInt32();
                         continue;
                     }
                 case 106:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric97 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric97, source);
-                            value = metric97;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num98 = source.ReadInt32();
-                        value.dcampwinM = num98;
+                        value.dcampwinM = source.ReadInt32();
                         continue;
                     }
                 case 107:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric98 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric98, source);
-                            value = metric98;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num99 = source.ReadInt32();
-                        value.dcampwinH = num99;
+                        value.dcampwinH = source.ReadInt32();
                         continue;
                     }
                 // Fields 108 to 110 write three members that share the dcampsiege stem. The
@@ -1312,36 +1116,30 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric99 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric99, source);
-                            value = metric99;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num100 = source.ReadInt32();
-                        value.dcampsiege = num100;
+                        value.dcampsiege = source.ReadInt32();
                         continue;
                     }
                 case 109:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric100 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric100, source);
-                            value = metric100;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num101 = source.ReadInt32();
-                        value.dcampsiegewin = num101;
+                        value.dcampsiegewin = source.ReadInt32();
                         continue;
                     }
                 case 110:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric101 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric101, source);
-                            value = metric101;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num102 = source.ReadInt32();
-                        value.dcampsiegehardwin = num102;
+                        value.dcampsiegehardwin = source.ReadInt32();
                         continue;
                     }
                 // Field 111 writes dtakefriendnum and pairs by name with field 94, not with its
@@ -1350,12 +1148,10 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric102 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric102, source);
-                            value = metric102;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num103 = source.ReadInt32();
-                        value.dtakefriendnum = num103;
+                        value.dtakefriendnum = source.ReadInt32();
                         continue;
                     }
                 // Fields 112 to 131 make four runs of five members, each run using the same five
@@ -1366,60 +1162,50 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric103 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric103, source);
-                            value = metric103;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num104 = source.ReadInt32();
-                        value.tlvtanker = num104;
+                        value.tlvtanker = source.ReadInt32();
                         continue;
                     }
                 case 113:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric104 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric104, source);
-                            value = metric104;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num105 = source.ReadInt32();
-                        value.tlvwarrior = num105;
+                        value.tlvwarrior = source.ReadInt32();
                         continue;
                     }
                 case 114:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric105 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric105, source);
-                            value = metric105;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num106 = source.ReadInt32();
-                        value.tlvranger = num106;
+                        value.tlvranger = source.ReadInt32();
                         continue;
                     }
                 case 115:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric106 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric106, source);
-                            value = metric106;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num107 = source.ReadInt32();
-                        value.tlvmagician = num107;
+                        value.tlvmagician = source.ReadInt32();
                         continue;
                     }
                 case 116:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric107 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric107, source);
-                            value = metric107;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num108 = source.ReadInt32();
-                        value.tlvhealer = num108;
+                        value.tlvhealer = source.ReadInt32();
                         continue;
                     }
                 // Second run of five, fields 117 to 121.
@@ -1427,60 +1213,50 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric108 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric108, source);
-                            value = metric108;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num109 = source.ReadInt32();
-                        value.tnumtanker = num109;
+                        value.tnumtanker = source.ReadInt32();
                         continue;
                     }
                 case 118:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric109 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric109, source);
-                            value = metric109;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num110 = source.ReadInt32();
-                        value.tnumwarrior = num110;
+                        value.tnumwarrior = source.ReadInt32();
                         continue;
                     }
                 case 119:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric110 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric110, source);
-                            value = metric110;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num111 = source.ReadInt32();
-                        value.tnumranger = num111;
+                        value.tnumranger = source.ReadInt32();
                         continue;
                     }
                 case 120:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric111 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric111, source);
-                            value = metric111;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num112 = source.ReadInt32();
-                        value.tnummagician = num112;
+                        value.tnummagician = source.ReadInt32();
                         continue;
                     }
                 case 121:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric112 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric112, source);
-                            value = metric112;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num113 = source.ReadInt32();
-                        value.tnumhealer = num113;
+                        value.tnumhealer = source.ReadInt32();
                         continue;
                     }
                 // Third run of five, fields 122 to 126.
@@ -1488,60 +1264,50 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric113 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric113, source);
-                            value = metric113;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num114 = source.ReadInt32();
-                        value.tuptanker = num114;
+                        value.tuptanker = source.ReadInt32();
                         continue;
                     }
                 case 123:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric114 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric114, source);
-                            value = metric114;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num115 = source.ReadInt32();
-                        value.tupwarrior = num115;
+                        value.tupwarrior = source.ReadInt32();
                         continue;
                     }
                 case 124:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric115 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric115, source);
-                            value = metric115;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num116 = source.ReadInt32();
-                        value.tupranger = num116;
+                        value.tupranger = source.ReadInt32();
                         continue;
                     }
                 case 125:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric116 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric116, source);
-                            value = metric116;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num117 = source.ReadInt32();
-                        value.tupmagician = num117;
+                        value.tupmagician = source.ReadInt32();
                         continue;
                     }
                 case 126:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric117 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric117, source);
-                            value = metric117;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num118 = source.ReadInt32();
-                        value.tuphealer = num118;
+                        value.tuphealer = source.ReadInt32();
                         continue;
                     }
                 // Fourth run of five, fields 127 to 131.
@@ -1549,60 +1315,50 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric118 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric118, source);
-                            value = metric118;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num119 = source.ReadInt32();
-                        value.tskilltanker = num119;
+                        value.tskilltanker = source.ReadInt32();
                         continue;
                     }
                 case 128:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric119 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric119, source);
-                            value = metric119;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num120 = source.ReadInt32();
-                        value.tskillwarrior = num120;
+                        value.tskillwarrior = source.ReadInt32();
                         continue;
                     }
                 case 129:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric120 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric120, source);
-                            value = metric120;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num121 = source.ReadInt32();
-                        value.tskillranger = num121;
+                        value.tskillranger = source.ReadInt32();
                         continue;
                     }
                 case 130:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric121 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric121, source);
-                            value = metric121;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num122 = source.ReadInt32();
-                        value.tskillmagician = num122;
+                        value.tskillmagician = source.ReadInt32();
                         continue;
                     }
                 case 131:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric122 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric122, source);
-                            value = metric122;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num123 = source.ReadInt32();
-                        value.tskillhealer = num123;
+                        value.tskillhealer = source.ReadInt32();
                         continue;
                     }
                 // Fields 132 to 136 write the total-side members that share names with fields 103
@@ -1612,60 +1368,50 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric123 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric123, source);
-                            value = metric123;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num124 = source.ReadInt32();
-                        value.tcampwinT = num124;
+                        value.tcampwinT = source.ReadInt32();
                         continue;
                     }
                 case 133:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric124 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric124, source);
-                            value = metric124;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num125 = source.ReadInt32();
-                        value.tcampwinD = num125;
+                        value.tcampwinD = source.ReadInt32();
                         continue;
                     }
                 case 134:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric125 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric125, source);
-                            value = metric125;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num126 = source.ReadInt32();
-                        value.tcampwinR = num126;
+                        value.tcampwinR = source.ReadInt32();
                         continue;
                     }
                 case 135:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric126 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric126, source);
-                            value = metric126;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num127 = source.ReadInt32();
-                        value.tcampwinM = num127;
+                        value.tcampwinM = source.ReadInt32();
                         continue;
                     }
                 case 136:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric127 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric127, source);
-                            value = metric127;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num128 = source.ReadInt32();
-                        value.tcampwinH = num128;
+                        value.tcampwinH = source.ReadInt32();
                         continue;
                     }
                 // Fields 137 to 142 write six members in two runs of three with the same endings
@@ -1674,72 +1420,60 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric128 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric128, source);
-                            value = metric128;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num129 = source.ReadInt32();
-                        value.tcampnormal = num129;
+                        value.tcampnormal = source.ReadInt32();
                         continue;
                     }
                 case 138:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric129 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric129, source);
-                            value = metric129;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num130 = source.ReadInt32();
-                        value.tcamphard = num130;
+                        value.tcamphard = source.ReadInt32();
                         continue;
                     }
                 case 139:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric130 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric130, source);
-                            value = metric130;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num131 = source.ReadInt32();
-                        value.tcamphell = num131;
+                        value.tcamphell = source.ReadInt32();
                         continue;
                     }
                 case 140:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric131 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric131, source);
-                            value = metric131;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num132 = source.ReadInt32();
-                        value.tcampwinnormal = num132;
+                        value.tcampwinnormal = source.ReadInt32();
                         continue;
                     }
                 case 141:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric132 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric132, source);
-                            value = metric132;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num133 = source.ReadInt32();
-                        value.tcampwinhard = num133;
+                        value.tcampwinhard = source.ReadInt32();
                         continue;
                     }
                 case 142:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric133 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric133, source);
-                            value = metric133;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num134 = source.ReadInt32();
-                        value.tcampwinhell = num134;
+                        value.tcampwinhell = source.ReadInt32();
                         continue;
                     }
                 // Fields 143 to 146 are single members with no paired counterpart in this switch.
@@ -1747,48 +1481,40 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric134 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric134, source);
-                            value = metric134;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num135 = source.ReadInt32();
-                        value.tconnectfriend = num135;
+                        value.tconnectfriend = source.ReadInt32();
                         continue;
                     }
                 case 144:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric135 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric135, source);
-                            value = metric135;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num136 = source.ReadInt32();
-                        value.tgetappellation = num136;
+                        value.tgetappellation = source.ReadInt32();
                         continue;
                     }
                 case 145:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric136 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric136, source);
-                            value = metric136;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num137 = source.ReadInt32();
-                        value.tmakeguild = num137;
+                        value.tmakeguild = source.ReadInt32();
                         continue;
                     }
                 case 146:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric137 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric137, source);
-                            value = metric137;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num138 = source.ReadInt32();
-                        value.tguildpeople = num138;
+                        value.tguildpeople = source.ReadInt32();
                         continue;
                     }
                 // Fields 147 to 155 make three runs of three members with numbered suffixes. They
@@ -1797,108 +1523,90 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric138 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric138, source);
-                            value = metric138;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num139 = source.ReadInt32();
-                        value.tinfinity1 = num139;
+                        value.tinfinity1 = source.ReadInt32();
                         continue;
                     }
                 case 148:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric139 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric139, source);
-                            value = metric139;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num140 = source.ReadInt32();
-                        value.tinfinity2 = num140;
+                        value.tinfinity2 = source.ReadInt32();
                         continue;
                     }
                 case 149:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric140 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric140, source);
-                            value = metric140;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num141 = source.ReadInt32();
-                        value.tinfinity3 = num141;
+                        value.tinfinity3 = source.ReadInt32();
                         continue;
                     }
                 case 150:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric141 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric141, source);
-                            value = metric141;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num142 = source.ReadInt32();
-                        value.tinfinitymax1 = num142;
+                        value.tinfinitymax1 = source.ReadInt32();
                         continue;
                     }
                 case 151:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric142 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric142, source);
-                            value = metric142;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num143 = source.ReadInt32();
-                        value.tinfinitymax2 = num143;
+                        value.tinfinitymax2 = source.ReadInt32();
                         continue;
                     }
                 case 152:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric143 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric143, source);
-                            value = metric143;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num144 = source.ReadInt32();
-                        value.tinfinitymax3 = num144;
+                        value.tinfinitymax3 = source.ReadInt32();
                         continue;
                     }
                 case 153:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric144 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric144, source);
-                            value = metric144;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num145 = source.ReadInt32();
-                        value.tinfinityclear1 = num145;
+                        value.tinfinityclear1 = source.ReadInt32();
                         continue;
                     }
                 case 154:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric145 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric145, source);
-                            value = metric145;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num146 = source.ReadInt32();
-                        value.tinfinityclear2 = num146;
+                        value.tinfinityclear2 = source.ReadInt32();
                         continue;
                     }
                 case 155:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric146 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric146, source);
-                            value = metric146;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num147 = source.ReadInt32();
-                        value.tinfinityclear3 = num147;
+                        value.tinfinityclear3 = source.ReadInt32();
                         continue;
                     }
                 // Field 156 writes tarenachampion, a member set nowhere else here.
@@ -1906,12 +1614,10 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric147 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric147, source);
-                            value = metric147;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num148 = source.ReadInt32();
-                        value.tarenachampion = num148;
+                        value.tarenachampion = source.ReadInt32();
                         continue;
                     }
                 // Fields 157 to 159 write three members with numbered suffixes. Each has its own
@@ -1920,36 +1626,30 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric148 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric148, source);
-                            value = metric148;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num149 = source.ReadInt32();
-                        value.tweek1 = num149;
+                        value.tweek1 = source.ReadInt32();
                         continue;
                     }
                 case 158:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric149 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric149, source);
-                            value = metric149;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num150 = source.ReadInt32();
-                        value.tweek2 = num150;
+                        value.tweek2 = source.ReadInt32();
                         continue;
                     }
                 case 159:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric150 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric150, source);
-                            value = metric150;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num151 = source.ReadInt32();
-                        value.tweek3 = num151;
+                        value.tweek3 = source.ReadInt32();
                         continue;
                     }
                 // Fields 160 and 161 are the total-side members that share names with fields 108
@@ -1958,24 +1658,20 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric151 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric151, source);
-                            value = metric151;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num152 = source.ReadInt32();
-                        value.tcampsiege = num152;
+                        value.tcampsiege = source.ReadInt32();
                         continue;
                     }
                 case 161:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric152 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric152, source);
-                            value = metric152;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num153 = source.ReadInt32();
-                        value.tcampsiegewin = num153;
+                        value.tcampsiegewin = source.ReadInt32();
                         continue;
                     }
                 // Fields 162 to 168 write seven build-related members. Three have named suffixes
@@ -1984,84 +1680,70 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric153 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric153, source);
-                            value = metric153;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num154 = source.ReadInt32();
-                        value.tbuildhouse = num154;
+                        value.tbuildhouse = source.ReadInt32();
                         continue;
                     }
                 case 163:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric154 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric154, source);
-                            value = metric154;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num155 = source.ReadInt32();
-                        value.tbuildmagic = num155;
+                        value.tbuildmagic = source.ReadInt32();
                         continue;
                     }
                 case 164:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric155 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric155, source);
-                            value = metric155;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num156 = source.ReadInt32();
-                        value.tbuildalchemy = num156;
+                        value.tbuildalchemy = source.ReadInt32();
                         continue;
                     }
                 case 165:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric156 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric156, source);
-                            value = metric156;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num157 = source.ReadInt32();
-                        value.tbuild1 = num157;
+                        value.tbuild1 = source.ReadInt32();
                         continue;
                     }
                 case 166:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric157 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric157, source);
-                            value = metric157;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num158 = source.ReadInt32();
-                        value.tbuild2 = num158;
+                        value.tbuild2 = source.ReadInt32();
                         continue;
                     }
                 case 167:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric158 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric158, source);
-                            value = metric158;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num159 = source.ReadInt32();
-                        value.tbuild3 = num159;
+                        value.tbuild3 = source.ReadInt32();
                         continue;
                     }
                 case 168:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric159 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric159, source);
-                            value = metric159;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num160 = source.ReadInt32();
-                        value.tbuild4 = num160;
+                        value.tbuild4 = source.ReadInt32();
                         continue;
                     }
                 // Fields 169 to 174 are single members with no paired counterpart in this switch.
@@ -2069,72 +1751,60 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric160 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric160, source);
-                            value = metric160;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num161 = source.ReadInt32();
-                        value.texpdungeon = num161;
+                        value.texpdungeon = source.ReadInt32();
                         continue;
                     }
                 case 170:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric161 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric161, source);
-                            value = metric161;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num162 = source.ReadInt32();
-                        value.tevolvehero = num162;
+                        value.tevolvehero = source.ReadInt32();
                         continue;
                     }
                 case 171:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric162 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric162, source);
-                            value = metric162;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num163 = source.ReadInt32();
-                        value.tartifactpromotion = num163;
+                        value.tartifactpromotion = source.ReadInt32();
                         continue;
                     }
                 case 172:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric163 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric163, source);
-                            value = metric163;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num164 = source.ReadInt32();
-                        value.tartifactrankup = num164;
+                        value.tartifactrankup = source.ReadInt32();
                         continue;
                     }
                 case 173:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric164 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric164, source);
-                            value = metric164;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num165 = source.ReadInt32();
-                        value.tartifactoption = num165;
+                        value.tartifactoption = source.ReadInt32();
                         continue;
                     }
                 case 174:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric165 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric165, source);
-                            value = metric165;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num166 = source.ReadInt32();
-                        value.tcompose = num166;
+                        value.tcompose = source.ReadInt32();
                         continue;
                     }
                 // Field 175 writes dcamphardwin, separate from dcampsiegehardwin at field 110.
@@ -2142,24 +1812,20 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric166 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric166, source);
-                            value = metric166;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num167 = source.ReadInt32();
-                        value.dcamphardwin = num167;
+                        value.dcamphardwin = source.ReadInt32();
                         continue;
                     }
                 case 176:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric167 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric167, source);
-                            value = metric167;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num168 = source.ReadInt32();
-                        value.dchallenge = num168;
+                        value.dchallenge = source.ReadInt32();
                         continue;
                     }
                 // Fields 177 and 178 write questindex and questcount. This method stores each one
@@ -2168,24 +1834,20 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric168 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric168, source);
-                            value = metric168;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num169 = source.ReadInt32();
-                        value.questindex = num169;
+                        value.questindex = source.ReadInt32();
                         continue;
                     }
                 case 178:
                     {
                         if (value == null)
                         {
-                            BS.Metric metric169 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric169, source);
-                            value = metric169;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num170 = source.ReadInt32();
-                        value.questcount = num170;
+                        value.questcount = source.ReadInt32();
                         continue;
                     }
                 // Field 179 writes dinfinityclear. The numbered tinfinityclear members are at
@@ -2194,12 +1856,10 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric170 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric170, source);
-                            value = metric170;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num171 = source.ReadInt32();
-                        value.dinfinityclear = num171;
+                        value.dinfinityclear = source.ReadInt32();
                         continue;
                     }
                 // Field 180 is the highest number with a member. Anything above it goes to
@@ -2208,12 +1868,10 @@ public sealed partial class BSSerializer : TypeModel
                     {
                         if (value == null)
                         {
-                            BS.Metric metric171 = new BS.Metric();
-                            ProtoBuf.ProtoReader.NoteObject(metric171, source);
-                            value = metric171;
+                            value = new BS.Metric();
+                            ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
-                        int num172 = source.ReadInt32();
-                        value.tdefence = num172;
+                        value.tdefence = source.ReadInt32();
                         continue;
                     }
             }
@@ -2225,9 +1883,8 @@ public sealed partial class BSSerializer : TypeModel
             {
                 // Created and noted the same way as in the known-field cases, so the instance is
                 // registered once, whichever kind of field comes first.
-                BS.Metric metric172 = new BS.Metric();
-                ProtoBuf.ProtoReader.NoteObject(metric172, source);
-                value = metric172;
+                value = new BS.Metric();
+                ProtoBuf.ProtoReader.NoteObject(value, source);
             }
             // Copies the current field's header and payload into the instance's extension storage
             // and consumes the field from the reader. That consumption is what lets the loop go on
@@ -2242,11 +1899,10 @@ public sealed partial class BSSerializer : TypeModel
         if (value == null)
         {
             // Only reached when no field of any kind created the instance inside the loop.
-            BS.Metric metric173 = new BS.Metric();
+            value = new BS.Metric();
             // Registered here as in the loop, so an empty message is recorded with the reader the
             // same way as a message with fields.
-            ProtoBuf.ProtoReader.NoteObject(metric173, source);
-            value = metric173;
+            ProtoBuf.ProtoReader.NoteObject(value, source);
         }
         // Returns the caller's instance, updated in place, when one was passed in. Otherwise it
         // returns the single instance this call created.
