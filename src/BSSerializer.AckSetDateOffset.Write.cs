@@ -67,7 +67,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
                 BS.ProtocolCode code = message.code;
                 // Field 1 is left out entirely for 50010, so that code is never validated or
                 // written.
-                if ((int)code != 50010) {
+                if (code != BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR) {
                     // The header goes out before the range check, so an unknown code throws with
                     // this header already in the writer.
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
