@@ -106,11 +106,11 @@ using BS;
          /// </summary>
          private static PackageShop Read(PackageShop value, ProtoReader reader)
          {
-             int duckType;
+             int fieldNumber;
              // ReadFieldHeader returns 0 at the end of the message or group, which ends the loop.
-             while ((duckType = reader.ReadFieldHeader()) > 0)
+             while ((fieldNumber = reader.ReadFieldHeader()) > 0)
              {
-                 if (duckType == 1)
+                 if (fieldNumber == 1)
                  {
                      if (value == null)
                      {
@@ -124,7 +124,7 @@ using BS;
                      long seq = reader.ReadInt64();
                      value.seq = seq;
                  }
-                 else if (duckType == 2)
+                 else if (fieldNumber == 2)
                  {
                      if (value == null)
                      {
@@ -135,7 +135,7 @@ using BS;
                      int code = reader.ReadInt32();
                      value.code = code;
                  }
-                 else if (duckType == 3)
+                 else if (fieldNumber == 3)
                  {
                      if (value == null)
                      {
@@ -146,7 +146,7 @@ using BS;
                      int subcode = reader.ReadInt32();
                      value.subcode = subcode;
                  }
-                 else if (duckType == 4)
+                 else if (fieldNumber == 4)
                  {
                      if (value == null)
                      {
@@ -157,7 +157,7 @@ using BS;
                      int step = reader.ReadInt32();
                      value.step = step;
                  }
-                 else if (duckType == 5)
+                 else if (fieldNumber == 5)
                  {
                      if (value == null)
                      {
@@ -168,7 +168,7 @@ using BS;
                      long purchasetime = reader.ReadInt64();
                      value.purchasetime = purchasetime;
                  }
-                 else if (duckType == 6)
+                 else if (fieldNumber == 6)
                  {
                      if (value == null)
                      {
@@ -179,7 +179,7 @@ using BS;
                      int purchased = reader.ReadInt32();
                      value.purchased = purchased;
                  }
-                 else if (duckType == 7)
+                 else if (fieldNumber == 7)
                  {
                      if (value == null)
                      {

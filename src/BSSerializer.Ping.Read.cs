@@ -11,22 +11,22 @@ public sealed partial class BSSerializer : TypeModel {
 					// reader before it is filled, so an empty message still reaches the creation
 					// below.
 					if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new BS.Ping(), source);}
-					int idx1 = source.ReadInt32();
-					if(IsDefinedProtocolCode(idx1)){
-						obj.code = (BS.ProtocolCode)idx1;
+					int rawCode = source.ReadInt32();
+					if(IsDefinedProtocolCode(rawCode)){
+						obj.code = (BS.ProtocolCode)rawCode;
 					}
 					else{
 						// An unlisted code aborts the whole read instead of being kept as a raw
 						// int, so an older client fails on any newer code.
-						source.ThrowEnumException(typeof(BS.ProtocolCode), idx1);
+						source.ThrowEnumException(typeof(BS.ProtocolCode), rawCode);
 					}
 				}
 				break;
 				case 2:
 				{
 					if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new BS.Ping(), source);}
-					int val2 = source.ReadInt32();
-					obj.data = val2;
+					int data = source.ReadInt32();
+					obj.data = data;
 				}
 				break;
 				default:

@@ -14,14 +14,14 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // whatever a subtype adds. A null obj fails even earlier, since calling GetType on null
         // throws NullReferenceException.
         if (((object)(obj)).GetType() != typeof(global::BS.Ping)) ThrowUnexpectedSubtype(typeof(global::BS.Ping), ((object)(obj)).GetType());
-            // The code is read once into val, so the default test, the switch and the exception
+            // The code is read once into a local, so the default test, the switch and the exception
             // all see the same value.
-            global::BS.ProtocolCode val = obj.code;
+            global::BS.ProtocolCode code = obj.code;
             // Code 1, not 0, is the value left off the wire. A Ping whose code is 1 carries no
             // field 1 at all. Reading it back as 1 depends on the decoding side using 1 as the
             // default for field 1; a side that defaults to 0 would see 0. Code 0 is written out
             // explicitly as 08 00.
-            if (val != ((global::BS.ProtocolCode)(1))) {
+            if (code != ((global::BS.ProtocolCode)(1))) {
                 // The header goes out before the switch checks the value. A code that reaches the
                 // default branch therefore throws after the writer already holds the byte 0x08 for
                 // field 1, with no value after it. The tag arithmetic is (field 1 << 3) | wire
@@ -32,7 +32,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 // the labels, such as 4 through 9 or 12, fall to the default branch. A member
                 // added to ProtocolCode has to get a case here too; otherwise serializing a Ping
                 // that carries it throws.
-                switch (val) {
+                switch (code) {
                     // Codes are written as base-128 varints: 0 to 127 take one byte, 128 to 16383
                     // two, and 16384 to 2097151 three. Every listed code fits in three bytes, so
                     // field 1 never takes more than four bytes including its header. Value 0 is a
@@ -565,9 +565,9 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                     // ThrowEnumException raises a protobuf-net exception for a code with no label.
                     // Field 2 and the extension data are then never written for this object,
                     // although the field 1 header above already is.
-                    default: ProtoWriter.ThrowEnumException(writer, val); break; }
+                    default: ProtoWriter.ThrowEnumException(writer, code); break; }
             }
-            // As with val, data is read once, and field 2 carries exactly this int.
+            // As with code, data is read once, and field 2 carries exactly this int.
             int tmp = obj.data;
             // Field 2 has no default check, so it is on the wire even when data is 0. The smallest
             // possible Ping (code 1, data 0) is the two bytes 10 00, never an empty message. The

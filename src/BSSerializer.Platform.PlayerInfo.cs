@@ -130,55 +130,55 @@ using ProtoBuf.Meta;
             // Field 2 is never written. Fields 1 and 10 are two separate sync-time members and
             // must keep their own numbers. Renumbering any field breaks saves already stored on
             // players' devices.
-            long a_lastSyncTime = player.lastSyncTime;
+            long lastSyncTime = player.lastSyncTime;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(a_lastSyncTime, writer);
-            double a_gold = player.gold;
+            ProtoWriter.WriteInt64(lastSyncTime, writer);
+            double gold = player.gold;
             // Gold, relics and uncollected gold go as Fixed64, which is always 8 bytes, so a
             // double round-trips bit for bit regardless of size.
             ProtoWriter.WriteFieldHeader(3, WireType.Fixed64, writer);
-            ProtoWriter.WriteDouble(a_gold, writer);
-            double a_relics = player.relics;
+            ProtoWriter.WriteDouble(gold, writer);
+            double relics = player.relics;
             ProtoWriter.WriteFieldHeader(4, WireType.Fixed64, writer);
-            ProtoWriter.WriteDouble(a_relics, writer);
-            int a_diamonds = player.diamonds;
+            ProtoWriter.WriteDouble(relics, writer);
+            int diamonds = player.diamonds;
             // Varint fields take fewer bytes for small values. A negative int32 or int64, however,
             // is sign-extended and always costs 10 bytes.
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(a_diamonds, writer);
-            double a_uncollectedgold = player.uncollectedgold;
+            ProtoWriter.WriteInt32(diamonds, writer);
+            double uncollectedgold = player.uncollectedgold;
             ProtoWriter.WriteFieldHeader(6, WireType.Fixed64, writer);
-            ProtoWriter.WriteDouble(a_uncollectedgold, writer);
-            int a_playerlevel = player.playerlevel;
+            ProtoWriter.WriteDouble(uncollectedgold, writer);
+            int playerlevel = player.playerlevel;
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(a_playerlevel, writer);
+            ProtoWriter.WriteInt32(playerlevel, writer);
             // The bool goes as a varint, 1 for true and 0 for false.
-            bool a_ischeater = player.ischeater;
+            bool ischeater = player.ischeater;
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-            ProtoWriter.WriteBoolean(a_ischeater, writer);
-            int a_cheatcount = player.cheatcount;
+            ProtoWriter.WriteBoolean(ischeater, writer);
+            int cheatcount = player.cheatcount;
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(a_cheatcount, writer);
-            long a_lastsynctime = player.lastsynctime;
+            ProtoWriter.WriteInt32(cheatcount, writer);
+            long lastsynctime = player.lastsynctime;
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(a_lastsynctime, writer);
-            int a_prestigecount = player.prestigecount;
+            ProtoWriter.WriteInt64(lastsynctime, writer);
+            int prestigecount = player.prestigecount;
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(a_prestigecount, writer);
-            long a_lastprestige = player.lastprestige;
+            ProtoWriter.WriteInt32(prestigecount, writer);
+            long lastprestige = player.lastprestige;
             ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(a_lastprestige, writer);
-            int a_inappcount = player.inappcount;
+            ProtoWriter.WriteInt64(lastprestige, writer);
+            int inappcount = player.inappcount;
             ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(a_inappcount, writer);
+            ProtoWriter.WriteInt32(inappcount, writer);
 
             // Achievements are written unpacked, with one field-14 header per flag. Three flags
             // (true, false, true) become three header and value pairs, in list order, so a reader
             // rebuilds them by appending. A null list writes nothing, and so does an empty list.
-            List<bool> a_achieve = player.achieve;
-            if (a_achieve != null)
+            List<bool> achieve = player.achieve;
+            if (achieve != null)
             {
-                List<bool>.Enumerator enumerator = a_achieve.GetEnumerator();
+                List<bool>.Enumerator enumerator = achieve.GetEnumerator();
                 try
                 {
                     while (enumerator.MoveNext())
@@ -361,11 +361,11 @@ using ProtoBuf.Meta;
                                     ProtoReader.NoteObject(player13, reader);
                                     player = player13;
                                 }
-                                List<bool> lstBool = player.achieve;
-                                if (lstBool == null)
+                                List<bool> achieve = player.achieve;
+                                if (achieve == null)
                                 {
-                                    lstBool = new List<bool>();
-                                    player.achieve = lstBool;
+                                    achieve = new List<bool>();
+                                    player.achieve = achieve;
                                 }
                                 // Field 14 may arrive in either of two layouts. A non-string wire
                                 // type means each flag came with its own header, so this branch
@@ -374,11 +374,11 @@ using ProtoBuf.Meta;
                                 // block, handled below.
                                 if (reader.WireType != WireType.String)
                                 {
-                                    int fldNum = reader.FieldNumber;
+                                    int field = reader.FieldNumber;
                                     do
                                     {
-                                        lstBool.Add(reader.ReadBoolean());
-                                    } while (reader.TryReadFieldHeader(fldNum));
+                                        achieve.Add(reader.ReadBoolean());
+                                    } while (reader.TryReadFieldHeader(field));
                                 }
                                 else
                                 {
@@ -388,7 +388,7 @@ using ProtoBuf.Meta;
                                     SubItemToken token = ProtoReader.StartSubItem(reader);
                                     while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                     {
-                                        lstBool.Add(reader.ReadBoolean());
+                                        achieve.Add(reader.ReadBoolean());
                                     }
                                     ProtoReader.EndSubItem(token, reader);
                                 }

@@ -18,14 +18,14 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::BS.Pong();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int __pbn__value = source.ReadInt32();
-                    if (!global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), __pbn__value))
+                    int rawCode = source.ReadInt32();
+                    if (!global::System.Enum.IsDefined(typeof(global::BS.ProtocolCode), rawCode))
                     {
                         // An undefined code fails the whole read instead of storing an
                         // out-of-range enum value in the instance.
-                        source.ThrowEnumException(typeof(global::BS.ProtocolCode), __pbn__value);
+                        source.ThrowEnumException(typeof(global::BS.ProtocolCode), rawCode);
                     }
-                    __pbn__code = (global::BS.ProtocolCode)__pbn__value;
+                    __pbn__code = (global::BS.ProtocolCode)rawCode;
 
                     instance.code = __pbn__code;
                     break;

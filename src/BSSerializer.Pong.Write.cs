@@ -11,14 +11,14 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 	/// instance with code COMMON_DUPLICATED gives only 10 AC 02. A null argument throws
 	/// NullReferenceException at the GetType call, before anything is written.
 	/// </summary>
-	private static void Write(global::BS.Pong typed, ProtoWriter dest)
+	private static void Write(global::BS.Pong instance, ProtoWriter dest)
 	{
 		// Only an instance of exactly BS.Pong is accepted. A subclass could carry members this
 		// method never writes, so instead of silently dropping them the call throws before any
 		// byte reaches dest.
-		if (typed.GetType() != typeof(global::BS.Pong))
+		if (instance.GetType() != typeof(global::BS.Pong))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.Pong), typed.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.Pong), instance.GetType());
 		}
 		// COMMON_DUPLICATED is treated as the wire default. When code holds it, field 1 is left out
 		// entirely and the message starts with field 2. Whatever reads these bytes has to take a
@@ -26,7 +26,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 		// instead would turn every COMMON_DUPLICATED pong into a different code. Changing which member is
 		// compared here changes the bytes for existing messages, so the reading side has to change
 		// with it.
-		if (typed.code != global::BS.ProtocolCode.COMMON_DUPLICATED)
+		if (instance.code != global::BS.ProtocolCode.COMMON_DUPLICATED)
 		{
 			// The header for field 1 goes out before the switch picks the value. If the switch
 			// reaches the default branch and throws, dest already holds this header with no value
@@ -39,7 +39,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 			// and both ends must agree on every number. Each number has to stay unique across
 			// cases, because two members mapped to one number could not be told apart once read
 			// back. A new enum member needs its own case here, or serialising it throws.
-			switch (typed.code)
+			switch (instance.code)
 			{
 			// STATUS_OK is not the wire default here, so it is written out explicitly as 0 (bytes 08
 			// 00) rather than skipped. Without this case STATUS_OK would fall into the throwing default
@@ -2610,7 +2610,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 				// matching case here. ThrowEnumException raises an exception. By then the field 1
 				// header is already in dest, and neither field 2 nor the extension data gets
 				// written.
-				ProtoWriter.ThrowEnumException(dest, typed.code);
+				ProtoWriter.ThrowEnumException(dest, instance.code);
 				break;
 			}
 			}
@@ -2623,10 +2623,10 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 		// 16383 take two, and so on. Any negative data is sign-extended and always takes ten
 		// bytes. Example: 300 becomes AC 02, since 2 × 128 + 44 = 300 and the first byte is 44
 		// with the continuation bit set.
-		ProtoWriter.WriteInt32(typed.data, dest);
+		ProtoWriter.WriteInt32(instance.data, dest);
 		// Fields that an earlier read stored on this instance but that BS.Pong does not declare
 		// are written back out here. A pong that is read and then written again keeps them. This
 		// step runs last, so the known fields 1 and 2 always come first in the output.
-		ProtoWriter.AppendExtensionData(typed, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 }

@@ -16,51 +16,51 @@ public sealed partial class BSSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(BS.PurchaseOrder), instance.GetType());
 		}
-		string text = instance.signature;
-		if (text != null)
+		string signature = instance.signature;
+		if (signature != null)
 		{
 			// Empty signature, receipt and productId are omitted, while an empty transId is still
 			// written. Readers cannot tell an omitted empty string from a missing field, so both
 			// read back as the default.
-			if (text != "")
+			if (signature != "")
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				ProtoWriter.WriteString(text, writer);
+				ProtoWriter.WriteString(signature, writer);
 			}
 		}
-		string text2 = instance.transId;
-		if (text2 != null)
+		string transId = instance.transId;
+		if (transId != null)
 		{
 			// Unlike fields 1, 3 and 4, an empty transId is written, so it survives as "" rather
 			// than being left unset.
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(text2, writer);
+			ProtoWriter.WriteString(transId, writer);
 		}
-		string text3 = instance.receipt;
-		if (text3 != null)
+		string receipt = instance.receipt;
+		if (receipt != null)
 		{
-			if (text3 != "")
+			if (receipt != "")
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-				ProtoWriter.WriteString(text3, writer);
+				ProtoWriter.WriteString(receipt, writer);
 			}
 		}
-		string text4 = instance.productId;
-		if (text4 != null)
+		string productId = instance.productId;
+		if (productId != null)
 		{
-			if (text4 != "")
+			if (productId != "")
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-				ProtoWriter.WriteString(text4, writer);
+				ProtoWriter.WriteString(productId, writer);
 			}
 		}
-		int num = instance.quantity;
+		int quantity = instance.quantity;
 		// A zero quantity is not written, so on read it stays at whatever value the instance
 		// already held.
-		if (num != 0)
+		if (quantity != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(quantity, writer);
 		}
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -72,19 +72,19 @@ public sealed partial class BSSerializer : TypeModel
 	/// </summary>
 	private static BS.PurchaseOrder Read(BS.PurchaseOrder instance, ProtoReader reader)
 	{
-		int num;
+		int fieldNumber;
 		// A header of 0 or less means the end of this message.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
-							if (num != 5)
+							if (fieldNumber != 5)
 							{
 								if (instance == null)
 								{
@@ -190,17 +190,17 @@ public sealed partial class BSSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(BS.PurchaseResult), instance.GetType());
 		}
-		string text = instance.transId;
-		if (text != null)
+		string transId = instance.transId;
+		if (transId != null)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-			ProtoWriter.WriteString(text, writer);
+			ProtoWriter.WriteString(transId, writer);
 		}
-		string text2 = instance.productId;
-		if (text2 != null)
+		string productId = instance.productId;
+		if (productId != null)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-			ProtoWriter.WriteString(text2, writer);
+			ProtoWriter.WriteString(productId, writer);
 		}
 		int quantity = instance.quantity;
 		// Written unconditionally, so quantity 0 appears on the wire; a merge read then overwrites
@@ -218,16 +218,16 @@ public sealed partial class BSSerializer : TypeModel
 	/// </summary>
 	private static BS.PurchaseResult Read(BS.PurchaseResult instance, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
 							if (instance == null)
 							{
@@ -320,12 +320,12 @@ public sealed partial class BSSerializer : TypeModel
 
 	private static BS.PushTypeInfo Read(BS.PushTypeInfo instance, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
 					if (instance == null)
 					{
@@ -393,12 +393,12 @@ public sealed partial class BSSerializer : TypeModel
 	/// </summary>
 	private static BS.RegularStaminaSchedule Read(BS.RegularStaminaSchedule instance, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
 					if (instance == null)
 					{

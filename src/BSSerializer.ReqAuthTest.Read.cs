@@ -7,22 +7,22 @@ using ProtoBuf.Meta;
 public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
-    /// Reads one ReqAuthTest from the reader's current position. If a is given, fields are read
+    /// Reads one ReqAuthTest from the reader's current position. If instance is given, fields are read
     /// into that instance; if it is null, a new instance is created on the first field read, or at
     /// the end when there are no fields. The message ends when ReadFieldHeader returns zero or
     /// less, and this method never returns null.
     /// </summary>
-    private static BS.ReqAuthTest Read(BS.ReqAuthTest a, ProtoBuf.ProtoReader b)
+    private static BS.ReqAuthTest Read(BS.ReqAuthTest instance, ProtoBuf.ProtoReader source)
     {
         // The protocol code is kept in a local and only copied onto the object once the wire value
         // has been matched. Because the throwing default branch never reaches that copy, an
-        // unknown value never overwrites a.code.
+        // unknown value never overwrites instance.code.
         BS.ProtocolCode code = default(BS.ProtocolCode);
-        int tag;
+        int fieldNumber;
         // Each loop pass consumes one field header and must also consume exactly that field's
         // payload; otherwise the next header would be read from the middle of a value. Fields may
         // arrive in any order and may repeat, and a later occurrence overwrites an earlier one.
-        while ((tag = b.ReadFieldHeader()) > 0) switch (tag)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber)
         {
             // Field 1 carries the protocol code as a plain varint integer rather than as a name,
             // so it is read with ReadInt32 and then translated explicitly.
@@ -32,10 +32,10 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 // populated so the reader can track it while it is under construction. The same
                 // guard appears in every branch because any field may be the first one on the
                 // wire.
-                if (a == null) { BS.ReqAuthTest newObj; ProtoBuf.ProtoReader.NoteObject(newObj = new BS.ReqAuthTest(), b); a = newObj; }
+                if (instance == null) { BS.ReqAuthTest newObj; ProtoBuf.ProtoReader.NoteObject(newObj = new BS.ReqAuthTest(), source); instance = newObj; }
                 // This reads the raw wire number. It may be any Int32, including negative values,
                 // and only the values listed below are accepted.
-                int value = b.ReadInt32();
+                int value = source.ReadInt32();
                 // Each accepted wire number maps to exactly one enum member. The numbers are not
                 // contiguous and do not follow the listing order; for example, 10101 appears
                 // before 10001, and 20015 follows 20110. Because of that, no arithmetic offset or
@@ -43,7 +43,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 switch(value)
                 {
                     // Zero is an explicit, accepted value that maps to None. It is not treated as
-                    // missing data, so a message that sends code 0 sets a.code to None rather than
+                    // missing data, so a message that sends code 0 sets instance.code to None rather than
                     // leaving it untouched.
                     case 0: code = BS.ProtocolCode.STATUS_OK; break;
                     case 1: code = BS.ProtocolCode.COMMON_EXCEPTION; break;
@@ -565,41 +565,41 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                     case 50015: code = BS.ProtocolCode.SEARCH_OTHER_ERROR; break;
                     // Any number not listed goes to ThrowEnumException, which raises a
                     // protobuf-net exception naming ProtocolCode and the offending value. Nothing
-                    // after this point runs for that message, so a.code is not assigned and the
+                    // after this point runs for that message, so instance.code is not assigned and the
                     // rest of the stream is not read. The break that follows is only there to
                     // satisfy the compiler.
-                    default: b.ThrowEnumException(typeof(BS.ProtocolCode), value); break;
+                    default: source.ThrowEnumException(typeof(BS.ProtocolCode), value); break;
                 }
                 // This line is reached only after a successful match. With a repeated field 1, the
                 // last valid occurrence is the one that remains.
-                a.code = code;
+                instance.code = code;
                 break;
             // Field 2 is the integer payload. It is read as a varint Int32 with no range check, so
             // zero and negative values are stored as received.
             case 2:
-                if (a == null) { BS.ReqAuthTest newObj; ProtoBuf.ProtoReader.NoteObject(newObj = new BS.ReqAuthTest(), b); a = newObj; }
-                a.data = b.ReadInt32();
+                if (instance == null) { BS.ReqAuthTest newObj; ProtoBuf.ProtoReader.NoteObject(newObj = new BS.ReqAuthTest(), source); instance = newObj; }
+                instance.data = source.ReadInt32();
                 break;
             // Every other field number, including ones added to the message later, is kept rather
             // than dropped or treated as an error. This lets a re-serialized object carry those
             // fields through unchanged.
             default:
                 {
-                    if (a == null) { BS.ReqAuthTest newObj; ProtoBuf.ProtoReader.NoteObject(newObj = new BS.ReqAuthTest(), b); a = newObj; }
+                    if (instance == null) { BS.ReqAuthTest newObj; ProtoBuf.ProtoReader.NoteObject(newObj = new BS.ReqAuthTest(), source); instance = newObj; }
                     // AppendExtensionData consumes the unknown field's payload and attaches it to
-                    // a, so a has to exist before this call. That is why the creation guard runs
+                    // instance, so instance has to exist before this call. That is why the creation guard runs
                     // first in this branch too.
-                    b.AppendExtensionData(a); 
+                    source.AppendExtensionData(instance); 
                 }
                 break;
         }
-        // An empty message, or one that ends right after a null a was passed in, still produces an
+        // An empty message, or one that ends right after a null instance was passed in, still produces an
         // instance with default members. Registering it with NoteObject here keeps object tracking
         // consistent with the case where fields were present.
-        if (a == null) { BS.ReqAuthTest newObj; ProtoBuf.ProtoReader.NoteObject(newObj =  new BS.ReqAuthTest(), b); a = newObj; }
+        if (instance == null) { BS.ReqAuthTest newObj; ProtoBuf.ProtoReader.NoteObject(newObj =  new BS.ReqAuthTest(), source); instance = newObj; }
         // The returned object is either the instance passed in, now updated in place, or the one
-        // created during this read. Callers should use the return value because a may have been
+        // created during this read. Callers should use the return value because instance may have been
         // null on entry.
-        return a;
+        return instance;
     }
 }

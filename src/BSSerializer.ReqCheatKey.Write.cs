@@ -5,32 +5,32 @@ using BS;
 
 
 public sealed partial class BSSerializer : TypeModel {
-	private static void Write(BS.ReqCheatKey @ref, ProtoWriter writer) {
+	private static void Write(BS.ReqCheatKey instance, ProtoWriter writer) {
 
 // The match is exact, not "is-a". A subclass of ReqCheatKey is rejected even though it would fit,
 // because this writer knows only the two fields declared on the base type. Casting both sides to
 // object forces a plain reference comparison of the Type instances.
-if (((object)((object)@ref).GetType() != (object)typeof(BS.ReqCheatKey))) {
+if (((object)((object)instance).GetType() != (object)typeof(BS.ReqCheatKey))) {
 // This throws before any byte is written for this message, so a rejected subtype leaves the output
 // untouched.
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqCheatKey), ((object)@ref).GetType());
+ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqCheatKey), ((object)instance).GetType());
 }
 {
  // The field is read once into a local, so the default test and the switch always see the same
  // value.
- BS.ProtocolCode tmp = @ref.code;
+ BS.ProtocolCode code = instance.code;
 // 50005 is the default for this field, so it is left off the wire and a reader using the same
 // default gets it back. Zero is not the default here, which is why code 0 is still written
 // explicitly. The int cast compares the underlying number, so this test holds no matter which name
 // the enum gives 50005. If the default ever changes, the reader side has to change with it, or an
 // absent field 1 would decode to a different code.
-if ((int)tmp != 50005)
+if ((int)code != 50005)
 {
 // Every case writes the enum's own underlying number, so the wire value always equals (int)code.
 // The cases exist only to accept the members this writer knows. A new ProtocolCode member needs a
 // case of its own here; until it gets one, it lands in the default branch and throws. The cases do
 // not have to be in numeric order, and several are not.
-switch(tmp)
+switch(code)
 {
 // Codes 0 to 127 encode as a single varint byte. Field 1 with varint wire type gives header byte
 // (1 << 3) | 0 = 0x08, so code 3 goes out as 08 03.
@@ -3100,7 +3100,7 @@ default:
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 // The offending value is passed boxed so the exception can report it; nothing after this call in
 // the method runs.
-ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) tmp);
+ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) code);
 break;
 }
 }
@@ -3108,21 +3108,21 @@ break;
 }
 // Field 2 is written after field 1, so the bytes come out in field-number order, which gives this
 // message a stable byte layout.
-string value2 = (@ref.cheat);
+string cheat = (instance.cheat);
 // Only null skips field 2. An empty string is not null, so it is still written, as header 0x12
 // followed by length 00.
-if ((object)(value2) != null)
+if ((object)(cheat) != null)
 {
 // Wire type String is length-delimited: header (2 << 3) | 2 = 0x12, then a varint byte count, then
 // the text. For example, "ab" goes out as 12 02 61 62.
 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 // The length prefix counts UTF-8 bytes, not characters, so any character outside ASCII makes the
 // prefix larger than the string's Length.
-ProtoBuf.ProtoWriter.WriteString(value2, writer);
+ProtoBuf.ProtoWriter.WriteString(cheat, writer);
 }
 // Extension data is appended last, after both known fields. Fields carried by the instance that
 // this writer does not name therefore go out again unchanged, following fields 1 and 2. The cast
 // requires ReqCheatKey to implement IExtensible, and it is checked at run time.
-ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)@ref, writer);
+ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
 }
 }

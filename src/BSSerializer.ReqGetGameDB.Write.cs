@@ -20,13 +20,13 @@ if(obj.GetType() != typeof(global::BS.ReqGetGameDB)) TypeModel.ThrowUnexpectedSu
 {
     // The code is read once into a local. The default check and the switch then test the same
     // value even if obj.code changes during the call.
-    global::BS.ProtocolCode val = obj.code;
+    global::BS.ProtocolCode code = obj.code;
     // 50011 is the value this writer treats as the default, so a request whose code equals it
     // writes nothing for field 1 and only names and extension data reach the wire. A reader that
     // finds field 1 missing must assume this same value. If the default changes on only one side,
     // a request sent as 50011 is read as something else. Any other value, 0 included, is written
     // in full.
-    if((int)val != 50011)
+    if((int)code != 50011)
     {
         // The header goes out before the value is checked. When the switch below rejects a value,
         // the writer already holds a field-1 header with no value after it. The tag here is (1 <<
@@ -37,7 +37,7 @@ if(obj.GetType() != typeof(global::BS.ReqGetGameDB)) TypeModel.ThrowUnexpectedSu
         // Case order has no effect on which case matches, and the codes are not sorted (10101
         // comes before 10001, and 30000 sits among the 209xx codes). A new case can go anywhere,
         // but a duplicate value will not compile.
-        switch((int)val)
+        switch((int)code)
         {
         // Codes 0 to 3, 10 and 11 fit in one varint byte. Code 0 is written as 08 00 and is not
         // skipped, because only 50011 counts as the default here.
@@ -561,7 +561,7 @@ if(obj.GetType() != typeof(global::BS.ReqGetGameDB)) TypeModel.ThrowUnexpectedSu
         // Any integer not listed above lands here and throws. The name and the extension data are
         // then never written, so the message is left incomplete. A new ProtocolCode member needs
         // its own case, or requests carrying it fail here.
-        default: ProtoWriter.ThrowEnumException(writer, val); break;
+        default: ProtoWriter.ThrowEnumException(writer, code); break;
         }
     }
 }
