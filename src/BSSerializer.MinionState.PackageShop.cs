@@ -117,9 +117,8 @@ using BS;
                          // The object is created only when the first field arrives and is
                          // registered with NoteObject, so reference tracking sees it before any
                          // member is set.
-                         PackageShop packageShop = new PackageShop();
-                         ProtoReader.NoteObject(packageShop, reader);
-                         value = packageShop;
+                         value = new PackageShop();
+                         ProtoReader.NoteObject(value, reader);
                      }
                      long seq = reader.ReadInt64();
                      value.seq = seq;
@@ -128,9 +127,8 @@ using BS;
                  {
                      if (value == null)
                      {
-                         PackageShop packageShop = new PackageShop();
-                         ProtoReader.NoteObject(packageShop, reader);
-                         value = packageShop;
+                         value = new PackageShop();
+                         ProtoReader.NoteObject(value, reader);
                      }
                      int code = reader.ReadInt32();
                      value.code = code;
@@ -139,9 +137,8 @@ using BS;
                  {
                      if (value == null)
                      {
-                         PackageShop packageShop = new PackageShop();
-                         ProtoReader.NoteObject(packageShop, reader);
-                         value = packageShop;
+                         value = new PackageShop();
+                         ProtoReader.NoteObject(value, reader);
                      }
                      int subcode = reader.ReadInt32();
                      value.subcode = subcode;
@@ -150,9 +147,8 @@ using BS;
                  {
                      if (value == null)
                      {
-                         PackageShop packageShop = new PackageShop();
-                         ProtoReader.NoteObject(packageShop, reader);
-                         value = packageShop;
+                         value = new PackageShop();
+                         ProtoReader.NoteObject(value, reader);
                      }
                      int step = reader.ReadInt32();
                      value.step = step;
@@ -161,9 +157,8 @@ using BS;
                  {
                      if (value == null)
                      {
-                         PackageShop packageShop = new PackageShop();
-                         ProtoReader.NoteObject(packageShop, reader);
-                         value = packageShop;
+                         value = new PackageShop();
+                         ProtoReader.NoteObject(value, reader);
                      }
                      long purchasetime = reader.ReadInt64();
                      value.purchasetime = purchasetime;
@@ -172,9 +167,8 @@ using BS;
                  {
                      if (value == null)
                      {
-                         PackageShop packageShop = new PackageShop();
-                         ProtoReader.NoteObject(packageShop, reader);
-                         value = packageShop;
+                         value = new PackageShop();
+                         ProtoReader.NoteObject(value, reader);
                      }
                      int purchased = reader.ReadInt32();
                      value.purchased = purchased;
@@ -183,9 +177,8 @@ using BS;
                  {
                      if (value == null)
                      {
-                         PackageShop packageShop = new PackageShop();
-                         ProtoReader.NoteObject(packageShop, reader);
-                         value = packageShop;
+                         value = new PackageShop();
+                         ProtoReader.NoteObject(value, reader);
                      }
                      long updatetime = reader.ReadInt64();
                      value.updatetime = updatetime;
@@ -194,9 +187,8 @@ using BS;
                  {
                      if (value == null)
                      {
-                         PackageShop packageShop = new PackageShop();
-                         ProtoReader.NoteObject(packageShop, reader);
-                         value = packageShop;
+                         value = new PackageShop();
+                         ProtoReader.NoteObject(value, reader);
                      }
                      // Field numbers outside 1 to 7 are kept as extension data instead of being
                      // dropped.
@@ -207,9 +199,8 @@ using BS;
              // returns null.
              if (value == null)
              {
-                 PackageShop packageShop = new PackageShop();
-                 ProtoReader.NoteObject(packageShop, reader);
-                 value = packageShop;
+                 value = new PackageShop();
+                 ProtoReader.NoteObject(value, reader);
              }
              return value;
          }

@@ -32,8 +32,8 @@ public sealed partial class BSSerializer : TypeModel {
 				default:
 					if(obj == null){ProtoBuf.ProtoReader.NoteObject(obj = new BS.Ping(), source);}
 					// Unknown fields are kept as extension data, so BS.Ping must implement
-					// IExtensible or this cast throws.
-					source.AppendExtensionData((ProtoBuf.IExtensible)obj);
+					// IExtensible.
+					source.AppendExtensionData(obj);
 					break;
 			}
 		}

@@ -13,7 +13,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // written, because this method writes only code, data and extension data and would drop
         // whatever a subtype adds. A null obj fails even earlier, since calling GetType on null
         // throws NullReferenceException.
-        if (((object)(obj)).GetType() != typeof(global::BS.Ping)) ThrowUnexpectedSubtype(typeof(global::BS.Ping), ((object)(obj)).GetType());
+        if (obj.GetType() != typeof(global::BS.Ping)) ThrowUnexpectedSubtype(typeof(global::BS.Ping), obj.GetType());
             // The code is read once into a local, so the default test, the switch and the exception
             // all see the same value.
             global::BS.ProtocolCode code = obj.code;
@@ -567,8 +567,6 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                     // although the field 1 header above already is.
                     default: ProtoWriter.ThrowEnumException(writer, code); break; }
             }
-            // As with code, data is read once, and field 2 carries exactly this int.
-            int tmp = obj.data;
             // Field 2 has no default check, so it is on the wire even when data is 0. The smallest
             // possible Ping (code 1, data 0) is the two bytes 10 00, never an empty message. The
             // header byte is (2 << 3) | 0 = 16 = 0x10.
@@ -577,10 +575,9 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             // first with its high bit set. A negative data is sign-extended to 64 bits by the
             // int32 varint encoding and always takes ten bytes; -1 becomes FF FF FF FF FF FF FF FF
             // FF 01.
-            ProtoWriter.WriteInt32(tmp, writer);
-            // The cast requires Ping to implement IExtensible, or InvalidCastException is thrown
-            // here after both fields are already written. Any extension fields the object holds
-            // are appended after field 2, so the known fields always come first in the output.
-            ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+            ProtoWriter.WriteInt32(obj.data, writer);
+            // Any extension fields the object holds are appended after field 2, so the known
+            // fields always come first in the output.
+            ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

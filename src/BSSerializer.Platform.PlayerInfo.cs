@@ -214,9 +214,8 @@ using ProtoBuf.Meta;
                     // that is returned.
                     if (player == null)
                     {
-                        PlayerInfo player1 = new PlayerInfo();
-                        ProtoReader.NoteObject(player1, reader);
-                        player = player1;
+                        player = new PlayerInfo();
+                        ProtoReader.NoteObject(player, reader);
                     }
                     // The Read type for each field must match the wire type used in Write. Reading
                     // a Fixed64 field as a varint would misparse every field that follows.
@@ -230,9 +229,8 @@ using ProtoBuf.Meta;
                     {
                         if (player == null)
                         {
-                            PlayerInfo player2 = new PlayerInfo();
-                            ProtoReader.NoteObject(player2, reader);
-                            player = player2;
+                            player = new PlayerInfo();
+                            ProtoReader.NoteObject(player, reader);
                         }
                         doubleValue = reader.ReadDouble();
                         player.gold = doubleValue;
@@ -241,9 +239,8 @@ using ProtoBuf.Meta;
                     {
                         if (player == null)
                         {
-                            PlayerInfo player3 = new PlayerInfo();
-                            ProtoReader.NoteObject(player3, reader);
-                            player = player3;
+                            player = new PlayerInfo();
+                            ProtoReader.NoteObject(player, reader);
                         }
                         doubleValue = reader.ReadDouble();
                         player.relics = doubleValue;
@@ -255,9 +252,8 @@ using ProtoBuf.Meta;
                         {
                             if (player == null)
                             {
-                                PlayerInfo player4 = new PlayerInfo();
-                                ProtoReader.NoteObject(player4, reader);
-                                player = player4;
+                                player = new PlayerInfo();
+                                ProtoReader.NoteObject(player, reader);
                             }
                             intValue = reader.ReadInt32();
                             player.diamonds = intValue;
@@ -266,9 +262,8 @@ using ProtoBuf.Meta;
                         {
                             if (player == null)
                             {
-                                PlayerInfo player5 = new PlayerInfo();
-                                ProtoReader.NoteObject(player5, reader);
-                                player = player5;
+                                player = new PlayerInfo();
+                                ProtoReader.NoteObject(player, reader);
                             }
                             doubleValue = reader.ReadDouble();
                             player.uncollectedgold = doubleValue;
@@ -277,9 +272,8 @@ using ProtoBuf.Meta;
                         {
                             if (player == null)
                             {
-                                PlayerInfo player6 = new PlayerInfo();
-                                ProtoReader.NoteObject(player6, reader);
-                                player = player6;
+                                player = new PlayerInfo();
+                                ProtoReader.NoteObject(player, reader);
                             }
                             intValue = reader.ReadInt32();
                             player.playerlevel = intValue;
@@ -288,9 +282,8 @@ using ProtoBuf.Meta;
                         {
                             if (player == null)
                             {
-                                PlayerInfo player7 = new PlayerInfo();
-                                ProtoReader.NoteObject(player7, reader);
-                                player = player7;
+                                player = new PlayerInfo();
+                                ProtoReader.NoteObject(player, reader);
                             }
                             bool boolValue = reader.ReadBoolean();
                             player.ischeater = boolValue;
@@ -299,9 +292,8 @@ using ProtoBuf.Meta;
                         {
                             if (player == null)
                             {
-                                PlayerInfo player8 = new PlayerInfo();
-                                ProtoReader.NoteObject(player8, reader);
-                                player = player8;
+                                player = new PlayerInfo();
+                                ProtoReader.NoteObject(player, reader);
                             }
                             intValue = reader.ReadInt32();
                             player.cheatcount = intValue;
@@ -313,9 +305,8 @@ using ProtoBuf.Meta;
                             {
                                 if (player == null)
                                 {
-                                    PlayerInfo player9 = new PlayerInfo();
-                                    ProtoReader.NoteObject(player9, reader);
-                                    player = player9;
+                                    player = new PlayerInfo();
+                                    ProtoReader.NoteObject(player, reader);
                                 }
                                 longValue = reader.ReadInt64();
                                 player.lastsynctime = longValue;
@@ -324,9 +315,8 @@ using ProtoBuf.Meta;
                             {
                                 if (player == null)
                                 {
-                                    PlayerInfo player10 = new PlayerInfo();
-                                    ProtoReader.NoteObject(player10, reader);
-                                    player = player10;
+                                    player = new PlayerInfo();
+                                    ProtoReader.NoteObject(player, reader);
                                 }
                                 intValue = reader.ReadInt32();
                                 player.prestigecount = intValue;
@@ -335,9 +325,8 @@ using ProtoBuf.Meta;
                             {
                                 if (player == null)
                                 {
-                                    PlayerInfo player11 = new PlayerInfo();
-                                    ProtoReader.NoteObject(player11, reader);
-                                    player = player11;
+                                    player = new PlayerInfo();
+                                    ProtoReader.NoteObject(player, reader);
                                 }
                                 longValue = reader.ReadInt64();
                                 player.lastprestige = longValue;
@@ -346,9 +335,8 @@ using ProtoBuf.Meta;
                             {
                                 if (player == null)
                                 {
-                                    PlayerInfo player12 = new PlayerInfo();
-                                    ProtoReader.NoteObject(player12, reader);
-                                    player = player12;
+                                    player = new PlayerInfo();
+                                    ProtoReader.NoteObject(player, reader);
                                 }
                                 intValue = reader.ReadInt32();
                                 player.inappcount = intValue;
@@ -357,9 +345,8 @@ using ProtoBuf.Meta;
                             {
                                 if (player == null)
                                 {
-                                    PlayerInfo player13 = new PlayerInfo();
-                                    ProtoReader.NoteObject(player13, reader);
-                                    player = player13;
+                                    player = new PlayerInfo();
+                                    ProtoReader.NoteObject(player, reader);
                                 }
                                 List<bool> achieve = player.achieve;
                                 if (achieve == null)
@@ -397,9 +384,8 @@ using ProtoBuf.Meta;
                             {
                                 if (player == null)
                                 {
-                                    PlayerInfo player14 = new PlayerInfo();
-                                    ProtoReader.NoteObject(player14, reader);
-                                    player = player14;
+                                    player = new PlayerInfo();
+                                    ProtoReader.NoteObject(player, reader);
                                 }
                                 // Unrecognised field numbers, including 2 and anything above 14,
                                 // are stored as extension data rather than dropped. Write appends
@@ -414,9 +400,8 @@ using ProtoBuf.Meta;
             // returns a default PlayerInfo, never null.
             if (player == null)
             {
-                PlayerInfo player15 = new PlayerInfo();
-                ProtoReader.NoteObject(player15, reader);
-                player = player15;
+                player = new PlayerInfo();
+                ProtoReader.NoteObject(player, reader);
             }
             return player;
         }

@@ -3,7 +3,6 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
     #region ClassDefine
     private static global::BS.Pong Read(global::BS.Pong instance, global::ProtoBuf.ProtoReader source)
     {
-        global::BS.ProtocolCode __pbn__code = default(global::BS.ProtocolCode);
         int field;
         // ReadFieldHeader returns zero at the end of the message, which ends the loop.
         while((field = source.ReadFieldHeader()) > 0)
@@ -25,9 +24,8 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
                         // out-of-range enum value in the instance.
                         source.ThrowEnumException(typeof(global::BS.ProtocolCode), rawCode);
                     }
-                    __pbn__code = (global::BS.ProtocolCode)rawCode;
+                    instance.code = (global::BS.ProtocolCode)rawCode;
 
-                    instance.code = __pbn__code;
                     break;
                 case 2:
                     if(instance == null) 

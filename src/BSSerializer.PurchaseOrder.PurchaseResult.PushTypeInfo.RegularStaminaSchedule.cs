@@ -88,9 +88,8 @@ public sealed partial class BSSerializer : TypeModel
 							{
 								if (instance == null)
 								{
-									BS.PurchaseOrder purchaseOrder = new BS.PurchaseOrder();
-									ProtoReader.NoteObject(purchaseOrder, reader);
-									instance = purchaseOrder;
+									instance = new BS.PurchaseOrder();
+									ProtoReader.NoteObject(instance, reader);
 								}
 								// Unrecognised tags are kept as extension data, not skipped, so
 								// Write can emit them again unchanged.
@@ -100,9 +99,8 @@ public sealed partial class BSSerializer : TypeModel
 							{
 								if (instance == null)
 								{
-									BS.PurchaseOrder purchaseOrder2 = new BS.PurchaseOrder();
-									ProtoReader.NoteObject(purchaseOrder2, reader);
-									instance = purchaseOrder2;
+									instance = new BS.PurchaseOrder();
+									ProtoReader.NoteObject(instance, reader);
 								}
 								int quantity = reader.ReadInt32();
 								instance.quantity = quantity;
@@ -112,9 +110,8 @@ public sealed partial class BSSerializer : TypeModel
 						{
 							if (instance == null)
 							{
-								BS.PurchaseOrder purchaseOrder3 = new BS.PurchaseOrder();
-								ProtoReader.NoteObject(purchaseOrder3, reader);
-								instance = purchaseOrder3;
+								instance = new BS.PurchaseOrder();
+								ProtoReader.NoteObject(instance, reader);
 							}
 							string text = reader.ReadString();
 							// A null string is ignored, so the field keeps its previous value.
@@ -128,9 +125,8 @@ public sealed partial class BSSerializer : TypeModel
 					{
 						if (instance == null)
 						{
-							BS.PurchaseOrder purchaseOrder4 = new BS.PurchaseOrder();
-							ProtoReader.NoteObject(purchaseOrder4, reader);
-							instance = purchaseOrder4;
+							instance = new BS.PurchaseOrder();
+							ProtoReader.NoteObject(instance, reader);
 						}
 						string text = reader.ReadString();
 						if (text != null)
@@ -143,9 +139,8 @@ public sealed partial class BSSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						BS.PurchaseOrder purchaseOrder5 = new BS.PurchaseOrder();
-						ProtoReader.NoteObject(purchaseOrder5, reader);
-						instance = purchaseOrder5;
+						instance = new BS.PurchaseOrder();
+						ProtoReader.NoteObject(instance, reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
@@ -158,9 +153,8 @@ public sealed partial class BSSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					BS.PurchaseOrder purchaseOrder6 = new BS.PurchaseOrder();
-					ProtoReader.NoteObject(purchaseOrder6, reader);
-					instance = purchaseOrder6;
+					instance = new BS.PurchaseOrder();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -173,9 +167,8 @@ public sealed partial class BSSerializer : TypeModel
 		// null.
 		if (instance == null)
 		{
-			BS.PurchaseOrder purchaseOrder7 = new BS.PurchaseOrder();
-			ProtoReader.NoteObject(purchaseOrder7, reader);
-			instance = purchaseOrder7;
+			instance = new BS.PurchaseOrder();
+			ProtoReader.NoteObject(instance, reader);
 		}
 		return instance;
 	}
@@ -231,9 +224,8 @@ public sealed partial class BSSerializer : TypeModel
 						{
 							if (instance == null)
 							{
-								BS.PurchaseResult purchaseResult = new BS.PurchaseResult();
-								ProtoReader.NoteObject(purchaseResult, reader);
-								instance = purchaseResult;
+								instance = new BS.PurchaseResult();
+								ProtoReader.NoteObject(instance, reader);
 							}
 							reader.AppendExtensionData(instance);
 						}
@@ -241,9 +233,8 @@ public sealed partial class BSSerializer : TypeModel
 						{
 							if (instance == null)
 							{
-								BS.PurchaseResult purchaseResult2 = new BS.PurchaseResult();
-								ProtoReader.NoteObject(purchaseResult2, reader);
-								instance = purchaseResult2;
+								instance = new BS.PurchaseResult();
+								ProtoReader.NoteObject(instance, reader);
 							}
 							bool succeeded = reader.ReadBoolean();
 							instance.succeeded = succeeded;
@@ -253,9 +244,8 @@ public sealed partial class BSSerializer : TypeModel
 					{
 						if (instance == null)
 						{
-							BS.PurchaseResult purchaseResult3 = new BS.PurchaseResult();
-							ProtoReader.NoteObject(purchaseResult3, reader);
-							instance = purchaseResult3;
+							instance = new BS.PurchaseResult();
+							ProtoReader.NoteObject(instance, reader);
 						}
 						int quantity = reader.ReadInt32();
 						instance.quantity = quantity;
@@ -265,9 +255,8 @@ public sealed partial class BSSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						BS.PurchaseResult purchaseResult4 = new BS.PurchaseResult();
-						ProtoReader.NoteObject(purchaseResult4, reader);
-						instance = purchaseResult4;
+						instance = new BS.PurchaseResult();
+						ProtoReader.NoteObject(instance, reader);
 					}
 					string text = reader.ReadString();
 					if (text != null)
@@ -280,9 +269,8 @@ public sealed partial class BSSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					BS.PurchaseResult purchaseResult5 = new BS.PurchaseResult();
-					ProtoReader.NoteObject(purchaseResult5, reader);
-					instance = purchaseResult5;
+					instance = new BS.PurchaseResult();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -293,9 +281,8 @@ public sealed partial class BSSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			BS.PurchaseResult purchaseResult6 = new BS.PurchaseResult();
-			ProtoReader.NoteObject(purchaseResult6, reader);
-			instance = purchaseResult6;
+			instance = new BS.PurchaseResult();
+			ProtoReader.NoteObject(instance, reader);
 		}
 		return instance;
 	}
@@ -329,9 +316,8 @@ public sealed partial class BSSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						BS.PushTypeInfo pushTypeInfo = new BS.PushTypeInfo();
-						ProtoReader.NoteObject(pushTypeInfo, reader);
-						instance = pushTypeInfo;
+						instance = new BS.PushTypeInfo();
+						ProtoReader.NoteObject(instance, reader);
 					}
 					reader.AppendExtensionData(instance);
 				}
@@ -339,9 +325,8 @@ public sealed partial class BSSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						BS.PushTypeInfo pushTypeInfo2 = new BS.PushTypeInfo();
-						ProtoReader.NoteObject(pushTypeInfo2, reader);
-						instance = pushTypeInfo2;
+						instance = new BS.PushTypeInfo();
+						ProtoReader.NoteObject(instance, reader);
 					}
 					bool res = reader.ReadBoolean();
 					instance.res = res;
@@ -351,9 +336,8 @@ public sealed partial class BSSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					BS.PushTypeInfo pushTypeInfo3 = new BS.PushTypeInfo();
-					ProtoReader.NoteObject(pushTypeInfo3, reader);
-					instance = pushTypeInfo3;
+					instance = new BS.PushTypeInfo();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				int code = reader.ReadInt32();
 				instance.code = code;
@@ -361,9 +345,8 @@ public sealed partial class BSSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			BS.PushTypeInfo pushTypeInfo4 = new BS.PushTypeInfo();
-			ProtoReader.NoteObject(pushTypeInfo4, reader);
-			instance = pushTypeInfo4;
+			instance = new BS.PushTypeInfo();
+			ProtoReader.NoteObject(instance, reader);
 		}
 		return instance;
 	}
@@ -402,9 +385,8 @@ public sealed partial class BSSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						BS.RegularStaminaSchedule regularStaminaSchedule = new BS.RegularStaminaSchedule();
-						ProtoReader.NoteObject(regularStaminaSchedule, reader);
-						instance = regularStaminaSchedule;
+						instance = new BS.RegularStaminaSchedule();
+						ProtoReader.NoteObject(instance, reader);
 					}
 					reader.AppendExtensionData(instance);
 				}
@@ -412,9 +394,8 @@ public sealed partial class BSSerializer : TypeModel
 				{
 					if (instance == null)
 					{
-						BS.RegularStaminaSchedule regularStaminaSchedule2 = new BS.RegularStaminaSchedule();
-						ProtoReader.NoteObject(regularStaminaSchedule2, reader);
-						instance = regularStaminaSchedule2;
+						instance = new BS.RegularStaminaSchedule();
+						ProtoReader.NoteObject(instance, reader);
 					}
 					long end = reader.ReadInt64();
 					instance.end = end;
@@ -424,9 +405,8 @@ public sealed partial class BSSerializer : TypeModel
 			{
 				if (instance == null)
 				{
-					BS.RegularStaminaSchedule regularStaminaSchedule3 = new BS.RegularStaminaSchedule();
-					ProtoReader.NoteObject(regularStaminaSchedule3, reader);
-					instance = regularStaminaSchedule3;
+					instance = new BS.RegularStaminaSchedule();
+					ProtoReader.NoteObject(instance, reader);
 				}
 				long start = reader.ReadInt64();
 				instance.start = start;
@@ -434,9 +414,8 @@ public sealed partial class BSSerializer : TypeModel
 		}
 		if (instance == null)
 		{
-			BS.RegularStaminaSchedule regularStaminaSchedule4 = new BS.RegularStaminaSchedule();
-			ProtoReader.NoteObject(regularStaminaSchedule4, reader);
-			instance = regularStaminaSchedule4;
+			instance = new BS.RegularStaminaSchedule();
+			ProtoReader.NoteObject(instance, reader);
 		}
 		return instance;
 	}

@@ -32,7 +32,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 // populated so the reader can track it while it is under construction. The same
                 // guard appears in every branch because any field may be the first one on the
                 // wire.
-                if (instance == null) { BS.ReqAuthTest newObj; ProtoBuf.ProtoReader.NoteObject(newObj = new BS.ReqAuthTest(), source); instance = newObj; }
+                if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqAuthTest(), source); }
                 // This reads the raw wire number. It may be any Int32, including negative values,
                 // and only the values listed below are accepted.
                 int value = source.ReadInt32();
@@ -577,7 +577,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             // Field 2 is the integer payload. It is read as a varint Int32 with no range check, so
             // zero and negative values are stored as received.
             case 2:
-                if (instance == null) { BS.ReqAuthTest newObj; ProtoBuf.ProtoReader.NoteObject(newObj = new BS.ReqAuthTest(), source); instance = newObj; }
+                if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqAuthTest(), source); }
                 instance.data = source.ReadInt32();
                 break;
             // Every other field number, including ones added to the message later, is kept rather
@@ -585,7 +585,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             // fields through unchanged.
             default:
                 {
-                    if (instance == null) { BS.ReqAuthTest newObj; ProtoBuf.ProtoReader.NoteObject(newObj = new BS.ReqAuthTest(), source); instance = newObj; }
+                    if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqAuthTest(), source); }
                     // AppendExtensionData consumes the unknown field's payload and attaches it to
                     // instance, so instance has to exist before this call. That is why the creation guard runs
                     // first in this branch too.
@@ -596,7 +596,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // An empty message, or one that ends right after a null instance was passed in, still produces an
         // instance with default members. Registering it with NoteObject here keeps object tracking
         // consistent with the case where fields were present.
-        if (instance == null) { BS.ReqAuthTest newObj; ProtoBuf.ProtoReader.NoteObject(newObj =  new BS.ReqAuthTest(), source); instance = newObj; }
+        if (instance == null) { ProtoBuf.ProtoReader.NoteObject(instance =  new BS.ReqAuthTest(), source); }
         // The returned object is either the instance passed in, now updated in place, or the one
         // created during this read. Callers should use the return value because instance may have been
         // null on entry.

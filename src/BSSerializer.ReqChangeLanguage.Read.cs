@@ -25,7 +25,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 // reading the value. The registration has to happen first so the reader has an
                 // object to track, and each branch repeats the check because fields can arrive in
                 // any order.
-                if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqChangeLanguage(), reader);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqChangeLanguage(), reader);
                 // The code travels as a 32-bit varint. A negative or out-of-range number still
                 // decodes here, and only the switch below decides whether it is accepted.
                 int value = reader.ReadInt32();
@@ -560,7 +560,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             }
             case 2:
             {
-                if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqChangeLanguage(), reader);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqChangeLanguage(), reader);
                 // The language arrives as a length-prefixed UTF-8 string. An empty string on the
                 // wire gives an empty string here, not null.
                 string lang = reader.ReadString();
@@ -571,15 +571,14 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             }
             default:
             {
-                if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqChangeLanguage(), reader);
+                if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqChangeLanguage(), reader);
                 // Unrecognised field numbers are not dropped. They are copied into the instance's
-                // extension storage so that serializing the object again keeps them. This needs
-                // ReqChangeLanguage to implement IExtensible, otherwise the cast fails at runtime.
-                reader.AppendExtensionData((ProtoBuf.IExtensible)instance); continue;
+                // extension storage so that serializing the object again keeps them.
+                reader.AppendExtensionData(instance); continue;
             }}
         // Covers a message with no fields at all. Even then the caller gets an object, with both
         // code and lang at their defaults.
-        if ((object)instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqChangeLanguage(), reader);
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new BS.ReqChangeLanguage(), reader);
         return instance;
     }
 }

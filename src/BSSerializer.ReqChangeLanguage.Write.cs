@@ -11,7 +11,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
  {
 		private static void Write(global::BS.ReqChangeLanguage instance, global::ProtoBuf.ProtoWriter dest)
 		{
-			if((object)((object)instance).GetType() != (object)typeof(global::BS.ReqChangeLanguage))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqChangeLanguage), ((object)instance).GetType());
+			if(instance.GetType() != typeof(global::BS.ReqChangeLanguage))global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqChangeLanguage), instance.GetType());
 			global::BS.ProtocolCode code = instance.code;
 			if(code != global::BS.ProtocolCode.AWARDENTRY_ERROR)
 			{
@@ -524,7 +524,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
 					case global::BS.ProtocolCode.HAVE_SIGNED: global::ProtoBuf.ProtoWriter.WriteInt32((int)50013, dest); break;
 					case global::BS.ProtocolCode.HAVE_NOTCURTYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)50014, dest); break;
 					case global::BS.ProtocolCode.SEARCH_OTHER_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)50015, dest); break;
-					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)code); break;
+					default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
 				}
 			}
 			else
@@ -539,6 +539,6 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(lang, dest);
 			}
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 		}
 }

@@ -40,9 +40,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                     // obj null would make the assignments below throw NullReferenceException.
                     if (obj == null)
                     {
-                        ReqCheatKey reqCheatKey = new ReqCheatKey();
-                        ProtoBuf.ProtoReader.NoteObject(reqCheatKey, reader);
-                        obj = reqCheatKey;
+                        obj = new ReqCheatKey();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // The raw wire value is read before any validation. A negative or out-of-range
                     // number is still consumed from the stream here. It is only rejected
@@ -595,9 +594,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 case 2:
                     if (obj == null)
                     {
-                        ReqCheatKey reqCheatKey2 = new ReqCheatKey();
-                        ProtoBuf.ProtoReader.NoteObject(reqCheatKey2, reader);
-                        obj = reqCheatKey2;
+                        obj = new ReqCheatKey();
+                        ProtoBuf.ProtoReader.NoteObject(obj, reader);
                     }
                     // An empty string on the wire is a valid value and is stored as it is. It is
                     // distinct from null.
@@ -617,9 +615,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             // AppendExtensionData, because the unknown field is attached to this instance.
             if (obj == null)
             {
-                ReqCheatKey reqCheatKey3 = new ReqCheatKey();
-                ProtoBuf.ProtoReader.NoteObject(reqCheatKey3, reader);
-                obj = reqCheatKey3;
+                obj = new ReqCheatKey();
+                ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             // Copies the raw bytes of the unrecognised field onto obj instead of skipping them.
             // This keeps fields added by a newer sender, so they can be written out again when the
@@ -634,9 +631,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // to a ReqCheatKey whose members keep their constructor defaults.
         if (obj == null)
         {
-            ReqCheatKey reqCheatKey4 = new ReqCheatKey();
-            ProtoBuf.ProtoReader.NoteObject(reqCheatKey4, reader);
-            obj = reqCheatKey4;
+            obj = new ReqCheatKey();
+            ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         // The returned reference is either the caller's own obj, updated in place, or the single
         // instance created by whichever branch first needed it. At most one new ReqCheatKey is

@@ -8,12 +8,11 @@ public sealed partial class BSSerializer : TypeModel {
 	private static void Write(BS.ReqCheatKey instance, ProtoWriter writer) {
 
 // The match is exact, not "is-a". A subclass of ReqCheatKey is rejected even though it would fit,
-// because this writer knows only the two fields declared on the base type. Casting both sides to
-// object forces a plain reference comparison of the Type instances.
-if (((object)((object)instance).GetType() != (object)typeof(BS.ReqCheatKey))) {
+// because this writer knows only the two fields declared on the base type.
+if (instance.GetType() != typeof(BS.ReqCheatKey)) {
 // This throws before any byte is written for this message, so a rejected subtype leaves the output
 // untouched.
-ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqCheatKey), ((object)instance).GetType());
+ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqCheatKey), instance.GetType());
 }
 {
  // The field is read once into a local, so the default test and the switch always see the same
@@ -3100,7 +3099,7 @@ default:
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 // The offending value is passed boxed so the exception can report it; nothing after this call in
 // the method runs.
-ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) code);
+ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
 break;
 }
 }
@@ -3111,7 +3110,7 @@ break;
 string cheat = (instance.cheat);
 // Only null skips field 2. An empty string is not null, so it is still written, as header 0x12
 // followed by length 00.
-if ((object)(cheat) != null)
+if (cheat != null)
 {
 // Wire type String is length-delimited: header (2 << 3) | 2 = 0x12, then a varint byte count, then
 // the text. For example, "ab" goes out as 12 02 61 62.
@@ -3121,8 +3120,7 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 ProtoBuf.ProtoWriter.WriteString(cheat, writer);
 }
 // Extension data is appended last, after both known fields. Fields carried by the instance that
-// this writer does not name therefore go out again unchanged, following fields 1 and 2. The cast
-// requires ReqCheatKey to implement IExtensible, and it is checked at run time.
-ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+// this writer does not name therefore go out again unchanged, following fields 1 and 2.
+ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
 }
 }

@@ -11,10 +11,9 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
     {
         // Requires the exact runtime type, so a subclass of ReqCheckSID fails here rather than
         // being written as its base. This method only knows fields 1 and 2, so any extra members
-        // of a derived type would be silently lost. The object casts make this a reference
-        // comparison of the two Type instances, which is how an exact type match is tested.
+        // of a derived type would be silently lost.
         // Because the check runs first, a rejected value leaves no partial bytes in the writer.
-        if((object)value.GetType() != (object)typeof(global::BS.ReqCheckSID)){ ThrowUnexpectedSubtype(typeof(global::BS.ReqCheckSID), value.GetType()); }
+        if(value.GetType() != typeof(global::BS.ReqCheckSID)){ ThrowUnexpectedSubtype(typeof(global::BS.ReqCheckSID), value.GetType()); }
         // Field 1 is skipped when the code equals ReqCheckSID, the message's default code. A
         // message carrying its own code therefore costs nothing for field 1, and its bytes are
         // just the optional sid plus extensions. This only round-trips if the reading side also
@@ -1653,7 +1652,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
                 default: ProtoWriter.ThrowEnumException(writer, value.code);
                 break;
                               }
-                          } if(value.sid != null) { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer); ProtoWriter.WriteString(value.sid, writer); } if (value is global::ProtoBuf.IExtensible) ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)value, writer);
+                          } if(value.sid != null) { ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer); ProtoWriter.WriteString(value.sid, writer); } ProtoWriter.AppendExtensionData(value, writer);
     }
 }
 

@@ -108,7 +108,7 @@ public sealed partial class BSSerializer : TypeModel
             ProtoWriter.WriteString(zat, writer);
         }
         // Extension data follows the known fields, so it is written after fields 1 to 3.
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 
     private static ReqConnectGuestToPlatform Read(ReqConnectGuestToPlatform value, ProtoReader reader)

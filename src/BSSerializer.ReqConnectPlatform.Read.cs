@@ -39,7 +39,7 @@ public sealed partial class BSSerializer : TypeModel
           if (obj == null) ProtoReader.NoteObject(obj = new BS.ReqConnectPlatform(), reader);
           // Unknown fields are kept on the object as extension data, so it must implement
           // IExtensible.
-          reader.AppendExtensionData((IExtensible)obj);
+          reader.AppendExtensionData(obj);
           break;
       }
     }

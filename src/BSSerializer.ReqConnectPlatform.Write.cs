@@ -9,10 +9,9 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
   static void Write(BS.ReqConnectPlatform obj, ProtoBuf.ProtoWriter dest) {
     // The runtime type must match exactly, so a subclass is rejected rather than written as its
     // base. Only the three base fields below would be emitted, and any extra state would be lost
-    // without notice. Both sides are cast to object, so the test is plain reference equality on
-    // the Type instances and does not go through an overloaded operator.
-    if ((object)((object)obj).GetType() !=(object)typeof(BS.ReqConnectPlatform)) {
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqConnectPlatform), ((object)obj).GetType());
+    // without notice.
+    if (obj.GetType() != typeof(BS.ReqConnectPlatform)) {
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqConnectPlatform), obj.GetType());
     }
 
     // Field 1 is left out whenever code equals BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK, so a request

@@ -15,26 +15,26 @@ while ((field = source.ReadFieldHeader()) > 0) { switch (field)
 {
 // Creating the object lazily and noting it with the reader keeps reference tracking correct before
 // any field is assigned.
-case 1: if(value == null) {BS.ReqDisconnectPlatform ____value = new BS.ReqDisconnectPlatform(); ProtoReader.NoteObject(____value, source); value = ____value;}
+case 1: if(value == null) {value = new BS.ReqDisconnectPlatform(); ProtoReader.NoteObject(value, source);}
 int rawCode = source.ReadInt32();
 // Codes not defined in ProtocolCode throw rather than being stored as raw integers.
 if (Enum.IsDefined(typeof(BS.ProtocolCode), rawCode)) code = (BS.ProtocolCode)rawCode;
 else source.ThrowEnumException(typeof(BS.ProtocolCode), rawCode);
 value.code = code;
 continue;
-case 2: if(value == null) {BS.ReqDisconnectPlatform ____value = new BS.ReqDisconnectPlatform(); ProtoReader.NoteObject(____value, source); value = ____value;}
+case 2: if(value == null) {value = new BS.ReqDisconnectPlatform(); ProtoReader.NoteObject(value, source);}
 int rawPlatform = source.ReadInt32();
 // Only these seven platforms are accepted; any other number throws, so a newly added Platform
 // member also needs a case here.
 switch(rawPlatform)
 	{
-case (int)BS.Platform.None: authPlatform = (BS.Platform)BS.Platform.None; break;
-case (int)BS.Platform.IOS: authPlatform = (BS.Platform)BS.Platform.IOS; break;
-case (int)BS.Platform.Google: authPlatform = (BS.Platform)BS.Platform.Google; break;
-case (int)BS.Platform.Qihu: authPlatform = (BS.Platform)BS.Platform.Qihu; break;
-case (int)BS.Platform.LieBao: authPlatform = (BS.Platform)BS.Platform.LieBao; break;
-case (int)BS.Platform.Huawei: authPlatform = (BS.Platform)BS.Platform.Huawei; break;
-case (int)BS.Platform.TouristIOS: authPlatform = (BS.Platform)BS.Platform.TouristIOS; break;
+case (int)BS.Platform.None: authPlatform = BS.Platform.None; break;
+case (int)BS.Platform.IOS: authPlatform = BS.Platform.IOS; break;
+case (int)BS.Platform.Google: authPlatform = BS.Platform.Google; break;
+case (int)BS.Platform.Qihu: authPlatform = BS.Platform.Qihu; break;
+case (int)BS.Platform.LieBao: authPlatform = BS.Platform.LieBao; break;
+case (int)BS.Platform.Huawei: authPlatform = BS.Platform.Huawei; break;
+case (int)BS.Platform.TouristIOS: authPlatform = BS.Platform.TouristIOS; break;
 
 default: source.ThrowEnumException(typeof(BS.Platform), rawPlatform); break;
 	} value.authPlatform = authPlatform;
@@ -42,8 +42,8 @@ continue;
 }
 // Unrecognised field numbers are kept as extension data so the message can be re-serialized
 // without losing them.
-if(value == null) {BS.ReqDisconnectPlatform ____value = new BS.ReqDisconnectPlatform(); ProtoReader.NoteObject(____value, source); value = ____value;}
+if(value == null) {value = new BS.ReqDisconnectPlatform(); ProtoReader.NoteObject(value, source);}
 source.AppendExtensionData(value);
-} if(value == null) {BS.ReqDisconnectPlatform ____value = new BS.ReqDisconnectPlatform(); ProtoReader.NoteObject(____value, source); value = ____value;} return value;
+} if(value == null) {value = new BS.ReqDisconnectPlatform(); ProtoReader.NoteObject(value, source);} return value;
 }
 }

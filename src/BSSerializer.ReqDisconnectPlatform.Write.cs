@@ -931,8 +931,7 @@ public sealed partial class BSSerializer : TypeModel
         }
         // Fields that were read into the object but not recognised are written back after the
         // known fields. This lets an object that was read and then written again keep data this
-        // type does not model. The cast requires the type to implement IExtensible; otherwise it
-        // throws InvalidCastException at this point, after both fields are already in dest.
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+        // type does not model.
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 }

@@ -578,10 +578,9 @@ if(obj.name != null)
     // therefore has a larger length byte than its character count.
     ProtoWriter.WriteString(obj.name, writer);
 }
-// The cast needs ReqGetGameDB to implement IExtensible, or it fails at run time with an
-// InvalidCastException. Extension data holds fields captured when an earlier read met numbers it
+// Extension data holds fields captured when an earlier read met numbers it
 // did not know. Writing it last passes those fields on unchanged, after the known fields 1 and 2.
-ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+ProtoWriter.AppendExtensionData(obj, writer);
 }
 
 }
