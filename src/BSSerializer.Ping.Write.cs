@@ -21,7 +21,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             // field 1 at all. Reading it back as 1 depends on the decoding side using 1 as the
             // default for field 1; a side that defaults to 0 would see 0. Code 0 is written out
             // explicitly as 08 00.
-            if (code != ((global::BS.ProtocolCode)(1))) {
+            if (code != global::BS.ProtocolCode.COMMON_EXCEPTION) {
                 // The header goes out before the switch checks the value. A code that reaches the
                 // default branch therefore throws after the writer already holds the byte 0x08 for
                 // field 1, with no value after it. The tag arithmetic is (field 1 << 3) | wire

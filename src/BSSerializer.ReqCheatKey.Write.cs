@@ -20,10 +20,9 @@ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqCheatKey), instance.
  BS.ProtocolCode code = instance.code;
 // 50005 is the default for this field, so it is left off the wire and a reader using the same
 // default gets it back. Zero is not the default here, which is why code 0 is still written
-// explicitly. The int cast compares the underlying number, so this test holds no matter which name
-// the enum gives 50005. If the default ever changes, the reader side has to change with it, or an
+// explicitly. If the default ever changes, the reader side has to change with it, or an
 // absent field 1 would decode to a different code.
-if ((int)code != 50005)
+if (code != BS.ProtocolCode.SEARCH_SAVE_ERROR)
 {
 // Every case writes the enum's own underlying number, so the wire value always equals (int)code.
 // The cases exist only to accept the members this writer knows. A new ProtocolCode member needs a

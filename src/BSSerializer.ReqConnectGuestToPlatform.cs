@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 public sealed partial class BSSerializer : TypeModel
 {
-    private const int DefaultConnectGuestCode = 10045;
+    private const ProtocolCode DefaultConnectGuestCode = ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
 
     private static readonly HashSet<int> KnownProtocolCodes = CreateKnownProtocolCodes();
 
@@ -81,7 +81,7 @@ public sealed partial class BSSerializer : TypeModel
         }
         ProtocolCode code = value.code;
         // The default code is never written, so a message without field 1 stands for 10045.
-        if ((int)code != DefaultConnectGuestCode)
+        if (code != DefaultConnectGuestCode)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Codes outside the known set throw rather than reach the wire as raw integers.

@@ -26,7 +26,7 @@ if(obj.GetType() != typeof(global::BS.ReqGetGameDB)) TypeModel.ThrowUnexpectedSu
     // finds field 1 missing must assume this same value. If the default changes on only one side,
     // a request sent as 50011 is read as something else. Any other value, 0 included, is written
     // in full.
-    if((int)code != 50011)
+    if(code != global::BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR)
     {
         // The header goes out before the value is checked. When the switch below rejects a value,
         // the writer already holds a field-1 header with no value after it. The tag here is (1 <<
