@@ -11,15 +11,15 @@ public sealed partial class BSSerializer : TypeModel
   /// </summary>
   private static ReqGetSID Read(ReqGetSID obj, ProtoReader reader)
   {
-    ProtocolCode valueFrom1 = default (ProtocolCode);
-    Platform valueFrom2 = default (Platform);
-    int num;
+    ProtocolCode code = default (ProtocolCode);
+    Platform platform = default (Platform);
+    int fieldNumber;
     // Stops at a field header of zero or less, meaning the end of this message; an empty message
     // still yields a new default instance.
-    while ((num = reader.ReadFieldHeader()) > 0)
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      int field;
-      switch (num)
+      int raw;
+      switch (fieldNumber)
       {
         case 1:
           if (obj == null)
@@ -29,13 +29,13 @@ public sealed partial class BSSerializer : TypeModel
             ProtoReader.NoteObject((object) instance, reader);
             obj = instance;
           }
-          field = reader.ReadInt32();
+          raw = reader.ReadInt32();
           // Codes not defined in ProtocolCode throw rather than being stored as out-of-range enum
           // values.
-          if (!Enum.IsDefined(typeof (ProtocolCode), field))
-            reader.ThrowEnumException(typeof (ProtocolCode), field);
-          valueFrom1 = (ProtocolCode) field;
-          obj.code = valueFrom1;
+          if (!Enum.IsDefined(typeof (ProtocolCode), raw))
+            reader.ThrowEnumException(typeof (ProtocolCode), raw);
+          code = (ProtocolCode) raw;
+          obj.code = code;
           continue;
         case 2:
           if (obj == null)
@@ -44,36 +44,36 @@ public sealed partial class BSSerializer : TypeModel
             ProtoReader.NoteObject((object) instance, reader);
             obj = instance;
           }
-          field = reader.ReadInt32();
+          raw = reader.ReadInt32();
           // Maps wire numbers 0 to 6 onto Platform; any other number throws.
-          switch (field)
+          switch (raw)
           {
             case 0:
-              valueFrom2 = Platform.None;
+              platform = Platform.None;
               break;
             case 1:
-              valueFrom2 = Platform.IOS;
+              platform = Platform.IOS;
               break;
             case 2:
-              valueFrom2 = Platform.Google;
+              platform = Platform.Google;
               break;
             case 3:
-              valueFrom2 = Platform.Qihu;
+              platform = Platform.Qihu;
               break;
             case 4:
-              valueFrom2 = Platform.LieBao;
+              platform = Platform.LieBao;
               break;
             case 5:
-              valueFrom2 = Platform.Huawei;
+              platform = Platform.Huawei;
               break;
             case 6:
-              valueFrom2 = Platform.TouristIOS;
+              platform = Platform.TouristIOS;
               break;
             default:
-              reader.ThrowEnumException(typeof (Platform), field);
+              reader.ThrowEnumException(typeof (Platform), raw);
               break;
           }
-          obj.authPlatform = valueFrom2;
+          obj.authPlatform = platform;
           continue;
         case 3:
           if (obj == null)
@@ -82,11 +82,11 @@ public sealed partial class BSSerializer : TypeModel
             ProtoReader.NoteObject((object) instance, reader);
             obj = instance;
           }
-          string str = reader.ReadString();
+          string token = reader.ReadString();
           // A null string leaves any earlier token unchanged.
-          if (str != null)
+          if (token != null)
           {
-            obj.token = str;
+            obj.token = token;
             continue;
           }
           continue;

@@ -10,18 +10,18 @@ public sealed partial class BSSerializer : TypeModel
 	/// never null: an empty message still yields a fresh object whose code and pid are left at
 	/// their defaults.
 	/// </summary>
-	private static ReqIsConnectedPid Read(ReqIsConnectedPid a, global::ProtoBuf.ProtoReader b)
+	private static ReqIsConnectedPid Read(ReqIsConnectedPid instance, global::ProtoBuf.ProtoReader source)
 	{
 		// Holds the decoded enum value for the current field-1 entry. It stays default only until
 		// a known wire value is matched; an unknown value throws before the value is assigned.
 		ProtocolCode protocolCode = default(ProtocolCode);
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns zero at the end of the message or group, which ends the loop.
 		// Fields may arrive in any order and may repeat; for a repeated field the last occurrence
 		// wins.
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			// Field 1 is the action code, sent on the wire as a plain varint int32 rather than as
 			// the enum's own type.
@@ -30,16 +30,16 @@ public sealed partial class BSSerializer : TypeModel
 				// caller-supplied instance is filled in place instead of being replaced.
 				// NoteObject registers the new instance with the reader before any of its members
 				// are set, which protobuf-net needs for reference tracking.
-				if (a == null)
+				if (instance == null)
 				{
 					object obj = new ReqIsConnectedPid();
-					global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-					a = (ReqIsConnectedPid)obj;
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+					instance = (ReqIsConnectedPid)obj;
 				}
 				// The wire value is mapped through an explicit switch, so only numbers listed
 				// below are accepted. Adding a ProtocolCode member without adding a case here
 				// makes messages carrying that code fail to load.
-				int value = b.ReadInt32();
+				int value = source.ReadInt32();
 				// The cases are grouped by feature range rather than in strict numeric order, for
 				// example 20101 to 20110 sits before 20013. Order has no effect on matching, but a
 				// new code must not duplicate an existing case label, or the switch will not
@@ -1575,12 +1575,12 @@ public sealed partial class BSSerializer : TypeModel
 				// unnamed enum value. The whole message then fails to load, and any object passed
 				// in may already hold fields read before this point.
 				default:
-					b.ThrowEnumException(typeof(ProtocolCode), value);
+					source.ThrowEnumException(typeof(ProtocolCode), value);
 					break;
 				}
 				// Assigned only after the switch succeeds, so a rejected value never reaches the
 				// object.
-				a.code = protocolCode;
+				instance.code = protocolCode;
 				// continue skips the extension-data fallback below, which only fields without a
 				// case should reach.
 				continue;
@@ -1588,19 +1588,19 @@ public sealed partial class BSSerializer : TypeModel
 			case 2:
 				// The object is created the same way as for field 1, so whichever field comes
 				// first creates it.
-				if (a == null)
+				if (instance == null)
 				{
 					object obj = new ReqIsConnectedPid();
-					global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-					a = (ReqIsConnectedPid)obj;
+					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+					instance = (ReqIsConnectedPid)obj;
 				}
-				string text = b.ReadString();
+				string text = source.ReadString();
 				// A null result leaves any earlier pid untouched, while an empty string still
 				// overwrites it. Both paths continue, so field 2 never falls through to extension
 				// storage.
 				if (text != null)
 				{
-					a.pid = text;
+					instance.pid = text;
 					continue;
 				}
 				continue;
@@ -1608,26 +1608,26 @@ public sealed partial class BSSerializer : TypeModel
 			// This is reached only for field numbers with no case, meaning fields this build does
 			// not know about. The object must exist first because AppendExtensionData stores the
 			// raw field on it.
-			if (a == null)
+			if (instance == null)
 			{
 				object obj = new ReqIsConnectedPid();
-				global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-				a = (ReqIsConnectedPid)obj;
+				global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+				instance = (ReqIsConnectedPid)obj;
 			}
 			// The unknown field is consumed and stored rather than skipped. This keeps the reader
 			// positioned on the next header and lets the field round-trip when the object is
 			// written again.
-			b.AppendExtensionData(a);
+			source.AppendExtensionData(instance);
 		}
 		// This covers a message with no fields at all, or a null instance that never received a
 		// field. Creating the object here means callers always get an instance back, and
 		// NoteObject keeps reference tracking consistent even in this case.
-		if (a == null)
+		if (instance == null)
 		{
 			object obj = new ReqIsConnectedPid();
-			global::ProtoBuf.ProtoReader.NoteObject(obj, b);
-			a = (ReqIsConnectedPid)obj;
+			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
+			instance = (ReqIsConnectedPid)obj;
 		}
-		return a;
+		return instance;
 	}
 }

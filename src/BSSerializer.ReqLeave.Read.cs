@@ -72,13 +72,13 @@ public sealed partial class BSSerializer : TypeModel
 
     static ReqLeave Read(ReqLeave obj, ProtoReader source)
     {
-        ProtocolCode val = default(ProtocolCode);
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        ProtocolCode code = default(ProtocolCode);
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             // Any field other than 1 is kept as extension data on the object, so it must exist
             // before appending.
-            if (num != 1)
+            if (fieldNumber != 1)
             {
                 if (obj == null)
                 {
@@ -102,11 +102,11 @@ public sealed partial class BSSerializer : TypeModel
                 // An out-of-range value throws rather than being stored, so obj.code only ever
                 // holds a listed code.
                 if (IsKnownReqLeaveReadCode(enumValue))
-                    val = (ProtocolCode)enumValue;
+                    code = (ProtocolCode)enumValue;
                 else
                     source.ThrowEnumException(typeof(ProtocolCode), enumValue);
 
-                obj.code = val;
+                obj.code = code;
             }
         }
         // An empty message with no fields still yields a registered instance with code left at its

@@ -28,19 +28,19 @@ public sealed partial class BSSerializer : TypeModel {
     return false;
   }
 
-  private static void Write(BS.ReqLeave a, ProtoWriter b) {
+  private static void Write(BS.ReqLeave instance, ProtoWriter dest) {
     // Only exact ReqLeave instances are accepted; subclasses throw.
-    if ((object)a.GetType() != (object)typeof(BS.ReqLeave)) TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqLeave), a.GetType());
-    global::BS.ProtocolCode c = a.code;
+    if ((object)instance.GetType() != (object)typeof(BS.ReqLeave)) TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqLeave), instance.GetType());
+    global::BS.ProtocolCode code = instance.code;
     // Code 37100 is treated as the default, so field 1 is omitted entirely and a reader falls back
     // to it.
-    if ((int)c != 37100) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+    if ((int)code != 37100) {
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // The field header is already written, so an unknown code throws with the header left in the
       // output.
-      if (IsKnownReqLeaveCode((int)c)) ProtoWriter.WriteInt32((int)c, b);
-      else ProtoWriter.ThrowEnumException(b, c);
+      if (IsKnownReqLeaveCode((int)code)) ProtoWriter.WriteInt32((int)code, dest);
+      else ProtoWriter.ThrowEnumException(dest, code);
     }
-    ProtoWriter.AppendExtensionData(a,b);
+    ProtoWriter.AppendExtensionData(instance,dest);
   }
 }

@@ -91,17 +91,17 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         }
         // A null sid is skipped, but an empty one is still written as field 2 with length zero,
         // unlike devtoken, version and nickname, which skip empty strings too.
-        string local15 = value.sid;
-        if (local15 == null) {
+        string sid = value.sid;
+        if (sid == null) {
         } else {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            ProtoWriter.WriteString(local15, writer);
+            ProtoWriter.WriteString(sid, writer);
         }
-        BS.Platform local16 = value.pushPlatform;
+        BS.Platform pushPlatform = value.pushPlatform;
         // The platform field is always written, even for None (wire value 0). Each member maps to
         // an explicit wire number, so the enum's own numeric values need not match.
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-        switch(local16) {
+        switch(pushPlatform) {
             case BS.Platform.None: {
                 ProtoWriter.WriteInt32(0, writer);
                 break;
@@ -131,35 +131,35 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 break;
             }
             default: {
-                ProtoWriter.ThrowEnumException(writer, local16);
+                ProtoWriter.ThrowEnumException(writer, pushPlatform);
                 break;
             }
         }
-        string local17 = value.devtoken;
-        if (!string.IsNullOrEmpty(local17)) {
+        string devtoken = value.devtoken;
+        if (!string.IsNullOrEmpty(devtoken)) {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            ProtoWriter.WriteString(local17, writer);
+            ProtoWriter.WriteString(devtoken, writer);
         }
-        int local18 = value.tzoffset;
+        int tzoffset = value.tzoffset;
         // Zero is omitted. A negative offset written as int32 takes 10 bytes as a varint.
-        if (local18 != 0) {
+        if (tzoffset != 0) {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-            ProtoWriter.WriteInt32(local18, writer);
+            ProtoWriter.WriteInt32(tzoffset, writer);
         }
-        string local20 = value.version;
-        if (!string.IsNullOrEmpty(local20)) {
+        string version = value.version;
+        if (!string.IsNullOrEmpty(version)) {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-            ProtoWriter.WriteString(local20, writer);
+            ProtoWriter.WriteString(version, writer);
         }
-        string local21 = value.nickname;
-        if (!string.IsNullOrEmpty(local21)) {
+        string nickname = value.nickname;
+        if (!string.IsNullOrEmpty(nickname)) {
             ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-            ProtoWriter.WriteString(local21, writer);
+            ProtoWriter.WriteString(nickname, writer);
         }
-        long local22 = value.androidHash;
-        if (local22 != 0) {
+        long androidHash = value.androidHash;
+        if (androidHash != 0) {
             ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-            ProtoWriter.WriteInt64(local22, writer);
+            ProtoWriter.WriteInt64(androidHash, writer);
         }
         // Unknown fields kept from an earlier read go after the known ones, so they survive a
         // round trip.

@@ -61,25 +61,25 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
         // Subtypes are rejected because only this type's fields are written.
         if (obj.GetType() != typeof(global::BS.ReqPurchaseProduct))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::BS.ReqPurchaseProduct), obj.GetType());
-        global::BS.ProtocolCode __code_enum = obj.code;
+        global::BS.ProtocolCode code = obj.code;
         // Code 39000 is taken as the default, so field 1 is left out for it and the reader gets
         // 39000 back without it on the wire.
-        if ((int)__code_enum != 39000) {
+        if ((int)code != 39000) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Codes outside the built set throw instead of being written.
-            if (ReqPurchaseProductCodes.Contains((int)__code_enum))
-                global::ProtoBuf.ProtoWriter.WriteInt32((int)__code_enum, writer);
+            if (ReqPurchaseProductCodes.Contains((int)code))
+                global::ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);
             else
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, __code_enum);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
         }
-        global::BS.Platform __platform_enum = obj.purchasePlatform;
+        global::BS.Platform platform = obj.purchasePlatform;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        int __platform_value = (int)__platform_enum;
+        int platformValue = (int)platform;
         // Platform accepts 0 through 6 inclusive; unlike the code, field 2 is written even for 0.
-        if (__platform_value >= 0 && __platform_value <= 6)
-            global::ProtoBuf.ProtoWriter.WriteInt32(__platform_value, writer);
+        if (platformValue >= 0 && platformValue <= 6)
+            global::ProtoBuf.ProtoWriter.WriteInt32(platformValue, writer);
         else
-            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, __platform_enum);
+            global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, platform);
         // A null list writes no field 3 at all; each order becomes its own length-prefixed field 3
         // entry, in list order.
         if (obj.orders != null) {

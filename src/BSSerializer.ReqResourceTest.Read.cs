@@ -73,10 +73,10 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 
     private static global::BS.ReqResourceTest Read(global::BS.ReqResourceTest value, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
             case 1:
             {
@@ -87,14 +87,14 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                     // resolve to it.
                     ProtoBuf.ProtoReader.NoteObject(value, source);
                 }
-                int num2 = source.ReadInt32();
-                if (!IsReqResourceTestCode(num2))
+                int code = source.ReadInt32();
+                if (!IsReqResourceTestCode(code))
                 {
                     // An out-of-range code throws here, so the request is never handed back
                     // holding an unknown ProtocolCode.
-                    source.ThrowEnumException(typeof(global::BS.ProtocolCode), num2);
+                    source.ThrowEnumException(typeof(global::BS.ProtocolCode), code);
                 }
-                value.code = (global::BS.ProtocolCode)num2;
+                value.code = (global::BS.ProtocolCode)code;
                 continue;
             }
             default:

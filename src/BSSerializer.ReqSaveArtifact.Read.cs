@@ -34,75 +34,75 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
         return codes;
     }
 
-    private static BS.ReqSaveArtifact Read(BS.ReqSaveArtifact a, ProtoBuf.ProtoReader b) {
-        int num;
-        while ((num = b.ReadFieldHeader()) > 0) {
-            if (1 != num) {
-                if (2 != num) {
-                    if (a == null) {
+    private static BS.ReqSaveArtifact Read(BS.ReqSaveArtifact instance, ProtoBuf.ProtoReader source) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0) {
+            if (1 != field) {
+                if (2 != field) {
+                    if (instance == null) {
                         ReqSaveArtifact reqSaveArtifact = new ReqSaveArtifact();
                         // The instance is registered with the reader before any of its fields are
                         // filled in.
-                        ProtoReader.NoteObject(reqSaveArtifact, b);
-                        a = reqSaveArtifact;
+                        ProtoReader.NoteObject(reqSaveArtifact, source);
+                        instance = reqSaveArtifact;
                     }
                     // Fields other than 1 and 2 are kept as extension data rather than dropped.
-                    b.AppendExtensionData(a);
+                    source.AppendExtensionData(instance);
                 }
                 else {
-                    if (a == null) {
+                    if (instance == null) {
                         ReqSaveArtifact reqSaveArtifact2 = new ReqSaveArtifact();
-                        ProtoReader.NoteObject(reqSaveArtifact2, b);
-                        a = reqSaveArtifact2;
+                        ProtoReader.NoteObject(reqSaveArtifact2, source);
+                        instance = reqSaveArtifact2;
                     }
-                    List<int> list = a.levels;
+                    List<int> list = instance.levels;
                     if (list == null) {
                         list = new List<int>();
-                        a.levels = list;
+                        instance.levels = list;
                     }
 
                     // Packed form: a single length-delimited block of varints, read until the
                     // block is used up.
-                    if (b.WireType == WireType.String) {
-                        SubItemToken token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Variant, b)) {
-                            list.Add(b.ReadInt32());
+                    if (source.WireType == WireType.String) {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        while (ProtoReader.HasSubValue(WireType.Variant, source)) {
+                            list.Add(source.ReadInt32());
                         }
 
-                        ProtoReader.EndSubItem(token, b);
+                        ProtoReader.EndSubItem(token, source);
                     }
                     else {
                         // Unpacked form: each level arrives as its own field 2 entry. Consecutive
                         // entries are consumed here in one loop.
-                        int fieldNumber = b.FieldNumber;
+                        int fieldNumber = source.FieldNumber;
                         do {
-                            list.Add(b.ReadInt32());
+                            list.Add(source.ReadInt32());
                         }
-                        while (b.TryReadFieldHeader(fieldNumber));
+                        while (source.TryReadFieldHeader(fieldNumber));
                     }
                 }
             }
             else {
-                if (a == null) {
+                if (instance == null) {
                     ReqSaveArtifact reqSaveArtifact3 = new ReqSaveArtifact();
-                    ProtoReader.NoteObject(reqSaveArtifact3, b);
-                    a = reqSaveArtifact3;
+                    ProtoReader.NoteObject(reqSaveArtifact3, source);
+                    instance = reqSaveArtifact3;
                 }
-                int value = b.ReadInt32();
+                int value = source.ReadInt32();
                 if (!ReqSaveArtifactCodes.Contains(value)) {
-                    // Any value outside the listed ranges throws here, so a.code is never assigned
+                    // Any value outside the listed ranges throws here, so instance.code is never assigned
                     // an unlisted value.
-                    b.ThrowEnumException(typeof(ProtocolCode), value);
+                    source.ThrowEnumException(typeof(ProtocolCode), value);
                 }
-                a.code = (ProtocolCode)value;
+                instance.code = (ProtocolCode)value;
             }
         }
         // An empty stream, or one with no fields, still yields a new instance instead of null.
-        if (a == null) {
+        if (instance == null) {
             ReqSaveArtifact reqSaveArtifact4 = new ReqSaveArtifact();
-            ProtoReader.NoteObject(reqSaveArtifact4, b);
-            a = reqSaveArtifact4;
+            ProtoReader.NoteObject(reqSaveArtifact4, source);
+            instance = reqSaveArtifact4;
         }
-        return a;
+        return instance;
     }
 }

@@ -2,15 +2,15 @@ using System.Collections.Generic;
 using ProtoBuf.Meta;
 
 public sealed partial class BSSerializer : TypeModel {
-   private static void Write(BS.ReqSaveArtifact a, ProtoBuf.ProtoWriter b) {
+   private static void Write(BS.ReqSaveArtifact instance, ProtoBuf.ProtoWriter dest) {
 		// Only the exact type is accepted, because a subtype's extra members would not be written
 		// here.
-		if((object)a.GetType() != typeof(BS.ReqSaveArtifact)) TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqSaveArtifact), a.GetType());
-		BS.ProtocolCode code = a.code;
+		if((object)instance.GetType() != typeof(BS.ReqSaveArtifact)) TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqSaveArtifact), instance.GetType());
+		BS.ProtocolCode code = instance.code;
 		// When the code is 41006, field 1 is left out of the output entirely, so the reader sees
 		// no code at all rather than that value.
 		if((int)code != 41006) {
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			int codeValue = (int)code;
 			// Only codes in these listed values and ranges are written. Any other integer throws
 			// instead of being sent as a raw number.
@@ -36,23 +36,23 @@ public sealed partial class BSSerializer : TypeModel {
 				|| (codeValue >= 40700 && codeValue <= 40701) || (codeValue >= 40800 && codeValue <= 40801)
 				|| (codeValue >= 40900 && codeValue <= 40901) || (codeValue >= 41000 && codeValue <= 41013)
 				|| (codeValue >= 50001 && codeValue <= 50015)) {
-				ProtoBuf.ProtoWriter.WriteInt32(codeValue, b);
+				ProtoBuf.ProtoWriter.WriteInt32(codeValue, dest);
 			} else {
-				ProtoBuf.ProtoWriter.ThrowEnumException(b, (object)code);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)code);
 			}
 		}
-		List<int> levels = a.levels;
+		List<int> levels = instance.levels;
 		// A null list and an empty list both write no field 2 entries.
 		if(levels != null) {
 			List<int> levelsList = levels;
-			foreach(int levelsItem in levelsList) {
+			foreach(int level in levelsList) {
 				// Each level gets its own field 2 header and varint, unpacked, and they go out in
 				// list order.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(levelsItem, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(level, dest);
 			}
 		}
 		// Unknown fields kept on the instance are written after the known fields.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
 	}
 }

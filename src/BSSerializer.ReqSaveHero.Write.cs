@@ -13,1628 +13,1627 @@ public sealed partial class BSSerializer : TypeModel
 {
     /// <summary>
     /// Writes one ReqSaveHero in a fixed order: field 1 is the status code, skipped when it equals
-    /// the default; field 2 is repeated, one entry per hero; any extension data comes last. The
-    /// parameter named writer is the message being written, and serializationContext is the output.
+    /// the default; field 2 is repeated, one entry per hero; any extension data comes last.
     /// </summary>
-    private static void Write(ReqSaveHero writer, ProtoWriter serializationContext)
+    private static void Write(ReqSaveHero instance, ProtoWriter dest)
     {
         // This method writes only the fields ReqSaveHero declares. A derived instance would lose
         // its own fields, so anything other than the exact type is rejected before a single byte
         // of this message is written.
-        if (writer.GetType() != typeof(ReqSaveHero))
-            ThrowUnexpectedSubtype(typeof(ReqSaveHero), writer.GetType());
+        if (instance.GetType() != typeof(ReqSaveHero))
+            ThrowUnexpectedSubtype(typeof(ReqSaveHero), instance.GetType());
         // PB_DECODE_ERROR, which the switch maps to 41002, is the default and is left out entirely,
         // so a message carrying that code has no field 1 on the wire. Whatever reads these bytes
         // must treat a missing field 1 as PB_DECODE_ERROR, or the code will not survive the round
         // trip. Every other code is written, STATUS_OK included, because STATUS_OK is not the default here.
-        if (writer.code != ProtocolCode.PB_DECODE_ERROR)
+        if (instance.code != ProtocolCode.PB_DECODE_ERROR)
         {
             // Header for field 1 with varint wire type: (1 << 3) | 0 = 0x08. The switch below must
             // follow with exactly one varint value. For example COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER, written as 10101,
             // becomes 08 F5 4E, because 10101 = 117 + 78 * 128, giving 0x75 with the continuation
             // bit set (0xF5) and then 0x4E.
-            ProtoWriter.WriteFieldHeader(1, WireType.Variant, serializationContext);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Each member is mapped to a fixed number written out by hand, and that number is what
             // goes on the wire. The numbers do not follow the order of the cases, so none can be
             // worked out from its position. Changing one changes what the server receives for that
             // code. Two members sharing a number could not be told apart by the receiver.
-            switch (writer.code)
+            switch (instance.code)
             {
                 // STATUS_OK is 0, which is one varint byte, so this case emits 08 00. It is still sent,
                 // because the skipped default is PB_DECODE_ERROR, not STATUS_OK.
                 case ProtocolCode.STATUS_OK:
                     // Every number in this switch is positive, so none takes the ten-byte form
                     // WriteInt32 uses for negative values.
-                    ProtoWriter.WriteInt32(0, serializationContext);
+                    ProtoWriter.WriteInt32(0, dest);
                     break;
                 case ProtocolCode.COMMON_EXCEPTION:
-                    ProtoWriter.WriteInt32(1, serializationContext);
+                    ProtoWriter.WriteInt32(1, dest);
                     break;
                 case ProtocolCode.COMMON_DUPLICATED:
-                    ProtoWriter.WriteInt32(2, serializationContext);
+                    ProtoWriter.WriteInt32(2, dest);
                     break;
                 case ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN:
-                    ProtoWriter.WriteInt32(3, serializationContext);
+                    ProtoWriter.WriteInt32(3, dest);
                     break;
                 // No case writes 4 through 9. The codes jump from 3 straight to 10 and 11, which
                 // are still single-byte varints.
                 case ProtocolCode.COMMON_ARGUMENT_NOT_SET:
-                    ProtoWriter.WriteInt32(10, serializationContext);
+                    ProtoWriter.WriteInt32(10, dest);
                     break;
                 case ProtocolCode.COMMON_ARGUMENT_INVALID:
-                    ProtoWriter.WriteInt32(11, serializationContext);
+                    ProtoWriter.WriteInt32(11, dest);
                     break;
                 // The 10101–10106 group is listed before 10001–10046, although it is numerically
                 // higher. Values from 128 up to 16383 take two varint bytes, so this whole range
                 // costs two bytes each.
                 case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER:
-                    ProtoWriter.WriteInt32(10101, serializationContext);
+                    ProtoWriter.WriteInt32(10101, dest);
                     break;
                 case ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED:
-                    ProtoWriter.WriteInt32(10102, serializationContext);
+                    ProtoWriter.WriteInt32(10102, dest);
                     break;
                 case ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST:
-                    ProtoWriter.WriteInt32(10103, serializationContext);
+                    ProtoWriter.WriteInt32(10103, dest);
                     break;
                 case ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER:
-                    ProtoWriter.WriteInt32(10104, serializationContext);
+                    ProtoWriter.WriteInt32(10104, dest);
                     break;
                 case ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL:
-                    ProtoWriter.WriteInt32(10105, serializationContext);
+                    ProtoWriter.WriteInt32(10105, dest);
                     break;
                 case ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER:
-                    ProtoWriter.WriteInt32(10106, serializationContext);
+                    ProtoWriter.WriteInt32(10106, dest);
                     break;
                 // This starts the 10001–10046 run, which continues without gaps down to COMMON_PLATFORM_EXCEPTION_10046.
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED:
-                    ProtoWriter.WriteInt32(10001, serializationContext);
+                    ProtoWriter.WriteInt32(10001, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY:
-                    ProtoWriter.WriteInt32(10002, serializationContext);
+                    ProtoWriter.WriteInt32(10002, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER:
-                    ProtoWriter.WriteInt32(10003, serializationContext);
+                    ProtoWriter.WriteInt32(10003, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM:
-                    ProtoWriter.WriteInt32(10004, serializationContext);
+                    ProtoWriter.WriteInt32(10004, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER:
-                    ProtoWriter.WriteInt32(10005, serializationContext);
+                    ProtoWriter.WriteInt32(10005, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM:
-                    ProtoWriter.WriteInt32(10006, serializationContext);
+                    ProtoWriter.WriteInt32(10006, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL:
-                    ProtoWriter.WriteInt32(10007, serializationContext);
+                    ProtoWriter.WriteInt32(10007, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES:
-                    ProtoWriter.WriteInt32(10008, serializationContext);
+                    ProtoWriter.WriteInt32(10008, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE:
-                    ProtoWriter.WriteInt32(10009, serializationContext);
+                    ProtoWriter.WriteInt32(10009, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED:
-                    ProtoWriter.WriteInt32(10010, serializationContext);
+                    ProtoWriter.WriteInt32(10010, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE:
-                    ProtoWriter.WriteInt32(10011, serializationContext);
+                    ProtoWriter.WriteInt32(10011, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL:
-                    ProtoWriter.WriteInt32(10012, serializationContext);
+                    ProtoWriter.WriteInt32(10012, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER:
-                    ProtoWriter.WriteInt32(10013, serializationContext);
+                    ProtoWriter.WriteInt32(10013, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS:
-                    ProtoWriter.WriteInt32(10014, serializationContext);
+                    ProtoWriter.WriteInt32(10014, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM:
-                    ProtoWriter.WriteInt32(10015, serializationContext);
+                    ProtoWriter.WriteInt32(10015, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016:
-                    ProtoWriter.WriteInt32(10016, serializationContext);
+                    ProtoWriter.WriteInt32(10016, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017:
-                    ProtoWriter.WriteInt32(10017, serializationContext);
+                    ProtoWriter.WriteInt32(10017, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018:
-                    ProtoWriter.WriteInt32(10018, serializationContext);
+                    ProtoWriter.WriteInt32(10018, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019:
-                    ProtoWriter.WriteInt32(10019, serializationContext);
+                    ProtoWriter.WriteInt32(10019, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020:
-                    ProtoWriter.WriteInt32(10020, serializationContext);
+                    ProtoWriter.WriteInt32(10020, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021:
-                    ProtoWriter.WriteInt32(10021, serializationContext);
+                    ProtoWriter.WriteInt32(10021, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022:
-                    ProtoWriter.WriteInt32(10022, serializationContext);
+                    ProtoWriter.WriteInt32(10022, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023:
-                    ProtoWriter.WriteInt32(10023, serializationContext);
+                    ProtoWriter.WriteInt32(10023, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024:
-                    ProtoWriter.WriteInt32(10024, serializationContext);
+                    ProtoWriter.WriteInt32(10024, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025:
-                    ProtoWriter.WriteInt32(10025, serializationContext);
+                    ProtoWriter.WriteInt32(10025, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026:
-                    ProtoWriter.WriteInt32(10026, serializationContext);
+                    ProtoWriter.WriteInt32(10026, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027:
-                    ProtoWriter.WriteInt32(10027, serializationContext);
+                    ProtoWriter.WriteInt32(10027, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028:
-                    ProtoWriter.WriteInt32(10028, serializationContext);
+                    ProtoWriter.WriteInt32(10028, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029:
-                    ProtoWriter.WriteInt32(10029, serializationContext);
+                    ProtoWriter.WriteInt32(10029, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030:
-                    ProtoWriter.WriteInt32(10030, serializationContext);
+                    ProtoWriter.WriteInt32(10030, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031:
-                    ProtoWriter.WriteInt32(10031, serializationContext);
+                    ProtoWriter.WriteInt32(10031, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032:
-                    ProtoWriter.WriteInt32(10032, serializationContext);
+                    ProtoWriter.WriteInt32(10032, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033:
-                    ProtoWriter.WriteInt32(10033, serializationContext);
+                    ProtoWriter.WriteInt32(10033, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034:
-                    ProtoWriter.WriteInt32(10034, serializationContext);
+                    ProtoWriter.WriteInt32(10034, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035:
-                    ProtoWriter.WriteInt32(10035, serializationContext);
+                    ProtoWriter.WriteInt32(10035, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036:
-                    ProtoWriter.WriteInt32(10036, serializationContext);
+                    ProtoWriter.WriteInt32(10036, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037:
-                    ProtoWriter.WriteInt32(10037, serializationContext);
+                    ProtoWriter.WriteInt32(10037, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038:
-                    ProtoWriter.WriteInt32(10038, serializationContext);
+                    ProtoWriter.WriteInt32(10038, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039:
-                    ProtoWriter.WriteInt32(10039, serializationContext);
+                    ProtoWriter.WriteInt32(10039, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040:
-                    ProtoWriter.WriteInt32(10040, serializationContext);
+                    ProtoWriter.WriteInt32(10040, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041:
-                    ProtoWriter.WriteInt32(10041, serializationContext);
+                    ProtoWriter.WriteInt32(10041, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042:
-                    ProtoWriter.WriteInt32(10042, serializationContext);
+                    ProtoWriter.WriteInt32(10042, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043:
-                    ProtoWriter.WriteInt32(10043, serializationContext);
+                    ProtoWriter.WriteInt32(10043, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044:
-                    ProtoWriter.WriteInt32(10044, serializationContext);
+                    ProtoWriter.WriteInt32(10044, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045:
-                    ProtoWriter.WriteInt32(10045, serializationContext);
+                    ProtoWriter.WriteInt32(10045, dest);
                     break;
                 case ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046:
-                    ProtoWriter.WriteInt32(10046, serializationContext);
+                    ProtoWriter.WriteInt32(10046, dest);
                     break;
                 // 20001 is the first value at or above 16384, so from here on every code takes
                 // three varint bytes. For example 20001 = 33 + 28 * 128 + 1 * 16384, encoded A1 9C
                 // 01. No case falls between 10106 and 20001.
                 case ProtocolCode.SHOP_NOT_REAL_EQUIPID:
-                    ProtoWriter.WriteInt32(20001, serializationContext);
+                    ProtoWriter.WriteInt32(20001, dest);
                     break;
                 case ProtocolCode.MAP_NOT_EXIST:
-                    ProtoWriter.WriteInt32(20002, serializationContext);
+                    ProtoWriter.WriteInt32(20002, dest);
                     break;
                 case ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY:
-                    ProtoWriter.WriteInt32(20003, serializationContext);
+                    ProtoWriter.WriteInt32(20003, dest);
                     break;
                 case ProtocolCode.MAP_LEVEL_NOT_ENOUGH:
-                    ProtoWriter.WriteInt32(20004, serializationContext);
+                    ProtoWriter.WriteInt32(20004, dest);
                     break;
                 case ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE:
-                    ProtoWriter.WriteInt32(20005, serializationContext);
+                    ProtoWriter.WriteInt32(20005, dest);
                     break;
                 case ProtocolCode.SHOP_ISLAND_NOT_EXIST:
-                    ProtoWriter.WriteInt32(20006, serializationContext);
+                    ProtoWriter.WriteInt32(20006, dest);
                     break;
                 case ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS:
-                    ProtoWriter.WriteInt32(20007, serializationContext);
+                    ProtoWriter.WriteInt32(20007, dest);
                     break;
                 case ProtocolCode.SHOP_PROP_NOT_VALIDITY:
-                    ProtoWriter.WriteInt32(20008, serializationContext);
+                    ProtoWriter.WriteInt32(20008, dest);
                     break;
                 case ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH:
-                    ProtoWriter.WriteInt32(20009, serializationContext);
+                    ProtoWriter.WriteInt32(20009, dest);
                     break;
                 case ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND:
-                    ProtoWriter.WriteInt32(20010, serializationContext);
+                    ProtoWriter.WriteInt32(20010, dest);
                     break;
                 case ProtocolCode.SHOP_NOT_LOCKED_BOARD:
-                    ProtoWriter.WriteInt32(20011, serializationContext);
+                    ProtoWriter.WriteInt32(20011, dest);
                     break;
                 case ProtocolCode.SHOP_NOT_REAL_ISLAND:
-                    ProtoWriter.WriteInt32(20012, serializationContext);
+                    ProtoWriter.WriteInt32(20012, dest);
                     break;
                 // The 20101–20110 group sits in the middle of the 200xx run. The run continues at
                 // USE_SHOVEL_NOT_ENOUGH with 20013.
                 case ProtocolCode.SHOP_ERROR_20101:
-                    ProtoWriter.WriteInt32(20101, serializationContext);
+                    ProtoWriter.WriteInt32(20101, dest);
                     break;
                 case ProtocolCode.SHOP_ERROR_20102:
-                    ProtoWriter.WriteInt32(20102, serializationContext);
+                    ProtoWriter.WriteInt32(20102, dest);
                     break;
                 case ProtocolCode.SHOP_ERROR_20103:
-                    ProtoWriter.WriteInt32(20103, serializationContext);
+                    ProtoWriter.WriteInt32(20103, dest);
                     break;
                 case ProtocolCode.SHOP_ERROR_20104:
-                    ProtoWriter.WriteInt32(20104, serializationContext);
+                    ProtoWriter.WriteInt32(20104, dest);
                     break;
                 case ProtocolCode.SHOP_ERROR_20105:
-                    ProtoWriter.WriteInt32(20105, serializationContext);
+                    ProtoWriter.WriteInt32(20105, dest);
                     break;
                 case ProtocolCode.SHOP_ERROR_20106:
-                    ProtoWriter.WriteInt32(20106, serializationContext);
+                    ProtoWriter.WriteInt32(20106, dest);
                     break;
                 case ProtocolCode.SHOP_ERROR_20107:
-                    ProtoWriter.WriteInt32(20107, serializationContext);
+                    ProtoWriter.WriteInt32(20107, dest);
                     break;
                 case ProtocolCode.SHOP_ERROR_20108:
-                    ProtoWriter.WriteInt32(20108, serializationContext);
+                    ProtoWriter.WriteInt32(20108, dest);
                     break;
                 case ProtocolCode.SHOP_ERROR_20109:
-                    ProtoWriter.WriteInt32(20109, serializationContext);
+                    ProtoWriter.WriteInt32(20109, dest);
                     break;
                 case ProtocolCode.SHOP_ERROR_20110:
-                    ProtoWriter.WriteInt32(20110, serializationContext);
+                    ProtoWriter.WriteInt32(20110, dest);
                     break;
                 // This goes back to the 200xx sequence after the 201xx group. USE_SHOVEL_NOT_ENOUGH and
                 // USER_PROP_NOT_ENOUGH are 20013 and 20014; SEARCH_OTHER_ERROR further down is a separate code,
                 // 50015.
                 case ProtocolCode.USE_SHOVEL_NOT_ENOUGH:
-                    ProtoWriter.WriteInt32(20013, serializationContext);
+                    ProtoWriter.WriteInt32(20013, dest);
                     break;
                 case ProtocolCode.USER_PROP_NOT_ENOUGH:
-                    ProtoWriter.WriteInt32(20014, serializationContext);
+                    ProtoWriter.WriteInt32(20014, dest);
                     break;
                 // The 20201–20204 group again breaks the 200xx sequence, which resumes at
                 // NA_BASE_USERSTARNOTENOUGH with 20015.
                 case ProtocolCode.USER_PROP_ERROR_20201:
-                    ProtoWriter.WriteInt32(20201, serializationContext);
+                    ProtoWriter.WriteInt32(20201, dest);
                     break;
                 case ProtocolCode.USER_PROP_ERROR_20202:
-                    ProtoWriter.WriteInt32(20202, serializationContext);
+                    ProtoWriter.WriteInt32(20202, dest);
                     break;
                 case ProtocolCode.USER_PROP_ERROR_20203:
-                    ProtoWriter.WriteInt32(20203, serializationContext);
+                    ProtoWriter.WriteInt32(20203, dest);
                     break;
                 case ProtocolCode.USER_PROP_ERROR_20204:
-                    ProtoWriter.WriteInt32(20204, serializationContext);
+                    ProtoWriter.WriteInt32(20204, dest);
                     break;
                 // The 200xx sequence continues here from 20015 up to 20048, MAP_ERROR_20048.
                 case ProtocolCode.NA_BASE_USERSTARNOTENOUGH:
-                    ProtoWriter.WriteInt32(20015, serializationContext);
+                    ProtoWriter.WriteInt32(20015, dest);
                     break;
                 case ProtocolCode.MAP_EXITS_UNFINISHED_TASK:
-                    ProtoWriter.WriteInt32(20016, serializationContext);
+                    ProtoWriter.WriteInt32(20016, dest);
                     break;
                 case ProtocolCode.MAP_NOT_FINISHED:
-                    ProtoWriter.WriteInt32(20017, serializationContext);
+                    ProtoWriter.WriteInt32(20017, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20018:
-                    ProtoWriter.WriteInt32(20018, serializationContext);
+                    ProtoWriter.WriteInt32(20018, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20019:
-                    ProtoWriter.WriteInt32(20019, serializationContext);
+                    ProtoWriter.WriteInt32(20019, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20020:
-                    ProtoWriter.WriteInt32(20020, serializationContext);
+                    ProtoWriter.WriteInt32(20020, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20021:
-                    ProtoWriter.WriteInt32(20021, serializationContext);
+                    ProtoWriter.WriteInt32(20021, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20022:
-                    ProtoWriter.WriteInt32(20022, serializationContext);
+                    ProtoWriter.WriteInt32(20022, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20023:
-                    ProtoWriter.WriteInt32(20023, serializationContext);
+                    ProtoWriter.WriteInt32(20023, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20024:
-                    ProtoWriter.WriteInt32(20024, serializationContext);
+                    ProtoWriter.WriteInt32(20024, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20025:
-                    ProtoWriter.WriteInt32(20025, serializationContext);
+                    ProtoWriter.WriteInt32(20025, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20026:
-                    ProtoWriter.WriteInt32(20026, serializationContext);
+                    ProtoWriter.WriteInt32(20026, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20027:
-                    ProtoWriter.WriteInt32(20027, serializationContext);
+                    ProtoWriter.WriteInt32(20027, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20028:
-                    ProtoWriter.WriteInt32(20028, serializationContext);
+                    ProtoWriter.WriteInt32(20028, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20029:
-                    ProtoWriter.WriteInt32(20029, serializationContext);
+                    ProtoWriter.WriteInt32(20029, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20030:
-                    ProtoWriter.WriteInt32(20030, serializationContext);
+                    ProtoWriter.WriteInt32(20030, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20031:
-                    ProtoWriter.WriteInt32(20031, serializationContext);
+                    ProtoWriter.WriteInt32(20031, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20032:
-                    ProtoWriter.WriteInt32(20032, serializationContext);
+                    ProtoWriter.WriteInt32(20032, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20033:
-                    ProtoWriter.WriteInt32(20033, serializationContext);
+                    ProtoWriter.WriteInt32(20033, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20034:
-                    ProtoWriter.WriteInt32(20034, serializationContext);
+                    ProtoWriter.WriteInt32(20034, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20035:
-                    ProtoWriter.WriteInt32(20035, serializationContext);
+                    ProtoWriter.WriteInt32(20035, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20036:
-                    ProtoWriter.WriteInt32(20036, serializationContext);
+                    ProtoWriter.WriteInt32(20036, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20037:
-                    ProtoWriter.WriteInt32(20037, serializationContext);
+                    ProtoWriter.WriteInt32(20037, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20038:
-                    ProtoWriter.WriteInt32(20038, serializationContext);
+                    ProtoWriter.WriteInt32(20038, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20039:
-                    ProtoWriter.WriteInt32(20039, serializationContext);
+                    ProtoWriter.WriteInt32(20039, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20040:
-                    ProtoWriter.WriteInt32(20040, serializationContext);
+                    ProtoWriter.WriteInt32(20040, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20041:
-                    ProtoWriter.WriteInt32(20041, serializationContext);
+                    ProtoWriter.WriteInt32(20041, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20042:
-                    ProtoWriter.WriteInt32(20042, serializationContext);
+                    ProtoWriter.WriteInt32(20042, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20043:
-                    ProtoWriter.WriteInt32(20043, serializationContext);
+                    ProtoWriter.WriteInt32(20043, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20044:
-                    ProtoWriter.WriteInt32(20044, serializationContext);
+                    ProtoWriter.WriteInt32(20044, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20045:
-                    ProtoWriter.WriteInt32(20045, serializationContext);
+                    ProtoWriter.WriteInt32(20045, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20046:
-                    ProtoWriter.WriteInt32(20046, serializationContext);
+                    ProtoWriter.WriteInt32(20046, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20047:
-                    ProtoWriter.WriteInt32(20047, serializationContext);
+                    ProtoWriter.WriteInt32(20047, dest);
                     break;
                 case ProtocolCode.MAP_ERROR_20048:
-                    ProtoWriter.WriteInt32(20048, serializationContext);
+                    ProtoWriter.WriteInt32(20048, dest);
                     break;
                 // The 20521–20526 group follows 20048. No case writes anything between them.
                 case ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH:
-                    ProtoWriter.WriteInt32(20521, serializationContext);
+                    ProtoWriter.WriteInt32(20521, dest);
                     break;
                 case ProtocolCode.BUILDING_INVALID_TASK_TYPE:
-                    ProtoWriter.WriteInt32(20522, serializationContext);
+                    ProtoWriter.WriteInt32(20522, dest);
                     break;
                 case ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK:
-                    ProtoWriter.WriteInt32(20523, serializationContext);
+                    ProtoWriter.WriteInt32(20523, dest);
                     break;
                 case ProtocolCode.BUILDING:
-                    ProtoWriter.WriteInt32(20524, serializationContext);
+                    ProtoWriter.WriteInt32(20524, dest);
                     break;
                 case ProtocolCode.BUILDING_ERROR_20525:
-                    ProtoWriter.WriteInt32(20525, serializationContext);
+                    ProtoWriter.WriteInt32(20525, dest);
                     break;
                 case ProtocolCode.BUILDING_ERROR_20526:
-                    ProtoWriter.WriteInt32(20526, serializationContext);
+                    ProtoWriter.WriteInt32(20526, dest);
                     break;
                 // The 20601–20610 group.
                 case ProtocolCode.DONAE_PROP_GET_FAIL:
-                    ProtoWriter.WriteInt32(20601, serializationContext);
+                    ProtoWriter.WriteInt32(20601, dest);
                     break;
                 case ProtocolCode.DONAE_EMPTY_UDIDUSERINFO:
-                    ProtoWriter.WriteInt32(20602, serializationContext);
+                    ProtoWriter.WriteInt32(20602, dest);
                     break;
                 case ProtocolCode.DONAE_GIFTLIST_INFO_WRONG:
-                    ProtoWriter.WriteInt32(20603, serializationContext);
+                    ProtoWriter.WriteInt32(20603, dest);
                     break;
                 case ProtocolCode.DONAE_TASK_EXPIRED:
-                    ProtoWriter.WriteInt32(20604, serializationContext);
+                    ProtoWriter.WriteInt32(20604, dest);
                     break;
                 case ProtocolCode.MAP_INVALID_FOR_MAP:
-                    ProtoWriter.WriteInt32(20605, serializationContext);
+                    ProtoWriter.WriteInt32(20605, dest);
                     break;
                 case ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST:
-                    ProtoWriter.WriteInt32(20606, serializationContext);
+                    ProtoWriter.WriteInt32(20606, dest);
                     break;
                 case ProtocolCode.DONAE_PROP_RECEIVE_FAIL:
-                    ProtoWriter.WriteInt32(20607, serializationContext);
+                    ProtoWriter.WriteInt32(20607, dest);
                     break;
                 case ProtocolCode.DONAE_PROP_RECORD_FAIL:
-                    ProtoWriter.WriteInt32(20608, serializationContext);
+                    ProtoWriter.WriteInt32(20608, dest);
                     break;
                 case ProtocolCode.DONAE_OTHER_DONATE_ERROR:
-                    ProtoWriter.WriteInt32(20609, serializationContext);
+                    ProtoWriter.WriteInt32(20609, dest);
                     break;
                 case ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE:
-                    ProtoWriter.WriteInt32(20610, serializationContext);
+                    ProtoWriter.WriteInt32(20610, dest);
                     break;
                 // The 20701–20738 group, continuous apart from its order, which follows the cases
                 // rather than the numbers.
                 case ProtocolCode.ALREADY_CONSTRUCTION:
-                    ProtoWriter.WriteInt32(20701, serializationContext);
+                    ProtoWriter.WriteInt32(20701, dest);
                     break;
                 case ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD:
-                    ProtoWriter.WriteInt32(20702, serializationContext);
+                    ProtoWriter.WriteInt32(20702, dest);
                     break;
                 case ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND:
-                    ProtoWriter.WriteInt32(20703, serializationContext);
+                    ProtoWriter.WriteInt32(20703, dest);
                     break;
                 case ProtocolCode.MAP_LCOKED:
-                    ProtoWriter.WriteInt32(20704, serializationContext);
+                    ProtoWriter.WriteInt32(20704, dest);
                     break;
                 case ProtocolCode.NA_FUNA_WRONG_BOARDLIST:
-                    ProtoWriter.WriteInt32(20705, serializationContext);
+                    ProtoWriter.WriteInt32(20705, dest);
                     break;
                 case ProtocolCode.TASKINDEX_ERROR:
-                    ProtoWriter.WriteInt32(20706, serializationContext);
+                    ProtoWriter.WriteInt32(20706, dest);
                     break;
                 case ProtocolCode.NA_BOARD_CONDITION_ERROR:
-                    ProtoWriter.WriteInt32(20707, serializationContext);
+                    ProtoWriter.WriteInt32(20707, dest);
                     break;
                 case ProtocolCode.NA_UPDATE_BOARD_FAIL:
-                    ProtoWriter.WriteInt32(20708, serializationContext);
+                    ProtoWriter.WriteInt32(20708, dest);
                     break;
                 case ProtocolCode.NA_SUPER_LIMIT_FUNA:
-                    ProtoWriter.WriteInt32(20709, serializationContext);
+                    ProtoWriter.WriteInt32(20709, dest);
                     break;
                 case ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER:
-                    ProtoWriter.WriteInt32(20710, serializationContext);
+                    ProtoWriter.WriteInt32(20710, dest);
                     break;
                 case ProtocolCode.BOARD_ID_ALREADY_EXIST:
-                    ProtoWriter.WriteInt32(20711, serializationContext);
+                    ProtoWriter.WriteInt32(20711, dest);
                     break;
                 case ProtocolCode.NA_INVALID_FOR_FUNA:
-                    ProtoWriter.WriteInt32(20712, serializationContext);
+                    ProtoWriter.WriteInt32(20712, dest);
                     break;
                 case ProtocolCode.USER_ALREADY_HAVE_THE_MAP:
-                    ProtoWriter.WriteInt32(20713, serializationContext);
+                    ProtoWriter.WriteInt32(20713, dest);
                     break;
                 case ProtocolCode.BOARD_NOT_A_VALID_FUNA:
-                    ProtoWriter.WriteInt32(20714, serializationContext);
+                    ProtoWriter.WriteInt32(20714, dest);
                     break;
                 case ProtocolCode.NO_NEED_TO_SPEED_BUILD:
-                    ProtoWriter.WriteInt32(20715, serializationContext);
+                    ProtoWriter.WriteInt32(20715, dest);
                     break;
                 case ProtocolCode.SHOVEL_IS_UNLOAD:
-                    ProtoWriter.WriteInt32(20716, serializationContext);
+                    ProtoWriter.WriteInt32(20716, dest);
                     break;
                 case ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL:
-                    ProtoWriter.WriteInt32(20717, serializationContext);
+                    ProtoWriter.WriteInt32(20717, dest);
                     break;
                 case ProtocolCode.NA_MANY_FUNA_WORK:
-                    ProtoWriter.WriteInt32(20718, serializationContext);
+                    ProtoWriter.WriteInt32(20718, dest);
                     break;
                 case ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE:
-                    ProtoWriter.WriteInt32(20719, serializationContext);
+                    ProtoWriter.WriteInt32(20719, dest);
                     break;
                 case ProtocolCode.NA_UPDATE_BROAD_FAIL:
-                    ProtoWriter.WriteInt32(20720, serializationContext);
+                    ProtoWriter.WriteInt32(20720, dest);
                     break;
                 case ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL:
-                    ProtoWriter.WriteInt32(20721, serializationContext);
+                    ProtoWriter.WriteInt32(20721, dest);
                     break;
                 case ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH:
-                    ProtoWriter.WriteInt32(20722, serializationContext);
+                    ProtoWriter.WriteInt32(20722, dest);
                     break;
                 case ProtocolCode.NA_CLICK_SUPERVISION:
-                    ProtoWriter.WriteInt32(20723, serializationContext);
+                    ProtoWriter.WriteInt32(20723, dest);
                     break;
                 case ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH:
-                    ProtoWriter.WriteInt32(20724, serializationContext);
+                    ProtoWriter.WriteInt32(20724, dest);
                     break;
                 case ProtocolCode.NA_MAPSHOVELININVALID:
-                    ProtoWriter.WriteInt32(20725, serializationContext);
+                    ProtoWriter.WriteInt32(20725, dest);
                     break;
                 case ProtocolCode.NA_CONSTRUCTION_FAILED:
-                    ProtoWriter.WriteInt32(20726, serializationContext);
+                    ProtoWriter.WriteInt32(20726, dest);
                     break;
                 case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE:
-                    ProtoWriter.WriteInt32(20727, serializationContext);
+                    ProtoWriter.WriteInt32(20727, dest);
                     break;
                 case ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ:
-                    ProtoWriter.WriteInt32(20728, serializationContext);
+                    ProtoWriter.WriteInt32(20728, dest);
                     break;
                 case ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ:
-                    ProtoWriter.WriteInt32(20729, serializationContext);
+                    ProtoWriter.WriteInt32(20729, dest);
                     break;
                 case ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST:
-                    ProtoWriter.WriteInt32(20730, serializationContext);
+                    ProtoWriter.WriteInt32(20730, dest);
                     break;
                 case ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE:
-                    ProtoWriter.WriteInt32(20731, serializationContext);
+                    ProtoWriter.WriteInt32(20731, dest);
                     break;
                 case ProtocolCode.NA_CANT_UNLOCK_ISLAND:
-                    ProtoWriter.WriteInt32(20732, serializationContext);
+                    ProtoWriter.WriteInt32(20732, dest);
                     break;
                 case ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL:
-                    ProtoWriter.WriteInt32(20733, serializationContext);
+                    ProtoWriter.WriteInt32(20733, dest);
                     break;
                 case ProtocolCode.NA_MAX_ISLAND_COUNT:
-                    ProtoWriter.WriteInt32(20734, serializationContext);
+                    ProtoWriter.WriteInt32(20734, dest);
                     break;
                 case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND:
-                    ProtoWriter.WriteInt32(20735, serializationContext);
+                    ProtoWriter.WriteInt32(20735, dest);
                     break;
                 case ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND:
-                    ProtoWriter.WriteInt32(20736, serializationContext);
+                    ProtoWriter.WriteInt32(20736, dest);
                     break;
                 case ProtocolCode.NA_MAP_ERROR:
-                    ProtoWriter.WriteInt32(20737, serializationContext);
+                    ProtoWriter.WriteInt32(20737, dest);
                     break;
                 case ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME:
-                    ProtoWriter.WriteInt32(20738, serializationContext);
+                    ProtoWriter.WriteInt32(20738, dest);
                     break;
                 // The 20801–20815 group. Some member names here spell the same word two ways; each
                 // spelling is a distinct member and needs its own case.
                 case ProtocolCode.COLDDOWN_DIG_FAIL:
-                    ProtoWriter.WriteInt32(20801, serializationContext);
+                    ProtoWriter.WriteInt32(20801, dest);
                     break;
                 case ProtocolCode.BUILDING_DAMAGED:
-                    ProtoWriter.WriteInt32(20802, serializationContext);
+                    ProtoWriter.WriteInt32(20802, dest);
                     break;
                 case ProtocolCode.NA_MAP_DAMAGED:
-                    ProtoWriter.WriteInt32(20803, serializationContext);
+                    ProtoWriter.WriteInt32(20803, dest);
                     break;
                 case ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA:
-                    ProtoWriter.WriteInt32(20804, serializationContext);
+                    ProtoWriter.WriteInt32(20804, dest);
                     break;
                 case ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE:
-                    ProtoWriter.WriteInt32(20805, serializationContext);
+                    ProtoWriter.WriteInt32(20805, dest);
                     break;
                 case ProtocolCode.NA_SETMETA_ERROR:
-                    ProtoWriter.WriteInt32(20806, serializationContext);
+                    ProtoWriter.WriteInt32(20806, dest);
                     break;
                 case ProtocolCode.CONSTRUCTION_MAPMETA_MISSING:
-                    ProtoWriter.WriteInt32(20807, serializationContext);
+                    ProtoWriter.WriteInt32(20807, dest);
                     break;
                 case ProtocolCode.CONSTRUCTION_PROCESS_ERROR:
-                    ProtoWriter.WriteInt32(20808, serializationContext);
+                    ProtoWriter.WriteInt32(20808, dest);
                     break;
                 case ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25:
-                    ProtoWriter.WriteInt32(20809, serializationContext);
+                    ProtoWriter.WriteInt32(20809, dest);
                     break;
                 case ProtocolCode.CONSTRUCTION_COLDDOWN_START:
-                    ProtoWriter.WriteInt32(20810, serializationContext);
+                    ProtoWriter.WriteInt32(20810, dest);
                     break;
                 case ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION:
-                    ProtoWriter.WriteInt32(20811, serializationContext);
+                    ProtoWriter.WriteInt32(20811, dest);
                     break;
                 case ProtocolCode.CONSTRUCTION_BAD_INPUT:
-                    ProtoWriter.WriteInt32(20812, serializationContext);
+                    ProtoWriter.WriteInt32(20812, dest);
                     break;
                 case ProtocolCode.QQZone_NOT_UNLOCK:
-                    ProtoWriter.WriteInt32(20813, serializationContext);
+                    ProtoWriter.WriteInt32(20813, dest);
                     break;
                 case ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR:
-                    ProtoWriter.WriteInt32(20814, serializationContext);
+                    ProtoWriter.WriteInt32(20814, dest);
                     break;
                 case ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR:
-                    ProtoWriter.WriteInt32(20815, serializationContext);
+                    ProtoWriter.WriteInt32(20815, dest);
                     break;
                 // TASK_REWARD_RRROR is 30000, though it is listed between the 208xx and 209xx groups. Its
                 // position in the switch has no bearing on its number.
                 case ProtocolCode.TASK_REWARD_RRROR:
-                    ProtoWriter.WriteInt32(30000, serializationContext);
+                    ProtoWriter.WriteInt32(30000, dest);
                     break;
                 // The 20901–20924 group.
                 case ProtocolCode.ALREADY_RECEIVED_TASK_REWARD:
-                    ProtoWriter.WriteInt32(20901, serializationContext);
+                    ProtoWriter.WriteInt32(20901, dest);
                     break;
                 case ProtocolCode.NA_INVALID_FOR_OVERTIME:
-                    ProtoWriter.WriteInt32(20902, serializationContext);
+                    ProtoWriter.WriteInt32(20902, dest);
                     break;
                 case ProtocolCode.NA_INVALID_WITH_WRONGMAP:
-                    ProtoWriter.WriteInt32(20903, serializationContext);
+                    ProtoWriter.WriteInt32(20903, dest);
                     break;
                 case ProtocolCode.NA_INVALID_WITH_REQDATE:
-                    ProtoWriter.WriteInt32(20904, serializationContext);
+                    ProtoWriter.WriteInt32(20904, dest);
                     break;
                 case ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH:
-                    ProtoWriter.WriteInt32(20905, serializationContext);
+                    ProtoWriter.WriteInt32(20905, dest);
                     break;
                 case ProtocolCode.NA_INVALID_WITH_JSONERROR:
-                    ProtoWriter.WriteInt32(20906, serializationContext);
+                    ProtoWriter.WriteInt32(20906, dest);
                     break;
                 case ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL:
-                    ProtoWriter.WriteInt32(20907, serializationContext);
+                    ProtoWriter.WriteInt32(20907, dest);
                     break;
                 case ProtocolCode.TASK_FINISHED_ERROR:
-                    ProtoWriter.WriteInt32(20908, serializationContext);
+                    ProtoWriter.WriteInt32(20908, dest);
                     break;
                 case ProtocolCode.NA_LEAD_GIFT_REPEAT:
-                    ProtoWriter.WriteInt32(20909, serializationContext);
+                    ProtoWriter.WriteInt32(20909, dest);
                     break;
                 case ProtocolCode.NA_BOARD_COUNT_ERROR:
-                    ProtoWriter.WriteInt32(20910, serializationContext);
+                    ProtoWriter.WriteInt32(20910, dest);
                     break;
                 case ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR:
-                    ProtoWriter.WriteInt32(20911, serializationContext);
+                    ProtoWriter.WriteInt32(20911, dest);
                     break;
                 case ProtocolCode.NA_TASK_GIFTSTAR_ERROR:
-                    ProtoWriter.WriteInt32(20912, serializationContext);
+                    ProtoWriter.WriteInt32(20912, dest);
                     break;
                 case ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL:
-                    ProtoWriter.WriteInt32(20913, serializationContext);
+                    ProtoWriter.WriteInt32(20913, dest);
                     break;
                 case ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST:
-                    ProtoWriter.WriteInt32(20914, serializationContext);
+                    ProtoWriter.WriteInt32(20914, dest);
                     break;
                 case ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR:
-                    ProtoWriter.WriteInt32(20915, serializationContext);
+                    ProtoWriter.WriteInt32(20915, dest);
                     break;
                 case ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL:
-                    ProtoWriter.WriteInt32(20916, serializationContext);
+                    ProtoWriter.WriteInt32(20916, dest);
                     break;
                 case ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE:
-                    ProtoWriter.WriteInt32(20917, serializationContext);
+                    ProtoWriter.WriteInt32(20917, dest);
                     break;
                 case ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD:
-                    ProtoWriter.WriteInt32(20918, serializationContext);
+                    ProtoWriter.WriteInt32(20918, dest);
                     break;
                 case ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE:
-                    ProtoWriter.WriteInt32(20919, serializationContext);
+                    ProtoWriter.WriteInt32(20919, dest);
                     break;
                 case ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL:
-                    ProtoWriter.WriteInt32(20920, serializationContext);
+                    ProtoWriter.WriteInt32(20920, dest);
                     break;
                 case ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST:
-                    ProtoWriter.WriteInt32(20921, serializationContext);
+                    ProtoWriter.WriteInt32(20921, dest);
                     break;
                 case ProtocolCode.NA_TASK_PUSH_NEEDKEPP:
-                    ProtoWriter.WriteInt32(20922, serializationContext);
+                    ProtoWriter.WriteInt32(20922, dest);
                     break;
                 case ProtocolCode.NA_TASK_PUSH_NOTFOUND:
-                    ProtoWriter.WriteInt32(20923, serializationContext);
+                    ProtoWriter.WriteInt32(20923, dest);
                     break;
                 case ProtocolCode.GIFT_SAVE_ERROR:
-                    ProtoWriter.WriteInt32(20924, serializationContext);
+                    ProtoWriter.WriteInt32(20924, dest);
                     break;
                 // The 21001–21006 group, the last of the 2xxxx numbers.
                 case ProtocolCode.NA_SHOP_0_STARS_INVALID:
-                    ProtoWriter.WriteInt32(21001, serializationContext);
+                    ProtoWriter.WriteInt32(21001, dest);
                     break;
                 case ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS:
-                    ProtoWriter.WriteInt32(21002, serializationContext);
+                    ProtoWriter.WriteInt32(21002, dest);
                     break;
                 case ProtocolCode.NA_SHOP_NO_THIS_EQUIP:
-                    ProtoWriter.WriteInt32(21003, serializationContext);
+                    ProtoWriter.WriteInt32(21003, dest);
                     break;
                 case ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL:
-                    ProtoWriter.WriteInt32(21004, serializationContext);
+                    ProtoWriter.WriteInt32(21004, dest);
                     break;
                 case ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK:
-                    ProtoWriter.WriteInt32(21005, serializationContext);
+                    ProtoWriter.WriteInt32(21005, dest);
                     break;
                 case ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL:
-                    ProtoWriter.WriteInt32(21006, serializationContext);
+                    ProtoWriter.WriteInt32(21006, dest);
                     break;
                 // The 30001–30014 group, which follows TASK_REWARD_RRROR's 30000 numerically but not in the
                 // listing.
                 case ProtocolCode.SETTING_ERROR:
-                    ProtoWriter.WriteInt32(30001, serializationContext);
+                    ProtoWriter.WriteInt32(30001, dest);
                     break;
                 case ProtocolCode.SETTING_SHARE_ERROR:
-                    ProtoWriter.WriteInt32(30002, serializationContext);
+                    ProtoWriter.WriteInt32(30002, dest);
                     break;
                 case ProtocolCode.SETTING_INFO_ERROR:
-                    ProtoWriter.WriteInt32(30003, serializationContext);
+                    ProtoWriter.WriteInt32(30003, dest);
                     break;
                 case ProtocolCode.SETTING_OPENDATE_ERROR:
-                    ProtoWriter.WriteInt32(30004, serializationContext);
+                    ProtoWriter.WriteInt32(30004, dest);
                     break;
                 case ProtocolCode.SETTING_DOMAINREQ_ERROR:
-                    ProtoWriter.WriteInt32(30005, serializationContext);
+                    ProtoWriter.WriteInt32(30005, dest);
                     break;
                 case ProtocolCode.SETTING_UPDATE_ERROR:
-                    ProtoWriter.WriteInt32(30006, serializationContext);
+                    ProtoWriter.WriteInt32(30006, dest);
                     break;
                 case ProtocolCode.SETTING_SELECT_FAIL:
-                    ProtoWriter.WriteInt32(30007, serializationContext);
+                    ProtoWriter.WriteInt32(30007, dest);
                     break;
                 case ProtocolCode.SETTING_INSERT_FAIL:
-                    ProtoWriter.WriteInt32(30008, serializationContext);
+                    ProtoWriter.WriteInt32(30008, dest);
                     break;
                 case ProtocolCode.SETTING_CANGE_STATUSE_FAIL:
-                    ProtoWriter.WriteInt32(30009, serializationContext);
+                    ProtoWriter.WriteInt32(30009, dest);
                     break;
                 case ProtocolCode.SETTING_RE_SHARE_ERROR:
-                    ProtoWriter.WriteInt32(30010, serializationContext);
+                    ProtoWriter.WriteInt32(30010, dest);
                     break;
                 case ProtocolCode.SETTING_RE_GIFT_ERROR:
-                    ProtoWriter.WriteInt32(30011, serializationContext);
+                    ProtoWriter.WriteInt32(30011, dest);
                     break;
                 case ProtocolCode.SETTING_RE_YOUTUBE_ERROR:
-                    ProtoWriter.WriteInt32(30012, serializationContext);
+                    ProtoWriter.WriteInt32(30012, dest);
                     break;
                 case ProtocolCode.SETTING_RE_FIRSTPAY_ERROR:
-                    ProtoWriter.WriteInt32(30013, serializationContext);
+                    ProtoWriter.WriteInt32(30013, dest);
                     break;
                 case ProtocolCode.SETTING_RE_HOT_ERROR:
-                    ProtoWriter.WriteInt32(30014, serializationContext);
+                    ProtoWriter.WriteInt32(30014, dest);
                     break;
                 // The 31001–31024 group.
                 case ProtocolCode.AUDIT_OPEN_ERROR:
-                    ProtoWriter.WriteInt32(31001, serializationContext);
+                    ProtoWriter.WriteInt32(31001, dest);
                     break;
                 case ProtocolCode.AUDIT_SHUTDOWN_ERROR:
-                    ProtoWriter.WriteInt32(31002, serializationContext);
+                    ProtoWriter.WriteInt32(31002, dest);
                     break;
                 case ProtocolCode.AUDIT_ADD_SHART_ERROR:
-                    ProtoWriter.WriteInt32(31003, serializationContext);
+                    ProtoWriter.WriteInt32(31003, dest);
                     break;
                 case ProtocolCode.AUDIT_GET_SHART_ERROR:
-                    ProtoWriter.WriteInt32(31004, serializationContext);
+                    ProtoWriter.WriteInt32(31004, dest);
                     break;
                 case ProtocolCode.AUDIT_DEL_SHART_ERROR:
-                    ProtoWriter.WriteInt32(31005, serializationContext);
+                    ProtoWriter.WriteInt32(31005, dest);
                     break;
                 case ProtocolCode.AUDIT_ADD_GIFT_ERROR:
-                    ProtoWriter.WriteInt32(31006, serializationContext);
+                    ProtoWriter.WriteInt32(31006, dest);
                     break;
                 case ProtocolCode.AUDIT_GET_GIFT_ERROR:
-                    ProtoWriter.WriteInt32(31007, serializationContext);
+                    ProtoWriter.WriteInt32(31007, dest);
                     break;
                 case ProtocolCode.AUDIT_UPDATE_GIFT_ERROR:
-                    ProtoWriter.WriteInt32(31008, serializationContext);
+                    ProtoWriter.WriteInt32(31008, dest);
                     break;
                 case ProtocolCode.AUDIT_DEL_GIFT_ERROR:
-                    ProtoWriter.WriteInt32(31009, serializationContext);
+                    ProtoWriter.WriteInt32(31009, dest);
                     break;
                 case ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR:
-                    ProtoWriter.WriteInt32(31010, serializationContext);
+                    ProtoWriter.WriteInt32(31010, dest);
                     break;
                 case ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR:
-                    ProtoWriter.WriteInt32(31011, serializationContext);
+                    ProtoWriter.WriteInt32(31011, dest);
                     break;
                 case ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR:
-                    ProtoWriter.WriteInt32(31012, serializationContext);
+                    ProtoWriter.WriteInt32(31012, dest);
                     break;
                 case ProtocolCode.AUDIT_UPDATE_FIRST_ERROR:
-                    ProtoWriter.WriteInt32(31013, serializationContext);
+                    ProtoWriter.WriteInt32(31013, dest);
                     break;
                 case ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR:
-                    ProtoWriter.WriteInt32(31014, serializationContext);
+                    ProtoWriter.WriteInt32(31014, dest);
                     break;
                 case ProtocolCode.AUDIT_SHRAT_INDEX_ERROR:
-                    ProtoWriter.WriteInt32(31015, serializationContext);
+                    ProtoWriter.WriteInt32(31015, dest);
                     break;
                 case ProtocolCode.AUDIT_GIFT_INDEX_ERROR:
-                    ProtoWriter.WriteInt32(31016, serializationContext);
+                    ProtoWriter.WriteInt32(31016, dest);
                     break;
                 case ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR:
-                    ProtoWriter.WriteInt32(31017, serializationContext);
+                    ProtoWriter.WriteInt32(31017, dest);
                     break;
                 case ProtocolCode.AUDIT_YOUTUBE_INVALID:
-                    ProtoWriter.WriteInt32(31018, serializationContext);
+                    ProtoWriter.WriteInt32(31018, dest);
                     break;
                 case ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID:
-                    ProtoWriter.WriteInt32(31019, serializationContext);
+                    ProtoWriter.WriteInt32(31019, dest);
                     break;
                 case ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS:
-                    ProtoWriter.WriteInt32(31020, serializationContext);
+                    ProtoWriter.WriteInt32(31020, dest);
                     break;
                 case ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR:
-                    ProtoWriter.WriteInt32(31021, serializationContext);
+                    ProtoWriter.WriteInt32(31021, dest);
                     break;
                 case ProtocolCode.AUDIT_GET_YOUTUBE_ERROR:
-                    ProtoWriter.WriteInt32(31022, serializationContext);
+                    ProtoWriter.WriteInt32(31022, dest);
                     break;
                 case ProtocolCode.AUDIT_YOUTUBE_ISSET:
-                    ProtoWriter.WriteInt32(31023, serializationContext);
+                    ProtoWriter.WriteInt32(31023, dest);
                     break;
                 case ProtocolCode.AUDIT_DAMAGED2_0_STOP:
-                    ProtoWriter.WriteInt32(31024, serializationContext);
+                    ProtoWriter.WriteInt32(31024, dest);
                     break;
                 // The 32001–32010 group.
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED:
-                    ProtoWriter.WriteInt32(32001, serializationContext);
+                    ProtoWriter.WriteInt32(32001, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN:
-                    ProtoWriter.WriteInt32(32002, serializationContext);
+                    ProtoWriter.WriteInt32(32002, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY:
-                    ProtoWriter.WriteInt32(32003, serializationContext);
+                    ProtoWriter.WriteInt32(32003, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR:
-                    ProtoWriter.WriteInt32(32004, serializationContext);
+                    ProtoWriter.WriteInt32(32004, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED:
-                    ProtoWriter.WriteInt32(32005, serializationContext);
+                    ProtoWriter.WriteInt32(32005, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL:
-                    ProtoWriter.WriteInt32(32006, serializationContext);
+                    ProtoWriter.WriteInt32(32006, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR:
-                    ProtoWriter.WriteInt32(32007, serializationContext);
+                    ProtoWriter.WriteInt32(32007, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED:
-                    ProtoWriter.WriteInt32(32008, serializationContext);
+                    ProtoWriter.WriteInt32(32008, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN:
-                    ProtoWriter.WriteInt32(32009, serializationContext);
+                    ProtoWriter.WriteInt32(32009, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR:
-                    ProtoWriter.WriteInt32(32010, serializationContext);
+                    ProtoWriter.WriteInt32(32010, dest);
                     break;
                 // The 33001–33020 group.
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED:
-                    ProtoWriter.WriteInt32(33001, serializationContext);
+                    ProtoWriter.WriteInt32(33001, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY:
-                    ProtoWriter.WriteInt32(33002, serializationContext);
+                    ProtoWriter.WriteInt32(33002, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY:
-                    ProtoWriter.WriteInt32(33003, serializationContext);
+                    ProtoWriter.WriteInt32(33003, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD:
-                    ProtoWriter.WriteInt32(33004, serializationContext);
+                    ProtoWriter.WriteInt32(33004, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY:
-                    ProtoWriter.WriteInt32(33005, serializationContext);
+                    ProtoWriter.WriteInt32(33005, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY:
-                    ProtoWriter.WriteInt32(33006, serializationContext);
+                    ProtoWriter.WriteInt32(33006, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY:
-                    ProtoWriter.WriteInt32(33007, serializationContext);
+                    ProtoWriter.WriteInt32(33007, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR:
-                    ProtoWriter.WriteInt32(33008, serializationContext);
+                    ProtoWriter.WriteInt32(33008, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR:
-                    ProtoWriter.WriteInt32(33009, serializationContext);
+                    ProtoWriter.WriteInt32(33009, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR:
-                    ProtoWriter.WriteInt32(33010, serializationContext);
+                    ProtoWriter.WriteInt32(33010, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR:
-                    ProtoWriter.WriteInt32(33011, serializationContext);
+                    ProtoWriter.WriteInt32(33011, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED:
-                    ProtoWriter.WriteInt32(33012, serializationContext);
+                    ProtoWriter.WriteInt32(33012, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE:
-                    ProtoWriter.WriteInt32(33013, serializationContext);
+                    ProtoWriter.WriteInt32(33013, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK:
-                    ProtoWriter.WriteInt32(33014, serializationContext);
+                    ProtoWriter.WriteInt32(33014, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR:
-                    ProtoWriter.WriteInt32(33015, serializationContext);
+                    ProtoWriter.WriteInt32(33015, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED:
-                    ProtoWriter.WriteInt32(33016, serializationContext);
+                    ProtoWriter.WriteInt32(33016, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL:
-                    ProtoWriter.WriteInt32(33017, serializationContext);
+                    ProtoWriter.WriteInt32(33017, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR:
-                    ProtoWriter.WriteInt32(33018, serializationContext);
+                    ProtoWriter.WriteInt32(33018, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR:
-                    ProtoWriter.WriteInt32(33019, serializationContext);
+                    ProtoWriter.WriteInt32(33019, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED:
-                    ProtoWriter.WriteInt32(33020, serializationContext);
+                    ProtoWriter.WriteInt32(33020, dest);
                     break;
                 // The 34001–34018 group.
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW:
-                    ProtoWriter.WriteInt32(34001, serializationContext);
+                    ProtoWriter.WriteInt32(34001, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL:
-                    ProtoWriter.WriteInt32(34002, serializationContext);
+                    ProtoWriter.WriteInt32(34002, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL:
-                    ProtoWriter.WriteInt32(34003, serializationContext);
+                    ProtoWriter.WriteInt32(34003, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL:
-                    ProtoWriter.WriteInt32(34004, serializationContext);
+                    ProtoWriter.WriteInt32(34004, dest);
                     break;
                 case ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL:
-                    ProtoWriter.WriteInt32(34005, serializationContext);
+                    ProtoWriter.WriteInt32(34005, dest);
                     break;
                 case ProtocolCode.STAR_UNDEFIND_RECORD_ERROR:
-                    ProtoWriter.WriteInt32(34006, serializationContext);
+                    ProtoWriter.WriteInt32(34006, dest);
                     break;
                 case ProtocolCode.STAR_PARASE_ERROR:
-                    ProtoWriter.WriteInt32(34007, serializationContext);
+                    ProtoWriter.WriteInt32(34007, dest);
                     break;
                 case ProtocolCode.STAR_GIFT_TYPE_ERROR:
-                    ProtoWriter.WriteInt32(34008, serializationContext);
+                    ProtoWriter.WriteInt32(34008, dest);
                     break;
                 case ProtocolCode.STAR_GIFT_ERROR:
-                    ProtoWriter.WriteInt32(34009, serializationContext);
+                    ProtoWriter.WriteInt32(34009, dest);
                     break;
                 case ProtocolCode.STAR_PROGRESS_ERROR:
-                    ProtoWriter.WriteInt32(34010, serializationContext);
+                    ProtoWriter.WriteInt32(34010, dest);
                     break;
                 case ProtocolCode.STAR_GIFT_GETTED:
-                    ProtoWriter.WriteInt32(34011, serializationContext);
+                    ProtoWriter.WriteInt32(34011, dest);
                     break;
                 case ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR:
-                    ProtoWriter.WriteInt32(34012, serializationContext);
+                    ProtoWriter.WriteInt32(34012, dest);
                     break;
                 case ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR:
-                    ProtoWriter.WriteInt32(34013, serializationContext);
+                    ProtoWriter.WriteInt32(34013, dest);
                     break;
                 case ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK:
-                    ProtoWriter.WriteInt32(34014, serializationContext);
+                    ProtoWriter.WriteInt32(34014, dest);
                     break;
                 case ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR:
-                    ProtoWriter.WriteInt32(34015, serializationContext);
+                    ProtoWriter.WriteInt32(34015, dest);
                     break;
                 case ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR:
-                    ProtoWriter.WriteInt32(34016, serializationContext);
+                    ProtoWriter.WriteInt32(34016, dest);
                     break;
                 case ProtocolCode.STAR_NOT_ENOUGH:
-                    ProtoWriter.WriteInt32(34017, serializationContext);
+                    ProtoWriter.WriteInt32(34017, dest);
                     break;
                 case ProtocolCode.STAR_NOT_INGAME:
-                    ProtoWriter.WriteInt32(34018, serializationContext);
+                    ProtoWriter.WriteInt32(34018, dest);
                     break;
                 // No case writes 34019 or 34020. The numbering resumes at 34021.
                 case ProtocolCode.STAR_ALL_ERROR:
-                    ProtoWriter.WriteInt32(34021, serializationContext);
+                    ProtoWriter.WriteInt32(34021, dest);
                     break;
                 case ProtocolCode.STAR_JSON_ERROR:
-                    ProtoWriter.WriteInt32(34022, serializationContext);
+                    ProtoWriter.WriteInt32(34022, dest);
                     break;
                 case ProtocolCode.STAR_SAVE_commonFairy_ERROR:
-                    ProtoWriter.WriteInt32(34023, serializationContext);
+                    ProtoWriter.WriteInt32(34023, dest);
                     break;
                 case ProtocolCode.STAR_SAVE_COLLECT_ERROR:
-                    ProtoWriter.WriteInt32(34024, serializationContext);
+                    ProtoWriter.WriteInt32(34024, dest);
                     break;
                 // No case writes 34025 or 34026 either. GIFT_CHARM_TYPE_ERROR continues at 34027, and the
                 // group runs to 34040.
                 case ProtocolCode.GIFT_CHARM_TYPE_ERROR:
-                    ProtoWriter.WriteInt32(34027, serializationContext);
+                    ProtoWriter.WriteInt32(34027, dest);
                     break;
                 case ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR:
-                    ProtoWriter.WriteInt32(34028, serializationContext);
+                    ProtoWriter.WriteInt32(34028, dest);
                     break;
                 case ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR:
-                    ProtoWriter.WriteInt32(34029, serializationContext);
+                    ProtoWriter.WriteInt32(34029, dest);
                     break;
                 case ProtocolCode.GIFT_CHARM_GOT_GIFT:
-                    ProtoWriter.WriteInt32(34030, serializationContext);
+                    ProtoWriter.WriteInt32(34030, dest);
                     break;
                 case ProtocolCode.GIFT_CHARM_ALL_PRE:
-                    ProtoWriter.WriteInt32(34031, serializationContext);
+                    ProtoWriter.WriteInt32(34031, dest);
                     break;
                 case ProtocolCode.GIFT_CHARM_ALL_ERROR:
-                    ProtoWriter.WriteInt32(34032, serializationContext);
+                    ProtoWriter.WriteInt32(34032, dest);
                     break;
                 case ProtocolCode.GIFT_CHARMTERM_ERROR:
-                    ProtoWriter.WriteInt32(34033, serializationContext);
+                    ProtoWriter.WriteInt32(34033, dest);
                     break;
                 case ProtocolCode.GIFT_CHARM_RETURN_99:
-                    ProtoWriter.WriteInt32(34034, serializationContext);
+                    ProtoWriter.WriteInt32(34034, dest);
                     break;
                 case ProtocolCode.GIFT_CHARM_NOT_EXIST:
-                    ProtoWriter.WriteInt32(34035, serializationContext);
+                    ProtoWriter.WriteInt32(34035, dest);
                     break;
                 case ProtocolCode.GIFT_CHARM_FORMATERR:
-                    ProtoWriter.WriteInt32(34036, serializationContext);
+                    ProtoWriter.WriteInt32(34036, dest);
                     break;
                 case ProtocolCode.GIFT_CHARM_UNKNOWN:
-                    ProtoWriter.WriteInt32(34037, serializationContext);
+                    ProtoWriter.WriteInt32(34037, dest);
                     break;
                 case ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR:
-                    ProtoWriter.WriteInt32(34038, serializationContext);
+                    ProtoWriter.WriteInt32(34038, dest);
                     break;
                 case ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR:
-                    ProtoWriter.WriteInt32(34039, serializationContext);
+                    ProtoWriter.WriteInt32(34039, dest);
                     break;
                 case ProtocolCode.GIFT_CHARM_ERROR_34040:
-                    ProtoWriter.WriteInt32(34040, serializationContext);
+                    ProtoWriter.WriteInt32(34040, dest);
                     break;
                 // The 35000–35007 group starts at a round 35000 rather than 35001.
                 case ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR:
-                    ProtoWriter.WriteInt32(35000, serializationContext);
+                    ProtoWriter.WriteInt32(35000, dest);
                     break;
                 case ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR:
-                    ProtoWriter.WriteInt32(35001, serializationContext);
+                    ProtoWriter.WriteInt32(35001, dest);
                     break;
                 case ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR:
-                    ProtoWriter.WriteInt32(35002, serializationContext);
+                    ProtoWriter.WriteInt32(35002, dest);
                     break;
                 case ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR:
-                    ProtoWriter.WriteInt32(35003, serializationContext);
+                    ProtoWriter.WriteInt32(35003, dest);
                     break;
                 case ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR:
-                    ProtoWriter.WriteInt32(35004, serializationContext);
+                    ProtoWriter.WriteInt32(35004, dest);
                     break;
                 case ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR:
-                    ProtoWriter.WriteInt32(35005, serializationContext);
+                    ProtoWriter.WriteInt32(35005, dest);
                     break;
                 case ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR:
-                    ProtoWriter.WriteInt32(35006, serializationContext);
+                    ProtoWriter.WriteInt32(35006, dest);
                     break;
                 case ProtocolCode.FACEBOOK_USERINFO_SAVEERROR:
-                    ProtoWriter.WriteInt32(35007, serializationContext);
+                    ProtoWriter.WriteInt32(35007, dest);
                     break;
                 // The 36000–36007 group.
                 case ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE:
-                    ProtoWriter.WriteInt32(36000, serializationContext);
+                    ProtoWriter.WriteInt32(36000, dest);
                     break;
                 case ProtocolCode.NA_NOT_USED_TO_SHOVEL:
-                    ProtoWriter.WriteInt32(36001, serializationContext);
+                    ProtoWriter.WriteInt32(36001, dest);
                     break;
                 case ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE:
-                    ProtoWriter.WriteInt32(36002, serializationContext);
+                    ProtoWriter.WriteInt32(36002, dest);
                     break;
                 case ProtocolCode.NA_ISLAND_IS_NOT_EXIST:
-                    ProtoWriter.WriteInt32(36003, serializationContext);
+                    ProtoWriter.WriteInt32(36003, dest);
                     break;
                 case ProtocolCode.FB_UPDATASTAR_TOOBIG:
-                    ProtoWriter.WriteInt32(36004, serializationContext);
+                    ProtoWriter.WriteInt32(36004, dest);
                     break;
                 case ProtocolCode.NA_TASK_ERROR_NODE:
-                    ProtoWriter.WriteInt32(36005, serializationContext);
+                    ProtoWriter.WriteInt32(36005, dest);
                     break;
                 case ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS:
-                    ProtoWriter.WriteInt32(36006, serializationContext);
+                    ProtoWriter.WriteInt32(36006, dest);
                     break;
                 case ProtocolCode.NA_INVALID_FOR_CLEAN_MAP:
-                    ProtoWriter.WriteInt32(36007, serializationContext);
+                    ProtoWriter.WriteInt32(36007, dest);
                     break;
                 // The 37000–37039 group.
                 case ProtocolCode.COMMON_ENTERING_ERROR:
-                    ProtoWriter.WriteInt32(37000, serializationContext);
+                    ProtoWriter.WriteInt32(37000, dest);
                     break;
                 case ProtocolCode.COMMON_NOT_FOUND_UUID:
-                    ProtoWriter.WriteInt32(37001, serializationContext);
+                    ProtoWriter.WriteInt32(37001, dest);
                     break;
                 case ProtocolCode.COMMON_USER_NOT_FOUND:
-                    ProtoWriter.WriteInt32(37002, serializationContext);
+                    ProtoWriter.WriteInt32(37002, dest);
                     break;
                 case ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED:
-                    ProtoWriter.WriteInt32(37003, serializationContext);
+                    ProtoWriter.WriteInt32(37003, dest);
                     break;
                 case ProtocolCode.COMMON_JEDIS_FAIL:
-                    ProtoWriter.WriteInt32(37004, serializationContext);
+                    ProtoWriter.WriteInt32(37004, dest);
                     break;
                 case ProtocolCode.COMMON_DATA_SAVE_ERROR:
-                    ProtoWriter.WriteInt32(37005, serializationContext);
+                    ProtoWriter.WriteInt32(37005, dest);
                     break;
                 case ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP:
-                    ProtoWriter.WriteInt32(37006, serializationContext);
+                    ProtoWriter.WriteInt32(37006, dest);
                     break;
                 case ProtocolCode.COMMON_PROP_NOT_EXIST:
-                    ProtoWriter.WriteInt32(37007, serializationContext);
+                    ProtoWriter.WriteInt32(37007, dest);
                     break;
                 case ProtocolCode.COMMON_FUNA_NOT_EXIST:
-                    ProtoWriter.WriteInt32(37008, serializationContext);
+                    ProtoWriter.WriteInt32(37008, dest);
                     break;
                 case ProtocolCode.COMMON_COIN_NOT_ENOUGH:
-                    ProtoWriter.WriteInt32(37009, serializationContext);
+                    ProtoWriter.WriteInt32(37009, dest);
                     break;
                 case ProtocolCode.COMMON_DAO_FAIL:
-                    ProtoWriter.WriteInt32(37010, serializationContext);
+                    ProtoWriter.WriteInt32(37010, dest);
                     break;
                 case ProtocolCode.COMMON_NA_CONNECTEXCEPTION:
-                    ProtoWriter.WriteInt32(37011, serializationContext);
+                    ProtoWriter.WriteInt32(37011, dest);
                     break;
                 case ProtocolCode.COMMON_VIDEO_HAVE_UPDATE:
-                    ProtoWriter.WriteInt32(37012, serializationContext);
+                    ProtoWriter.WriteInt32(37012, dest);
                     break;
                 case ProtocolCode.COMMON_ADD_ISLAND_FLY:
-                    ProtoWriter.WriteInt32(37013, serializationContext);
+                    ProtoWriter.WriteInt32(37013, dest);
                     break;
                 case ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION:
-                    ProtoWriter.WriteInt32(37014, serializationContext);
+                    ProtoWriter.WriteInt32(37014, dest);
                     break;
                 case ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE:
-                    ProtoWriter.WriteInt32(37015, serializationContext);
+                    ProtoWriter.WriteInt32(37015, dest);
                     break;
                 case ProtocolCode.COMMON_PARSEERROR_ERROR:
-                    ProtoWriter.WriteInt32(37016, serializationContext);
+                    ProtoWriter.WriteInt32(37016, dest);
                     break;
                 case ProtocolCode.COMMON_UNVALID_FUNCTION:
-                    ProtoWriter.WriteInt32(37017, serializationContext);
+                    ProtoWriter.WriteInt32(37017, dest);
                     break;
                 case ProtocolCode.COMMON_VIDEOSHARE_NOTNOW:
-                    ProtoWriter.WriteInt32(37018, serializationContext);
+                    ProtoWriter.WriteInt32(37018, dest);
                     break;
                 case ProtocolCode.COMMON_VIDEOKEY_DATAERROR:
-                    ProtoWriter.WriteInt32(37019, serializationContext);
+                    ProtoWriter.WriteInt32(37019, dest);
                     break;
                 case ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE:
-                    ProtoWriter.WriteInt32(37020, serializationContext);
+                    ProtoWriter.WriteInt32(37020, dest);
                     break;
                 case ProtocolCode.COMMON_VIDEOKEY_NOISLAND:
-                    ProtoWriter.WriteInt32(37021, serializationContext);
+                    ProtoWriter.WriteInt32(37021, dest);
                     break;
                 case ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL:
-                    ProtoWriter.WriteInt32(37022, serializationContext);
+                    ProtoWriter.WriteInt32(37022, dest);
                     break;
                 case ProtocolCode.COMMON_ORDERFULL_ERROR:
-                    ProtoWriter.WriteInt32(37023, serializationContext);
+                    ProtoWriter.WriteInt32(37023, dest);
                     break;
                 case ProtocolCode.COMMONGIFT_CHARMONCE_ERROR:
-                    ProtoWriter.WriteInt32(37024, serializationContext);
+                    ProtoWriter.WriteInt32(37024, dest);
                     break;
                 case ProtocolCode.COMMONGIFT_CHARMEND_ERROR:
-                    ProtoWriter.WriteInt32(37025, serializationContext);
+                    ProtoWriter.WriteInt32(37025, dest);
                     break;
                 case ProtocolCode.COMMON_NOTGETSTAR_ERROR:
-                    ProtoWriter.WriteInt32(37026, serializationContext);
+                    ProtoWriter.WriteInt32(37026, dest);
                     break;
                 case ProtocolCode.COMMON_LACKOFMAP_ERROR:
-                    ProtoWriter.WriteInt32(37027, serializationContext);
+                    ProtoWriter.WriteInt32(37027, dest);
                     break;
                 case ProtocolCode.COMMON_EMPTYCHECKINFO:
-                    ProtoWriter.WriteInt32(37028, serializationContext);
+                    ProtoWriter.WriteInt32(37028, dest);
                     break;
                 case ProtocolCode.COMMON_TESTFILEGENERERROR:
-                    ProtoWriter.WriteInt32(37029, serializationContext);
+                    ProtoWriter.WriteInt32(37029, dest);
                     break;
                 case ProtocolCode.COMMON_RECORDED_ERROR:
-                    ProtoWriter.WriteInt32(37030, serializationContext);
+                    ProtoWriter.WriteInt32(37030, dest);
                     break;
                 case ProtocolCode.COMMON_VIDEOAIR_ERROR:
-                    ProtoWriter.WriteInt32(37031, serializationContext);
+                    ProtoWriter.WriteInt32(37031, dest);
                     break;
                 case ProtocolCode.COMMON_NOTFOUND_DATE_ERROR:
-                    ProtoWriter.WriteInt32(37032, serializationContext);
+                    ProtoWriter.WriteInt32(37032, dest);
                     break;
                 case ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR:
-                    ProtoWriter.WriteInt32(37033, serializationContext);
+                    ProtoWriter.WriteInt32(37033, dest);
                     break;
                 case ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR:
-                    ProtoWriter.WriteInt32(37034, serializationContext);
+                    ProtoWriter.WriteInt32(37034, dest);
                     break;
                 case ProtocolCode.COMMON_UNKNOWN:
-                    ProtoWriter.WriteInt32(37035, serializationContext);
+                    ProtoWriter.WriteInt32(37035, dest);
                     break;
                 case ProtocolCode.COMMON_VIDEOIDERROR:
-                    ProtoWriter.WriteInt32(37036, serializationContext);
+                    ProtoWriter.WriteInt32(37036, dest);
                     break;
                 case ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND:
-                    ProtoWriter.WriteInt32(37037, serializationContext);
+                    ProtoWriter.WriteInt32(37037, dest);
                     break;
                 case ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET:
-                    ProtoWriter.WriteInt32(37038, serializationContext);
+                    ProtoWriter.WriteInt32(37038, dest);
                     break;
                 case ProtocolCode.COMMON_ERROR_NO_SHARE_DATA:
-                    ProtoWriter.WriteInt32(37039, serializationContext);
+                    ProtoWriter.WriteInt32(37039, dest);
                     break;
                 // A separate 37100–37101 pair after 37039.
                 case ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR:
-                    ProtoWriter.WriteInt32(37100, serializationContext);
+                    ProtoWriter.WriteInt32(37100, dest);
                     break;
                 case ProtocolCode.COMMON_FASHION_HAVE_DONE:
-                    ProtoWriter.WriteInt32(37101, serializationContext);
+                    ProtoWriter.WriteInt32(37101, dest);
                     break;
                 // The 38000–38009 group.
                 case ProtocolCode.FRIENDS_NOT_FOUND:
-                    ProtoWriter.WriteInt32(38000, serializationContext);
+                    ProtoWriter.WriteInt32(38000, dest);
                     break;
                 case ProtocolCode.USER_OTHER_FRIENDS:
-                    ProtoWriter.WriteInt32(38001, serializationContext);
+                    ProtoWriter.WriteInt32(38001, dest);
                     break;
                 case ProtocolCode.FRIENDS_NEW_USER:
-                    ProtoWriter.WriteInt32(38002, serializationContext);
+                    ProtoWriter.WriteInt32(38002, dest);
                     break;
                 case ProtocolCode.TRASFERRING_DID_NOT_SUCCESS:
-                    ProtoWriter.WriteInt32(38003, serializationContext);
+                    ProtoWriter.WriteInt32(38003, dest);
                     break;
                 case ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE:
-                    ProtoWriter.WriteInt32(38004, serializationContext);
+                    ProtoWriter.WriteInt32(38004, dest);
                     break;
                 case ProtocolCode.RECEIVE_GIFT_MESSAGE:
-                    ProtoWriter.WriteInt32(38005, serializationContext);
+                    ProtoWriter.WriteInt32(38005, dest);
                     break;
                 case ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE:
-                    ProtoWriter.WriteInt32(38006, serializationContext);
+                    ProtoWriter.WriteInt32(38006, dest);
                     break;
                 case ProtocolCode.JJ_GIVE_ISLAND_FAIL:
-                    ProtoWriter.WriteInt32(38007, serializationContext);
+                    ProtoWriter.WriteInt32(38007, dest);
                     break;
                 case ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO:
-                    ProtoWriter.WriteInt32(38008, serializationContext);
+                    ProtoWriter.WriteInt32(38008, dest);
                     break;
                 case ProtocolCode.FRIENDS_ERROR_38009:
-                    ProtoWriter.WriteInt32(38009, serializationContext);
+                    ProtoWriter.WriteInt32(38009, dest);
                     break;
                 // The 38100–38107 group.
                 case ProtocolCode.NA_SKIP_MORE_THAN_FUNA:
-                    ProtoWriter.WriteInt32(38100, serializationContext);
+                    ProtoWriter.WriteInt32(38100, dest);
                     break;
                 case ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR:
-                    ProtoWriter.WriteInt32(38101, serializationContext);
+                    ProtoWriter.WriteInt32(38101, dest);
                     break;
                 case ProtocolCode.JJ_NOT_A_DOUBLE_ARRI:
-                    ProtoWriter.WriteInt32(38102, serializationContext);
+                    ProtoWriter.WriteInt32(38102, dest);
                     break;
                 case ProtocolCode.JJ_HAVE_NO_BOX:
-                    ProtoWriter.WriteInt32(38103, serializationContext);
+                    ProtoWriter.WriteInt32(38103, dest);
                     break;
                 case ProtocolCode.JJ_SAVE_FAIL:
-                    ProtoWriter.WriteInt32(38104, serializationContext);
+                    ProtoWriter.WriteInt32(38104, dest);
                     break;
                 case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST:
-                    ProtoWriter.WriteInt32(38105, serializationContext);
+                    ProtoWriter.WriteInt32(38105, dest);
                     break;
                 case ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU:
-                    ProtoWriter.WriteInt32(38106, serializationContext);
+                    ProtoWriter.WriteInt32(38106, dest);
                     break;
                 case ProtocolCode.JJ_REMAININGTIME_ERROR:
-                    ProtoWriter.WriteInt32(38107, serializationContext);
+                    ProtoWriter.WriteInt32(38107, dest);
                     break;
                 // The 39000–39009 group.
                 case ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART:
-                    ProtoWriter.WriteInt32(39000, serializationContext);
+                    ProtoWriter.WriteInt32(39000, dest);
                     break;
                 case ProtocolCode.ST_TIMEOVER_ERROR:
-                    ProtoWriter.WriteInt32(39001, serializationContext);
+                    ProtoWriter.WriteInt32(39001, dest);
                     break;
                 case ProtocolCode.DATA_CASH_NO_RIGHT:
-                    ProtoWriter.WriteInt32(39002, serializationContext);
+                    ProtoWriter.WriteInt32(39002, dest);
                     break;
                 case ProtocolCode.CASH_DATA_RRROR:
-                    ProtoWriter.WriteInt32(39003, serializationContext);
+                    ProtoWriter.WriteInt32(39003, dest);
                     break;
                 case ProtocolCode.DATA_NOTSTRING:
-                    ProtoWriter.WriteInt32(39004, serializationContext);
+                    ProtoWriter.WriteInt32(39004, dest);
                     break;
                 case ProtocolCode.NOT_JSON_STR:
-                    ProtoWriter.WriteInt32(39005, serializationContext);
+                    ProtoWriter.WriteInt32(39005, dest);
                     break;
                 case ProtocolCode.LEGALDATA_ERROR:
-                    ProtoWriter.WriteInt32(39006, serializationContext);
+                    ProtoWriter.WriteInt32(39006, dest);
                     break;
                 case ProtocolCode.NOT_FAMILY:
-                    ProtoWriter.WriteInt32(39007, serializationContext);
+                    ProtoWriter.WriteInt32(39007, dest);
                     break;
                 case ProtocolCode.LEFT_OVER_TIME:
-                    ProtoWriter.WriteInt32(39008, serializationContext);
+                    ProtoWriter.WriteInt32(39008, dest);
                     break;
                 case ProtocolCode.NOT_SCORETYPE:
-                    ProtoWriter.WriteInt32(39009, serializationContext);
+                    ProtoWriter.WriteInt32(39009, dest);
                     break;
                 // The 39100–39107 group.
                 case ProtocolCode.MAP_ILLIGAL:
-                    ProtoWriter.WriteInt32(39100, serializationContext);
+                    ProtoWriter.WriteInt32(39100, dest);
                     break;
                 case ProtocolCode.MAP_EXCHANGED:
-                    ProtoWriter.WriteInt32(39101, serializationContext);
+                    ProtoWriter.WriteInt32(39101, dest);
                     break;
                 case ProtocolCode.CAN_NOT_EXCHANGED:
-                    ProtoWriter.WriteInt32(39102, serializationContext);
+                    ProtoWriter.WriteInt32(39102, dest);
                     break;
                 case ProtocolCode.CHANGE_IN_UNSUCCESS:
-                    ProtoWriter.WriteInt32(39103, serializationContext);
+                    ProtoWriter.WriteInt32(39103, dest);
                     break;
                 case ProtocolCode.CHANGE_OUT_UNSUCCESS:
-                    ProtoWriter.WriteInt32(39104, serializationContext);
+                    ProtoWriter.WriteInt32(39104, dest);
                     break;
                 case ProtocolCode.NOT_CHANGE_TYPE:
-                    ProtoWriter.WriteInt32(39105, serializationContext);
+                    ProtoWriter.WriteInt32(39105, dest);
                     break;
                 case ProtocolCode.NOT_HAS_SCORE:
-                    ProtoWriter.WriteInt32(39106, serializationContext);
+                    ProtoWriter.WriteInt32(39106, dest);
                     break;
                 case ProtocolCode.PHOTO_ILLIGAL:
-                    ProtoWriter.WriteInt32(39107, serializationContext);
+                    ProtoWriter.WriteInt32(39107, dest);
                     break;
                 // The 39200–39203 group.
                 case ProtocolCode.NO_MONEY_FOR_PRIZE:
-                    ProtoWriter.WriteInt32(39200, serializationContext);
+                    ProtoWriter.WriteInt32(39200, dest);
                     break;
                 case ProtocolCode.NOT_UPMAXVERSION:
-                    ProtoWriter.WriteInt32(39201, serializationContext);
+                    ProtoWriter.WriteInt32(39201, dest);
                     break;
                 case ProtocolCode.NOT_GET_STAR:
-                    ProtoWriter.WriteInt32(39202, serializationContext);
+                    ProtoWriter.WriteInt32(39202, dest);
                     break;
                 case ProtocolCode.REQUEST_ERROR:
-                    ProtoWriter.WriteInt32(39203, serializationContext);
+                    ProtoWriter.WriteInt32(39203, dest);
                     break;
                 // The 39300–39307 group.
                 case ProtocolCode.GET_CLIENT_ERROR:
-                    ProtoWriter.WriteInt32(39300, serializationContext);
+                    ProtoWriter.WriteInt32(39300, dest);
                     break;
                 case ProtocolCode.NOT_EXETED_USERDATA:
-                    ProtoWriter.WriteInt32(39301, serializationContext);
+                    ProtoWriter.WriteInt32(39301, dest);
                     break;
                 case ProtocolCode.BACKOBJ_ERROR:
-                    ProtoWriter.WriteInt32(39302, serializationContext);
+                    ProtoWriter.WriteInt32(39302, dest);
                     break;
                 case ProtocolCode.GIVE_USERSUCCESS:
-                    ProtoWriter.WriteInt32(39303, serializationContext);
+                    ProtoWriter.WriteInt32(39303, dest);
                     break;
                 case ProtocolCode.LOST_USER_ERROR:
-                    ProtoWriter.WriteInt32(39304, serializationContext);
+                    ProtoWriter.WriteInt32(39304, dest);
                     break;
                 case ProtocolCode.SAVE_USER_ERROR:
-                    ProtoWriter.WriteInt32(39305, serializationContext);
+                    ProtoWriter.WriteInt32(39305, dest);
                     break;
                 case ProtocolCode.VERSION_NOTEXETED:
-                    ProtoWriter.WriteInt32(39306, serializationContext);
+                    ProtoWriter.WriteInt32(39306, dest);
                     break;
                 case ProtocolCode.VERSION_RATIO:
-                    ProtoWriter.WriteInt32(39307, serializationContext);
+                    ProtoWriter.WriteInt32(39307, dest);
                     break;
                 // The 39400–39405 group.
                 case ProtocolCode.CLIENTSIN_HAS:
-                    ProtoWriter.WriteInt32(39400, serializationContext);
+                    ProtoWriter.WriteInt32(39400, dest);
                     break;
                 case ProtocolCode.CLIENTSIN_UPDATE_ERROR:
-                    ProtoWriter.WriteInt32(39401, serializationContext);
+                    ProtoWriter.WriteInt32(39401, dest);
                     break;
                 case ProtocolCode.CLIENTSIN_ERROR:
-                    ProtoWriter.WriteInt32(39402, serializationContext);
+                    ProtoWriter.WriteInt32(39402, dest);
                     break;
                 case ProtocolCode.CLIENTSIN_SAVE_ERROR:
-                    ProtoWriter.WriteInt32(39403, serializationContext);
+                    ProtoWriter.WriteInt32(39403, dest);
                     break;
                 case ProtocolCode.CLIENTSIN_TIME_ERROR:
-                    ProtoWriter.WriteInt32(39404, serializationContext);
+                    ProtoWriter.WriteInt32(39404, dest);
                     break;
                 case ProtocolCode.CLIENTSIN_NOT_THIS_PROP:
-                    ProtoWriter.WriteInt32(39405, serializationContext);
+                    ProtoWriter.WriteInt32(39405, dest);
                     break;
                 // WIPE_NOT_ERROR, 40001, stands alone.
                 case ProtocolCode.WIPE_NOT_ERROR:
-                    ProtoWriter.WriteInt32(40001, serializationContext);
+                    ProtoWriter.WriteInt32(40001, dest);
                     break;
                 // The 40100–40105 group.
                 case ProtocolCode.TODAY_TICKET_FULL:
-                    ProtoWriter.WriteInt32(40100, serializationContext);
+                    ProtoWriter.WriteInt32(40100, dest);
                     break;
                 case ProtocolCode.ARGUMENT_NULL_LUCKY:
-                    ProtoWriter.WriteInt32(40101, serializationContext);
+                    ProtoWriter.WriteInt32(40101, dest);
                     break;
                 case ProtocolCode.DRAW_ERROR:
-                    ProtoWriter.WriteInt32(40102, serializationContext);
+                    ProtoWriter.WriteInt32(40102, dest);
                     break;
                 case ProtocolCode.TICKET_NOTPURCHASE:
-                    ProtoWriter.WriteInt32(40103, serializationContext);
+                    ProtoWriter.WriteInt32(40103, dest);
                     break;
                 case ProtocolCode.INFOENTER_ERROR:
-                    ProtoWriter.WriteInt32(40104, serializationContext);
+                    ProtoWriter.WriteInt32(40104, dest);
                     break;
                 case ProtocolCode.OVER_TICKET_LIMIT:
-                    ProtoWriter.WriteInt32(40105, serializationContext);
+                    ProtoWriter.WriteInt32(40105, dest);
                     break;
                 // The 40200–40201 pair.
                 case ProtocolCode.LUCKY_WHELL_20190117:
-                    ProtoWriter.WriteInt32(40200, serializationContext);
+                    ProtoWriter.WriteInt32(40200, dest);
                     break;
                 case ProtocolCode.REDUNDAN_PRIZE_ERROR:
-                    ProtoWriter.WriteInt32(40201, serializationContext);
+                    ProtoWriter.WriteInt32(40201, dest);
                     break;
                 // The 40300–40301 pair.
                 case ProtocolCode.NOT_VERSION_INFOENTER:
-                    ProtoWriter.WriteInt32(40300, serializationContext);
+                    ProtoWriter.WriteInt32(40300, dest);
                     break;
                 case ProtocolCode.REWARD_ERRO:
-                    ProtoWriter.WriteInt32(40301, serializationContext);
+                    ProtoWriter.WriteInt32(40301, dest);
                     break;
                 // The 40400–40403 group.
                 case ProtocolCode.GET_NATIVE_BTN_ERROR:
-                    ProtoWriter.WriteInt32(40400, serializationContext);
+                    ProtoWriter.WriteInt32(40400, dest);
                     break;
                 case ProtocolCode.PRIZE_GET_DTN_ERROR:
-                    ProtoWriter.WriteInt32(40401, serializationContext);
+                    ProtoWriter.WriteInt32(40401, dest);
                     break;
                 case ProtocolCode.DRAW_PRIZE_ERROR:
-                    ProtoWriter.WriteInt32(40402, serializationContext);
+                    ProtoWriter.WriteInt32(40402, dest);
                     break;
                 case ProtocolCode.SAVE_PRIZE_ERROR:
-                    ProtoWriter.WriteInt32(40403, serializationContext);
+                    ProtoWriter.WriteInt32(40403, dest);
                     break;
                 // The 40500–40505 group. Its continuation, 40506–40509, is listed after 40510 and
                 // 40511.
                 case ProtocolCode.DEDUCTION_TICKET_ERROR:
-                    ProtoWriter.WriteInt32(40500, serializationContext);
+                    ProtoWriter.WriteInt32(40500, dest);
                     break;
                 case ProtocolCode.READ_DATA_ERROR:
-                    ProtoWriter.WriteInt32(40501, serializationContext);
+                    ProtoWriter.WriteInt32(40501, dest);
                     break;
                 case ProtocolCode.GET_MAP_ERROR:
-                    ProtoWriter.WriteInt32(40502, serializationContext);
+                    ProtoWriter.WriteInt32(40502, dest);
                     break;
                 case ProtocolCode.LOSE_PB_ERROR:
-                    ProtoWriter.WriteInt32(40503, serializationContext);
+                    ProtoWriter.WriteInt32(40503, dest);
                     break;
                 case ProtocolCode.UPDATE_DATA_ERROR:
-                    ProtoWriter.WriteInt32(40504, serializationContext);
+                    ProtoWriter.WriteInt32(40504, dest);
                     break;
                 case ProtocolCode.PAY_FEREQ_ERROR:
-                    ProtoWriter.WriteInt32(40505, serializationContext);
+                    ProtoWriter.WriteInt32(40505, dest);
                     break;
                 // 40510 and 40511 come before 40506–40509 in the listing, not after.
                 case ProtocolCode.ACTIVITYTYPE_ERROR:
-                    ProtoWriter.WriteInt32(40510, serializationContext);
+                    ProtoWriter.WriteInt32(40510, dest);
                     break;
                 case ProtocolCode.SAVA_TYPE_ERROR:
-                    ProtoWriter.WriteInt32(40511, serializationContext);
+                    ProtoWriter.WriteInt32(40511, dest);
                     break;
                 // This finishes the 405xx numbers, 40506 through 40509.
                 case ProtocolCode.TICKETTYPE_ERROR:
-                    ProtoWriter.WriteInt32(40506, serializationContext);
+                    ProtoWriter.WriteInt32(40506, dest);
                     break;
                 case ProtocolCode.ACTIVITY_REART_ERROR:
-                    ProtoWriter.WriteInt32(40507, serializationContext);
+                    ProtoWriter.WriteInt32(40507, dest);
                     break;
                 case ProtocolCode.COMMON_SAVE_ERROR:
-                    ProtoWriter.WriteInt32(40508, serializationContext);
+                    ProtoWriter.WriteInt32(40508, dest);
                     break;
                 case ProtocolCode.ONTRIAL_ERROR:
-                    ProtoWriter.WriteInt32(40509, serializationContext);
+                    ProtoWriter.WriteInt32(40509, dest);
                     break;
                 // The 40610–40617 group. No case writes 40600 through 40609.
                 case ProtocolCode.ARR_LEN_ERROR:
-                    ProtoWriter.WriteInt32(40610, serializationContext);
+                    ProtoWriter.WriteInt32(40610, dest);
                     break;
                 case ProtocolCode.CURRENT_DATA_ERROR:
-                    ProtoWriter.WriteInt32(40611, serializationContext);
+                    ProtoWriter.WriteInt32(40611, dest);
                     break;
                 case ProtocolCode.RECEIVE_ERROR:
-                    ProtoWriter.WriteInt32(40612, serializationContext);
+                    ProtoWriter.WriteInt32(40612, dest);
                     break;
                 case ProtocolCode.HAS_AWARD_ERROR:
-                    ProtoWriter.WriteInt32(40613, serializationContext);
+                    ProtoWriter.WriteInt32(40613, dest);
                     break;
                 case ProtocolCode.SAVE_RECEIVED_ERROR:
-                    ProtoWriter.WriteInt32(40614, serializationContext);
+                    ProtoWriter.WriteInt32(40614, dest);
                     break;
                 case ProtocolCode.COUNTER_TYPE_ERROR:
-                    ProtoWriter.WriteInt32(40615, serializationContext);
+                    ProtoWriter.WriteInt32(40615, dest);
                     break;
                 case ProtocolCode.PROGRESS_ARR_ERROR:
-                    ProtoWriter.WriteInt32(40616, serializationContext);
+                    ProtoWriter.WriteInt32(40616, dest);
                     break;
                 case ProtocolCode.BARRIER_ERROR:
-                    ProtoWriter.WriteInt32(40617, serializationContext);
+                    ProtoWriter.WriteInt32(40617, dest);
                     break;
                 // The single codes 40700, 40701, 40800, 40801, 40900 and 40901 follow in pairs.
                 case ProtocolCode.OVER_DAY_ERROR:
-                    ProtoWriter.WriteInt32(40700, serializationContext);
+                    ProtoWriter.WriteInt32(40700, dest);
                     break;
                 case ProtocolCode.UPDATE_NATIVEBTN_ERROR:
-                    ProtoWriter.WriteInt32(40701, serializationContext);
+                    ProtoWriter.WriteInt32(40701, dest);
                     break;
                 case ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR:
-                    ProtoWriter.WriteInt32(40800, serializationContext);
+                    ProtoWriter.WriteInt32(40800, dest);
                     break;
                 case ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR:
-                    ProtoWriter.WriteInt32(40801, serializationContext);
+                    ProtoWriter.WriteInt32(40801, dest);
                     break;
                 case ProtocolCode.AWARDENTRY_ERROR:
-                    ProtoWriter.WriteInt32(40900, serializationContext);
+                    ProtoWriter.WriteInt32(40900, dest);
                     break;
                 case ProtocolCode.RECEIVED_ERROR:
-                    ProtoWriter.WriteInt32(40901, serializationContext);
+                    ProtoWriter.WriteInt32(40901, dest);
                     break;
                 // The 41000–41013 group.
                 case ProtocolCode.SAVE_SING_COUNTINUTY_ERROR:
-                    ProtoWriter.WriteInt32(41000, serializationContext);
+                    ProtoWriter.WriteInt32(41000, dest);
                     break;
                 case ProtocolCode.SING_COUNTINUTYKEY_ERROR:
-                    ProtoWriter.WriteInt32(41001, serializationContext);
+                    ProtoWriter.WriteInt32(41001, dest);
                     break;
                 case ProtocolCode.PB_DECODE_ERROR:
-                    ProtoWriter.WriteInt32(41002, serializationContext);
+                    ProtoWriter.WriteInt32(41002, dest);
                     break;
                 case ProtocolCode.GIFT_KEY_NO_SIGN_ERROR:
-                    ProtoWriter.WriteInt32(41003, serializationContext);
+                    ProtoWriter.WriteInt32(41003, dest);
                     break;
                 case ProtocolCode.GIFT_KEY_NO_TYPE_ERROR:
-                    ProtoWriter.WriteInt32(41004, serializationContext);
+                    ProtoWriter.WriteInt32(41004, dest);
                     break;
                 case ProtocolCode.SIGN_LAST_WEEKERRO:
-                    ProtoWriter.WriteInt32(41005, serializationContext);
+                    ProtoWriter.WriteInt32(41005, dest);
                     break;
                 case ProtocolCode.GIFT_CODE_NO_VER_ERROR:
-                    ProtoWriter.WriteInt32(41006, serializationContext);
+                    ProtoWriter.WriteInt32(41006, dest);
                     break;
                 case ProtocolCode.COULATI_SAVE_ERROR:
-                    ProtoWriter.WriteInt32(41007, serializationContext);
+                    ProtoWriter.WriteInt32(41007, dest);
                     break;
                 case ProtocolCode.SAVE_ACTIVITY_ERROR:
-                    ProtoWriter.WriteInt32(41008, serializationContext);
+                    ProtoWriter.WriteInt32(41008, dest);
                     break;
                 case ProtocolCode.NOT_COULATI_ERROR:
-                    ProtoWriter.WriteInt32(41009, serializationContext);
+                    ProtoWriter.WriteInt32(41009, dest);
                     break;
                 case ProtocolCode.NO_SING_WEEK_ERR:
-                    ProtoWriter.WriteInt32(41010, serializationContext);
+                    ProtoWriter.WriteInt32(41010, dest);
                     break;
                 case ProtocolCode.DOOR_TERM_ERROR:
-                    ProtoWriter.WriteInt32(41011, serializationContext);
+                    ProtoWriter.WriteInt32(41011, dest);
                     break;
                 case ProtocolCode.EXPERIENCE_DAY_SEVEN:
-                    ProtoWriter.WriteInt32(41012, serializationContext);
+                    ProtoWriter.WriteInt32(41012, dest);
                     break;
                 case ProtocolCode.WEEK_ERROR:
-                    ProtoWriter.WriteInt32(41013, serializationContext);
+                    ProtoWriter.WriteInt32(41013, dest);
                     break;
                 // The 50001–50015 group holds the highest numbers here. They are still three
                 // varint bytes; 50015 = 95 + 6 * 128 + 3 * 16384, encoded DF 86 03.
                 case ProtocolCode.SEARCH_BOARD_ERROR:
-                    ProtoWriter.WriteInt32(50001, serializationContext);
+                    ProtoWriter.WriteInt32(50001, dest);
                     break;
                 case ProtocolCode.SEARCH_MAP_ERROR:
-                    ProtoWriter.WriteInt32(50002, serializationContext);
+                    ProtoWriter.WriteInt32(50002, dest);
                     break;
                 case ProtocolCode.SEARCH_PROP_ERROR:
-                    ProtoWriter.WriteInt32(50003, serializationContext);
+                    ProtoWriter.WriteInt32(50003, dest);
                     break;
                 case ProtocolCode.SEARCH_CACHE_ERROR:
-                    ProtoWriter.WriteInt32(50004, serializationContext);
+                    ProtoWriter.WriteInt32(50004, dest);
                     break;
                 case ProtocolCode.SEARCH_SAVE_ERROR:
-                    ProtoWriter.WriteInt32(50005, serializationContext);
+                    ProtoWriter.WriteInt32(50005, dest);
                     break;
                 case ProtocolCode.SEARCH_SERVER_ERROR:
-                    ProtoWriter.WriteInt32(50006, serializationContext);
+                    ProtoWriter.WriteInt32(50006, dest);
                     break;
                 case ProtocolCode.SEARCH_RECEIVE_ERROR:
-                    ProtoWriter.WriteInt32(50007, serializationContext);
+                    ProtoWriter.WriteInt32(50007, dest);
                     break;
                 case ProtocolCode.SEARCH_BUYITEM_ERROR:
-                    ProtoWriter.WriteInt32(50008, serializationContext);
+                    ProtoWriter.WriteInt32(50008, dest);
                     break;
                 case ProtocolCode.SEARCH_GIFT_ERROR:
-                    ProtoWriter.WriteInt32(50009, serializationContext);
+                    ProtoWriter.WriteInt32(50009, dest);
                     break;
                 case ProtocolCode.SEARCH_GIFT_SAVE_ERROR:
-                    ProtoWriter.WriteInt32(50010, serializationContext);
+                    ProtoWriter.WriteInt32(50010, dest);
                     break;
                 case ProtocolCode.SEARCH_GIFT_EMAIL_ERROR:
-                    ProtoWriter.WriteInt32(50011, serializationContext);
+                    ProtoWriter.WriteInt32(50011, dest);
                     break;
                 case ProtocolCode.SEARCH_ORDER_NULL:
-                    ProtoWriter.WriteInt32(50012, serializationContext);
+                    ProtoWriter.WriteInt32(50012, dest);
                     break;
                 case ProtocolCode.HAVE_SIGNED:
-                    ProtoWriter.WriteInt32(50013, serializationContext);
+                    ProtoWriter.WriteInt32(50013, dest);
                     break;
                 case ProtocolCode.HAVE_NOTCURTYPE:
-                    ProtoWriter.WriteInt32(50014, serializationContext);
+                    ProtoWriter.WriteInt32(50014, dest);
                     break;
                 case ProtocolCode.SEARCH_OTHER_ERROR:
-                    ProtoWriter.WriteInt32(50015, serializationContext);
+                    ProtoWriter.WriteInt32(50015, dest);
                     break;
                 // Any ProtocolCode value without a case above, such as an integer cast to the
                 // enum, makes the whole serialization fail here. The field-1 header has already
                 // been emitted at this point, so whatever the writer produced before the exception
                 // cannot be used as a message.
                 default:
-                    ProtoWriter.ThrowEnumException(serializationContext, writer.code);
+                    ProtoWriter.ThrowEnumException(dest, instance.code);
                     break;
             }
         }
         // A null list and an empty list produce identical bytes, since both write no field 2 at
         // all. A reader cannot tell them apart.
-        List<HeroInfo> heroes = writer.heroes;
+        List<HeroInfo> heroes = instance.heroes;
         if (heroes != null)
         {
             // The list is walked with foreach. Adding or removing heroes on another path while
@@ -1644,25 +1643,25 @@ public sealed partial class BSSerializer : TypeModel
                 // A repeated message field is not packed. Each hero gets its own field-2 header,
                 // wire type 2 (length-delimited), so the header byte is (2 << 3) | 2 = 0x12.
                 // Heroes go out in list order.
-                ProtoWriter.WriteFieldHeader(2, WireType.String, serializationContext);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 // The hero's length is not known until its fields are written, so StartSubItem
                 // opens a nested message and returns a token. The matching EndSubItem goes back
                 // and fills in the length prefix. Every StartSubItem needs exactly one EndSubItem
                 // with its own token, in nesting order. An exception between the two leaves the
                 // output unfinished.
-                SubItemToken token = ProtoWriter.StartSubItem((object)hero, serializationContext);
+                SubItemToken token = ProtoWriter.StartSubItem((object)hero, dest);
                 // The HeroInfo overload of Write in this class writes the hero's own fields.
                 // Everything it emits lands inside the sub-item opened just above.
-                Write(hero, serializationContext);
+                Write(hero, dest);
                 // This closes the sub-item and writes its length. A hero body of 5 bytes is sent
                 // as 12 05 followed by those 5 bytes. A body of 128 bytes or more needs a two-byte
                 // length prefix.
-                ProtoWriter.EndSubItem(token, serializationContext);
+                ProtoWriter.EndSubItem(token, dest);
             }
         }
         // Extension data is appended after the known fields. Fields this side does not model, but
         // which were kept on the instance from an earlier parse, are passed on unchanged. When the
         // instance holds none, nothing is added.
-        ProtoWriter.AppendExtensionData((IExtensible)writer, serializationContext);
+        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
     }
 }
