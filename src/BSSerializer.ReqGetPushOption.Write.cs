@@ -50,7 +50,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
             }
             else
             {
-                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)obj.code);
+                global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj.code);
             }
         }
         // Extension data is appended whether or not field 1 was written.

@@ -11,7 +11,6 @@ public sealed partial class BSSerializer : TypeModel
   /// </summary>
   private static ReqGetSID Read(ReqGetSID obj, ProtoReader reader)
   {
-    ProtocolCode code = default (ProtocolCode);
     Platform platform = default (Platform);
     int fieldNumber;
     // Stops at a field header of zero or less, meaning the end of this message; an empty message
@@ -24,25 +23,22 @@ public sealed partial class BSSerializer : TypeModel
         case 1:
           if (obj == null)
           {
-            ReqGetSID instance = new ReqGetSID();
+            obj = new ReqGetSID();
             // Registers the new instance with the reader before any field is read into it.
-            ProtoReader.NoteObject((object) instance, reader);
-            obj = instance;
+            ProtoReader.NoteObject(obj, reader);
           }
           raw = reader.ReadInt32();
           // Codes not defined in ProtocolCode throw rather than being stored as out-of-range enum
           // values.
           if (!Enum.IsDefined(typeof (ProtocolCode), raw))
             reader.ThrowEnumException(typeof (ProtocolCode), raw);
-          code = (ProtocolCode) raw;
-          obj.code = code;
+          obj.code = (ProtocolCode) raw;
           continue;
         case 2:
           if (obj == null)
           {
-            ReqGetSID instance = new ReqGetSID();
-            ProtoReader.NoteObject((object) instance, reader);
-            obj = instance;
+            obj = new ReqGetSID();
+            ProtoReader.NoteObject(obj, reader);
           }
           raw = reader.ReadInt32();
           // Maps wire numbers 0 to 6 onto Platform; any other number throws.
@@ -78,9 +74,8 @@ public sealed partial class BSSerializer : TypeModel
         case 3:
           if (obj == null)
           {
-            ReqGetSID instance = new ReqGetSID();
-            ProtoReader.NoteObject((object) instance, reader);
-            obj = instance;
+            obj = new ReqGetSID();
+            ProtoReader.NoteObject(obj, reader);
           }
           string token = reader.ReadString();
           // A null string leaves any earlier token unchanged.
@@ -93,20 +88,18 @@ public sealed partial class BSSerializer : TypeModel
         default:
           if (obj == null)
           {
-            ReqGetSID instance = new ReqGetSID();
-            ProtoReader.NoteObject((object) instance, reader);
-            obj = instance;
+            obj = new ReqGetSID();
+            ProtoReader.NoteObject(obj, reader);
           }
           // Unknown field numbers are kept on the object instead of being dropped.
-          reader.AppendExtensionData((IExtensible) obj);
+          reader.AppendExtensionData(obj);
           continue;
       }
     }
     if (obj == null)
     {
-      ReqGetSID instance = new ReqGetSID();
-      ProtoReader.NoteObject((object) instance, reader);
-      obj = instance;
+      obj = new ReqGetSID();
+      ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }

@@ -1580,7 +1580,7 @@ public sealed partial class BSSerializer : TypeModel
 		}
 		// Runs on every path that did not throw, including when field 1 was left out. Unknown
 		// fields captured on read are written back after field 1.
-		ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)obj), dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	
 }

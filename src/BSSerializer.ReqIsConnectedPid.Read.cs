@@ -32,9 +32,8 @@ public sealed partial class BSSerializer : TypeModel
 				// are set, which protobuf-net needs for reference tracking.
 				if (instance == null)
 				{
-					object obj = new ReqIsConnectedPid();
-					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (ReqIsConnectedPid)obj;
+					instance = new ReqIsConnectedPid();
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				// The wire value is mapped through an explicit switch, so only numbers listed
 				// below are accepted. Adding a ProtocolCode member without adding a case here
@@ -1590,9 +1589,8 @@ public sealed partial class BSSerializer : TypeModel
 				// first creates it.
 				if (instance == null)
 				{
-					object obj = new ReqIsConnectedPid();
-					global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-					instance = (ReqIsConnectedPid)obj;
+					instance = new ReqIsConnectedPid();
+					global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 				}
 				string text = source.ReadString();
 				// A null result leaves any earlier pid untouched, while an empty string still
@@ -1610,9 +1608,8 @@ public sealed partial class BSSerializer : TypeModel
 			// raw field on it.
 			if (instance == null)
 			{
-				object obj = new ReqIsConnectedPid();
-				global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-				instance = (ReqIsConnectedPid)obj;
+				instance = new ReqIsConnectedPid();
+				global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			// The unknown field is consumed and stored rather than skipped. This keeps the reader
 			// positioned on the next header and lets the field round-trip when the object is
@@ -1624,9 +1621,8 @@ public sealed partial class BSSerializer : TypeModel
 		// NoteObject keeps reference tracking consistent even in this case.
 		if (instance == null)
 		{
-			object obj = new ReqIsConnectedPid();
-			global::ProtoBuf.ProtoReader.NoteObject(obj, source);
-			instance = (ReqIsConnectedPid)obj;
+			instance = new ReqIsConnectedPid();
+			global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}

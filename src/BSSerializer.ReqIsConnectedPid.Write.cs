@@ -3127,11 +3127,11 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // This writes back any fields held in the object's extension data, which protobuf-net
         // fills on deserialization with fields this type does not declare, so fields from a peer
         // with a wider message survive being read and written again. They go last, after fields 1
-        // and 2. The cast needs ReqIsConnectedPid to implement ProtoBuf.IExtensible. If the
+        // and 2. If the
         // retained data carries its own field 1 or field 2, a protobuf reader keeps the last value
         // it sees for a non-repeated field, so the retained copy would win over the value written
         // above.
-        ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)obj), writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
 ////BSSerializer End

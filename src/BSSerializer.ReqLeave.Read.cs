@@ -82,9 +82,8 @@ public sealed partial class BSSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ReqLeave instance = new ReqLeave();
-                    ProtoReader.NoteObject(instance, source);
-                    obj = instance;
+                    obj = new ReqLeave();
+                    ProtoReader.NoteObject(obj, source);
                 }
                 source.AppendExtensionData(obj);
             }
@@ -92,9 +91,8 @@ public sealed partial class BSSerializer : TypeModel
             {
                 if (obj == null)
                 {
-                    ReqLeave instance2 = new ReqLeave();
-                    ProtoReader.NoteObject(instance2, source);
-                    obj = instance2;
+                    obj = new ReqLeave();
+                    ProtoReader.NoteObject(obj, source);
                 }
 
                 var enumValue = source.ReadInt32();
@@ -113,9 +111,8 @@ public sealed partial class BSSerializer : TypeModel
         // default.
         if (obj == null)
         {
-            ReqLeave instance3 = new ReqLeave();
-            ProtoReader.NoteObject(instance3, source);
-            obj = instance3;
+            obj = new ReqLeave();
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }

@@ -30,7 +30,7 @@ public sealed partial class BSSerializer : TypeModel {
 
   private static void Write(BS.ReqLeave instance, ProtoWriter dest) {
     // Only exact ReqLeave instances are accepted; subclasses throw.
-    if ((object)instance.GetType() != (object)typeof(BS.ReqLeave)) TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqLeave), instance.GetType());
+    if (instance.GetType() != typeof(BS.ReqLeave)) TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqLeave), instance.GetType());
     global::BS.ProtocolCode code = instance.code;
     // Code 37100 is treated as the default, so field 1 is omitted entirely and a reader falls back
     // to it.

@@ -105,12 +105,11 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 default:
                     // Any value outside the list, such as an integer cast into the enum, ends the
                     // write with an enum exception instead of being sent.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)code);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
                     break;
             }
         }
-        // This runs last, so unknown fields captured on read are written back after field 1. The
-        // cast requires the object to implement IExtensible, or it throws.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        // This runs last, so unknown fields captured on read are written back after field 1.
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

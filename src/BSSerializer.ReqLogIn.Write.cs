@@ -163,6 +163,6 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         }
         // Unknown fields kept from an earlier read go after the known ones, so they survive a
         // round trip.
-        ProtoWriter.AppendExtensionData((IExtensible)value, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 }

@@ -115,7 +115,7 @@ public sealed partial class BSSerializer : TypeModel
 			}
 			default:
 				// Unknown field numbers are kept as extension data instead of being dropped.
-				reader.AppendExtensionData((IExtensible)instance);
+				reader.AppendExtensionData(instance);
 				break;
 			}
 		}

@@ -13,16 +13,15 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
         if (obj.GetType() != typeof(BS.ReqPreparePurchase)) {
             ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqPreparePurchase), obj.GetType());
         }
-        BS.ProtocolCode code = obj.code;
+        BS.ProtocolCode value = obj.code;
         // Field 1 is left out entirely when code holds this member, which is its default. A reader
         // that finds no field 1 falls back to its own default, so both sides must agree on which
         // member that is. Otherwise an omitted code decodes as something else.
-        if (code != BS.ProtocolCode.DATA_CASH_NO_RIGHT) {
+        if (value != BS.ProtocolCode.DATA_CASH_NO_RIGHT) {
             // Field 1 header as a varint: (1 << 3) | 0 = 0x08. Every branch below writes the
             // member's wire number, not its CLR value. The number is what the peer decodes, so
             // changing one changes the protocol.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            BS.ProtocolCode value = code;
             if (value == BS.ProtocolCode.STATUS_OK) {
                 // Unknown is written explicitly as 0 because the skipped default is a different
                 // member. A code of Unknown costs two bytes: 08 00.
@@ -1076,31 +1075,29 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
         // which maps to 0, still costs two bytes: 18 00, with header (3 << 3) | 0 = 0x18.
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         BS.Platform platform = obj.purchasePlatform;
-        BS.Platform platformValue = platform;
         // The platform numbers 0 to 6 each fit in one varint byte. As with the codes, only these
         // literals define the wire value.
-        if (platformValue == BS.Platform.None) {
+        if (platform == BS.Platform.None) {
             ProtoBuf.ProtoWriter.WriteInt32(0, writer);
-        } else if (platformValue == BS.Platform.IOS) {
+        } else if (platform == BS.Platform.IOS) {
             ProtoBuf.ProtoWriter.WriteInt32(1, writer);
-        } else if (platformValue == BS.Platform.Google) {
+        } else if (platform == BS.Platform.Google) {
             ProtoBuf.ProtoWriter.WriteInt32(2, writer);
-        } else if (platformValue == BS.Platform.Qihu) {
+        } else if (platform == BS.Platform.Qihu) {
             ProtoBuf.ProtoWriter.WriteInt32(3, writer);
-        } else if (platformValue == BS.Platform.LieBao) {
+        } else if (platform == BS.Platform.LieBao) {
             ProtoBuf.ProtoWriter.WriteInt32(4, writer);
-        } else if (platformValue == BS.Platform.Huawei) {
+        } else if (platform == BS.Platform.Huawei) {
             ProtoBuf.ProtoWriter.WriteInt32(5, writer);
-        } else if (platformValue == BS.Platform.TouristIOS) {
+        } else if (platform == BS.Platform.TouristIOS) {
             ProtoBuf.ProtoWriter.WriteInt32(6, writer);
         } else {
             // An unmapped platform throws after the field 3 header and any field 1 and 2 bytes are
             // already written. The output is partial at that point.
-            ProtoBuf.ProtoWriter.ThrowEnumException(writer, platformValue);
+            ProtoBuf.ProtoWriter.ThrowEnumException(writer, platform);
         }
         // Appended last, after the declared fields. This re-emits fields that an earlier read kept
-        // but this class does not declare, so a message passed through unchanged keeps them. The
-        // cast requires ReqPreparePurchase to implement IExtensible.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        // but this class does not declare, so a message passed through unchanged keeps them.
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -611,7 +611,6 @@ public sealed partial class BSSerializer : TypeModel
 					// do/while because the header of the first element has already been consumed
 					// by the outer loop.
 					do {
-						var tmpGrow = orders;
 						// StartSubItem limits the reader to this element's length. EndSubItem then
 						// checks that the nested read stopped exactly at that boundary and
 						// restores the outer limit. The two calls must always be paired in this
@@ -624,7 +623,7 @@ public sealed partial class BSSerializer : TypeModel
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						// Elements are added in wire order. Duplicates are kept, since no check is
 						// made on their content.
-						tmpGrow.Add(order);
+						orders.Add(order);
 					} while (source.TryReadFieldHeader(field));
 				}
 				// Skips the extension-data step, as for the other known fields.

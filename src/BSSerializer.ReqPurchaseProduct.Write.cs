@@ -90,6 +90,6 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

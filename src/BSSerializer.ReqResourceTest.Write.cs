@@ -1622,8 +1622,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // held in the instance's extension data, such as unknown fields kept when the message was
         // read, are written after field 1, so they survive a read-then-write round trip. Protobuf
         // readers accept fields in any order, so placing them last does not change how field 1 is
-        // read. The cast needs ReqResourceTest to implement IExtensible; otherwise it throws
-        // InvalidCastException at run time.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)request, writer);
+        // read.
+        ProtoBuf.ProtoWriter.AppendExtensionData(request, writer);
     }
 }

@@ -40,20 +40,18 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
             if (1 != field) {
                 if (2 != field) {
                     if (instance == null) {
-                        ReqSaveArtifact reqSaveArtifact = new ReqSaveArtifact();
+                        instance = new ReqSaveArtifact();
                         // The instance is registered with the reader before any of its fields are
                         // filled in.
-                        ProtoReader.NoteObject(reqSaveArtifact, source);
-                        instance = reqSaveArtifact;
+                        ProtoReader.NoteObject(instance, source);
                     }
                     // Fields other than 1 and 2 are kept as extension data rather than dropped.
                     source.AppendExtensionData(instance);
                 }
                 else {
                     if (instance == null) {
-                        ReqSaveArtifact reqSaveArtifact2 = new ReqSaveArtifact();
-                        ProtoReader.NoteObject(reqSaveArtifact2, source);
-                        instance = reqSaveArtifact2;
+                        instance = new ReqSaveArtifact();
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<int> list = instance.levels;
                     if (list == null) {
@@ -84,9 +82,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
             }
             else {
                 if (instance == null) {
-                    ReqSaveArtifact reqSaveArtifact3 = new ReqSaveArtifact();
-                    ProtoReader.NoteObject(reqSaveArtifact3, source);
-                    instance = reqSaveArtifact3;
+                    instance = new ReqSaveArtifact();
+                    ProtoReader.NoteObject(instance, source);
                 }
                 int value = source.ReadInt32();
                 if (!ReqSaveArtifactCodes.Contains(value)) {
@@ -99,9 +96,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
         }
         // An empty stream, or one with no fields, still yields a new instance instead of null.
         if (instance == null) {
-            ReqSaveArtifact reqSaveArtifact4 = new ReqSaveArtifact();
-            ProtoReader.NoteObject(reqSaveArtifact4, source);
-            instance = reqSaveArtifact4;
+            instance = new ReqSaveArtifact();
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }

@@ -5,7 +5,7 @@ public sealed partial class BSSerializer : TypeModel {
    private static void Write(BS.ReqSaveArtifact instance, ProtoBuf.ProtoWriter dest) {
 		// Only the exact type is accepted, because a subtype's extra members would not be written
 		// here.
-		if((object)instance.GetType() != typeof(BS.ReqSaveArtifact)) TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqSaveArtifact), instance.GetType());
+		if(instance.GetType() != typeof(BS.ReqSaveArtifact)) TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqSaveArtifact), instance.GetType());
 		BS.ProtocolCode code = instance.code;
 		// When the code is 41006, field 1 is left out of the output entirely, so the reader sees
 		// no code at all rather than that value.
@@ -38,14 +38,13 @@ public sealed partial class BSSerializer : TypeModel {
 				|| (codeValue >= 50001 && codeValue <= 50015)) {
 				ProtoBuf.ProtoWriter.WriteInt32(codeValue, dest);
 			} else {
-				ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)code);
+				ProtoBuf.ProtoWriter.ThrowEnumException(dest, code);
 			}
 		}
 		List<int> levels = instance.levels;
 		// A null list and an empty list both write no field 2 entries.
 		if(levels != null) {
-			List<int> levelsList = levels;
-			foreach(int level in levelsList) {
+			foreach(int level in levels) {
 				// Each level gets its own field 2 header and varint, unpacked, and they go out in
 				// list order.
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
@@ -53,6 +52,6 @@ public sealed partial class BSSerializer : TypeModel {
 			}
 		}
 		// Unknown fields kept on the instance are written after the known fields.
-		ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 	}
 }

@@ -581,7 +581,6 @@
                         var fieldNumber = source.FieldNumber;
                         do
                         {
-                            var list = heroes;
                             // Each hero is length-delimited. StartSubItem limits reading to that
                             // entry's bytes, and the returned token must be handed back to
                             // EndSubItem.
@@ -593,7 +592,7 @@
                             // header is read. Skipping it, or calling it out of order, leaves the
                             // reader positioned inside the sub-item.
                             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            list.Add(hero);
+                            heroes.Add(hero);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         break;
                     // Unknown field numbers are not dropped. They are appended to the object's

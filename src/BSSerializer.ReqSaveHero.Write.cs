@@ -1649,7 +1649,7 @@ public sealed partial class BSSerializer : TypeModel
                 // and fills in the length prefix. Every StartSubItem needs exactly one EndSubItem
                 // with its own token, in nesting order. An exception between the two leaves the
                 // output unfinished.
-                SubItemToken token = ProtoWriter.StartSubItem((object)hero, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(hero, dest);
                 // The HeroInfo overload of Write in this class writes the hero's own fields.
                 // Everything it emits lands inside the sub-item opened just above.
                 Write(hero, dest);
@@ -1662,6 +1662,6 @@ public sealed partial class BSSerializer : TypeModel
         // Extension data is appended after the known fields. Fields this side does not model, but
         // which were kept on the instance from an earlier parse, are passed on unchanged. When the
         // instance holds none, nothing is added.
-        ProtoWriter.AppendExtensionData((IExtensible)instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }
