@@ -86,7 +86,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
             var value = obj.code;
             // 10101 is treated as the default, so field 1 is left out entirely when the code
             // equals it. A reader must assume the same default when the field is missing.
-            if ((int)value != 10101)
+            if (value != global::BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 // Only members of ProtocolCodeWireValues are written. Any other code throws after

@@ -29,7 +29,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // side must treat an absent field 1 as 10043; a reader that falls back to any other value
         // would turn 10043 into that value on a round trip. Changing this constant changes the
         // wire contract for every peer that reads this message.
-        if (((int)code != 10043))
+        if (code != global::BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043)
         {
             // The tag is written before the value is checked. Field 1 with wire type Variant gives
             // the single tag byte (1 << 3) | 0 = 0x08. If the switch below reaches its default

@@ -34,7 +34,7 @@ public sealed partial class BSSerializer : TypeModel {
     global::BS.ProtocolCode code = instance.code;
     // Code 37100 is treated as the default, so field 1 is omitted entirely and a reader falls back
     // to it.
-    if ((int)code != 37100) {
+    if (code != BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       // The field header is already written, so an unknown code throws with the header left in the
       // output.

@@ -15,7 +15,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         BS.ProtocolCode code = obj.code;
         // 41012 is treated as the field's default and is never written. A reader gets it back only
         // if it also takes a missing field 1 to mean 41012.
-        if ((int)code != 41012)
+        if (code != BS.ProtocolCode.EXPERIENCE_DAY_SEVEN)
         {
             // The header goes out before the value is checked, so an unknown code throws with
             // field 1's header already in the writer's output.

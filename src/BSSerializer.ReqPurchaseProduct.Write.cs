@@ -64,7 +64,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel {
         global::BS.ProtocolCode code = obj.code;
         // Code 39000 is taken as the default, so field 1 is left out for it and the reader gets
         // 39000 back without it on the wire.
-        if ((int)code != 39000) {
+        if (code != global::BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // Codes outside the built set throw instead of being written.
             if (ReqPurchaseProductCodes.Contains((int)code))

@@ -9,7 +9,7 @@ public sealed partial class BSSerializer : TypeModel {
 		BS.ProtocolCode code = instance.code;
 		// When the code is 41006, field 1 is left out of the output entirely, so the reader sees
 		// no code at all rather than that value.
-		if((int)code != 41006) {
+		if(code != BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 			int codeValue = (int)code;
 			// Only codes in these listed values and ranges are written. Any other integer throws
