@@ -12,15 +12,15 @@ public sealed partial class BSSerializer:  ProtoBuf.Meta.TypeModel
 		{
 			// This holds the decoded code until it is stored. If field 1 appears twice, the last
 			// value wins because each occurrence overwrites it.
-			BS.ProtocolCode value15 = default(BS.ProtocolCode);
-			int num;
+			BS.ProtocolCode code = default(BS.ProtocolCode);
+			int fieldNumber;
 			// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the
 			// loop. Fields may arrive in any order and may repeat.
-			while ((num = source.ReadFieldHeader()) > 0)
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 
 				{
-				int num2;
-				if (num == 1)
+				int rawCode;
+				if (fieldNumber == 1)
 				{
 					// The instance is created lazily on the first field seen, so a caller-supplied
 					// instance is reused. The same check is repeated in every branch because any
@@ -34,1544 +34,1544 @@ public sealed partial class BSSerializer:  ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(reqSavePlayer, source);
 						instance = reqSavePlayer;
 					}
-					// The raw wire value is kept in num2 so the enum exception can report the
+					// The raw wire value is kept in rawCode so the enum exception can report the
 					// exact number that was rejected.
-					switch (num2 = source.ReadInt32())
+					switch (rawCode = source.ReadInt32())
 					{
 					// Cases map wire numbers to enum members by value, not by position. The
 					// numbers are not contiguous, and some appear out of numeric order, for
 					// example 20013 after 20110 and 30000 before 20901. Reordering the cases is
 					// harmless; changing a number changes the wire format.
 					case 0:
-						value15 = BS.ProtocolCode.STATUS_OK;
+						code = BS.ProtocolCode.STATUS_OK;
 						break;
 					case 1:
-						value15 = BS.ProtocolCode.COMMON_EXCEPTION;
+						code = BS.ProtocolCode.COMMON_EXCEPTION;
 						break;
 					case 2:
-						value15 = BS.ProtocolCode.COMMON_DUPLICATED;
+						code = BS.ProtocolCode.COMMON_DUPLICATED;
 						break;
 					case 3:
-						value15 = BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN;
+						code = BS.ProtocolCode.COMMON_DATABASE_ACCESS_FAIL_IN_LOGIN;
 						break;
 					case 10:
-						value15 = BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET;
+						code = BS.ProtocolCode.COMMON_ARGUMENT_NOT_SET;
 						break;
 					case 11:
-						value15 = BS.ProtocolCode.COMMON_ARGUMENT_INVALID;
+						code = BS.ProtocolCode.COMMON_ARGUMENT_INVALID;
 						break;
 					case 10101:
-						value15 = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER;
+						code = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER;
 						break;
 					case 10102:
-						value15 = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED;
+						code = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_GENERALUSED;
 						break;
 					case 10103:
-						value15 = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST;
+						code = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_OTHEREXIST;
 						break;
 					case 10104:
-						value15 = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER;
+						code = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_EMPTYUDIDUSER;
 						break;
 					case 10105:
-						value15 = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL;
+						code = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_VERIFYFAIL;
 						break;
 					case 10106:
-						value15 = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER;
+						code = BS.ProtocolCode.COMMON_LOGIN_EXCEPTION_INVALIDUSER;
 						break;
 					case 10001:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_SIGNAFREQUESTED;
 						break;
 					case 10002:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDEREMPTY;
 						break;
 					case 10003:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDORDER;
 						break;
 					case 10004:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDITEM;
 						break;
 					case 10005:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER;
+						code = BS.ProtocolCode.COMMON_PLATFORM_NOT_PAID_ORDER;
 						break;
 					case 10006:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_INVALIDPLATFORM;
 						break;
 					case 10007:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERIOFAIL;
 						break;
 					case 10008:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHINVENTORIES;
 						break;
 					case 10009:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_ORDERINACTIVE;
 						break;
 					case 10010:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_AFCLOSED;
 						break;
 					case 10011:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTMETFILTE;
 						break;
 					case 10012:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_CANNOTGVAFURL;
 						break;
 					case 10013:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_GETAFPARAMETER;
 						break;
 					case 10014:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_NOTENOUGHGOODS;
 						break;
 					case 10015:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_WRONGITEMIDFORPLATFORM;
 						break;
 					case 10016:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10016;
 						break;
 					case 10017:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10017;
 						break;
 					case 10018:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10018;
 						break;
 					case 10019:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10019;
 						break;
 					case 10020:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10020;
 						break;
 					case 10021:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10021;
 						break;
 					case 10022:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10022;
 						break;
 					case 10023:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10023;
 						break;
 					case 10024:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10024;
 						break;
 					case 10025:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025;
 						break;
 					case 10026:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10026;
 						break;
 					case 10027:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10027;
 						break;
 					case 10028:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10028;
 						break;
 					case 10029:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10029;
 						break;
 					case 10030:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10030;
 						break;
 					case 10031:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10031;
 						break;
 					case 10032:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10032;
 						break;
 					case 10033:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10033;
 						break;
 					case 10034:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10034;
 						break;
 					case 10035:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10035;
 						break;
 					case 10036:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10036;
 						break;
 					case 10037:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10037;
 						break;
 					case 10038:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10038;
 						break;
 					case 10039:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10039;
 						break;
 					case 10040:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10040;
 						break;
 					case 10041:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041;
 						break;
 					case 10042:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10042;
 						break;
 					case 10043:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10043;
 						break;
 					case 10044:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10044;
 						break;
 					case 10045:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10045;
 						break;
 					case 10046:
-						value15 = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046;
+						code = BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10046;
 						break;
 					case 20001:
-						value15 = BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID;
+						code = BS.ProtocolCode.SHOP_NOT_REAL_EQUIPID;
 						break;
 					case 20002:
-						value15 = BS.ProtocolCode.MAP_NOT_EXIST;
+						code = BS.ProtocolCode.MAP_NOT_EXIST;
 						break;
 					case 20003:
-						value15 = BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY;
+						code = BS.ProtocolCode.SHOP_SHOVEL_NOT_VALIDITY;
 						break;
 					case 20004:
-						value15 = BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH;
+						code = BS.ProtocolCode.MAP_LEVEL_NOT_ENOUGH;
 						break;
 					case 20005:
-						value15 = BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE;
+						code = BS.ProtocolCode.SHOP_SHUFFLE_ISLAND_NOT_ACTIVE;
 						break;
 					case 20006:
-						value15 = BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST;
+						code = BS.ProtocolCode.SHOP_ISLAND_NOT_EXIST;
 						break;
 					case 20007:
-						value15 = BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS;
+						code = BS.ProtocolCode.SHOP_NO_FREEBORD_FOR_SOLTS;
 						break;
 					case 20008:
-						value15 = BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY;
+						code = BS.ProtocolCode.SHOP_PROP_NOT_VALIDITY;
 						break;
 					case 20009:
-						value15 = BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH;
+						code = BS.ProtocolCode.ISLAND_LEVEL_NOT_ENOUGH;
 						break;
 					case 20010:
-						value15 = BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND;
+						code = BS.ProtocolCode.SHOP_ALREADY_WITH_THE_ISLAND;
 						break;
 					case 20011:
-						value15 = BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD;
+						code = BS.ProtocolCode.SHOP_NOT_LOCKED_BOARD;
 						break;
 					case 20012:
-						value15 = BS.ProtocolCode.SHOP_NOT_REAL_ISLAND;
+						code = BS.ProtocolCode.SHOP_NOT_REAL_ISLAND;
 						break;
 					case 20101:
-						value15 = BS.ProtocolCode.SHOP_ERROR_20101;
+						code = BS.ProtocolCode.SHOP_ERROR_20101;
 						break;
 					case 20102:
-						value15 = BS.ProtocolCode.SHOP_ERROR_20102;
+						code = BS.ProtocolCode.SHOP_ERROR_20102;
 						break;
 					case 20103:
-						value15 = BS.ProtocolCode.SHOP_ERROR_20103;
+						code = BS.ProtocolCode.SHOP_ERROR_20103;
 						break;
 					case 20104:
-						value15 = BS.ProtocolCode.SHOP_ERROR_20104;
+						code = BS.ProtocolCode.SHOP_ERROR_20104;
 						break;
 					case 20105:
-						value15 = BS.ProtocolCode.SHOP_ERROR_20105;
+						code = BS.ProtocolCode.SHOP_ERROR_20105;
 						break;
 					case 20106:
-						value15 = BS.ProtocolCode.SHOP_ERROR_20106;
+						code = BS.ProtocolCode.SHOP_ERROR_20106;
 						break;
 					case 20107:
-						value15 = BS.ProtocolCode.SHOP_ERROR_20107;
+						code = BS.ProtocolCode.SHOP_ERROR_20107;
 						break;
 					case 20108:
-						value15 = BS.ProtocolCode.SHOP_ERROR_20108;
+						code = BS.ProtocolCode.SHOP_ERROR_20108;
 						break;
 					case 20109:
-						value15 = BS.ProtocolCode.SHOP_ERROR_20109;
+						code = BS.ProtocolCode.SHOP_ERROR_20109;
 						break;
 					case 20110:
-						value15 = BS.ProtocolCode.SHOP_ERROR_20110;
+						code = BS.ProtocolCode.SHOP_ERROR_20110;
 						break;
 					case 20013:
-						value15 = BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH;
+						code = BS.ProtocolCode.USE_SHOVEL_NOT_ENOUGH;
 						break;
 					case 20014:
-						value15 = BS.ProtocolCode.USER_PROP_NOT_ENOUGH;
+						code = BS.ProtocolCode.USER_PROP_NOT_ENOUGH;
 						break;
 					case 20201:
-						value15 = BS.ProtocolCode.USER_PROP_ERROR_20201;
+						code = BS.ProtocolCode.USER_PROP_ERROR_20201;
 						break;
 					case 20202:
-						value15 = BS.ProtocolCode.USER_PROP_ERROR_20202;
+						code = BS.ProtocolCode.USER_PROP_ERROR_20202;
 						break;
 					case 20203:
-						value15 = BS.ProtocolCode.USER_PROP_ERROR_20203;
+						code = BS.ProtocolCode.USER_PROP_ERROR_20203;
 						break;
 					case 20204:
-						value15 = BS.ProtocolCode.USER_PROP_ERROR_20204;
+						code = BS.ProtocolCode.USER_PROP_ERROR_20204;
 						break;
 					case 20015:
-						value15 = BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH;
+						code = BS.ProtocolCode.NA_BASE_USERSTARNOTENOUGH;
 						break;
 					case 20016:
-						value15 = BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK;
+						code = BS.ProtocolCode.MAP_EXITS_UNFINISHED_TASK;
 						break;
 					case 20017:
-						value15 = BS.ProtocolCode.MAP_NOT_FINISHED;
+						code = BS.ProtocolCode.MAP_NOT_FINISHED;
 						break;
 					case 20018:
-						value15 = BS.ProtocolCode.MAP_ERROR_20018;
+						code = BS.ProtocolCode.MAP_ERROR_20018;
 						break;
 					case 20019:
-						value15 = BS.ProtocolCode.MAP_ERROR_20019;
+						code = BS.ProtocolCode.MAP_ERROR_20019;
 						break;
 					case 20020:
-						value15 = BS.ProtocolCode.MAP_ERROR_20020;
+						code = BS.ProtocolCode.MAP_ERROR_20020;
 						break;
 					case 20021:
-						value15 = BS.ProtocolCode.MAP_ERROR_20021;
+						code = BS.ProtocolCode.MAP_ERROR_20021;
 						break;
 					case 20022:
-						value15 = BS.ProtocolCode.MAP_ERROR_20022;
+						code = BS.ProtocolCode.MAP_ERROR_20022;
 						break;
 					case 20023:
-						value15 = BS.ProtocolCode.MAP_ERROR_20023;
+						code = BS.ProtocolCode.MAP_ERROR_20023;
 						break;
 					case 20024:
-						value15 = BS.ProtocolCode.MAP_ERROR_20024;
+						code = BS.ProtocolCode.MAP_ERROR_20024;
 						break;
 					case 20025:
-						value15 = BS.ProtocolCode.MAP_ERROR_20025;
+						code = BS.ProtocolCode.MAP_ERROR_20025;
 						break;
 					case 20026:
-						value15 = BS.ProtocolCode.MAP_ERROR_20026;
+						code = BS.ProtocolCode.MAP_ERROR_20026;
 						break;
 					case 20027:
-						value15 = BS.ProtocolCode.MAP_ERROR_20027;
+						code = BS.ProtocolCode.MAP_ERROR_20027;
 						break;
 					case 20028:
-						value15 = BS.ProtocolCode.MAP_ERROR_20028;
+						code = BS.ProtocolCode.MAP_ERROR_20028;
 						break;
 					case 20029:
-						value15 = BS.ProtocolCode.MAP_ERROR_20029;
+						code = BS.ProtocolCode.MAP_ERROR_20029;
 						break;
 					case 20030:
-						value15 = BS.ProtocolCode.MAP_ERROR_20030;
+						code = BS.ProtocolCode.MAP_ERROR_20030;
 						break;
 					case 20031:
-						value15 = BS.ProtocolCode.MAP_ERROR_20031;
+						code = BS.ProtocolCode.MAP_ERROR_20031;
 						break;
 					case 20032:
-						value15 = BS.ProtocolCode.MAP_ERROR_20032;
+						code = BS.ProtocolCode.MAP_ERROR_20032;
 						break;
 					case 20033:
-						value15 = BS.ProtocolCode.MAP_ERROR_20033;
+						code = BS.ProtocolCode.MAP_ERROR_20033;
 						break;
 					case 20034:
-						value15 = BS.ProtocolCode.MAP_ERROR_20034;
+						code = BS.ProtocolCode.MAP_ERROR_20034;
 						break;
 					case 20035:
-						value15 = BS.ProtocolCode.MAP_ERROR_20035;
+						code = BS.ProtocolCode.MAP_ERROR_20035;
 						break;
 					case 20036:
-						value15 = BS.ProtocolCode.MAP_ERROR_20036;
+						code = BS.ProtocolCode.MAP_ERROR_20036;
 						break;
 					case 20037:
-						value15 = BS.ProtocolCode.MAP_ERROR_20037;
+						code = BS.ProtocolCode.MAP_ERROR_20037;
 						break;
 					case 20038:
-						value15 = BS.ProtocolCode.MAP_ERROR_20038;
+						code = BS.ProtocolCode.MAP_ERROR_20038;
 						break;
 					case 20039:
-						value15 = BS.ProtocolCode.MAP_ERROR_20039;
+						code = BS.ProtocolCode.MAP_ERROR_20039;
 						break;
 					case 20040:
-						value15 = BS.ProtocolCode.MAP_ERROR_20040;
+						code = BS.ProtocolCode.MAP_ERROR_20040;
 						break;
 					case 20041:
-						value15 = BS.ProtocolCode.MAP_ERROR_20041;
+						code = BS.ProtocolCode.MAP_ERROR_20041;
 						break;
 					case 20042:
-						value15 = BS.ProtocolCode.MAP_ERROR_20042;
+						code = BS.ProtocolCode.MAP_ERROR_20042;
 						break;
 					case 20043:
-						value15 = BS.ProtocolCode.MAP_ERROR_20043;
+						code = BS.ProtocolCode.MAP_ERROR_20043;
 						break;
 					case 20044:
-						value15 = BS.ProtocolCode.MAP_ERROR_20044;
+						code = BS.ProtocolCode.MAP_ERROR_20044;
 						break;
 					case 20045:
-						value15 = BS.ProtocolCode.MAP_ERROR_20045;
+						code = BS.ProtocolCode.MAP_ERROR_20045;
 						break;
 					case 20046:
-						value15 = BS.ProtocolCode.MAP_ERROR_20046;
+						code = BS.ProtocolCode.MAP_ERROR_20046;
 						break;
 					case 20047:
-						value15 = BS.ProtocolCode.MAP_ERROR_20047;
+						code = BS.ProtocolCode.MAP_ERROR_20047;
 						break;
 					case 20048:
-						value15 = BS.ProtocolCode.MAP_ERROR_20048;
+						code = BS.ProtocolCode.MAP_ERROR_20048;
 						break;
 					case 20521:
-						value15 = BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH;
+						code = BS.ProtocolCode.BUILDING_MAP_LEVEL_NOT_ENOUGH;
 						break;
 					case 20522:
-						value15 = BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE;
+						code = BS.ProtocolCode.BUILDING_INVALID_TASK_TYPE;
 						break;
 					case 20523:
-						value15 = BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK;
+						code = BS.ProtocolCode.BUILDING_REQ_NOT_MATCH_FOR_TASK;
 						break;
 					case 20524:
-						value15 = BS.ProtocolCode.BUILDING;
+						code = BS.ProtocolCode.BUILDING;
 						break;
 					case 20525:
-						value15 = BS.ProtocolCode.BUILDING_ERROR_20525;
+						code = BS.ProtocolCode.BUILDING_ERROR_20525;
 						break;
 					case 20526:
-						value15 = BS.ProtocolCode.BUILDING_ERROR_20526;
+						code = BS.ProtocolCode.BUILDING_ERROR_20526;
 						break;
 					case 20601:
-						value15 = BS.ProtocolCode.DONAE_PROP_GET_FAIL;
+						code = BS.ProtocolCode.DONAE_PROP_GET_FAIL;
 						break;
 					case 20602:
-						value15 = BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO;
+						code = BS.ProtocolCode.DONAE_EMPTY_UDIDUSERINFO;
 						break;
 					case 20603:
-						value15 = BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG;
+						code = BS.ProtocolCode.DONAE_GIFTLIST_INFO_WRONG;
 						break;
 					case 20604:
-						value15 = BS.ProtocolCode.DONAE_TASK_EXPIRED;
+						code = BS.ProtocolCode.DONAE_TASK_EXPIRED;
 						break;
 					case 20605:
-						value15 = BS.ProtocolCode.MAP_INVALID_FOR_MAP;
+						code = BS.ProtocolCode.MAP_INVALID_FOR_MAP;
 						break;
 					case 20606:
-						value15 = BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST;
+						code = BS.ProtocolCode.DONAE_BOARDTYPE_ISNOTEXIST;
 						break;
 					case 20607:
-						value15 = BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL;
+						code = BS.ProtocolCode.DONAE_PROP_RECEIVE_FAIL;
 						break;
 					case 20608:
-						value15 = BS.ProtocolCode.DONAE_PROP_RECORD_FAIL;
+						code = BS.ProtocolCode.DONAE_PROP_RECORD_FAIL;
 						break;
 					case 20609:
-						value15 = BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR;
+						code = BS.ProtocolCode.DONAE_OTHER_DONATE_ERROR;
 						break;
 					case 20610:
-						value15 = BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE;
+						code = BS.ProtocolCode.DONAE_LEVEL_REQUEST_NOT_COMPLATE;
 						break;
 					case 20701:
-						value15 = BS.ProtocolCode.ALREADY_CONSTRUCTION;
+						code = BS.ProtocolCode.ALREADY_CONSTRUCTION;
 						break;
 					case 20702:
-						value15 = BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD;
+						code = BS.ProtocolCode.LEVEL_LIMIT_NOT_ALLOW_BUILD;
 						break;
 					case 20703:
-						value15 = BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND;
+						code = BS.ProtocolCode.USER_ALREADY_HAVE_THE_ISLAND;
 						break;
 					case 20704:
-						value15 = BS.ProtocolCode.MAP_LCOKED;
+						code = BS.ProtocolCode.MAP_LCOKED;
 						break;
 					case 20705:
-						value15 = BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST;
+						code = BS.ProtocolCode.NA_FUNA_WRONG_BOARDLIST;
 						break;
 					case 20706:
-						value15 = BS.ProtocolCode.TASKINDEX_ERROR;
+						code = BS.ProtocolCode.TASKINDEX_ERROR;
 						break;
 					case 20707:
-						value15 = BS.ProtocolCode.NA_BOARD_CONDITION_ERROR;
+						code = BS.ProtocolCode.NA_BOARD_CONDITION_ERROR;
 						break;
 					case 20708:
-						value15 = BS.ProtocolCode.NA_UPDATE_BOARD_FAIL;
+						code = BS.ProtocolCode.NA_UPDATE_BOARD_FAIL;
 						break;
 					case 20709:
-						value15 = BS.ProtocolCode.NA_SUPER_LIMIT_FUNA;
+						code = BS.ProtocolCode.NA_SUPER_LIMIT_FUNA;
 						break;
 					case 20710:
-						value15 = BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER;
+						code = BS.ProtocolCode.NA_CANNT_FIND_MAP_WITH_ORDER;
 						break;
 					case 20711:
-						value15 = BS.ProtocolCode.BOARD_ID_ALREADY_EXIST;
+						code = BS.ProtocolCode.BOARD_ID_ALREADY_EXIST;
 						break;
 					case 20712:
-						value15 = BS.ProtocolCode.NA_INVALID_FOR_FUNA;
+						code = BS.ProtocolCode.NA_INVALID_FOR_FUNA;
 						break;
 					case 20713:
-						value15 = BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP;
+						code = BS.ProtocolCode.USER_ALREADY_HAVE_THE_MAP;
 						break;
 					case 20714:
-						value15 = BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA;
+						code = BS.ProtocolCode.BOARD_NOT_A_VALID_FUNA;
 						break;
 					case 20715:
-						value15 = BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD;
+						code = BS.ProtocolCode.NO_NEED_TO_SPEED_BUILD;
 						break;
 					case 20716:
-						value15 = BS.ProtocolCode.SHOVEL_IS_UNLOAD;
+						code = BS.ProtocolCode.SHOVEL_IS_UNLOAD;
 						break;
 					case 20717:
-						value15 = BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL;
+						code = BS.ProtocolCode.NA_INVADE_FOR_PIRATE_GETDATA_FAIL;
 						break;
 					case 20718:
-						value15 = BS.ProtocolCode.NA_MANY_FUNA_WORK;
+						code = BS.ProtocolCode.NA_MANY_FUNA_WORK;
 						break;
 					case 20719:
-						value15 = BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE;
+						code = BS.ProtocolCode.NA_NOT_ENOUGH_CARD_TO_WRITE;
 						break;
 					case 20720:
-						value15 = BS.ProtocolCode.NA_UPDATE_BROAD_FAIL;
+						code = BS.ProtocolCode.NA_UPDATE_BROAD_FAIL;
 						break;
 					case 20721:
-						value15 = BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL;
+						code = BS.ProtocolCode.NA_SAVE_UNLOCKED_MAP_FAIL;
 						break;
 					case 20722:
-						value15 = BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH;
+						code = BS.ProtocolCode.NA_BUILD_MAP_BY_STARS_ENOUGH;
 						break;
 					case 20723:
-						value15 = BS.ProtocolCode.NA_CLICK_SUPERVISION;
+						code = BS.ProtocolCode.NA_CLICK_SUPERVISION;
 						break;
 					case 20724:
-						value15 = BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH;
+						code = BS.ProtocolCode.NA_STAR_OR_COIN_NOT_ENOUGH;
 						break;
 					case 20725:
-						value15 = BS.ProtocolCode.NA_MAPSHOVELININVALID;
+						code = BS.ProtocolCode.NA_MAPSHOVELININVALID;
 						break;
 					case 20726:
-						value15 = BS.ProtocolCode.NA_CONSTRUCTION_FAILED;
+						code = BS.ProtocolCode.NA_CONSTRUCTION_FAILED;
 						break;
 					case 20727:
-						value15 = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE;
+						code = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_CONSTRUCTE;
 						break;
 					case 20728:
-						value15 = BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ;
+						code = BS.ProtocolCode.NA_SPECIAL_GIFT_BUILDING_REQ;
 						break;
 					case 20729:
-						value15 = BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ;
+						code = BS.ProtocolCode.NA_SPECIAL_FUFU_COUNT_BUILDING_REQ;
 						break;
 					case 20730:
-						value15 = BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST;
+						code = BS.ProtocolCode.NA_SPECIAL_FUFU_ALREADY_EXIST;
 						break;
 					case 20731:
-						value15 = BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE;
+						code = BS.ProtocolCode.NA_SPECIAL_FUFU_BAD_UPDATE;
 						break;
 					case 20732:
-						value15 = BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND;
+						code = BS.ProtocolCode.NA_CANT_UNLOCK_ISLAND;
 						break;
 					case 20733:
-						value15 = BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL;
+						code = BS.ProtocolCode.NA_MAPLEVEL_NOT_MATCH_ISLANDLEVEL;
 						break;
 					case 20734:
-						value15 = BS.ProtocolCode.NA_MAX_ISLAND_COUNT;
+						code = BS.ProtocolCode.NA_MAX_ISLAND_COUNT;
 						break;
 					case 20735:
-						value15 = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND;
+						code = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_GET_ISLAND;
 						break;
 					case 20736:
-						value15 = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND;
+						code = BS.ProtocolCode.NA_NOT_ENOUGH_LEVEL_TO_HANDLE_ISLAND;
 						break;
 					case 20737:
-						value15 = BS.ProtocolCode.NA_MAP_ERROR;
+						code = BS.ProtocolCode.NA_MAP_ERROR;
 						break;
 					case 20738:
-						value15 = BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME;
+						code = BS.ProtocolCode.NA_STOP_CONSTRUCTED_UNTIL_TIME;
 						break;
 					case 20801:
-						value15 = BS.ProtocolCode.COLDDOWN_DIG_FAIL;
+						code = BS.ProtocolCode.COLDDOWN_DIG_FAIL;
 						break;
 					case 20802:
-						value15 = BS.ProtocolCode.BUILDING_DAMAGED;
+						code = BS.ProtocolCode.BUILDING_DAMAGED;
 						break;
 					case 20803:
-						value15 = BS.ProtocolCode.NA_MAP_DAMAGED;
+						code = BS.ProtocolCode.NA_MAP_DAMAGED;
 						break;
 					case 20804:
-						value15 = BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA;
+						code = BS.ProtocolCode.NA_CONSTRUCTION_FIRST_FUNA;
 						break;
 					case 20805:
-						value15 = BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE;
+						code = BS.ProtocolCode.NA_CONSTRUCTION_NO_ISLAND_OR_NO_SHOVEL_ALIVE;
 						break;
 					case 20806:
-						value15 = BS.ProtocolCode.NA_SETMETA_ERROR;
+						code = BS.ProtocolCode.NA_SETMETA_ERROR;
 						break;
 					case 20807:
-						value15 = BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING;
+						code = BS.ProtocolCode.CONSTRUCTION_MAPMETA_MISSING;
 						break;
 					case 20808:
-						value15 = BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR;
+						code = BS.ProtocolCode.CONSTRUCTION_PROCESS_ERROR;
 						break;
 					case 20809:
-						value15 = BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25;
+						code = BS.ProtocolCode.CONSTRUCTION_RETURN_BOARD_MORETHAN_25;
 						break;
 					case 20810:
-						value15 = BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START;
+						code = BS.ProtocolCode.CONSTRUCTION_COLDDOWN_START;
 						break;
 					case 20811:
-						value15 = BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION;
+						code = BS.ProtocolCode.CONSTRUCTION_VOLCANO_ERUPTION;
 						break;
 					case 20812:
-						value15 = BS.ProtocolCode.CONSTRUCTION_BAD_INPUT;
+						code = BS.ProtocolCode.CONSTRUCTION_BAD_INPUT;
 						break;
 					case 20813:
-						value15 = BS.ProtocolCode.QQZone_NOT_UNLOCK;
+						code = BS.ProtocolCode.QQZone_NOT_UNLOCK;
 						break;
 					case 20814:
-						value15 = BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;
+						code = BS.ProtocolCode.CONSTRUCTION_MAPTIPSUPDATA_ERROR;
 						break;
 					case 20815:
-						value15 = BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
+						code = BS.ProtocolCode.CONSTRUCTION_MAPTIPSGETDATA_ERROR;
 						break;
 					case 30000:
-						value15 = BS.ProtocolCode.TASK_REWARD_RRROR;
+						code = BS.ProtocolCode.TASK_REWARD_RRROR;
 						break;
 					case 20901:
-						value15 = BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD;
+						code = BS.ProtocolCode.ALREADY_RECEIVED_TASK_REWARD;
 						break;
 					case 20902:
-						value15 = BS.ProtocolCode.NA_INVALID_FOR_OVERTIME;
+						code = BS.ProtocolCode.NA_INVALID_FOR_OVERTIME;
 						break;
 					case 20903:
-						value15 = BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP;
+						code = BS.ProtocolCode.NA_INVALID_WITH_WRONGMAP;
 						break;
 					case 20904:
-						value15 = BS.ProtocolCode.NA_INVALID_WITH_REQDATE;
+						code = BS.ProtocolCode.NA_INVALID_WITH_REQDATE;
 						break;
 					case 20905:
-						value15 = BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH;
+						code = BS.ProtocolCode.NA_INVALID_WITH_USERSTARSNOTENOUGH;
 						break;
 					case 20906:
-						value15 = BS.ProtocolCode.NA_INVALID_WITH_JSONERROR;
+						code = BS.ProtocolCode.NA_INVALID_WITH_JSONERROR;
 						break;
 					case 20907:
-						value15 = BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL;
+						code = BS.ProtocolCode.NA_INVALID_WITH_NOTENOUGHLEVEL;
 						break;
 					case 20908:
-						value15 = BS.ProtocolCode.TASK_FINISHED_ERROR;
+						code = BS.ProtocolCode.TASK_FINISHED_ERROR;
 						break;
 					case 20909:
-						value15 = BS.ProtocolCode.NA_LEAD_GIFT_REPEAT;
+						code = BS.ProtocolCode.NA_LEAD_GIFT_REPEAT;
 						break;
 					case 20910:
-						value15 = BS.ProtocolCode.NA_BOARD_COUNT_ERROR;
+						code = BS.ProtocolCode.NA_BOARD_COUNT_ERROR;
 						break;
 					case 20911:
-						value15 = BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR;
+						code = BS.ProtocolCode.NA_RECORD_STAR_UPDATE_ERROR;
 						break;
 					case 20912:
-						value15 = BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR;
+						code = BS.ProtocolCode.NA_TASK_GIFTSTAR_ERROR;
 						break;
 					case 20913:
-						value15 = BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL;
+						code = BS.ProtocolCode.NA_USERLEVEL_NOT_ENOUGH_GIFTSTAR_FAIL;
 						break;
 					case 20914:
-						value15 = BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST;
+						code = BS.ProtocolCode.NA_TASK_MESSAGE_NOT_EXIST;
 						break;
 					case 20915:
-						value15 = BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR;
+						code = BS.ProtocolCode.NA_TASK_MESSAGE_CANCLE_ERROR;
 						break;
 					case 20916:
-						value15 = BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL;
+						code = BS.ProtocolCode.NA_TASK_UPDATEUSERINFO_GETSTARFAIL;
 						break;
 					case 20917:
-						value15 = BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE;
+						code = BS.ProtocolCode.NA_TASK_SKIPBOARD_DISTANCE;
 						break;
 					case 20918:
-						value15 = BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD;
+						code = BS.ProtocolCode.NA_TASK_SKIPBOARD_IN_BUILD;
 						break;
 					case 20919:
-						value15 = BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE;
+						code = BS.ProtocolCode.NA_TASK_SKIPBOARD_NEQ_ISLAND_ACTIVE;
 						break;
 					case 20920:
-						value15 = BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL;
+						code = BS.ProtocolCode.NA_TASK_SKIPBOARD_FEE_FAIL;
 						break;
 					case 20921:
-						value15 = BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST;
+						code = BS.ProtocolCode.NA_TASK_PUSH_OVERORNOTEXIST;
 						break;
 					case 20922:
-						value15 = BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP;
+						code = BS.ProtocolCode.NA_TASK_PUSH_NEEDKEPP;
 						break;
 					case 20923:
-						value15 = BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND;
+						code = BS.ProtocolCode.NA_TASK_PUSH_NOTFOUND;
 						break;
 					case 20924:
-						value15 = BS.ProtocolCode.GIFT_SAVE_ERROR;
+						code = BS.ProtocolCode.GIFT_SAVE_ERROR;
 						break;
 					case 21001:
-						value15 = BS.ProtocolCode.NA_SHOP_0_STARS_INVALID;
+						code = BS.ProtocolCode.NA_SHOP_0_STARS_INVALID;
 						break;
 					case 21002:
-						value15 = BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS;
+						code = BS.ProtocolCode.NA_SHOP_NOT_ENOUGH_FAIRYS;
 						break;
 					case 21003:
-						value15 = BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP;
+						code = BS.ProtocolCode.NA_SHOP_NO_THIS_EQUIP;
 						break;
 					case 21004:
-						value15 = BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL;
+						code = BS.ProtocolCode.NA_SHOP_SOME_ISLAND_USING_THIS_SHOVEL;
 						break;
 					case 21005:
-						value15 = BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;
+						code = BS.ProtocolCode.NA_SHOP_DINO_EXITS_UNFINISHED_TASK;
 						break;
 					case 21006:
-						value15 = BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;
+						code = BS.ProtocolCode.NA_SHOP_DINO_NOTENOUGHLEVEL;
 						break;
 					case 30001:
-						value15 = BS.ProtocolCode.SETTING_ERROR;
+						code = BS.ProtocolCode.SETTING_ERROR;
 						break;
 					case 30002:
-						value15 = BS.ProtocolCode.SETTING_SHARE_ERROR;
+						code = BS.ProtocolCode.SETTING_SHARE_ERROR;
 						break;
 					case 30003:
-						value15 = BS.ProtocolCode.SETTING_INFO_ERROR;
+						code = BS.ProtocolCode.SETTING_INFO_ERROR;
 						break;
 					case 30004:
-						value15 = BS.ProtocolCode.SETTING_OPENDATE_ERROR;
+						code = BS.ProtocolCode.SETTING_OPENDATE_ERROR;
 						break;
 					case 30005:
-						value15 = BS.ProtocolCode.SETTING_DOMAINREQ_ERROR;
+						code = BS.ProtocolCode.SETTING_DOMAINREQ_ERROR;
 						break;
 					case 30006:
-						value15 = BS.ProtocolCode.SETTING_UPDATE_ERROR;
+						code = BS.ProtocolCode.SETTING_UPDATE_ERROR;
 						break;
 					case 30007:
-						value15 = BS.ProtocolCode.SETTING_SELECT_FAIL;
+						code = BS.ProtocolCode.SETTING_SELECT_FAIL;
 						break;
 					case 30008:
-						value15 = BS.ProtocolCode.SETTING_INSERT_FAIL;
+						code = BS.ProtocolCode.SETTING_INSERT_FAIL;
 						break;
 					case 30009:
-						value15 = BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL;
+						code = BS.ProtocolCode.SETTING_CANGE_STATUSE_FAIL;
 						break;
 					case 30010:
-						value15 = BS.ProtocolCode.SETTING_RE_SHARE_ERROR;
+						code = BS.ProtocolCode.SETTING_RE_SHARE_ERROR;
 						break;
 					case 30011:
-						value15 = BS.ProtocolCode.SETTING_RE_GIFT_ERROR;
+						code = BS.ProtocolCode.SETTING_RE_GIFT_ERROR;
 						break;
 					case 30012:
-						value15 = BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR;
+						code = BS.ProtocolCode.SETTING_RE_YOUTUBE_ERROR;
 						break;
 					case 30013:
-						value15 = BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR;
+						code = BS.ProtocolCode.SETTING_RE_FIRSTPAY_ERROR;
 						break;
 					case 30014:
-						value15 = BS.ProtocolCode.SETTING_RE_HOT_ERROR;
+						code = BS.ProtocolCode.SETTING_RE_HOT_ERROR;
 						break;
 					case 31001:
-						value15 = BS.ProtocolCode.AUDIT_OPEN_ERROR;
+						code = BS.ProtocolCode.AUDIT_OPEN_ERROR;
 						break;
 					case 31002:
-						value15 = BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR;
+						code = BS.ProtocolCode.AUDIT_SHUTDOWN_ERROR;
 						break;
 					case 31003:
-						value15 = BS.ProtocolCode.AUDIT_ADD_SHART_ERROR;
+						code = BS.ProtocolCode.AUDIT_ADD_SHART_ERROR;
 						break;
 					case 31004:
-						value15 = BS.ProtocolCode.AUDIT_GET_SHART_ERROR;
+						code = BS.ProtocolCode.AUDIT_GET_SHART_ERROR;
 						break;
 					case 31005:
-						value15 = BS.ProtocolCode.AUDIT_DEL_SHART_ERROR;
+						code = BS.ProtocolCode.AUDIT_DEL_SHART_ERROR;
 						break;
 					case 31006:
-						value15 = BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR;
+						code = BS.ProtocolCode.AUDIT_ADD_GIFT_ERROR;
 						break;
 					case 31007:
-						value15 = BS.ProtocolCode.AUDIT_GET_GIFT_ERROR;
+						code = BS.ProtocolCode.AUDIT_GET_GIFT_ERROR;
 						break;
 					case 31008:
-						value15 = BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR;
+						code = BS.ProtocolCode.AUDIT_UPDATE_GIFT_ERROR;
 						break;
 					case 31009:
-						value15 = BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR;
+						code = BS.ProtocolCode.AUDIT_DEL_GIFT_ERROR;
 						break;
 					case 31010:
-						value15 = BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR;
+						code = BS.ProtocolCode.AUDIT_ADD_FIRSTPAY_ERROR;
 						break;
 					case 31011:
-						value15 = BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR;
+						code = BS.ProtocolCode.AUDIT_FIRSTPAY_REPEAT_ERROR;
 						break;
 					case 31012:
-						value15 = BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR;
+						code = BS.ProtocolCode.AUDIT_GET_FIRSTPAY_ERROR;
 						break;
 					case 31013:
-						value15 = BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR;
+						code = BS.ProtocolCode.AUDIT_UPDATE_FIRST_ERROR;
 						break;
 					case 31014:
-						value15 = BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR;
+						code = BS.ProtocolCode.AUDIT_DEL_FIRSTPAY_ERROR;
 						break;
 					case 31015:
-						value15 = BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR;
+						code = BS.ProtocolCode.AUDIT_SHRAT_INDEX_ERROR;
 						break;
 					case 31016:
-						value15 = BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR;
+						code = BS.ProtocolCode.AUDIT_GIFT_INDEX_ERROR;
 						break;
 					case 31017:
-						value15 = BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR;
+						code = BS.ProtocolCode.AUDIT_FIRSTPAY_INDEX_ERROR;
 						break;
 					case 31018:
-						value15 = BS.ProtocolCode.AUDIT_YOUTUBE_INVALID;
+						code = BS.ProtocolCode.AUDIT_YOUTUBE_INVALID;
 						break;
 					case 31019:
-						value15 = BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID;
+						code = BS.ProtocolCode.AUDIT_ADD_TASK_FOR_UUID_FORBID;
 						break;
 					case 31020:
-						value15 = BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS;
+						code = BS.ProtocolCode.AUDIT_MOD_ISLAND_LOCK_STATUS;
 						break;
 					case 31021:
-						value15 = BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR;
+						code = BS.ProtocolCode.AUDIT_UPDATE_YOUTUBE_ERROR;
 						break;
 					case 31022:
-						value15 = BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR;
+						code = BS.ProtocolCode.AUDIT_GET_YOUTUBE_ERROR;
 						break;
 					case 31023:
-						value15 = BS.ProtocolCode.AUDIT_YOUTUBE_ISSET;
+						code = BS.ProtocolCode.AUDIT_YOUTUBE_ISSET;
 						break;
 					case 31024:
-						value15 = BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP;
+						code = BS.ProtocolCode.AUDIT_DAMAGED2_0_STOP;
 						break;
 					case 32001:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_EXISTED;
 						break;
 					case 32002:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_LINEUPPHOTO_UNKOWN;
 						break;
 					case 32003:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_STARPHOTO_EMPTY;
 						break;
 					case 32004:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_GENERATEFILE_ERROR;
 						break;
 					case 32005:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGPHOTO_EXISTED;
 						break;
 					case 32006:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BG_UNIT_OVERFULL;
 						break;
 					case 32007:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_BGTYPE_ERROR;
 						break;
 					case 32008:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PHOTOID_EXISTED;
 						break;
 					case 32009:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_PROPID_UNKOWN;
 						break;
 					case 32010:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_ADDMESSAGE_ERROR;
 						break;
 					case 33001:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_EXISTED;
 						break;
 					case 33002:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DIRECTORY_EMPTY;
 						break;
 					case 33003:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NAME_EMPTY;
 						break;
 					case 33004:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOT_PRD;
 						break;
 					case 33005:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_DATE_EMPTY;
 						break;
 					case 33006:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NUMBER_EMPTY;
 						break;
 					case 33007:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOT_EMPTY;
 						break;
 					case 33008:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ROBOTDATA_ERROR;
 						break;
 					case 33009:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GENERATEFILE_ERROR;
 						break;
 					case 33010:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PARSEJSON_ERROR;
 						break;
 					case 33011:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_PACKAGEERROR;
 						break;
 					case 33012:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_NOTEXISTED;
 						break;
 					case 33013:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNRIGHTTIMEDATE;
 						break;
 					case 33014:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_UNLOCK;
 						break;
 					case 33015:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_TIMECHECK_ERROR;
 						break;
 					case 33016:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_ISLAND_UNLOCKED;
 						break;
 					case 33017:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_MECHINE_UNEQUAL;
 						break;
 					case 33018:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_GATUSINGCOMINFOERROR;
 						break;
 					case 33019:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_SELF_ERROR;
 						break;
 					case 33020:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_RANK_AWARD_CANNOT_ACTIVED;
 						break;
 					case 34001:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_NOT_NOW;
 						break;
 					case 34002:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_CHECK_FAIL;
 						break;
 					case 34003:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_SAVE_FAIL;
 						break;
 					case 34004:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_ISLANDSTATUS_FAIL;
 						break;
 					case 34005:
-						value15 = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL;
+						code = BS.ProtocolCode.AUDIT_ACTIVITY_STAR_UPDATE_COLLECT_FAIL;
 						break;
 					case 34006:
-						value15 = BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR;
+						code = BS.ProtocolCode.STAR_UNDEFIND_RECORD_ERROR;
 						break;
 					case 34007:
-						value15 = BS.ProtocolCode.STAR_PARASE_ERROR;
+						code = BS.ProtocolCode.STAR_PARASE_ERROR;
 						break;
 					case 34008:
-						value15 = BS.ProtocolCode.STAR_GIFT_TYPE_ERROR;
+						code = BS.ProtocolCode.STAR_GIFT_TYPE_ERROR;
 						break;
 					case 34009:
-						value15 = BS.ProtocolCode.STAR_GIFT_ERROR;
+						code = BS.ProtocolCode.STAR_GIFT_ERROR;
 						break;
 					case 34010:
-						value15 = BS.ProtocolCode.STAR_PROGRESS_ERROR;
+						code = BS.ProtocolCode.STAR_PROGRESS_ERROR;
 						break;
 					case 34011:
-						value15 = BS.ProtocolCode.STAR_GIFT_GETTED;
+						code = BS.ProtocolCode.STAR_GIFT_GETTED;
 						break;
 					case 34012:
-						value15 = BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR;
+						code = BS.ProtocolCode.STAR_ISLAND_GIFT_TYPE_ERROR;
 						break;
 					case 34013:
-						value15 = BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR;
+						code = BS.ProtocolCode.STAR_ISLAND_GIFT_PROP_TYPE_ERROR;
 						break;
 					case 34014:
-						value15 = BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK;
+						code = BS.ProtocolCode.STAR_ISLAND_ALREADY_UNLOCK;
 						break;
 					case 34015:
-						value15 = BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR;
+						code = BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_TYPE_ERROR;
 						break;
 					case 34016:
-						value15 = BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR;
+						code = BS.ProtocolCode.STAR_COMMON_COLLECT_CARD_ERROR;
 						break;
 					case 34017:
-						value15 = BS.ProtocolCode.STAR_NOT_ENOUGH;
+						code = BS.ProtocolCode.STAR_NOT_ENOUGH;
 						break;
 					case 34018:
-						value15 = BS.ProtocolCode.STAR_NOT_INGAME;
+						code = BS.ProtocolCode.STAR_NOT_INGAME;
 						break;
 					case 34021:
-						value15 = BS.ProtocolCode.STAR_ALL_ERROR;
+						code = BS.ProtocolCode.STAR_ALL_ERROR;
 						break;
 					case 34022:
-						value15 = BS.ProtocolCode.STAR_JSON_ERROR;
+						code = BS.ProtocolCode.STAR_JSON_ERROR;
 						break;
 					case 34023:
-						value15 = BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR;
+						code = BS.ProtocolCode.STAR_SAVE_commonFairy_ERROR;
 						break;
 					case 34024:
-						value15 = BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR;
+						code = BS.ProtocolCode.STAR_SAVE_COLLECT_ERROR;
 						break;
 					case 34027:
-						value15 = BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR;
+						code = BS.ProtocolCode.GIFT_CHARM_TYPE_ERROR;
 						break;
 					case 34028:
-						value15 = BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR;
+						code = BS.ProtocolCode.GIFT_CHARM_ACTIVITY_ERROR;
 						break;
 					case 34029:
-						value15 = BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR;
+						code = BS.ProtocolCode.GIFT_CHARM_USERCHARM_UPDATEERROR;
 						break;
 					case 34030:
-						value15 = BS.ProtocolCode.GIFT_CHARM_GOT_GIFT;
+						code = BS.ProtocolCode.GIFT_CHARM_GOT_GIFT;
 						break;
 					case 34031:
-						value15 = BS.ProtocolCode.GIFT_CHARM_ALL_PRE;
+						code = BS.ProtocolCode.GIFT_CHARM_ALL_PRE;
 						break;
 					case 34032:
-						value15 = BS.ProtocolCode.GIFT_CHARM_ALL_ERROR;
+						code = BS.ProtocolCode.GIFT_CHARM_ALL_ERROR;
 						break;
 					case 34033:
-						value15 = BS.ProtocolCode.GIFT_CHARMTERM_ERROR;
+						code = BS.ProtocolCode.GIFT_CHARMTERM_ERROR;
 						break;
 					case 34034:
-						value15 = BS.ProtocolCode.GIFT_CHARM_RETURN_99;
+						code = BS.ProtocolCode.GIFT_CHARM_RETURN_99;
 						break;
 					case 34035:
-						value15 = BS.ProtocolCode.GIFT_CHARM_NOT_EXIST;
+						code = BS.ProtocolCode.GIFT_CHARM_NOT_EXIST;
 						break;
 					case 34036:
-						value15 = BS.ProtocolCode.GIFT_CHARM_FORMATERR;
+						code = BS.ProtocolCode.GIFT_CHARM_FORMATERR;
 						break;
 					case 34037:
-						value15 = BS.ProtocolCode.GIFT_CHARM_UNKNOWN;
+						code = BS.ProtocolCode.GIFT_CHARM_UNKNOWN;
 						break;
 					case 34038:
-						value15 = BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR;
+						code = BS.ProtocolCode.GIFT_CHARM_USERINFO_UPDATEERROR;
 						break;
 					case 34039:
-						value15 = BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR;
+						code = BS.ProtocolCode.GIFT_CHARM_ODATA_UPDATEERROR;
 						break;
 					case 34040:
-						value15 = BS.ProtocolCode.GIFT_CHARM_ERROR_34040;
+						code = BS.ProtocolCode.GIFT_CHARM_ERROR_34040;
 						break;
 					case 35000:
-						value15 = BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR;
+						code = BS.ProtocolCode.APP_SUBSCRIPTION_GETUUID_ERROR;
 						break;
 					case 35001:
-						value15 = BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR;
+						code = BS.ProtocolCode.APP_SUBSCRIPTION_NOTFORMAT_ERROR;
 						break;
 					case 35002:
-						value15 = BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR;
+						code = BS.ProtocolCode.APP_SUBSCRIPTION_NOTAPPLEFORMAT_ERROR;
 						break;
 					case 35003:
-						value15 = BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR;
+						code = BS.ProtocolCode.FACEBOOK_FRIENDLIVECONTEXT_NOFORMAT_ERROR;
 						break;
 					case 35004:
-						value15 = BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR;
+						code = BS.ProtocolCode.FACEBOOK_RECORDANDACCONTLOST_ERROR;
 						break;
 					case 35005:
-						value15 = BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR;
+						code = BS.ProtocolCode.FACEBOOK_GETOTHERRECORD_ERROR;
 						break;
 					case 35006:
-						value15 = BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR;
+						code = BS.ProtocolCode.FACEBOOK_OTHERACCONTHADFORUSER_ERROR;
 						break;
 					case 35007:
-						value15 = BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR;
+						code = BS.ProtocolCode.FACEBOOK_USERINFO_SAVEERROR;
 						break;
 					case 36000:
-						value15 = BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE;
+						code = BS.ProtocolCode.NA_INGAME_ISLAND_NOT_ACTIVE;
 						break;
 					case 36001:
-						value15 = BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL;
+						code = BS.ProtocolCode.NA_NOT_USED_TO_SHOVEL;
 						break;
 					case 36002:
-						value15 = BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE;
+						code = BS.ProtocolCode.NA_INGAME_MAP_NOT_ACTIVE;
 						break;
 					case 36003:
-						value15 = BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST;
+						code = BS.ProtocolCode.NA_ISLAND_IS_NOT_EXIST;
 						break;
 					case 36004:
-						value15 = BS.ProtocolCode.FB_UPDATASTAR_TOOBIG;
+						code = BS.ProtocolCode.FB_UPDATASTAR_TOOBIG;
 						break;
 					case 36005:
-						value15 = BS.ProtocolCode.NA_TASK_ERROR_NODE;
+						code = BS.ProtocolCode.NA_TASK_ERROR_NODE;
 						break;
 					case 36006:
-						value15 = BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS;
+						code = BS.ProtocolCode.NA_INGAME_MAP_OPEN_HIGHNESS;
 						break;
 					case 36007:
-						value15 = BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP;
+						code = BS.ProtocolCode.NA_INVALID_FOR_CLEAN_MAP;
 						break;
 					case 37000:
-						value15 = BS.ProtocolCode.COMMON_ENTERING_ERROR;
+						code = BS.ProtocolCode.COMMON_ENTERING_ERROR;
 						break;
 					case 37001:
-						value15 = BS.ProtocolCode.COMMON_NOT_FOUND_UUID;
+						code = BS.ProtocolCode.COMMON_NOT_FOUND_UUID;
 						break;
 					case 37002:
-						value15 = BS.ProtocolCode.COMMON_USER_NOT_FOUND;
+						code = BS.ProtocolCode.COMMON_USER_NOT_FOUND;
 						break;
 					case 37003:
-						value15 = BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED;
+						code = BS.ProtocolCode.COMMON_ISLANDCOUNT_NOTINITED;
 						break;
 					case 37004:
-						value15 = BS.ProtocolCode.COMMON_JEDIS_FAIL;
+						code = BS.ProtocolCode.COMMON_JEDIS_FAIL;
 						break;
 					case 37005:
-						value15 = BS.ProtocolCode.COMMON_DATA_SAVE_ERROR;
+						code = BS.ProtocolCode.COMMON_DATA_SAVE_ERROR;
 						break;
 					case 37006:
-						value15 = BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP;
+						code = BS.ProtocolCode.COMMON_USER_NOT_HAVE_THIS_MAP;
 						break;
 					case 37007:
-						value15 = BS.ProtocolCode.COMMON_PROP_NOT_EXIST;
+						code = BS.ProtocolCode.COMMON_PROP_NOT_EXIST;
 						break;
 					case 37008:
-						value15 = BS.ProtocolCode.COMMON_FUNA_NOT_EXIST;
+						code = BS.ProtocolCode.COMMON_FUNA_NOT_EXIST;
 						break;
 					case 37009:
-						value15 = BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH;
+						code = BS.ProtocolCode.COMMON_COIN_NOT_ENOUGH;
 						break;
 					case 37010:
-						value15 = BS.ProtocolCode.COMMON_DAO_FAIL;
+						code = BS.ProtocolCode.COMMON_DAO_FAIL;
 						break;
 					case 37011:
-						value15 = BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION;
+						code = BS.ProtocolCode.COMMON_NA_CONNECTEXCEPTION;
 						break;
 					case 37012:
-						value15 = BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE;
+						code = BS.ProtocolCode.COMMON_VIDEO_HAVE_UPDATE;
 						break;
 					case 37013:
-						value15 = BS.ProtocolCode.COMMON_ADD_ISLAND_FLY;
+						code = BS.ProtocolCode.COMMON_ADD_ISLAND_FLY;
 						break;
 					case 37014:
-						value15 = BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION;
+						code = BS.ProtocolCode.COMMON_NA_JSONPROCESSINGEXCEPTION;
 						break;
 					case 37015:
-						value15 = BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE;
+						code = BS.ProtocolCode.COMMON_LOST_SOMEVIDEOSHARE;
 						break;
 					case 37016:
-						value15 = BS.ProtocolCode.COMMON_PARSEERROR_ERROR;
+						code = BS.ProtocolCode.COMMON_PARSEERROR_ERROR;
 						break;
 					case 37017:
-						value15 = BS.ProtocolCode.COMMON_UNVALID_FUNCTION;
+						code = BS.ProtocolCode.COMMON_UNVALID_FUNCTION;
 						break;
 					case 37018:
-						value15 = BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW;
+						code = BS.ProtocolCode.COMMON_VIDEOSHARE_NOTNOW;
 						break;
 					case 37019:
-						value15 = BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR;
+						code = BS.ProtocolCode.COMMON_VIDEOKEY_DATAERROR;
 						break;
 					case 37020:
-						value15 = BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE;
+						code = BS.ProtocolCode.COMMON_VIDEOKEY_SHARECLOSE;
 						break;
 					case 37021:
-						value15 = BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND;
+						code = BS.ProtocolCode.COMMON_VIDEOKEY_NOISLAND;
 						break;
 					case 37022:
-						value15 = BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL;
+						code = BS.ProtocolCode.COMMON_VIDEOKEY_SAVE_FAIL;
 						break;
 					case 37023:
-						value15 = BS.ProtocolCode.COMMON_ORDERFULL_ERROR;
+						code = BS.ProtocolCode.COMMON_ORDERFULL_ERROR;
 						break;
 					case 37024:
-						value15 = BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR;
+						code = BS.ProtocolCode.COMMONGIFT_CHARMONCE_ERROR;
 						break;
 					case 37025:
-						value15 = BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR;
+						code = BS.ProtocolCode.COMMONGIFT_CHARMEND_ERROR;
 						break;
 					case 37026:
-						value15 = BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR;
+						code = BS.ProtocolCode.COMMON_NOTGETSTAR_ERROR;
 						break;
 					case 37027:
-						value15 = BS.ProtocolCode.COMMON_LACKOFMAP_ERROR;
+						code = BS.ProtocolCode.COMMON_LACKOFMAP_ERROR;
 						break;
 					case 37028:
-						value15 = BS.ProtocolCode.COMMON_EMPTYCHECKINFO;
+						code = BS.ProtocolCode.COMMON_EMPTYCHECKINFO;
 						break;
 					case 37029:
-						value15 = BS.ProtocolCode.COMMON_TESTFILEGENERERROR;
+						code = BS.ProtocolCode.COMMON_TESTFILEGENERERROR;
 						break;
 					case 37030:
-						value15 = BS.ProtocolCode.COMMON_RECORDED_ERROR;
+						code = BS.ProtocolCode.COMMON_RECORDED_ERROR;
 						break;
 					case 37031:
-						value15 = BS.ProtocolCode.COMMON_VIDEOAIR_ERROR;
+						code = BS.ProtocolCode.COMMON_VIDEOAIR_ERROR;
 						break;
 					case 37032:
-						value15 = BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR;
+						code = BS.ProtocolCode.COMMON_NOTFOUND_DATE_ERROR;
 						break;
 					case 37033:
-						value15 = BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR;
+						code = BS.ProtocolCode.COMMON_NOTFOUND_PROTOCODE_ERROR;
 						break;
 					case 37034:
-						value15 = BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR;
+						code = BS.ProtocolCode.COMMON_OUTOFINDEXTASK_ERROR;
 						break;
 					case 37035:
-						value15 = BS.ProtocolCode.COMMON_UNKNOWN;
+						code = BS.ProtocolCode.COMMON_UNKNOWN;
 						break;
 					case 37036:
-						value15 = BS.ProtocolCode.COMMON_VIDEOIDERROR;
+						code = BS.ProtocolCode.COMMON_VIDEOIDERROR;
 						break;
 					case 37037:
-						value15 = BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND;
+						code = BS.ProtocolCode.COMMON_ERROR_WATCHED_INTHISROUND;
 						break;
 					case 37038:
-						value15 = BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET;
+						code = BS.ProtocolCode.COMMON_ERROR_NO_RECORD_AFTERGET;
 						break;
 					case 37039:
-						value15 = BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA;
+						code = BS.ProtocolCode.COMMON_ERROR_NO_SHARE_DATA;
 						break;
 					case 37100:
-						value15 = BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR;
+						code = BS.ProtocolCode.COMMON_FASHION_RECORD_SAVE_ERROR;
 						break;
 					case 37101:
-						value15 = BS.ProtocolCode.COMMON_FASHION_HAVE_DONE;
+						code = BS.ProtocolCode.COMMON_FASHION_HAVE_DONE;
 						break;
 					case 38000:
-						value15 = BS.ProtocolCode.FRIENDS_NOT_FOUND;
+						code = BS.ProtocolCode.FRIENDS_NOT_FOUND;
 						break;
 					case 38001:
-						value15 = BS.ProtocolCode.USER_OTHER_FRIENDS;
+						code = BS.ProtocolCode.USER_OTHER_FRIENDS;
 						break;
 					case 38002:
-						value15 = BS.ProtocolCode.FRIENDS_NEW_USER;
+						code = BS.ProtocolCode.FRIENDS_NEW_USER;
 						break;
 					case 38003:
-						value15 = BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS;
+						code = BS.ProtocolCode.TRASFERRING_DID_NOT_SUCCESS;
 						break;
 					case 38004:
-						value15 = BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE;
+						code = BS.ProtocolCode.FRIENDS_ERROR_FORMAT_MESSAGE;
 						break;
 					case 38005:
-						value15 = BS.ProtocolCode.RECEIVE_GIFT_MESSAGE;
+						code = BS.ProtocolCode.RECEIVE_GIFT_MESSAGE;
 						break;
 					case 38006:
-						value15 = BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE;
+						code = BS.ProtocolCode.DIDNOT_RECIEVE_GIFT_MESSAGE;
 						break;
 					case 38007:
-						value15 = BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL;
+						code = BS.ProtocolCode.JJ_GIVE_ISLAND_FAIL;
 						break;
 					case 38008:
-						value15 = BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO;
+						code = BS.ProtocolCode.UNLOCKFRIEND_OVERTIME_NO_INFO;
 						break;
 					case 38009:
-						value15 = BS.ProtocolCode.FRIENDS_ERROR_38009;
+						code = BS.ProtocolCode.FRIENDS_ERROR_38009;
 						break;
 					case 38100:
-						value15 = BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA;
+						code = BS.ProtocolCode.NA_SKIP_MORE_THAN_FUNA;
 						break;
 					case 38101:
-						value15 = BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR;
+						code = BS.ProtocolCode.JJ_FRIEND_BUSYNOW_ERROR;
 						break;
 					case 38102:
-						value15 = BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI;
+						code = BS.ProtocolCode.JJ_NOT_A_DOUBLE_ARRI;
 						break;
 					case 38103:
-						value15 = BS.ProtocolCode.JJ_HAVE_NO_BOX;
+						code = BS.ProtocolCode.JJ_HAVE_NO_BOX;
 						break;
 					case 38104:
-						value15 = BS.ProtocolCode.JJ_SAVE_FAIL;
+						code = BS.ProtocolCode.JJ_SAVE_FAIL;
 						break;
 					case 38105:
-						value15 = BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST;
+						code = BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_NOT_EXIST;
 						break;
 					case 38106:
-						value15 = BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU;
+						code = BS.ProtocolCode.NA_CONSTRUCTIO_RESERVATION_BEEN_YOU;
 						break;
 					case 38107:
-						value15 = BS.ProtocolCode.JJ_REMAININGTIME_ERROR;
+						code = BS.ProtocolCode.JJ_REMAININGTIME_ERROR;
 						break;
 					case 39000:
-						value15 = BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART;
+						code = BS.ProtocolCode.ST_EXCHANGE_ACTIVITY_NOTSTART;
 						break;
 					case 39001:
-						value15 = BS.ProtocolCode.ST_TIMEOVER_ERROR;
+						code = BS.ProtocolCode.ST_TIMEOVER_ERROR;
 						break;
 					case 39002:
-						value15 = BS.ProtocolCode.DATA_CASH_NO_RIGHT;
+						code = BS.ProtocolCode.DATA_CASH_NO_RIGHT;
 						break;
 					case 39003:
-						value15 = BS.ProtocolCode.CASH_DATA_RRROR;
+						code = BS.ProtocolCode.CASH_DATA_RRROR;
 						break;
 					case 39004:
-						value15 = BS.ProtocolCode.DATA_NOTSTRING;
+						code = BS.ProtocolCode.DATA_NOTSTRING;
 						break;
 					case 39005:
-						value15 = BS.ProtocolCode.NOT_JSON_STR;
+						code = BS.ProtocolCode.NOT_JSON_STR;
 						break;
 					case 39006:
-						value15 = BS.ProtocolCode.LEGALDATA_ERROR;
+						code = BS.ProtocolCode.LEGALDATA_ERROR;
 						break;
 					case 39007:
-						value15 = BS.ProtocolCode.NOT_FAMILY;
+						code = BS.ProtocolCode.NOT_FAMILY;
 						break;
 					case 39008:
-						value15 = BS.ProtocolCode.LEFT_OVER_TIME;
+						code = BS.ProtocolCode.LEFT_OVER_TIME;
 						break;
 					case 39009:
-						value15 = BS.ProtocolCode.NOT_SCORETYPE;
+						code = BS.ProtocolCode.NOT_SCORETYPE;
 						break;
 					case 39100:
-						value15 = BS.ProtocolCode.MAP_ILLIGAL;
+						code = BS.ProtocolCode.MAP_ILLIGAL;
 						break;
 					case 39101:
-						value15 = BS.ProtocolCode.MAP_EXCHANGED;
+						code = BS.ProtocolCode.MAP_EXCHANGED;
 						break;
 					case 39102:
-						value15 = BS.ProtocolCode.CAN_NOT_EXCHANGED;
+						code = BS.ProtocolCode.CAN_NOT_EXCHANGED;
 						break;
 					case 39103:
-						value15 = BS.ProtocolCode.CHANGE_IN_UNSUCCESS;
+						code = BS.ProtocolCode.CHANGE_IN_UNSUCCESS;
 						break;
 					case 39104:
-						value15 = BS.ProtocolCode.CHANGE_OUT_UNSUCCESS;
+						code = BS.ProtocolCode.CHANGE_OUT_UNSUCCESS;
 						break;
 					case 39105:
-						value15 = BS.ProtocolCode.NOT_CHANGE_TYPE;
+						code = BS.ProtocolCode.NOT_CHANGE_TYPE;
 						break;
 					case 39106:
-						value15 = BS.ProtocolCode.NOT_HAS_SCORE;
+						code = BS.ProtocolCode.NOT_HAS_SCORE;
 						break;
 					case 39107:
-						value15 = BS.ProtocolCode.PHOTO_ILLIGAL;
+						code = BS.ProtocolCode.PHOTO_ILLIGAL;
 						break;
 					case 39200:
-						value15 = BS.ProtocolCode.NO_MONEY_FOR_PRIZE;
+						code = BS.ProtocolCode.NO_MONEY_FOR_PRIZE;
 						break;
 					case 39201:
-						value15 = BS.ProtocolCode.NOT_UPMAXVERSION;
+						code = BS.ProtocolCode.NOT_UPMAXVERSION;
 						break;
 					case 39202:
-						value15 = BS.ProtocolCode.NOT_GET_STAR;
+						code = BS.ProtocolCode.NOT_GET_STAR;
 						break;
 					case 39203:
-						value15 = BS.ProtocolCode.REQUEST_ERROR;
+						code = BS.ProtocolCode.REQUEST_ERROR;
 						break;
 					case 39300:
-						value15 = BS.ProtocolCode.GET_CLIENT_ERROR;
+						code = BS.ProtocolCode.GET_CLIENT_ERROR;
 						break;
 					case 39301:
-						value15 = BS.ProtocolCode.NOT_EXETED_USERDATA;
+						code = BS.ProtocolCode.NOT_EXETED_USERDATA;
 						break;
 					case 39302:
-						value15 = BS.ProtocolCode.BACKOBJ_ERROR;
+						code = BS.ProtocolCode.BACKOBJ_ERROR;
 						break;
 					case 39303:
-						value15 = BS.ProtocolCode.GIVE_USERSUCCESS;
+						code = BS.ProtocolCode.GIVE_USERSUCCESS;
 						break;
 					case 39304:
-						value15 = BS.ProtocolCode.LOST_USER_ERROR;
+						code = BS.ProtocolCode.LOST_USER_ERROR;
 						break;
 					case 39305:
-						value15 = BS.ProtocolCode.SAVE_USER_ERROR;
+						code = BS.ProtocolCode.SAVE_USER_ERROR;
 						break;
 					case 39306:
-						value15 = BS.ProtocolCode.VERSION_NOTEXETED;
+						code = BS.ProtocolCode.VERSION_NOTEXETED;
 						break;
 					case 39307:
-						value15 = BS.ProtocolCode.VERSION_RATIO;
+						code = BS.ProtocolCode.VERSION_RATIO;
 						break;
 					case 39400:
-						value15 = BS.ProtocolCode.CLIENTSIN_HAS;
+						code = BS.ProtocolCode.CLIENTSIN_HAS;
 						break;
 					case 39401:
-						value15 = BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR;
+						code = BS.ProtocolCode.CLIENTSIN_UPDATE_ERROR;
 						break;
 					case 39402:
-						value15 = BS.ProtocolCode.CLIENTSIN_ERROR;
+						code = BS.ProtocolCode.CLIENTSIN_ERROR;
 						break;
 					case 39403:
-						value15 = BS.ProtocolCode.CLIENTSIN_SAVE_ERROR;
+						code = BS.ProtocolCode.CLIENTSIN_SAVE_ERROR;
 						break;
 					case 39404:
-						value15 = BS.ProtocolCode.CLIENTSIN_TIME_ERROR;
+						code = BS.ProtocolCode.CLIENTSIN_TIME_ERROR;
 						break;
 					case 39405:
-						value15 = BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP;
+						code = BS.ProtocolCode.CLIENTSIN_NOT_THIS_PROP;
 						break;
 					case 40001:
-						value15 = BS.ProtocolCode.WIPE_NOT_ERROR;
+						code = BS.ProtocolCode.WIPE_NOT_ERROR;
 						break;
 					case 40100:
-						value15 = BS.ProtocolCode.TODAY_TICKET_FULL;
+						code = BS.ProtocolCode.TODAY_TICKET_FULL;
 						break;
 					case 40101:
-						value15 = BS.ProtocolCode.ARGUMENT_NULL_LUCKY;
+						code = BS.ProtocolCode.ARGUMENT_NULL_LUCKY;
 						break;
 					case 40102:
-						value15 = BS.ProtocolCode.DRAW_ERROR;
+						code = BS.ProtocolCode.DRAW_ERROR;
 						break;
 					case 40103:
-						value15 = BS.ProtocolCode.TICKET_NOTPURCHASE;
+						code = BS.ProtocolCode.TICKET_NOTPURCHASE;
 						break;
 					case 40104:
-						value15 = BS.ProtocolCode.INFOENTER_ERROR;
+						code = BS.ProtocolCode.INFOENTER_ERROR;
 						break;
 					case 40105:
-						value15 = BS.ProtocolCode.OVER_TICKET_LIMIT;
+						code = BS.ProtocolCode.OVER_TICKET_LIMIT;
 						break;
 					case 40200:
-						value15 = BS.ProtocolCode.LUCKY_WHELL_20190117;
+						code = BS.ProtocolCode.LUCKY_WHELL_20190117;
 						break;
 					case 40201:
-						value15 = BS.ProtocolCode.REDUNDAN_PRIZE_ERROR;
+						code = BS.ProtocolCode.REDUNDAN_PRIZE_ERROR;
 						break;
 					case 40300:
-						value15 = BS.ProtocolCode.NOT_VERSION_INFOENTER;
+						code = BS.ProtocolCode.NOT_VERSION_INFOENTER;
 						break;
 					case 40301:
-						value15 = BS.ProtocolCode.REWARD_ERRO;
+						code = BS.ProtocolCode.REWARD_ERRO;
 						break;
 					case 40400:
-						value15 = BS.ProtocolCode.GET_NATIVE_BTN_ERROR;
+						code = BS.ProtocolCode.GET_NATIVE_BTN_ERROR;
 						break;
 					case 40401:
-						value15 = BS.ProtocolCode.PRIZE_GET_DTN_ERROR;
+						code = BS.ProtocolCode.PRIZE_GET_DTN_ERROR;
 						break;
 					case 40402:
-						value15 = BS.ProtocolCode.DRAW_PRIZE_ERROR;
+						code = BS.ProtocolCode.DRAW_PRIZE_ERROR;
 						break;
 					case 40403:
-						value15 = BS.ProtocolCode.SAVE_PRIZE_ERROR;
+						code = BS.ProtocolCode.SAVE_PRIZE_ERROR;
 						break;
 					case 40500:
-						value15 = BS.ProtocolCode.DEDUCTION_TICKET_ERROR;
+						code = BS.ProtocolCode.DEDUCTION_TICKET_ERROR;
 						break;
 					case 40501:
-						value15 = BS.ProtocolCode.READ_DATA_ERROR;
+						code = BS.ProtocolCode.READ_DATA_ERROR;
 						break;
 					case 40502:
-						value15 = BS.ProtocolCode.GET_MAP_ERROR;
+						code = BS.ProtocolCode.GET_MAP_ERROR;
 						break;
 					case 40503:
-						value15 = BS.ProtocolCode.LOSE_PB_ERROR;
+						code = BS.ProtocolCode.LOSE_PB_ERROR;
 						break;
 					case 40504:
-						value15 = BS.ProtocolCode.UPDATE_DATA_ERROR;
+						code = BS.ProtocolCode.UPDATE_DATA_ERROR;
 						break;
 					case 40505:
-						value15 = BS.ProtocolCode.PAY_FEREQ_ERROR;
+						code = BS.ProtocolCode.PAY_FEREQ_ERROR;
 						break;
 					case 40510:
-						value15 = BS.ProtocolCode.ACTIVITYTYPE_ERROR;
+						code = BS.ProtocolCode.ACTIVITYTYPE_ERROR;
 						break;
 					case 40511:
-						value15 = BS.ProtocolCode.SAVA_TYPE_ERROR;
+						code = BS.ProtocolCode.SAVA_TYPE_ERROR;
 						break;
 					case 40506:
-						value15 = BS.ProtocolCode.TICKETTYPE_ERROR;
+						code = BS.ProtocolCode.TICKETTYPE_ERROR;
 						break;
 					case 40507:
-						value15 = BS.ProtocolCode.ACTIVITY_REART_ERROR;
+						code = BS.ProtocolCode.ACTIVITY_REART_ERROR;
 						break;
 					case 40508:
-						value15 = BS.ProtocolCode.COMMON_SAVE_ERROR;
+						code = BS.ProtocolCode.COMMON_SAVE_ERROR;
 						break;
 					case 40509:
-						value15 = BS.ProtocolCode.ONTRIAL_ERROR;
+						code = BS.ProtocolCode.ONTRIAL_ERROR;
 						break;
 					case 40610:
-						value15 = BS.ProtocolCode.ARR_LEN_ERROR;
+						code = BS.ProtocolCode.ARR_LEN_ERROR;
 						break;
 					case 40611:
-						value15 = BS.ProtocolCode.CURRENT_DATA_ERROR;
+						code = BS.ProtocolCode.CURRENT_DATA_ERROR;
 						break;
 					case 40612:
-						value15 = BS.ProtocolCode.RECEIVE_ERROR;
+						code = BS.ProtocolCode.RECEIVE_ERROR;
 						break;
 					case 40613:
-						value15 = BS.ProtocolCode.HAS_AWARD_ERROR;
+						code = BS.ProtocolCode.HAS_AWARD_ERROR;
 						break;
 					case 40614:
-						value15 = BS.ProtocolCode.SAVE_RECEIVED_ERROR;
+						code = BS.ProtocolCode.SAVE_RECEIVED_ERROR;
 						break;
 					case 40615:
-						value15 = BS.ProtocolCode.COUNTER_TYPE_ERROR;
+						code = BS.ProtocolCode.COUNTER_TYPE_ERROR;
 						break;
 					case 40616:
-						value15 = BS.ProtocolCode.PROGRESS_ARR_ERROR;
+						code = BS.ProtocolCode.PROGRESS_ARR_ERROR;
 						break;
 					case 40617:
-						value15 = BS.ProtocolCode.BARRIER_ERROR;
+						code = BS.ProtocolCode.BARRIER_ERROR;
 						break;
 					case 40700:
-						value15 = BS.ProtocolCode.OVER_DAY_ERROR;
+						code = BS.ProtocolCode.OVER_DAY_ERROR;
 						break;
 					case 40701:
-						value15 = BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR;
+						code = BS.ProtocolCode.UPDATE_NATIVEBTN_ERROR;
 						break;
 					case 40800:
-						value15 = BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR;
+						code = BS.ProtocolCode.CONTINUOUS_TASK_WEEK_ERROR;
 						break;
 					case 40801:
-						value15 = BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR;
+						code = BS.ProtocolCode.ITEM_CONTINIOUS_WEEK_ERROR;
 						break;
 					case 40900:
-						value15 = BS.ProtocolCode.AWARDENTRY_ERROR;
+						code = BS.ProtocolCode.AWARDENTRY_ERROR;
 						break;
 					case 40901:
-						value15 = BS.ProtocolCode.RECEIVED_ERROR;
+						code = BS.ProtocolCode.RECEIVED_ERROR;
 						break;
 					case 41000:
-						value15 = BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
+						code = BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
 						break;
 					case 41001:
-						value15 = BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR;
+						code = BS.ProtocolCode.SING_COUNTINUTYKEY_ERROR;
 						break;
 					case 41002:
-						value15 = BS.ProtocolCode.PB_DECODE_ERROR;
+						code = BS.ProtocolCode.PB_DECODE_ERROR;
 						break;
 					case 41003:
-						value15 = BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR;
+						code = BS.ProtocolCode.GIFT_KEY_NO_SIGN_ERROR;
 						break;
 					case 41004:
-						value15 = BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR;
+						code = BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR;
 						break;
 					case 41005:
-						value15 = BS.ProtocolCode.SIGN_LAST_WEEKERRO;
+						code = BS.ProtocolCode.SIGN_LAST_WEEKERRO;
 						break;
 					case 41006:
-						value15 = BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR;
+						code = BS.ProtocolCode.GIFT_CODE_NO_VER_ERROR;
 						break;
 					case 41007:
-						value15 = BS.ProtocolCode.COULATI_SAVE_ERROR;
+						code = BS.ProtocolCode.COULATI_SAVE_ERROR;
 						break;
 					case 41008:
-						value15 = BS.ProtocolCode.SAVE_ACTIVITY_ERROR;
+						code = BS.ProtocolCode.SAVE_ACTIVITY_ERROR;
 						break;
 					case 41009:
-						value15 = BS.ProtocolCode.NOT_COULATI_ERROR;
+						code = BS.ProtocolCode.NOT_COULATI_ERROR;
 						break;
 					case 41010:
-						value15 = BS.ProtocolCode.NO_SING_WEEK_ERR;
+						code = BS.ProtocolCode.NO_SING_WEEK_ERR;
 						break;
 					case 41011:
-						value15 = BS.ProtocolCode.DOOR_TERM_ERROR;
+						code = BS.ProtocolCode.DOOR_TERM_ERROR;
 						break;
 					case 41012:
-						value15 = BS.ProtocolCode.EXPERIENCE_DAY_SEVEN;
+						code = BS.ProtocolCode.EXPERIENCE_DAY_SEVEN;
 						break;
 					case 41013:
-						value15 = BS.ProtocolCode.WEEK_ERROR;
+						code = BS.ProtocolCode.WEEK_ERROR;
 						break;
 					case 50001:
-						value15 = BS.ProtocolCode.SEARCH_BOARD_ERROR;
+						code = BS.ProtocolCode.SEARCH_BOARD_ERROR;
 						break;
 					case 50002:
-						value15 = BS.ProtocolCode.SEARCH_MAP_ERROR;
+						code = BS.ProtocolCode.SEARCH_MAP_ERROR;
 						break;
 					case 50003:
-						value15 = BS.ProtocolCode.SEARCH_PROP_ERROR;
+						code = BS.ProtocolCode.SEARCH_PROP_ERROR;
 						break;
 					case 50004:
-						value15 = BS.ProtocolCode.SEARCH_CACHE_ERROR;
+						code = BS.ProtocolCode.SEARCH_CACHE_ERROR;
 						break;
 					case 50005:
-						value15 = BS.ProtocolCode.SEARCH_SAVE_ERROR;
+						code = BS.ProtocolCode.SEARCH_SAVE_ERROR;
 						break;
 					case 50006:
-						value15 = BS.ProtocolCode.SEARCH_SERVER_ERROR;
+						code = BS.ProtocolCode.SEARCH_SERVER_ERROR;
 						break;
 					case 50007:
-						value15 = BS.ProtocolCode.SEARCH_RECEIVE_ERROR;
+						code = BS.ProtocolCode.SEARCH_RECEIVE_ERROR;
 						break;
 					case 50008:
-						value15 = BS.ProtocolCode.SEARCH_BUYITEM_ERROR;
+						code = BS.ProtocolCode.SEARCH_BUYITEM_ERROR;
 						break;
 					case 50009:
-						value15 = BS.ProtocolCode.SEARCH_GIFT_ERROR;
+						code = BS.ProtocolCode.SEARCH_GIFT_ERROR;
 						break;
 					case 50010:
-						value15 = BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
+						code = BS.ProtocolCode.SEARCH_GIFT_SAVE_ERROR;
 						break;
 					case 50011:
-						value15 = BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR;
+						code = BS.ProtocolCode.SEARCH_GIFT_EMAIL_ERROR;
 						break;
 					case 50012:
-						value15 = BS.ProtocolCode.SEARCH_ORDER_NULL;
+						code = BS.ProtocolCode.SEARCH_ORDER_NULL;
 						break;
 					case 50013:
-						value15 = BS.ProtocolCode.HAVE_SIGNED;
+						code = BS.ProtocolCode.HAVE_SIGNED;
 						break;
 					case 50014:
-						value15 = BS.ProtocolCode.HAVE_NOTCURTYPE;
+						code = BS.ProtocolCode.HAVE_NOTCURTYPE;
 						break;
 					case 50015:
-						value15 = BS.ProtocolCode.SEARCH_OTHER_ERROR;
+						code = BS.ProtocolCode.SEARCH_OTHER_ERROR;
 						break;
 					default:
 						// ThrowEnumException throws, so a code with no case here rejects the whole
 						// message instead of storing an unmapped value. Any new ProtocolCode
 						// member needs its own case, or messages carrying it fail to decode.
-						source.ThrowEnumException(typeof(BS.ProtocolCode), num2);
+						source.ThrowEnumException(typeof(BS.ProtocolCode), rawCode);
 						break;
 					}
 					// This is reached only after a valid case, because the default branch throws.
 					// The code therefore never holds an unmapped value.
-					instance.code = value15;
+					instance.code = code;
 				}
-				else if (num == 2)
+				else if (fieldNumber == 2)
 				{
 					if (instance == null)
 					{
@@ -1598,7 +1598,7 @@ public sealed partial class BSSerializer:  ProtoBuf.Meta.TypeModel
 						instance.playerinfo = value7;
 					}
 				}
-				else if (num == 3)
+				else if (fieldNumber == 3)
 				{
 					if (instance == null)
 					{
@@ -1611,9 +1611,9 @@ public sealed partial class BSSerializer:  ProtoBuf.Meta.TypeModel
 					BS.StageInfo stageinfo = instance.stageinfo;
 					// This token pairs with the EndSubItem below. The same bracketing rule as
 					// field 2 applies.
-					ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
+					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 					BS.StageInfo stageInfo = Read(stageinfo, source);
-					ProtoBuf.ProtoReader.EndSubItem(token2, source);
+					ProtoBuf.ProtoReader.EndSubItem(token, source);
 					BS.StageInfo value8 = stageInfo;
 					// The existing stageinfo is replaced only by a non-null result.
 					if (value8 != null)

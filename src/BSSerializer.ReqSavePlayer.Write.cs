@@ -41,19 +41,19 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 			else ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
 		}
 		// Fields go out in ascending number order, and a null sub-message is left out.
-		var tmp = obj.playerinfo;
-		if (tmp != null) {
+		var playerinfo = obj.playerinfo;
+		if (playerinfo != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-			var token = ProtoBuf.ProtoWriter.StartSubItem(tmp, writer);
-			Write((BS.PlayerInfo)tmp, writer);
+			var token = ProtoBuf.ProtoWriter.StartSubItem(playerinfo, writer);
+			Write((BS.PlayerInfo)playerinfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
-		var tmp1 = obj.stageinfo;
-		if (tmp1 != null) {
+		var stageinfo = obj.stageinfo;
+		if (stageinfo != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-			var token1 = ProtoBuf.ProtoWriter.StartSubItem(tmp1, writer);
-			Write((BS.StageInfo)tmp1, writer);
-			ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
+			var token = ProtoBuf.ProtoWriter.StartSubItem(stageinfo, writer);
+			Write((BS.StageInfo)stageinfo, writer);
+			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}

@@ -13,11 +13,11 @@ public sealed partial class BSSerializer : TypeModel
 	/// </summary>
 	private static BS.ReqSaveSkill Read( BS.ReqSaveSkill instance, ProtoReader source)
 	{
-		int i;
+		int field;
 		// ReadFieldHeader returns 0 at the end of the current message or sub-item, so this loop
 		// runs until all of the input is used up. Fields may arrive in any order and may repeat.
-		while((i = source.ReadFieldHeader()) > 0)
-		switch (i)
+		while((field = source.ReadFieldHeader()) > 0)
+		switch (field)
 		{
 			case 1:
 			{
@@ -565,7 +565,7 @@ public sealed partial class BSSerializer : TypeModel
 				// The field number is captured before the loop because TryReadFieldHeader only
 				// consumes the next header when it matches this number. A header for any other
 				// field is left unread for the outer while loop.
-				int num = source.FieldNumber;
+				int fieldNumber = source.FieldNumber;
 				do
 				{
 					// Each skill entry is its own length-delimited sub-message. StartSubItem
@@ -580,7 +580,7 @@ public sealed partial class BSSerializer : TypeModel
 					// read, otherwise TryReadFieldHeader would see bytes from inside the entry.
 					ProtoReader.EndSubItem(token, source);
 					activeInfos.Add(newItem);
-				} while (source.TryReadFieldHeader(num));
+				} while (source.TryReadFieldHeader(fieldNumber));
 				break;
 			}
 			case 3:
@@ -617,11 +617,11 @@ public sealed partial class BSSerializer : TypeModel
 				{
 					// Unpacked form: every bool carries its own header with this field number, and
 					// the loop stops at the first header that belongs to a different field.
-					int num = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
 						unlockList.Add(source.ReadBoolean());
-					} while (source.TryReadFieldHeader(num));
+					} while (source.TryReadFieldHeader(fieldNumber));
 				}
 				break;
 			}

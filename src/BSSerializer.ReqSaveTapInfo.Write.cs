@@ -68,10 +68,10 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		if(obj.heroes != null) {
 			List<BS.HeroInfo> list = obj.heroes;
-			foreach (BS.HeroInfo item0 in list) {
+			foreach (BS.HeroInfo hero in list) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item0, dest);
-				Write(item0, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(hero, dest);
+				Write(hero, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
@@ -79,33 +79,33 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 			List<int> list = obj.levels;
 			// Repeated fields are written unpacked, with one header per element. A null or empty
 			// list writes nothing.
-			foreach (int item0 in list) {
+			foreach (int level in list) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(item0, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(level, dest);
 			}
 		}
 		if(obj.activeinfos != null) {
 			List<BS.ActiveSkillInfo> list = obj.activeinfos;
-			foreach (BS.ActiveSkillInfo item0 in list) {
+			foreach (BS.ActiveSkillInfo activeInfo in list) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item0, dest);
-				Write(item0, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(activeInfo, dest);
+				Write(activeInfo, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}
 		if(obj.unlock != null) {
 			List<bool> list = obj.unlock;
-			foreach (bool item0 in list) {
+			foreach (bool flag in list) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteBoolean(item0, dest);
+				ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 			}
 		}
 		if(obj.trophies != null) {
 			List<BS.TrophyInfo> list = obj.trophies;
-			foreach (BS.TrophyInfo item0 in list) {
+			foreach (BS.TrophyInfo trophy in list) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item0, dest);
-				Write(item0, dest);
+				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(trophy, dest);
+				Write(trophy, dest);
 				ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 			}
 		}

@@ -50,9 +50,9 @@ public sealed partial class BSSerializer : TypeModel
         {
           List<TrophyInfo> obj = trophies;
           SubItemToken token = ProtoReader.StartSubItem(source);
-          TrophyInfo obj2 = Read((TrophyInfo)null, source);
+          TrophyInfo trophy = Read((TrophyInfo)null, source);
           ProtoReader.EndSubItem(token, source);
-          obj.Add(obj2);
+          obj.Add(trophy);
         } while (source.TryReadFieldHeader(fieldNumber));
         continue;
       }

@@ -12,10 +12,10 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted: this writer knows just the fields of BS.ReqSaveTrophy,
         // so a subclass would lose its own fields and is rejected instead.
         if(obj.GetType() != typeof(BS.ReqSaveTrophy)) ThrowUnexpectedSubtype(typeof(BS.ReqSaveTrophy), obj.GetType());
-		var val = (BS.ProtocolCode) obj.code;
+		var code = (BS.ProtocolCode) obj.code;
 		// 41008 is the default code and is left off the wire, so a reader that finds no field 1
 		// must restore 41008. The 41008 case in the list below is never reached from here.
-		if((int)val != 41008) // is not default
+		if((int)code != 41008) // is not default
 		{
 			// The header is written before the code is checked, so after an unknown-code exception
 			// the output holds a header with no value and must be discarded.
@@ -23,7 +23,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 			// This list has to match the BS.ProtocolCode members. Numbers in the gaps, such as
 			// 34019 and 34020, fall to the default branch and throw, so a new enum member also
 			// needs a case here.
-			switch((int)val)
+			switch((int)code)
 			{
 				case 0: case 1: case 2: case 3: case 10: case 11:
 				case 10101: case 10102: case 10103: case 10104: case 10105: case 10106:
@@ -98,28 +98,28 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 				case 50011: case 50012: case 50013: case 50014: case 50015:
 					// The code goes out as a plain int32 varint. For example, 10101 takes two
 					// bytes after the header.
-					ProtoWriter.WriteInt32((int)val, writer); break;
-				default: ProtoWriter.ThrowEnumException(writer, val); break;
+					ProtoWriter.WriteInt32((int)code, writer); break;
+				default: ProtoWriter.ThrowEnumException(writer, code); break;
 			}
 		}
         // A null list and an empty list both write nothing, so a reader sees no difference between
         // them.
         if(obj.trophies != null)
         {
-            var arr = obj.trophies;
+            var trophies = obj.trophies;
             // The count is read once, so the list must not change while it is being written.
-            int len0 = arr.Count;
-            for(int i0 = 0 ; i0 < len0 ; ++i0)
+            int count = trophies.Count;
+            for(int i = 0 ; i < count ; ++i)
             {
                 // Each trophy is its own field-2 record rather than one packed block, so a header
                 // is repeated for every element.
                 ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                var tmp0 = arr[i0];
+                var trophy = trophies[i];
                 // StartSubItem and EndSubItem must stay paired around the nested Write, because
                 // together they produce the length prefix of the element.
-                SubItemToken abs_0 = ProtoWriter.StartSubItem(tmp0, writer);
-                Write(tmp0, writer);
-                ProtoWriter.EndSubItem(abs_0, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(trophy, writer);
+                Write(trophy, writer);
+                ProtoWriter.EndSubItem(token, writer);
             }
         }
         // Extension data goes after the known fields, so unknown fields kept from an earlier read

@@ -44,13 +44,13 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                         // The raw wire number is read first and then translated. A value is never
                         // cast straight to the enum, so numbers outside the list cannot become
                         // codes.
-                        int num = source.ReadInt32();
+                        int rawCode = source.ReadInt32();
                         // Each case maps one wire number to its named code. The cases are not in
                         // numeric order, and C# switch semantics make that order irrelevant.
                         // Adding a new code means adding its wire number here, or else messages
                         // carrying it will throw at the default case. Each wire number may appear
                         // only once; the compiler rejects duplicate case labels.
-                        switch (num)
+                        switch (rawCode)
                         {
                             // Wire value 0 is a valid code here. A zero on the wire is therefore
                             // accepted and mapped, not treated as missing.
@@ -570,7 +570,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                                 // reached. The message is not updated for that field, and the read
                                 // fails instead of storing an unknown code. Fields read before
                                 // this point have already been written to the instance.
-                                source.ThrowEnumException(typeof(global::BS.ProtocolCode), num);
+                                source.ThrowEnumException(typeof(global::BS.ProtocolCode), rawCode);
                                 break;
                         }
                         // The code is stored only after it has been mapped successfully. A message

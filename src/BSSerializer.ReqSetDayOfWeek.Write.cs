@@ -16,13 +16,13 @@ private static void Write(BS.ReqSetDayOfWeek obj, ProtoBuf.ProtoWriter dest)
     // at GetType with a NullReferenceException.
     if(obj.GetType() != typeof(BS.ReqSetDayOfWeek)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BS.ReqSetDayOfWeek), obj.GetType());
     // code is read once, so the default test and the switch see the same value.
-    BS.ProtocolCode val0 = obj.code;
+    BS.ProtocolCode code = obj.code;
     // Presence rule: the default is the member HAVE_SIGNED, not wire value 0. When
     // code equals it, field 1 is left out entirely and nothing is checked or written for it. A
     // reader that finds no field 1 gets this code back only if it applies the same default. If you
     // change the member compared here, messages that now omit field 1 will decode differently on
     // the other side.
-    if(val0 != BS.ProtocolCode.HAVE_SIGNED )
+    if(code != BS.ProtocolCode.HAVE_SIGNED )
     {
         // The header goes out before the switch chooses a value. If the switch falls to its
         // default branch, dest already holds the field 1 header with no value after it, so the
@@ -34,7 +34,7 @@ private static void Write(BS.ReqSetDayOfWeek obj, ProtoBuf.ProtoWriter dest)
         // and throws. Cases are not in wire order, so find a code by its number, not its position.
         // Size: codes 0 to 11 take one varint byte. Every code from 10001 to 50015 lies between
         // 16384 and 2097151, so it takes three.
-        switch(val0)
+        switch(code)
         {
             // STATUS_OK has wire value 0 but is not the skipped default, so it is still
             // written in full: 08 00.
@@ -568,7 +568,7 @@ private static void Write(BS.ReqSetDayOfWeek obj, ProtoBuf.ProtoWriter dest)
             case BS.ProtocolCode.SEARCH_OTHER_ERROR: ProtoBuf.ProtoWriter.WriteInt32((int)50015, dest); break;
             // Any value with no case lands here, including integers cast to ProtocolCode that name
             // no member. The exception is raised after the field 1 header has been written.
-            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, val0); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, code); break;
         }
     }
     // day has no default test and no range check here. Every int is written as it stands, so 0 is

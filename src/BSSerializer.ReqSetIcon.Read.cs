@@ -4,31 +4,31 @@ using ProtoBuf.Meta;
 using System.Runtime.CompilerServices;
 public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
-    /// Reads one ReqSetIcon from b, filling a if given or creating it lazily; an empty message
+    /// Reads one ReqSetIcon from source, filling instance if given or creating it lazily; an empty message
     /// still yields a new instance, never null.
     /// </summary>
-    private static BS.ReqSetIcon Read(BS.ReqSetIcon a, ProtoBuf.ProtoReader b) {
-        BS.ProtocolCode d = default;
-        int c;
+    private static BS.ReqSetIcon Read(BS.ReqSetIcon instance, ProtoBuf.ProtoReader source) {
+        BS.ProtocolCode code = default;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of this message, so the loop consumes exactly the
         // fields that belong to it.
-        while((c = b.ReadFieldHeader()) > 0) {
-            int e;
-            switch(c) {
+        while((fieldNumber = source.ReadFieldHeader()) > 0) {
+            int value;
+            switch(fieldNumber) {
                 case 1  : {
                     // Creation is deferred until the first field arrives; NoteObject registers the
                     // new instance with the reader before any field is stored, which matters for
                     // reference tracking.
-                    if((object) a == null) {
+                    if((object) instance == null) {
                         BS.ReqSetIcon f = new BS.ReqSetIcon();
-                        ProtoBuf.ProtoReader.NoteObject((object)f, b);
-                        a = f;
+                        ProtoBuf.ProtoReader.NoteObject((object)f, source);
+                        instance = f;
                     }
-                    e = b.ReadInt32();
+                    value = source.ReadInt32();
                     // Only the listed codes are accepted; any other value, including a negative
                     // one, goes to ThrowEnumException and aborts the whole read. A value added to
                     // BS.ProtocolCode must also be added here or messages carrying it will fail.
-                    switch(e) {
+                    switch(value) {
                         case 0: case 1: case 2: case 3: case 10: case 11:
                         case 10101: case 10102: case 10103: case 10104: case 10105: case 10106:
                         case 10001: case 10002: case 10003: case 10004: case 10005: case 10006: case 10007: case 10008: case 10009: case 10010:
@@ -100,53 +100,53 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
                         case 41010: case 41011: case 41012: case 41013:
                         case 50001: case 50002: case 50003: case 50004: case 50005: case 50006: case 50007: case 50008: case 50009: case 50010:
                         case 50011: case 50012: case 50013: case 50014: case 50015:
-                            // Cast only after the value is proven to be a listed code, so d never
+                            // Cast only after the value is proven to be a listed code, so code never
                             // holds an undefined member.
-                            d = (BS.ProtocolCode)e;
+                            code = (BS.ProtocolCode)value;
                             break;
-                        default  : b.ThrowEnumException(typeof(BS.ProtocolCode), e); break;
+                        default  : source.ThrowEnumException(typeof(BS.ProtocolCode), value); break;
                     }
-                    // The field is assigned only here, so a message without field 1 leaves a.code
+                    // The field is assigned only here, so a message without field 1 leaves instance.code
                     // untouched on an existing instance, or at its constructor default on a new
                     // one.
-                    a.code = d;
+                    instance.code = code;
                     continue;
                 }
                 // Field 2 is stored as read with no range check; zero or negative icon numbers
                 // pass through unchanged.
                 case 2  : {
-                    if((object) a == null) {
+                    if((object) instance == null) {
                         BS.ReqSetIcon g = new BS.ReqSetIcon();
-                        ProtoBuf.ProtoReader.NoteObject((object)g, b);
-                        a = g;
+                        ProtoBuf.ProtoReader.NoteObject((object)g, source);
+                        instance = g;
                     }
                     // A repeated field 2 overwrites the earlier value, so the last occurrence
                     // wins.
-                    e = b.ReadInt32();
-                    a.icon = e;
+                    value = source.ReadInt32();
+                    instance.icon = value;
                     continue;
                 }
                 // Unknown field numbers are kept rather than skipped, which lets a newer sender's
                 // fields survive a read and write round trip; this needs ReqSetIcon to implement
                 // IExtensible or the cast throws.
                 default  : {
-                    if(a == null) {
+                    if(instance == null) {
                         BS.ReqSetIcon h = new BS.ReqSetIcon();
-                        ProtoBuf.ProtoReader.NoteObject((object)h, b);
-                        a = h;
+                        ProtoBuf.ProtoReader.NoteObject((object)h, source);
+                        instance = h;
                     }
-                    b.AppendExtensionData((ProtoBuf.IExtensible)a);
+                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
                     continue;
                 }
             }
         }
         // Reached when the stream held no fields at all; creates and registers the instance so
         // callers always receive an object.
-        if(a == null) {
+        if(instance == null) {
             BS.ReqSetIcon j = new BS.ReqSetIcon();
-            ProtoBuf.ProtoReader.NoteObject((object)j, b);
-            a = j;
+            ProtoBuf.ProtoReader.NoteObject((object)j, source);
+            instance = j;
         }
-        return a;
+        return instance;
     }
 }

@@ -5,10 +5,10 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 {
     private static global::BS.ReqSetPushBlocks Read(global::BS.ReqSetPushBlocks instance, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
-        while ((num = source.ReadFieldHeader()) > 0)
-            switch (num)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)
@@ -34,7 +34,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     List<BS.PushTypeInfo> types = instance.types ?? (instance.types = new List<global::BS.PushTypeInfo>());
-                    num = source.FieldNumber;
+                    fieldNumber = source.FieldNumber;
                     // Consecutive entries with the same field number are read in one pass;
                     // TryReadFieldHeader consumes the next header only when it matches, otherwise
                     // leaving it for the outer loop.
@@ -48,7 +48,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         types.Add(pushTypeInfo);
                     }
-                    while (source.TryReadFieldHeader(num));
+                    while (source.TryReadFieldHeader(fieldNumber));
                     break;
                 default:
                     if (instance == null)

@@ -36,17 +36,17 @@ public sealed partial class BSSerializer : TypeModel
                 case 2:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
-                        string tmp = source.ReadString();
+                        string sid = source.ReadString();
                         // Only a non-null string replaces the current value, so a null read leaves
                         // any earlier value in place.
-                        if (tmp != null) instance.sid = tmp;
+                        if (sid != null) instance.sid = sid;
                         break;
                     }
                 case 3:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
-                        string tmp = source.ReadString();
-                        if (tmp != null) instance.nickname = tmp;
+                        string nickname = source.ReadString();
+                        if (nickname != null) instance.nickname = nickname;
                         break;
                     }
                 case 4:
@@ -58,8 +58,8 @@ public sealed partial class BSSerializer : TypeModel
                 case 5:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
-                        string tmp = source.ReadString();
-                        if (tmp != null) instance.lang = tmp;
+                        string lang = source.ReadString();
+                        if (lang != null) instance.lang = lang;
                         break;
                     }
                 case 6:
@@ -86,8 +86,8 @@ public sealed partial class BSSerializer : TypeModel
                 case 8:
                     {
                         if (instance == null) { ProtoReader.NoteObject(instance = new global::BS.ReqSignUp(), source); }
-                        string tmp = source.ReadString();
-                        if (tmp != null) instance.token = tmp;
+                        string token = source.ReadString();
+                        if (token != null) instance.token = token;
                         break;
                     }
                 default:

@@ -42,13 +42,13 @@ public sealed partial class BSSerializer : TypeModel
 						// The code travels as a plain varint int32, not as the enum itself. It is
 						// turned into a ProtocolCode by the explicit table below, so the number on
 						// the wire is what chooses the enum member.
-						int tmpenum = source.ReadInt32();
+						int rawCode = source.ReadInt32();
 						// Each wire value maps to exactly one ProtocolCode member, and the table
 						// is not sorted, so blocks such as 20015 to 20048 and 30000 appear among
 						// their neighbours. Adding a member to ProtocolCode does not make it
 						// readable here; it also needs its own case, or messages carrying it will
 						// fail.
-						switch (tmpenum)
+						switch (rawCode)
 						{
 							case 0: instance.code = ProtocolCode.STATUS_OK; break;
 							case 1: instance.code = ProtocolCode.COMMON_EXCEPTION; break;
@@ -565,7 +565,7 @@ public sealed partial class BSSerializer : TypeModel
 							// ThrowEnumException, and the whole read fails; the value is not
 							// stored as an unnamed enum number. Negative values and gaps such as
 							// 34019, 34020, 34025 and 34026 fail the same way.
-							default: source.ThrowEnumException(typeof(ProtocolCode), tmpenum); break;
+							default: source.ThrowEnumException(typeof(ProtocolCode), rawCode); break;
 						}
 					}
 					// The continue leaves the inner switch and goes back to the loop to read the
@@ -580,11 +580,11 @@ public sealed partial class BSSerializer : TypeModel
 					// ReadString reads a length-prefixed UTF-8 string. An empty string on the wire
 					// is still assigned, so sending a zero-length name clears a name that was set
 					// before.
-					string tmp = source.ReadString();
+					string playername = source.ReadString();
 					// The null test keeps playername unchanged if ReadString returns null, so an
 					// instance passed in keeps its earlier name. Otherwise the last field-2 value
 					// in the stream is the one that stays.
-					if (tmp != null) instance.playername = tmp;
+					if (playername != null) instance.playername = playername;
 					continue;
 				// Unknown field numbers are copied into the instance's extension data instead of
 				// being skipped. When the message is written again they go out unchanged, so a

@@ -26,12 +26,12 @@ public sealed partial class BSSerializer : TypeModel
 		}
 		// The code is read once into a local. The default check and the switch therefore both test
 		// the same value.
-		ProtocolCode value = obj.code;
+		ProtocolCode code = obj.code;
 		// Field 1 is left out whenever the code equals COMMON_PLATFORM_EXCEPTION_10025, so an encoded
 		// request of the usual kind carries no code at all. A reader must treat a missing field 1
 		// as COMMON_PLATFORM_EXCEPTION_10025. If the default here and the reader's default ever differ, such
 		// messages decode with the wrong code and nothing signals the mismatch.
-		if (value != ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025)
+		if (code != ProtocolCode.COMMON_PLATFORM_EXCEPTION_10025)
 		{
 			// The field header must come before the value. Field number 1 with wire type Varint
 			// encodes as the single byte (1 << 3) | 0 = 0x08. The case below then writes only the
@@ -45,7 +45,7 @@ public sealed partial class BSSerializer : TypeModel
 			// byte 0x08 followed by 10101 as a varint. 10101 is 78 * 128 + 117, so the varint
 			// bytes are 0xF5 (117 with the continuation bit set) and 0x4E (78). The full field is
 			// 08 F5 4E.
-			switch (value)
+			switch (code)
 			{
 			case ProtocolCode.STATUS_OK:
 				// STATUS_OK is written explicitly as 0, giving the bytes 08 00. This is not the same as
@@ -1574,7 +1574,7 @@ public sealed partial class BSSerializer : TypeModel
 			// no value. Adding a member to ProtocolCode requires adding its case here before it
 			// can be sent.
 			default:
-				ProtoWriter.ThrowEnumException(dest, value);
+				ProtoWriter.ThrowEnumException(dest, code);
 				break;
 			}
 		}
