@@ -27,12 +27,11 @@ public sealed partial class BSSerializer:  ProtoBuf.Meta.TypeModel
 					// field may arrive first.
 					if (instance == null)
 					{
-						BS.ReqSavePlayer reqSavePlayer = new BS.ReqSavePlayer();
+						instance = new BS.ReqSavePlayer();
 						// The new object is registered with the reader before any of its contents
 						// are read. This keeps the reader's object tracking in step with creation
 						// order.
-						ProtoBuf.ProtoReader.NoteObject(reqSavePlayer, source);
-						instance = reqSavePlayer;
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// The raw wire value is kept in rawCode so the enum exception can report the
 					// exact number that was rejected.
@@ -1575,50 +1574,44 @@ public sealed partial class BSSerializer:  ProtoBuf.Meta.TypeModel
 				{
 					if (instance == null)
 					{
-						BS.ReqSavePlayer reqSavePlayer2 = new BS.ReqSavePlayer();
-						ProtoBuf.ProtoReader.NoteObject(reqSavePlayer2, source);
-						instance = reqSavePlayer2;
+						instance = new BS.ReqSavePlayer();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// The current playerinfo is passed in so a repeated field 2 merges into the
 					// same object, as protobuf merge rules require. Passing null here would make
 					// the last occurrence replace the earlier ones.
-					BS.PlayerInfo playerinfo = instance.playerinfo;
 					// StartSubItem and EndSubItem bracket the nested message so its reader stops
 					// at the nested length. The token must go back to the matching EndSubItem. If
 					// the nested Read is skipped or returns early without that call, the outer
 					// reader stays inside the sub-message and later fields are misread.
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					BS.PlayerInfo playerInfo = Read(playerinfo, source);
+					BS.PlayerInfo playerInfo = Read(instance.playerinfo, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					BS.PlayerInfo value7 = playerInfo;
 					// The existing playerinfo is overwritten only when the nested read produced an
 					// object. A null result keeps whatever the instance already held.
-					if (value7 != null)
+					if (playerInfo != null)
 					{
-						instance.playerinfo = value7;
+						instance.playerinfo = playerInfo;
 					}
 				}
 				else if (fieldNumber == 3)
 				{
 					if (instance == null)
 					{
-						BS.ReqSavePlayer reqSavePlayer3 = new BS.ReqSavePlayer();
-						ProtoBuf.ProtoReader.NoteObject(reqSavePlayer3, source);
-						instance = reqSavePlayer3;
+						instance = new BS.ReqSavePlayer();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// Stage data follows the same merge rule as player data: an existing stageinfo
 					// is extended rather than replaced.
-					BS.StageInfo stageinfo = instance.stageinfo;
 					// This token pairs with the EndSubItem below. The same bracketing rule as
 					// field 2 applies.
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-					BS.StageInfo stageInfo = Read(stageinfo, source);
+					BS.StageInfo stageInfo = Read(instance.stageinfo, source);
 					ProtoBuf.ProtoReader.EndSubItem(token, source);
-					BS.StageInfo value8 = stageInfo;
 					// The existing stageinfo is replaced only by a non-null result.
-					if (value8 != null)
+					if (stageInfo != null)
 					{
-						instance.stageinfo = value8;
+						instance.stageinfo = stageInfo;
 					}
 				}
 				else
@@ -1627,9 +1620,8 @@ public sealed partial class BSSerializer:  ProtoBuf.Meta.TypeModel
 					// a newer peer.
 					if (instance == null)
 					{
-						BS.ReqSavePlayer reqSavePlayer4 = new BS.ReqSavePlayer();
-						ProtoBuf.ProtoReader.NoteObject(reqSavePlayer4, source);
-						instance = reqSavePlayer4;
+						instance = new BS.ReqSavePlayer();
+						ProtoBuf.ProtoReader.NoteObject(instance, source);
 					}
 					// Unknown fields are copied into the instance's extension data, not skipped.
 					// That lets newer senders add fields without breaking this reader, and the
@@ -1642,9 +1634,8 @@ public sealed partial class BSSerializer:  ProtoBuf.Meta.TypeModel
 			// fresh default object rather than null, so callers need no null check.
 			if (instance == null)
 			{
-				BS.ReqSavePlayer reqSavePlayer5 = new BS.ReqSavePlayer();
-				ProtoBuf.ProtoReader.NoteObject(reqSavePlayer5, source);
-				instance = reqSavePlayer5;
+				instance = new BS.ReqSavePlayer();
+				ProtoBuf.ProtoReader.NoteObject(instance, source);
 			}
 			return instance;
 		}

@@ -45,14 +45,14 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 		if (playerinfo != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 			var token = ProtoBuf.ProtoWriter.StartSubItem(playerinfo, writer);
-			Write((BS.PlayerInfo)playerinfo, writer);
+			Write(playerinfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		var stageinfo = obj.stageinfo;
 		if (stageinfo != null) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 			var token = ProtoBuf.ProtoWriter.StartSubItem(stageinfo, writer);
-			Write((BS.StageInfo)stageinfo, writer);
+			Write(stageinfo, writer);
 			ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -39,6 +39,6 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
             }
         }
         // Fields kept from an earlier read are written back out.
-        ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)message, writer);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 }

@@ -547,13 +547,11 @@
                     // The existing playerinfo is passed in. When this field appears more than
                     // once, later data is merged into the object already present instead of
                     // replacing it.
-                    global::BS.PlayerInfo playerinfo_ = Read(instance.playerinfo, source)
+                    global::BS.PlayerInfo playerinfo = Read(instance.playerinfo, source)
 ;
                     // This must follow the inner Read to close the length limit that was opened
                     // above.
                     global::ProtoBuf.ProtoReader.EndSubItem(playerinfoSubItemToken, source);
-                    global::BS.PlayerInfo playerinfo = playerinfo_
-;
                     // The previous value is kept if the inner Read returns null.
                     if ((playerinfo != null)) {
                         instance.playerinfo = playerinfo;
@@ -564,11 +562,9 @@
                     global::ProtoBuf.SubItemToken stageinfoSubItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // As with playerinfo, an existing stageinfo is merged into rather than
                     // replaced when the field repeats.
-                    global::BS.StageInfo stageinfo_ = Read(instance.stageinfo, source)
+                    global::BS.StageInfo stageinfo = Read(instance.stageinfo, source)
 ;
                     global::ProtoBuf.ProtoReader.EndSubItem(stageinfoSubItemToken, source);
-                    global::BS.StageInfo stageinfo = stageinfo_
-;
                     // The earlier stageinfo stays in place when the inner read gives null.
                     if ((stageinfo != null)) {
                         instance.stageinfo = stageinfo;

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 
 public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>
@@ -67,8 +66,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		if(obj.heroes != null) {
-			List<BS.HeroInfo> list = obj.heroes;
-			foreach (BS.HeroInfo hero in list) {
+			foreach (BS.HeroInfo hero in obj.heroes) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(hero, dest);
 				Write(hero, dest);
@@ -76,17 +74,15 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		if(obj.levels != null) {
-			List<int> list = obj.levels;
 			// Repeated fields are written unpacked, with one header per element. A null or empty
 			// list writes nothing.
-			foreach (int level in list) {
+			foreach (int level in obj.levels) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(level, dest);
 			}
 		}
 		if(obj.activeinfos != null) {
-			List<BS.ActiveSkillInfo> list = obj.activeinfos;
-			foreach (BS.ActiveSkillInfo activeInfo in list) {
+			foreach (BS.ActiveSkillInfo activeInfo in obj.activeinfos) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(activeInfo, dest);
 				Write(activeInfo, dest);
@@ -94,15 +90,13 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		if(obj.unlock != null) {
-			List<bool> list = obj.unlock;
-			foreach (bool flag in list) {
+			foreach (bool flag in obj.unlock) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(flag, dest);
 			}
 		}
 		if(obj.trophies != null) {
-			List<BS.TrophyInfo> list = obj.trophies;
-			foreach (BS.TrophyInfo trophy in list) {
+			foreach (BS.TrophyInfo trophy in obj.trophies) {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(trophy, dest);
 				Write(trophy, dest);
@@ -110,6 +104,6 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 			}
 		}
 		// Extension data comes after all known fields.
-		if(obj is ProtoBuf.IExtensible) ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, dest);
+		ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }

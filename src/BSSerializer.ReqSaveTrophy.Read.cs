@@ -12,7 +12,6 @@ public sealed partial class BSSerializer : TypeModel
   /// </summary>
   private static ReqSaveTrophy Read(ReqSaveTrophy instance, ProtoReader source)
   {
-    ProtocolCode protocolCode = 0;
     int fieldHeader;
     while ((fieldHeader = source.ReadFieldHeader()) > 0)
     {
@@ -20,9 +19,8 @@ public sealed partial class BSSerializer : TypeModel
       {
         if (instance == null)
         {
-          ReqSaveTrophy created = new ReqSaveTrophy();
-          ProtoReader.NoteObject(created, source);
-          instance = created;
+          instance = new ReqSaveTrophy();
+          ProtoReader.NoteObject(instance, source);
         }
         int value = source.ReadInt32();
         // Unknown status codes throw instead of being stored as undefined enum values.
@@ -30,17 +28,15 @@ public sealed partial class BSSerializer : TypeModel
         {
           source.ThrowEnumException(typeof(ProtocolCode), value);
         }
-        protocolCode = (ProtocolCode)value;
-        instance.code = protocolCode;
+        instance.code = (ProtocolCode)value;
         continue;
       }
       if (fieldHeader == 2)
       {
         if (instance == null)
         {
-          ReqSaveTrophy created = new ReqSaveTrophy();
-          ProtoReader.NoteObject(created, source);
-          instance = created;
+          instance = new ReqSaveTrophy();
+          ProtoReader.NoteObject(instance, source);
         }
         List<TrophyInfo> trophies = instance.trophies ?? (instance.trophies = new List<TrophyInfo>());
         int fieldNumber = source.FieldNumber;
@@ -48,28 +44,25 @@ public sealed partial class BSSerializer : TypeModel
         // length-delimited sub-message read between StartSubItem and EndSubItem.
         do
         {
-          List<TrophyInfo> obj = trophies;
           SubItemToken token = ProtoReader.StartSubItem(source);
           TrophyInfo trophy = Read((TrophyInfo)null, source);
           ProtoReader.EndSubItem(token, source);
-          obj.Add(trophy);
+          trophies.Add(trophy);
         } while (source.TryReadFieldHeader(fieldNumber));
         continue;
       }
       if (instance == null)
       {
-        ReqSaveTrophy created = new ReqSaveTrophy();
-        ProtoReader.NoteObject(created, source);
-        instance = created;
+        instance = new ReqSaveTrophy();
+        ProtoReader.NoteObject(instance, source);
       }
       // Unrecognised fields are kept on the instance rather than skipped.
-      source.AppendExtensionData((IExtensible)instance);
+      source.AppendExtensionData(instance);
     }
     if (instance == null)
     {
-      ReqSaveTrophy created = new ReqSaveTrophy();
-      ProtoReader.NoteObject(created, source);
-      instance = created;
+      instance = new ReqSaveTrophy();
+      ProtoReader.NoteObject(instance, source);
     }
     return instance;
   }

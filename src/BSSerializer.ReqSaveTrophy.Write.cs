@@ -12,7 +12,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted: this writer knows just the fields of BS.ReqSaveTrophy,
         // so a subclass would lose its own fields and is rejected instead.
         if(obj.GetType() != typeof(BS.ReqSaveTrophy)) ThrowUnexpectedSubtype(typeof(BS.ReqSaveTrophy), obj.GetType());
-		var code = (BS.ProtocolCode) obj.code;
+		var code = obj.code;
 		// 41008 is the default code and is left off the wire, so a reader that finds no field 1
 		// must restore 41008. The 41008 case in the list below is never reached from here.
 		if((int)code != 41008) // is not default

@@ -34,12 +34,11 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                         // on every path, because any of them can be the first to run.
                         if (value == null)
                         {
-                            global::BS.ReqSetDateOffset tmp = new global::BS.ReqSetDateOffset();
+                            value = new global::BS.ReqSetDateOffset();
                             // Registers the new object with the reader before any field is stored
                             // on it. protobuf-net uses this record for reference tracking, so the
                             // call must stay ahead of the assignments.
-                            global::ProtoBuf.ProtoReader.NoteObject(tmp, source);
-                            value = tmp;
+                            global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
                         // The raw wire number is read first and then translated. A value is never
                         // cast straight to the enum, so numbers outside the list cannot become
@@ -587,9 +586,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                     {
                         if (value == null)
                         {
-                            global::BS.ReqSetDateOffset tmp2 = new global::BS.ReqSetDateOffset();
-                            global::ProtoBuf.ProtoReader.NoteObject(tmp2, source);
-                            value = tmp2;
+                            value = new global::BS.ReqSetDateOffset();
+                            global::ProtoBuf.ProtoReader.NoteObject(value, source);
                         }
                         // The value is stored exactly as read, with no range check or unit
                         // conversion. Negative values and zero are accepted. A later copy of field
@@ -604,9 +602,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
             // exist before the unknown data can be attached to it.
             if (value == null)
             {
-                global::BS.ReqSetDateOffset tmp3 = new global::BS.ReqSetDateOffset();
-                global::ProtoBuf.ProtoReader.NoteObject(tmp3, source);
-                value = tmp3;
+                value = new global::BS.ReqSetDateOffset();
+                global::ProtoBuf.ProtoReader.NoteObject(value, source);
             }
             // Copies the unrecognised field into the message's extension store. This also moves
             // the reader past the field, so the loop resumes at the next header. Without this
@@ -617,9 +614,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
         // argument, no instance exists yet.
         if (value == null)
         {
-            global::BS.ReqSetDateOffset tmp4 = new global::BS.ReqSetDateOffset();
-            global::ProtoBuf.ProtoReader.NoteObject(tmp4, source);
-            value = tmp4;
+            value = new global::BS.ReqSetDateOffset();
+            global::ProtoBuf.ProtoReader.NoteObject(value, source);
         }
         // Always non-null at this point. It is either the caller's instance updated in place, or a
         // new instance that has been registered with the reader.

@@ -564,8 +564,7 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
 				// The day is stored exactly as read, with no range check. Negative values or
 				// values above a week's length pass through unchanged, and a repeated field 2
 				// overwrites the earlier value.
-				int day = source.ReadInt32();
-				instance.day = day;
+				instance.day = source.ReadInt32();
 				break;
 			default:
 				// Same lazy creation as the known fields, so a message whose first field is
@@ -577,9 +576,8 @@ public sealed partial class BSSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				// Any field number other than 1 or 2 is stored as extension data on the instance
 				// instead of being dropped, so the message keeps unknown fields when written
-				// again. The cast needs ReqSetDayOfWeek to implement ProtoBuf.IExtensible; if it
-				// does not, this cast throws.
-				source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+				// again.
+				source.AppendExtensionData(instance);
 				break;
 			}
 		}

@@ -575,13 +575,12 @@ private static void Write(BS.ReqSetDayOfWeek obj, ProtoBuf.ProtoWriter dest)
     // still sent as 10 00. A negative day is a negative int32, which protobuf varint encoding
     // sign-extends to ten bytes. With its header byte, field 2 then takes 11 bytes, as in 10 FF FF
     // FF FF FF FF FF FF FF 01 for -1.
-    int val1 = obj.day;
     // The field 2 header byte is (2 << 3) | 0 = 0x10. Field 2 is written after field 1, so the two
     // declared fields always come out in ascending field order.
     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
     // Example: day 7 is written as 10 07, and day 300 as 10 AC 02 (300 = 44 + 2 * 128, with the
     // low group tagged 0x80).
-    ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+    ProtoBuf.ProtoWriter.WriteInt32(obj.day, dest);
     // This runs after both declared fields, so any extension data the object holds follows field 2
     // in the output. Fields that this type does not declare but were kept on the object are
     // written back out unchanged.

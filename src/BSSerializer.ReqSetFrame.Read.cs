@@ -555,13 +555,11 @@ public sealed partial class BSSerializer : TypeModel {
         // Field 2 is the frame number, read as a varint int32. A repeated field 2 overwrites the
         // earlier one, so the last occurrence wins.
         case 2: {
-          int param;
           if (message == null) {
             message = new BS.ReqSetFrame();
             ProtoBuf.ProtoReader.NoteObject(message, source);
           }
-          param = source.ReadInt32();
-          message.frame = param;
+          message.frame = source.ReadInt32();
           break;
         }
         // Any field number other than 1 or 2 is not skipped. It is copied into the message's

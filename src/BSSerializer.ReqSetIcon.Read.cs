@@ -19,10 +19,9 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
                     // Creation is deferred until the first field arrives; NoteObject registers the
                     // new instance with the reader before any field is stored, which matters for
                     // reference tracking.
-                    if((object) instance == null) {
-                        BS.ReqSetIcon f = new BS.ReqSetIcon();
-                        ProtoBuf.ProtoReader.NoteObject((object)f, source);
-                        instance = f;
+                    if(instance == null) {
+                        instance = new BS.ReqSetIcon();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     value = source.ReadInt32();
                     // Only the listed codes are accepted; any other value, including a negative
@@ -115,27 +114,23 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
                 // Field 2 is stored as read with no range check; zero or negative icon numbers
                 // pass through unchanged.
                 case 2  : {
-                    if((object) instance == null) {
-                        BS.ReqSetIcon g = new BS.ReqSetIcon();
-                        ProtoBuf.ProtoReader.NoteObject((object)g, source);
-                        instance = g;
+                    if(instance == null) {
+                        instance = new BS.ReqSetIcon();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // A repeated field 2 overwrites the earlier value, so the last occurrence
                     // wins.
-                    value = source.ReadInt32();
-                    instance.icon = value;
+                    instance.icon = source.ReadInt32();
                     continue;
                 }
                 // Unknown field numbers are kept rather than skipped, which lets a newer sender's
-                // fields survive a read and write round trip; this needs ReqSetIcon to implement
-                // IExtensible or the cast throws.
+                // fields survive a read and write round trip.
                 default  : {
                     if(instance == null) {
-                        BS.ReqSetIcon h = new BS.ReqSetIcon();
-                        ProtoBuf.ProtoReader.NoteObject((object)h, source);
-                        instance = h;
+                        instance = new BS.ReqSetIcon();
+                        ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     continue;
                 }
             }
@@ -143,9 +138,8 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
         // Reached when the stream held no fields at all; creates and registers the instance so
         // callers always receive an object.
         if(instance == null) {
-            BS.ReqSetIcon j = new BS.ReqSetIcon();
-            ProtoBuf.ProtoReader.NoteObject((object)j, source);
-            instance = j;
+            instance = new BS.ReqSetIcon();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }

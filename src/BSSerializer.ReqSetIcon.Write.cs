@@ -72,10 +72,9 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 			}
 		}
 
-		int icon = value.icon;
 		// The icon is always written, even when zero.
 		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-		ProtoBuf.ProtoWriter.WriteInt32(icon, writer);
+		ProtoBuf.ProtoWriter.WriteInt32(value.icon, writer);
 		// Unknown fields kept from an earlier read follow the known ones.
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}

@@ -57,7 +57,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // Unrecognised fields are kept as extension data rather than skipped.
-                    source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         // An empty message still returns a new instance, never null.

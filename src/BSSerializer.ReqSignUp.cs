@@ -6,8 +6,6 @@ public sealed partial class BSSerializer : TypeModel
 {
     private static global::BS.ReqSignUp Read(global::BS.ReqSignUp instance, ProtoReader source)
     {
-        global::BS.ProtocolCode code = default(global::BS.ProtocolCode);
-        global::BS.Platform authPlatform = default(global::BS.Platform);
         int fieldNumber;
         // Reading stops when the header is zero or less, at the end of this message. A field seen
         // twice is read again, and its later value wins.
@@ -29,8 +27,7 @@ public sealed partial class BSSerializer : TypeModel
                         {
                             source.ThrowEnumException(typeof(global::BS.ProtocolCode), codeValue);
                         }
-                        code = (global::BS.ProtocolCode)codeObject;
-                        instance.code = code;
+                        instance.code = (global::BS.ProtocolCode)codeObject;
                         break;
                     }
                 case 2:
@@ -79,8 +76,7 @@ public sealed partial class BSSerializer : TypeModel
                         {
                             source.ThrowEnumException(typeof(global::BS.Platform), platformValue);
                         }
-                        authPlatform = (global::BS.Platform)platformObject;
-                        instance.authPlatform = authPlatform;
+                        instance.authPlatform = (global::BS.Platform)platformObject;
                         break;
                     }
                 case 8:

@@ -32,12 +32,11 @@ public sealed partial class BSSerializer : TypeModel
 				// object is reused and never replaced.
 				if (obj == null)
 				{
-					BS.ReqTime replacement = new BS.ReqTime();
+					obj = new BS.ReqTime();
 					// The new object is registered with the reader before any field is stored.
 					// This keeps protobuf-net reference tracking consistent with the order in
 					// which objects appear in the stream.
-					ProtoReader.NoteObject(replacement, reader);
-					obj = replacement;
+					ProtoReader.NoteObject(obj, reader);
 				}
 				// Unknown fields are stored on the object, not dropped, so a later write can emit
 				// them again. This needs ReqTime to support extension data.
@@ -49,9 +48,8 @@ public sealed partial class BSSerializer : TypeModel
 				// must create the object first.
 				if (obj == null)
 				{
-					BS.ReqTime replacement2 = new BS.ReqTime();
-					ProtoReader.NoteObject(replacement2, reader);
-					obj = replacement2;
+					obj = new BS.ReqTime();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				// The protocol code is carried as a plain varint int32 on the wire and mapped to
 				// the enum by the switch below.
@@ -1604,9 +1602,8 @@ public sealed partial class BSSerializer : TypeModel
 			case 2:
 				if (obj == null)
 				{
-					BS.ReqTime replacement3 = new BS.ReqTime();
-					ProtoReader.NoteObject(replacement3, reader);
-					obj = replacement3;
+					obj = new BS.ReqTime();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				// Read as a 64-bit varint. Its unit and epoch are set by the sender and are not
 				// checked here.
@@ -1618,9 +1615,8 @@ public sealed partial class BSSerializer : TypeModel
 		// message still returns a registered, default-valued instance.
 		if (obj == null)
 		{
-			BS.ReqTime replacement4 = new BS.ReqTime();
-			ProtoReader.NoteObject(replacement4, reader);
-			obj = replacement4;
+			obj = new BS.ReqTime();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		// Returns the caller's instance when one was passed in; otherwise returns the one created
 		// above.

@@ -22,10 +22,9 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
                 ProtoBuf.ProtoWriter.ThrowEnumException(writer, code);
             }
         }
-        long clientTime = message.clientTime;
         // clientTime is always written, even when zero.
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt64(clientTime, writer);
+        ProtoBuf.ProtoWriter.WriteInt64(message.clientTime, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }
 }
