@@ -1,5 +1,5 @@
 public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
-	private const int DefaultReqSavePlayerCode = 41000;
+	private const int DefaultReqSavePlayerCode = (int)BS.ProtocolCode.SAVE_SING_COUNTINUTY_ERROR;
 	private static readonly System.Collections.Generic.HashSet<int> ReqSavePlayerCodes = BuildReqSavePlayerCodes();
 
 	private static System.Collections.Generic.HashSet<int> BuildReqSavePlayerCodes() {

@@ -11,7 +11,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
         }
         BS.ProtocolCode code = message.code;
         // Only a non-default code is written, so the default costs no bytes on the wire.
-        if ((int)code != 41004) {
+        if (code != BS.ProtocolCode.GIFT_KEY_NO_TYPE_ERROR) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             if (Enum.IsDefined(typeof(BS.ProtocolCode), code)) {
                 ProtoBuf.ProtoWriter.WriteInt32((int)code, writer);

@@ -39,7 +39,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		// A code of 41010 writes no field 1 at all, so readers must treat a missing field 1 as
 		// 41010. Any other code, for example 0, is written.
-		const int defaultCode = 41010;
+		const int defaultCode = (int)BS.ProtocolCode.NO_SING_WEEK_ERR;
 		int code = (int)obj.code;
 		if(code != defaultCode) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);

@@ -15,7 +15,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 		var code = obj.code;
 		// 41008 is the default code and is left off the wire, so a reader that finds no field 1
 		// must restore 41008. The 41008 case in the list below is never reached from here.
-		if((int)code != 41008) // is not default
+		if(code != BS.ProtocolCode.SAVE_ACTIVITY_ERROR) // is not default
 		{
 			// The header is written before the code is checked, so after an unknown-code exception
 			// the output holds a header with no value and must be discarded.

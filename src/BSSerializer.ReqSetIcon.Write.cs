@@ -12,7 +12,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel
 		int number = (int)code;
 		// 10041 is this field's default, so it is left off the wire entirely. A reader sees the
 		// field as absent and keeps the default.
-		if (number != 10041)
+		if (code != BS.ProtocolCode.COMMON_PLATFORM_EXCEPTION_10041)
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 
