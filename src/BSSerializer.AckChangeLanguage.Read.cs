@@ -37,9 +37,9 @@ public sealed partial class BSSerializer: TypeModel
 				// The code travels as a varint Int32. A value outside the listed set is not stored
 				// as-is.
 				int value = source.ReadInt32();
-				// Each case casts the same number it matched, so the switch only serves as an
-				// allow-list: any listed value passes through unchanged and the cast never remaps
-				// it. For example, wire value 10101 yields ProtocolCode 10101.
+				// Each case sets the member whose value is the number it matched, so the switch only
+				// serves as an allow-list: any listed value passes through unchanged. For example,
+				// wire value 10101 yields COMMON_LOGIN_EXCEPTION_EMPTYIOSUSER.
 				switch (value)
 				{
 				// Cases are grouped by numeric range but not kept in ascending order (for example

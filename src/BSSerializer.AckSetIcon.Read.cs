@@ -14,7 +14,7 @@ using BS;
 		/// </summary>
 		private static AckSetIcon Read(AckSetIcon instance, ProtoReader source)
 		{
-			// This local only holds the decoded code until it is stored on line 1578. It is
+			// This local only holds the decoded code until it is stored after the switch. It is
 			// written to the instance only when field 1 is present, so a message without field 1
 			// leaves the instance's code as it was. Starting at ProtocolCode.STATUS_OK
 			// matches wire value 0.
@@ -78,7 +78,7 @@ using BS;
 					// The code travels as a plain Int32 and is mapped to ProtocolCode through this
 					// explicit switch, not a cast. Each case's number must equal the wire value
 					// the peer sends. A ProtocolCode member with no case here makes its messages
-					// fail on line 1575.
+					// fail in the default branch.
 					int codeValue = source.ReadInt32();
 					// The cases are not in numeric order (30000 sits among the 209xx values, and
 					// 40510/40511 come before 40506). The switch matches exactly, so case order

@@ -798,7 +798,7 @@ public sealed partial class BSSerializer : ProtoBuf.Meta.TypeModel {
                 // Any value without a case of its own, such as a newly added enum member or an
                 // integer cast to ErrorCode, throws here instead of being written. A new member
                 // therefore needs a case and a wire number before it can be sent. Because the
-                // throw happens after the field header on line 9 has already gone out, the writer
+                // throw happens after the field header above has already gone out, the writer
                 // is left with a header and no value, so the message being built cannot be used.
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj); break;
             }
